@@ -9,7 +9,7 @@ namespace Melnoro.Script.Generated
         /// The target object is passed with 'in', so this method cannot reassign the caller's
         /// reference.
         /// </summary>
-        public override void Init(in UnityEngine.GameObject go)
+        public override void Init(UnityEngine.GameObject go)
         {
             // The load check is created with new rather than added as a component, so it hangs on
             // no scene object. It acts only through its False event and its Loaded call.

@@ -1,29 +1,15 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using FullInspector;
-using Melnoro.Wrappers;
-using Melnoro.Plugins;
 using Melnoro;
-using Melnoro.Execution;
-using Melnoro.Debugging;
-using Melnoro.Playground;
-using Melnoro.Extensions;
-using Melnoro.Objects;
-using Melnoro.Objects.Logic;
-using Melnoro.Objects.Variables;
-using Melnoro.Points;
-using Melnoro.Reflection;
 using Melnoro.Sequence;
-using Melnoro.Serialization;
-using Melnoro.Tools;
 
 
 
 
 namespace Melnoro.Script.Generated
 {
-    public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Melnoro.Objects.Context
+    public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Melnoro.Script.Context
     {
         /// <summary>
         /// Runs once the chips have been handed over and picks the follow-up dialogue from story

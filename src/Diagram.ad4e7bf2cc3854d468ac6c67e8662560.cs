@@ -1,12 +1,7 @@
 // This is a generated file!
 
 using Melnoro;
-using Melnoro.Lib;
-using Melnoro.Object;
 using Melnoro.Script;
-using Melnoro.Script.Instructions;
-using Melnoro.Serialization;
-using Melnoro.Sound;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated {

@@ -15,7 +15,7 @@ namespace Melnoro.Script.Generated
         {
             // This is a direct cast, so passing a context that is not a GlobalVariableContext
             // throws InvalidCastException here instead of failing later.
-            this._GlobalVariables_ = (Melnoro.Script.GlobalVariableContext)context;
+            this._GlobalVariables_ = (Melnoro.Script.Generated.GlobalVariableContext)context;
         }
         
         /// <summary>

@@ -3,11 +3,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Diagram;
-using Melnoro.Snap;
-using Melnoro.Scene;
-using Melnoro.Scene.Behaviors;
-using Melnoro.Reflection;
 using Melnoro.Script;
 using UnityEngine;
 
@@ -20,9 +15,9 @@ namespace Melnoro.Script.Generated {
 	/// </summary>
 	public class Diagram_0867084f5adb93947b6459b86b55585c : Context {
 		public GlobalVariableContext _GlobalVariables_;
-		public global::Sequence sceneVar_Global_FadeIn;
-		public global::Sequence sceneVar_IntroCredits_PlayCredits;
-		public global::Sequence sceneVar_Global_ToDemoEnd;
+		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
+		public Melnoro.Sequence.ISequence sceneVar_IntroCredits_PlayCredits;
+		public Melnoro.Sequence.ISequence sceneVar_Global_ToDemoEnd;
 		
 		public Diagram_0867084f5adb93947b6459b86b55585c() {
 			Reset();

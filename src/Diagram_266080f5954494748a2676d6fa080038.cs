@@ -8,7 +8,7 @@ namespace Melnoro.Script.Generated {
 		#endregion
 		#region Instance
 
-		public Melnoro.Script.GlobalVariableContext
+		public Melnoro.Script.Generated.GlobalVariableContext
 			_GlobalVariables_;
 
 		public bool
@@ -18,40 +18,40 @@ namespace Melnoro.Script.Generated {
 		public bool
 			localVar_Alleyway_TalkNoBadgeOnce;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_EnterSceneandStops;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleway_Robert_Look_BeforeTalking_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_Look_AfterTalking_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_Talk_SecondTime_NoBadge_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_ShowBadge_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_ShowSarahsPhoto_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_ShowNecklace_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_Talk_FirstTime_NoBadge_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_Talk_SarahGoodman_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_Talk_ComeToTheOffice_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_Talk_BringRobertInByForceBranchA_Conversation;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_Talk_UseSarasPictureBranchB_Conversation;
 
 		public UnityEngine.GameObject
@@ -60,37 +60,37 @@ namespace Melnoro.Script.Generated {
 		public UnityEngine.GameObject
 			sceneVar_SceneExit2;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_ExitToMap;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_ExitToMap2;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_HintBook_AddPage_Alleyway_1_ShowBadge;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_HintBook_RemovePage_Alleyway_1_ShowBadge;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_HintBook_RemovePage_Alleyway_2_ShowPhoto;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_HintBook_AddPage_Alleyway_2_ShowPhoto;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Global_FadeIn;
 
 		public UnityEngine.GameObject
 			sceneVar_Robert_Goodman;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_Robert_Talk_UseSarasPictureBranchB_Conversation2;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_ToFBIDirect;
 
-		public global::Sequence
+		public Melnoro.Sequence.ISequence
 			sceneVar_Alleyway_ToFBIDirect2;
 
 		// 8df67e7d-e62e-41c0-9204-57a5c59290a7
@@ -312,7 +312,7 @@ namespace Melnoro.Script.Generated {
 			context) {
 			// This cast throws if the context given is not a GlobalVariableContext. Every item
 			// proposal and global flag write later relies on this field having been set.
-			this._GlobalVariables_ = ( Melnoro.Script.GlobalVariableContext )context;
+			this._GlobalVariables_ = ( Melnoro.Script.Generated.GlobalVariableContext )context;
 		}
 
 		/// <summary>

@@ -2,50 +2,9 @@ namespace Melnoro.Script.Generated {
 using System;
 using System.Runtime.InteropServices;
 using Melnoro.Script;
-using Melnoro.Script.Library;
-using Melnoro.Script.Library.Audio;
-using Melnoro.Script.Library.Basics;
-using Melnoro.Script.Library.DialogChoice;
-using Melnoro.Script.Library.Effects;
-using Melnoro.Script.Library.Flow;
-using Melnoro.Script.Library.Input;
-using Melnoro.Script.Library.Item;
-using Melnoro.Script.Library.Map;
-using Melnoro.Script.Library.Material;
-using Melnoro.Script.Library.Movie;
-using Melnoro.Script.Library.Object;
-using Melnoro.Script.Library.Object.Entertainment;
-using Melnoro.Script.Library.Object.Laptop;
-using Melnoro.Script.Library.Patch;
-using Melnoro.Script.Library.Quest;
-using Melnoro.Script.Library.Sequence;
-using Melnoro.Script.Library.Time;
-using PosScript;
-using PosScript.ActionFlow;
-using Article = PosScript.Article;
-using EffectScript = PosScript.EffectScript;
-using Interaction = PosScript.Interaction;
-using Item = PosScript.Item;
-using Melnoro.Script.Library.Story.Data;
-using Melnoro.Script.Library.Story.Data.Loader;
-using Melnoro.Script.Library.Story.Data.Saver;
-using Melnoro.Script.Library.Hangman;
-using PosCore;
-using PosScript.Hangman;
-using PosScript.Hangman.Spotmap;
 using Melnoro;
-using Melnoro.Dialog;
-using Melnoro.Effect;
-using Melnoro.Hangman;
-using Melnoro.Movie;
-using Melnoro.Object;
-using Melnoro.Object.Hangman;
-using Melnoro.Object.Item;
-using Melnoro.Object.Laptop;
-using Melnoro.Quest;
 using Melnoro.Sequence;
 using UnityEngine;
-using UnityEngine.UI;
 
 
 
@@ -59,9 +18,9 @@ using UnityEngine.UI;
 /// </summary>
 public class Diagram_2d1dac062a1bed4429f12b1b2904224b : Context {
 public GlobalVariableContext _GlobalVariables_;
-public global::Sequence sceneVar_Hangman_Computer_ShortFade;
+public Melnoro.Sequence.ISequence sceneVar_Hangman_Computer_ShortFade;
 public GameObject sceneVar_ExitCloseupButton;
-public global::Sequence sceneVar_PatchScene_ToLogos;
+public Melnoro.Sequence.ISequence sceneVar_PatchScene_ToLogos;
 public PosScriptMeta_HideOverlayGUI flow_04d84fda_a8b9_4073_8e01_8ea3fb567cf0_;
 public PosScriptEvent_HoverGameObject flow_3187e7d6_0ed0_4b55_94e3_a20609f5ee56_;
 

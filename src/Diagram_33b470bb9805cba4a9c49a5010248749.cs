@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Context;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated

@@ -3,18 +3,10 @@ namespace Melnoro.Script.Generated
 	using System;
 	using System.Runtime.InteropServices;
 	using UnityEngine;
-	using UnityEngine.Rendering;
-	using UnityEngine.SceneManagement;
-	using Melnoro.VisualScripting;
 	using Melnoro.Script;
 	using Melnoro.Gameplay;
-	using Melnoro.Gameplay.Manager;
-	using Melnoro.Visuals;
 	using Melnoro;
 	using Melnoro.Sequence;
-	using Melnoro.Events;
-	using static Melnoro.Script.ExpressionFunctions;
-	using static Melnoro.Script.Script;
 
 	public partial class Diagram_377cbf716922aac45980d02cc9fa11ae : Context
 	{

@@ -4,24 +4,7 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 
 using Melnoro;
-using Melnoro.Characters;
-using Melnoro.Communication;
-using Melnoro.Communication.Pidgin;
-using Melnoro.Objects;
-using Melnoro.Objects.Characters;
-using Melnoro.Objects.Documents;
-using Melnoro.Objects.Environments;
-using Melnoro.Objects.Interactions;
-using Melnoro.Objects.Locations;
-using Melnoro.Objects.Script;
-using Melnoro.Player;
-using Melnoro.Projection;
 using Melnoro.Sequence;
-using Melnoro.Services.BookService;
-using Melnoro.Services.DocumentService;
-using Melnoro.Spatial;
-using Melnoro.Utility;
-using Melnoro.Variables;
 
 namespace Melnoro.Script.Generated
 {

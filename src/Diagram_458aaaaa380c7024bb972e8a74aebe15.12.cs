@@ -1,13 +1,7 @@
 using UnityEngine;
 using System;
-using Melnoro.Script.Wrapper;
 using Melnoro.Sequence;
-using Melnoro.Puzzle;
-using Melnoro.Framework;
-using Melnoro.Draggable;
 using Melnoro;
-using Melnoro.Interface;
-using Melnoro.Audio;
 
 namespace Melnoro.Script.Generated
 { 

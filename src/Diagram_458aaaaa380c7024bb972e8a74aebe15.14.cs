@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 using Melnoro;
-using Melnoro.Flow;
 using Melnoro.Sequence;
-using Melnoro.Characters;
-using Melnoro.Inventory;
 namespace Melnoro.Script.Generated
 {
 	public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Context

@@ -2,9 +2,7 @@ namespace Melnoro.Script.Generated
 {
     using Melnoro.Sequence;
     using System;
-    using UnityStandardAssets.ImageEffects;
     using UnityEngine;
-    using Melnoro.Conversation;
     using Melnoro.Gameplay;
     using Melnoro.Script;
     public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Context

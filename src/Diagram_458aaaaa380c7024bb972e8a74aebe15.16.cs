@@ -1,6 +1,5 @@
 using System;
 using Melnoro.Script;
-using Melnoro.Script.Parameters;
 using Melnoro.Sequence;
 
 namespace Melnoro.Script.Generated

@@ -3,16 +3,8 @@ using System.Runtime.InteropServices;
 
 using UnityEngine;
 using Melnoro;
-using Melnoro.Responses;
-using Melnoro.Cameras;
-using Melnoro.Objects;
-using Melnoro.Objects.Containers;
 using Melnoro.Script;
-using Melnoro.Message;
 using Melnoro.Sequence;
-using Melnoro.Translation;
-using Melnoro.Utility;
-using Melnoro.Data.Load;
 
 namespace Melnoro.Script.Generated
 {

@@ -1,10 +1,10 @@
 using System; 
-using Melnoro.Déjà_vu;using Melnoro.Flow;using Melnoro.Framework;using Melnoro.Sequence;using Melnoro.Utility;using UnityEngine;
+using Melnoro.Sequence;using UnityEngine;
 using Debug = UnityEngine.Debug;
 
 namespace Melnoro.Script.Generated
 {
-	public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Melnoro.Framework.Context
+	public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Melnoro.Script.Context
 	{
 		public void point_f1b553c5_6527_4f0d_b289_980c82b50d7f_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{

@@ -1,9 +1,5 @@
 using System;
-using Melnoro.Options;
-using Melnoro.Scripting;
-using Melnoro.IO;
 using UnityEngine;
-using POSAPI;
 
 namespace Melnoro.Script.Generated
 {
@@ -15,7 +11,7 @@ namespace Melnoro.Script.Generated
 		/// starting outputs. An output fired before its target's handlers are attached has no
 		/// subscribers, so nothing downstream runs.
 		/// </summary>
-		public override void Init (in UnityEngine.GameObject go)
+		public override void Init (UnityEngine.GameObject go)
 		{
 			// Alias for this, so the starting outputs below are called through the same instance
 			// the handlers were bound to.

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
-using Melnoro.FlowchartSupport;
 using Melnoro.Script;
-using Melnoro.Runtime;
-using Melnoro.FlowchartRuntimeSupport;
 
 namespace Melnoro.Script.Generated
 {
@@ -13,18 +10,18 @@ namespace Melnoro.Script.Generated
     /// Get&lt;T&gt; links the two. When adding a variable, add both the field and a matching branch
     /// in Get&lt;T&gt;, or reads of that name will fall through to VariableNotFound.
     /// </summary>
-    public class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Melnoro.FlowchartRuntimeSupport.Context
+    public class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Melnoro.Script.Context
     {
         /// <summary>
         /// Set only through SetGlobalVariables. It stays null until the runtime calls that method,
         /// so anything reading it must run after that call.
         /// </summary>
-        public Melnoro.FlowchartSupport.GlobalVariableContext _GlobalVariables_;
-        public override void SetGlobalVariables(Melnoro.FlowchartSupport.Context context)
+        public Melnoro.Script.Generated.GlobalVariableContext _GlobalVariables_;
+        public override void SetGlobalVariables(Melnoro.Script.Context context)
         {
             // A direct cast, so a context of any other type throws InvalidCastException here
             // rather than being stored. A null context passes the cast and leaves the field null.
-            _GlobalVariables_ = (Melnoro.FlowchartSupport.GlobalVariableContext)context;
+            _GlobalVariables_ = (Melnoro.Script.Generated.GlobalVariableContext)context;
         }
 
         /// <summary>

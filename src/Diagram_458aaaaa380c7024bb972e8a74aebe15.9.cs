@@ -1,13 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro.Data;
-using Melnoro.Flow;
-using Melnoro.Logic;
 using Melnoro.LogicManager;
 using Melnoro.Script;
 using Melnoro.Sequence;
-using Melnoro.SharedData;
 
 namespace Melnoro.Script.Generated
 {

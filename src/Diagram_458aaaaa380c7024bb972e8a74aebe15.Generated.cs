@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.FlowChart;
-using Melnoro.Globalization;
 using Melnoro.Script;
 using Melnoro.Sequence;
 using UnityEngine;

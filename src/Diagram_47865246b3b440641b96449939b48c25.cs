@@ -10,19 +10,19 @@ namespace Melnoro.Script.Generated {
 		//@start userdata
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Elevator_Look_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Elevator_Look_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Elevator_Call;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Elevator_Call;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_FirstTimeGreeting_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_FirstTimeGreeting_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Door_Exit;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Door_Exit;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_SecondTimeGreeting_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_SecondTimeGreeting_Conversation;
 		//@end
 		//@start variables
 		public UnityEngine.GameObject sceneVar_Terence;
@@ -31,109 +31,109 @@ namespace Melnoro.Script.Generated {
 		public UnityEngine.GameObject sceneVar_Entrance_Door;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_GoodBye_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_GoodBye_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_Lockpick_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_Lockpick_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_ReadingGraffiti_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_ReadingGraffiti_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_Gadget_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_Gadget_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_WorkingAtMorgue_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_WorkingAtMorgue_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchA_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchA_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_WhatCanIHelpYouWith_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_WhatCanIHelpYouWith_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchB_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchB_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_GreetingAfterEmailingDaviesHelpTerenceBranchB_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_GreetingAfterEmailingDaviesHelpTerenceBranchB_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_LeaveWithTerence;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_LeaveWithTerence;
 		//@end
 		//@start variables
 		public UnityEngine.GameObject sceneVar_Elevator_Door;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_Suspect_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_Suspect_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_DaviesAntiqueAfterTalkingAntiqueAndSeeingEmailFromDavies_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_DaviesAntiqueAfterTalkingAntiqueAndSeeingEmailFromDavies_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Look_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Look_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_ForensicsArea_Look_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_ForensicsArea_Look_Conversation;
 		//@end
 		//@start variables
 		public UnityEngine.GameObject sceneVar_ForensicsAreaInteractions;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_Antique_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_Antique_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueSecondTime_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueSecondTime_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchB_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchB_Conversation;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_EnterFrontDoor;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_EnterFrontDoor;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Global_FadeIn;
+		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_3_UseGadgetOnPaint;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_3_UseGadgetOnPaint;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_RemovePage_Morgue_Reception_1_GetTerencesHelpWithGallagher;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_Reception_1_GetTerencesHelpWithGallagher;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_RemovePage_Morgue_Reception_2_GetGadgetForGraffiti;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_Reception_2_GetGadgetForGraffiti;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_RemovePage_Morgue_Reception_4_GetLockpick;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_Reception_4_GetLockpick;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Enter_FromElevator;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Enter_FromElevator;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_General_Walking_Enable;
+		public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_2_UseLockpicks;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_2_UseLockpicks;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_RemovePage_GetAntiqueFromTerence;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_GetAntiqueFromTerence;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Global_AutoWalkOnly;
+		public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_Morgue_Reception_Terrence_Writing;
+		public Melnoro.Sequence.ISequence sceneVar_Morgue_Reception_Terrence_Writing;
 		//@end
 		//@start variables
-		public global::Sequence sceneVar_HintBook_AddPage_AntiqueCanAssemble;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_AntiqueCanAssemble;
 		//@end
 		//@start flows
 		public PosScriptTopic_AddAndShow flow_40848d7a_f45a_4202_b9f0_e81abfa8bb9c_;

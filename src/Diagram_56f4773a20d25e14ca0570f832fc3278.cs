@@ -23,11 +23,11 @@ namespace Melnoro.Script.Generated
 		public GlobalVariableContext _GlobalVariables_;
 		public GameObject sceneVar_RetryButton;
 		public GameObject sceneVar_QuitButton;
-		public global::Sequence sceneVar_Global_QuitGame;
-		public global::Sequence sceneVar_Hangman_Computer_ShortFade;
-		public global::Sequence sceneVar_GameOverScreen_DeathByChandelier;
-		public global::Sequence sceneVar_GameOverScreen_DeathByHand;
-		public global::Sequence sceneVar_GameOverScreen_DeathByWait;
+		public Melnoro.Sequence.ISequence sceneVar_Global_QuitGame;
+		public Melnoro.Sequence.ISequence sceneVar_Hangman_Computer_ShortFade;
+		public Melnoro.Sequence.ISequence sceneVar_GameOverScreen_DeathByChandelier;
+		public Melnoro.Sequence.ISequence sceneVar_GameOverScreen_DeathByHand;
+		public Melnoro.Sequence.ISequence sceneVar_GameOverScreen_DeathByWait;
 		public PosScriptMeta_HideOverlayGUI flow_d91b4486_1126_4f00_bdce_d3541d68ea0c_;
 		public PosScriptEvent_HoverGameObject flow_0dd60d15_1e75_4c50_b7bd_e5edf4b5c2d7_;
 		public PosScriptMainMenu_AutoLoad flow_a48579ee_9bf4_4a0e_8683_cbe8e549c2c2_;

@@ -2,7 +2,6 @@ namespace Melnoro.Script.Generated
 {
     using Melnoro;
     using Melnoro.Script;
-    using Melnoro.Script.Processing;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

@@ -1,20 +1,5 @@
 namespace Melnoro.Script.Generated {
-    using Melnoro.Attributes;
-    using Melnoro.Core;
-    using Melnoro.Domains;
-    using Melnoro.Overlay;
-    using Melnoro.Script.Functions;
-    using Melnoro.Script.Instructions;
-    using Melnoro.Script.Framework;
     using Melnoro.Sequence;
-    using Melnoro.Story;
-    using Melnoro.StoryEvents;
-    using Melnoro.Time;
-    using Melnoro.TimeTravel;
-    using Melnoro.Todo;
-    using Melnoro.Transitions;
-    using Melnoro.Triggers.Sight;
-    using Melnoro.Units;
     using UnityEngine;
 
     public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context {

@@ -9,9 +9,9 @@ namespace Melnoro.Script.Generated {
     {
         
         public GlobalVariableContext _GlobalVariables_ ;
-        public global::Sequence sceneVar_OldSouthMeetingHall_Exterior_GoToOldSouthMeetingHallInterior ;
-        public global::Sequence sceneVar_Global_FadeIn ;
-        public global::Sequence sceneVar_OldSouthMeetingHall_Exterior_EnterFirstTime ;
+        public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Exterior_GoToOldSouthMeetingHallInterior ;
+        public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn ;
+        public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Exterior_EnterFirstTime ;
         public PosScriptSeq_Wait flow_3f0190de_e482_45a9_ac98_e59ad1ccfd9c_ ;
 
         public Diagram_96233f8e97183734c8b9481268352f96() {

@@ -21,12 +21,12 @@ namespace Melnoro.Script.Generated
         /// check, so it must be set before any event can fire.
         /// </summary>
         public GlobalVariableContext _GlobalVariables_;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Poster_Look_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Gate_Look_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Door_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Poster_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Gate_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Door_Look_Conversation;
         public GameObject sceneVar_NPC_FBIAgentMale_2;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Agents_Look_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Agents_Talk_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Agents_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Agents_Talk_Conversation;
         public GameObject sceneVar_AgentGroupInteraction;
         public GameObject sceneVar_DoorInteraction;
         public GameObject sceneVar_GateInteraction;
@@ -48,44 +48,44 @@ namespace Melnoro.Script.Generated
         /// conversation plays.
         /// </summary>
         public bool localVar_CrimeSceneHangman_Exterior_TalkedToJohnOnce;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_AfterTalking_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Greetings_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhatHappened_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_AnyOtherWitness_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhoFoundBody_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_NotShownBadge_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_ShowBadge_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_NotShownBadge_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_ShownBadge;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_John_Talk_FirstTime_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_John_Talk_SecondTime_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_BeforeTalking_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Door_Hand;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Goodbye_Conversation;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_KillerWatches;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_AfterTalking_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Greetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhatHappened_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_AnyOtherWitness_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhoFoundBody_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_NotShownBadge_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_ShowBadge_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_NotShownBadge_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_ShownBadge;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_John_Talk_FirstTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_John_Talk_SecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_BeforeTalking_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Door_Hand;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Goodbye_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_KillerWatches;
         /// <summary>
         /// Ensures the watcher sequence plays at most once per saved game, because it is persisted
         /// with the other flags.
         /// </summary>
         public bool localVar_CrimeSceneHangman_Exterior_KillerShown;
         public GameObject sceneVar_ExitToWorldMap;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_GoTo_Map;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_DestroyTrigger;
-        public global::Sequence sceneVar_Global_FadeIn;
-        public global::Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Exterior_2_CantCrossTape;
-        public global::Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_2_CantCrossTape;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Look_John;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_DufferStopsErica;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_GoTo_Map;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_DestroyTrigger;
+        public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Exterior_2_CantCrossTape;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_2_CantCrossTape;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Look_John;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_DufferStopsErica;
         public GameObject sceneVar_Officer_Duffer;
-        public global::Sequence sceneVar_General_Walking_Enable;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Enter_FirstTime;
-        public global::Sequence sceneVar_Global_AutoWalkOnly;
-        public global::Sequence sceneVar_Global_AutoWalkOnly_ShowBadge;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_BGCharacters;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_GoodbyeSecondTime_Conversation;
-        public global::Sequence sceneVar_General_Walking_Enable_AfterIntro;
-        public global::Sequence sceneVar_CrimeSceneHangman_Exterior_SetTapeCrossedTriggers;
-        public global::Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_1_DadIntroduction;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Enter_FirstTime;
+        public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly;
+        public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly_ShowBadge;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_BGCharacters;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_GoodbyeSecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_AfterIntro;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Exterior_SetTapeCrossedTriggers;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_1_DadIntroduction;
         /// <summary>
         /// Load check that decides between the intro path (False) and enabling walking directly
         /// (True).

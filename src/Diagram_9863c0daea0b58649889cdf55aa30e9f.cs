@@ -3,11 +3,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Diagram;
-using Melnoro.Snap;
-using Melnoro.Scene;
-using Melnoro.Scene.Behaviors;
-using Melnoro.Reflection;
 using Melnoro.Script;
 using UnityEngine;
 
@@ -20,9 +15,9 @@ namespace Melnoro.Script.Generated {
 	/// </summary>
 	public class Diagram_9863c0daea0b58649889cdf55aa30e9f : Context {
 		public GlobalVariableContext _GlobalVariables_;
-		public global::Sequence sceneVar_Cine_Intro_PlayIntro;
-		public global::Sequence sceneVar_Cine_Intro_ExitToGate;
-		public global::Sequence sceneVar_Global_FadeIn;
+		public Melnoro.Sequence.ISequence sceneVar_Cine_Intro_PlayIntro;
+		public Melnoro.Sequence.ISequence sceneVar_Cine_Intro_ExitToGate;
+		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
 		public global::PosScriptMainMenu_AutoSave flow_1ac34b91_1d1c_478d_a5bc_5b14d8b70898_;
 		
 		public Diagram_9863c0daea0b58649889cdf55aa30e9f() {

@@ -14,7 +14,7 @@ namespace Melnoro.Script.Generated
         /// Generated script entry point
         /// </summary>
         /// <param name="go">Owning game object</param>
-        public override void Init(in UnityEngine.GameObject go)
+        public override void Init(UnityEngine.GameObject go)
         {
             // Init works in three phases that must stay in this order: create every node and hover
             // component, subscribe handlers to node events, then call Loaded on each node. A node

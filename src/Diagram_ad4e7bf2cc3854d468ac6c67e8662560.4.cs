@@ -1,16 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Logic;
 using Melnoro.LogicManager;
-using Melnoro.MediaManager;
 using Melnoro.Sequence;
-using Melnoro.SystemManager;
 using UnityEngine;
 
 
 namespace Melnoro.Script.Generated {
-public partial class Diagram_ad4e7bf2cc3854d468ac6c67e8662560 : Melnoro.Logic.Context
+public partial class Diagram_ad4e7bf2cc3854d468ac6c67e8662560 : Melnoro.Script.Context
 {
         /// <summary>
         /// Looks up a script variable by its exact, case-sensitive name. The requested type must

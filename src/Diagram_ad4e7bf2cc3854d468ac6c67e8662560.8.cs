@@ -1,10 +1,7 @@
 namespace Melnoro.Script.Generated {
-    using Melnoro.Serialization;
     using Melnoro.Script;
     using System;
     using UnityEngine;
-    using Melnoro.Script.Nodes;
-    using UnityEngine.UI;
     using Melnoro.Sequence;
     using System.Runtime.InteropServices;
     

@@ -3,13 +3,9 @@ using System.Runtime.InteropServices;
 
 using UnityEngine;
 
-using Lua = MoonSharp.Interpreter.Script;
 
 using Status = Melnoro.Gameplay.InventoryItemStatus;
-using State = Melnoro.Gameplay.FunctionState;
-using TriState = Melnoro.Gameplay.TriState;
 
-using Ink = Melnoro.MelnoroInk;
 
 namespace Melnoro.Script.Generated
 {

@@ -1,5 +1,4 @@
 using Melnoro.Script;
-using Json = Melnoro.Json;
 using Melnoro.Script.Generated;
 using UnityEngine;
 using Melnoro.Sequence;

@@ -4,17 +4,6 @@ using UnityEngine;
 using Melnoro;
 using Melnoro.Script;
 using Melnoro.Sequence;
-using Melnoro.UI;
-using Melnoro.World;
-using Melnoro.World.Components;
-using Melnoro.Fonts;
-using Melnoro.Services.Config;
-using Melnoro.Services.Localization;
-using Melnoro.Services.Logging;
-using Melnoro.World.NpcCommon;
-using Melnoro.Services.UINotifications;
-using Melnoro.Services.Input;
-using Melnoro.World.Jurisdiction;
 
 namespace Melnoro.Script.Generated {
 public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7:Context {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using PhxBindingsNative.Bindings;
 using UnityObj = UnityEngine.Object;
 
 namespace Melnoro.Script.Generated

@@ -1,18 +1,6 @@
 using UnityEngine;
-using PosScript;
-using PosScript.Diagram;
 using Melnoro;
-using Melnoro.Actions;
-using Melnoro.Communication;
-using Melnoro.Dialogue;
-using Melnoro.FileIOHelpers.IOSystems;
-using Melnoro.FileIOHelpers.Json;
-using Melnoro.FlagBase;
-using Melnoro.Objectives.UI;
-using Melnoro.Objectives;
 using Melnoro.Sequence;
-using Melnoro.SourceListeners;
-using Melnoro.WorldCompass;
 
 namespace Melnoro.Script.Generated
 {

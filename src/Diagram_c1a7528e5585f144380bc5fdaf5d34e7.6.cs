@@ -1,8 +1,4 @@
 using Melnoro;
-using Melnoro.Utility;
-using Melnoro.Logic;
-using Melnoro.IO;
-using Melnoro.Actors;
 using Melnoro.Sequence;
 using Melnoro.Gameplay;
 using Melnoro.Script;
@@ -16,7 +12,7 @@ namespace Melnoro.Script.Generated
         /// Keeps the given context as the global variable store. Must run before any handler that
         /// reads _GlobalVariables_, or those reads fail on a null reference.
         /// </summary>
-        public override void SetGlobalVariables(in Context context)
+        public override void SetGlobalVariables(Context context)
         {
             // The cast throws InvalidCastException if the context passed in is not a
             // GlobalVariableContext.
@@ -27,7 +23,7 @@ namespace Melnoro.Script.Generated
         /// for any other T reports a mismatch and returns default(T); an unknown name reports not
         /// found and also returns default(T).
         /// </summary>
-        public override T Get<T>(in string name)
+        public override T Get<T>(string name)
         {
             // Compared for exact type identity, so even a compatible type such as bool? or object
             // counts as a mismatch.
@@ -278,7 +274,7 @@ namespace Melnoro.Script.Generated
         /// Writes a story flag by name. A wrong type or unknown name is reported and the write is
         /// dropped, so the stored value stays as it was.
         /// </summary>
-        public override void Set<T>(in string name, in T value)
+        public override void Set<T>(string name, T value)
         {
             var type = typeof(T);
             if (name == "FBIStation_MainStation_VendingMachineStuck")

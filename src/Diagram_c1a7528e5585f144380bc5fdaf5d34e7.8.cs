@@ -2,20 +2,10 @@ namespace Melnoro.Script.Generated {
 	using System;
 	using System.Runtime.InteropServices;
 	using UnityEngine;
-	using UnityEngine.UI;
 	using Melnoro;
-	using Melnoro.Blocks;
 	using Melnoro.Script;
-	using Melnoro.Script.Preprocessor;
 	using Melnoro.Script.Generated;
-	using Melnoro.Activation;
-	using Melnoro.Narrative;
-	using Melnoro.SceneGraph;
 	using Melnoro.Sequence;
-	using Melnoro.Tables;
-	using Melnoro.Timers;
-	using Melnoro.Triggers;
-	using Melnoro.Utility;
 
 
 	public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context {

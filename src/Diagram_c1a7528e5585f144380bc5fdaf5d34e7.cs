@@ -6,7 +6,7 @@ namespace Melnoro.Script.Generated
         public GlobalVariableContext _GlobalVariables_;
 
         // Scene variables
-        public global::Sequence sceneVar_FBI_MainStation_Act2Intro_Part_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Act2Intro_Part_1;
         /// <summary>
         /// Clickable scene objects are held as UnityEngine.GameObject references. No field here has
         /// an initializer, so each reference stays null until something assigns it. Code that reads
@@ -36,43 +36,43 @@ namespace Melnoro.Script.Generated
         /// for example the interaction object for John appears among the John's-desk conversations,
         /// so do not rely on field position to group them.
         /// </summary>
-        public global::Sequence sceneVar_FBI_MainStation_Elevator_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Printer_Look_Empty_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Printer_Look_EvidenceFormPrintOut_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Printer_Take_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_DaviesDoor_Open_FirstTime_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_DaviesDoor_Use_Lockipicks_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EricaDesk_Desk_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_VargotDesk_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_AbbottDesk_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_BostonMap_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_FireExit_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ScottAndDadPhoto_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EricaDesk_SitdownFirstTime_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_VendingMachine_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_VendingMachine_Look_ChipsStuck_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_VendingMachine_UseCoins_BeforeRobert_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_VendingMachine_UseCoins_AfterRobert_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_DaviesDoor_Look_AfterKnocking_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_LooseChange_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ScottsPortrait_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EricaDest_DrawerOpen;
-        public global::Sequence sceneVar_FBI_MainStation_EggSandwich_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Phone_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Phone_Use_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Sully_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Use_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Zoom;
-        public global::Sequence sceneVar_FBI_MainStation_TrophyShelf_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_FirstGreetings_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_SullyDesk_Talk_FirstGreetings_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_FirstGreetings_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SecondGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Elevator_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Printer_Look_Empty_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Printer_Look_EvidenceFormPrintOut_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Printer_Take_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_DaviesDoor_Open_FirstTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_DaviesDoor_Use_Lockipicks_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EricaDesk_Desk_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_VargotDesk_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_AbbottDesk_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_BostonMap_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_FireExit_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ScottAndDadPhoto_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EricaDesk_SitdownFirstTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_VendingMachine_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_VendingMachine_Look_ChipsStuck_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_VendingMachine_UseCoins_BeforeRobert_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_VendingMachine_UseCoins_AfterRobert_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_DaviesDoor_Look_AfterKnocking_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_LooseChange_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ScottsPortrait_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EricaDest_DrawerOpen;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EggSandwich_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Phone_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Phone_Use_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Sully_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Use_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Zoom;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_TrophyShelf_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_FirstGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_SullyDesk_Talk_FirstGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_FirstGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SecondGreetings_Conversation;
         /// <summary>
         /// Numbered sequences run from sceneVar_Sequence01 to sceneVar_Sequence46 with no number
         /// skipped. Their numbers rise in declaration order, but they are spread among the named
@@ -80,55 +80,55 @@ namespace Melnoro.Script.Generated
         /// conversation and Sequence04 sits among the elevator button conversations. The number
         /// says nothing about what a sequence holds, so look each one up by its full name.
         /// </summary>
-        public global::Sequence sceneVar_Sequence01;
-        public global::Sequence sceneVar_Sequence02;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Grumpy_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Davies_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_CaseSecondTime_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_GoodbyeFirstTime_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Case_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SarahGoodmanFindRobertBranchA_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence01;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence02;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Grumpy_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Davies_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_CaseSecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_GoodbyeFirstTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Case_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SarahGoodmanFindRobertBranchA_Conversation;
         /// <summary>
         /// This GameObject is declared among the Sequence fields rather than with the interaction
         /// objects above.
         /// </summary>
         public global::UnityEngine.GameObject sceneVar_JohnInteraction;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseA_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_GoodbyePerpetual_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SarahGoodmanFindRobertBranchAPart2_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SarahGoodmanFindRobertBranchB_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_FBITakeCase_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodman_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_FindRobert_Conversation;
-        public global::Sequence sceneVar_Sequence03;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictims_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsAnswerCaseOutOfSuicides_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsAnswerNothingBetterToDo_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsAnswerSerialKiller_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsWrongAnswer_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SerialKillerAnswerDifferentEthnicGroup_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SerialKillerAnswerDifferentMurderWeapon_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SerialKillerWrongAnswer_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SerialKillerAnswerObviousMurder_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Rose_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Antique_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AntiqueAnswerKidToy_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AntiqueAnswerRosesShop_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AntiqueWrongAnswer_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AntiqueAnswerThreeYearsAgo_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Sully_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesOfficeIntro_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchA_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchB_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesOfficeOutro_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesShreddedPaper_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanBroughtIn_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceJohn_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceSully_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_JohnInterrogation_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_John_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseA_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_GoodbyePerpetual_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SarahGoodmanFindRobertBranchAPart2_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SarahGoodmanFindRobertBranchB_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_FBITakeCase_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodman_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_FindRobert_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence03;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictims_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsAnswerCaseOutOfSuicides_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsAnswerNothingBetterToDo_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsAnswerSerialKiller_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsWrongAnswer_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SerialKillerAnswerDifferentEthnicGroup_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SerialKillerAnswerDifferentMurderWeapon_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SerialKillerWrongAnswer_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_SerialKillerAnswerObviousMurder_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Rose_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Antique_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AntiqueAnswerKidToy_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AntiqueAnswerRosesShop_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AntiqueWrongAnswer_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AntiqueAnswerThreeYearsAgo_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_Sully_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesOfficeIntro_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchA_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchB_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesOfficeOutro_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesShreddedPaper_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanBroughtIn_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceJohn_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceSully_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_JohnInterrogation_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_John_Look_Conversation;
         /// <summary>
         /// There are four elevator floor button objects. Look conversations exist for floors 1, 2
         /// and 3 just below, and the one for floor 4 is declared further down, after the wall of
@@ -138,103 +138,103 @@ namespace Melnoro.Script.Generated
         public global::UnityEngine.GameObject sceneVar_Elevator2ndFloorButtonInteraction;
         public global::UnityEngine.GameObject sceneVar_Elevator3rdFloorButtonInteraction;
         public global::UnityEngine.GameObject sceneVar_Elevator4thFloorButtonInteraction;
-        public global::Sequence sceneVar_FBI_MainStation_Elevator1Floor_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Elevator2Floor_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Elevator3Floor_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_BVutton_Push_SameFloor_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Button_Push_NotCheckedWithDavies_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_GoTo_WorldMap;
-        public global::Sequence sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_BeforeRobert_Conversation;
-        public global::Sequence sceneVar_Sequence04;
-        public global::Sequence sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_WallofFame_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Elevator1Floor_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Elevator2Floor_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Elevator3Floor_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_BVutton_Push_SameFloor_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Button_Push_NotCheckedWithDavies_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_GoTo_WorldMap;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_BeforeRobert_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence04;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_WallofFame_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation;
         /// <summary>
         /// This is the floor 4 look conversation. It completes the set of four that began with the
         /// floor 1 to 3 conversations near the floor buttons.
         /// </summary>
-        public global::Sequence sceneVar_FBI_MainStation_Elevator4Floor_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_WallofFame_Zoom_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_DaviesDoor_Look_AfterFindingAboutAntiquePiece_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_DaviesDoor_Look_BeforeKnocking_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_DaviesDoor_Open_AfterFindingAboutAntiquePiece_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_DaviesDoor_Open;
-        public global::Sequence sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_SecondTime_BranchRoseA_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Destroy;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterTalking_RoseBranchA_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterGivingDoughnut_RoseBranchB_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseB_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Elevator4Floor_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_WallofFame_Zoom_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_DaviesDoor_Look_AfterFindingAboutAntiquePiece_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_DaviesDoor_Look_BeforeKnocking_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_DaviesDoor_Open_AfterFindingAboutAntiquePiece_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_DaviesDoor_Open;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_SecondTime_BranchRoseA_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Destroy;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterTalking_RoseBranchA_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterGivingDoughnut_RoseBranchB_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseB_Conversation;
         public global::UnityEngine.GameObject sceneVar_DonutInteraction;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_DonutsOnDesk;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Donuts_NoReason;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Donut_HideInteraction;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Take_JohnThere_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Donut_Take_JohnIsntThere;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormNotAsked_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_SecondGreetings_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_Goodbye_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_GoodmanEvidence_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_TapePlayer_Conversation;
-        public global::Sequence sceneVar_Sequence05;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_DonutsOnDesk;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Donuts_NoReason;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Donut_HideInteraction;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Take_JohnThere_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Donut_Take_JohnIsntThere;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormNotAsked_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_SecondGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_Goodbye_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_GoodmanEvidence_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_TapePlayer_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence05;
         /// <summary>
         /// Gwen is held as a plain GameObject with no Interaction suffix, unlike the other
         /// clickable objects in this list.
         /// </summary>
         public global::UnityEngine.GameObject sceneVar_Gwen;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_GoodmanEvidencePerpetual;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_AskAboutEvidence;
-        public global::Sequence sceneVar_FBI_MainStation_ZoomOut;
-        public global::Sequence sceneVar_FBI_MainStation_SullyDesk_Talk_SecondGreetings_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_SullyDesk_Talk_SarahGoodmanCase_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_SullyDesk_Talk_HusbandRobertGoodman_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_SullyDesk_Talk_WhoClosedCase_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_SullyDesk_Talk_ComeWithMe_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_SullyDesk_Talk_Goodbye_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_SullyDesk_Talk_WhatHappened_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Sully_Talk_BeforeReadingSarahCase_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Sully_Talk_FindRobertBranchA_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EricaDesk_SitdownFirstTime_SullySropsBy_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EricaDesk_FindingRobertBranchA_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EricaDesk_FindingRobertBranchB_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_ElevatorButtonsZoomIn;
-        public global::Sequence sceneVar_Sequence06;
-        public global::Sequence sceneVar_Sequence07;
-        public global::Sequence sceneVar_FBI_MainStation_ElevatorButtonsZoomOut;
-        public global::Sequence sceneVar_Sequence08;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_GoodmanEvidencePerpetual;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_AskAboutEvidence;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ZoomOut;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_SullyDesk_Talk_SecondGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_SullyDesk_Talk_SarahGoodmanCase_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_SullyDesk_Talk_HusbandRobertGoodman_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_SullyDesk_Talk_WhoClosedCase_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_SullyDesk_Talk_ComeWithMe_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_SullyDesk_Talk_Goodbye_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_SullyDesk_Talk_WhatHappened_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Sully_Talk_BeforeReadingSarahCase_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Sully_Talk_FindRobertBranchA_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EricaDesk_SitdownFirstTime_SullySropsBy_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EricaDesk_FindingRobertBranchA_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EricaDesk_FindingRobertBranchB_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ElevatorButtonsZoomIn;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence06;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence07;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ElevatorButtonsZoomOut;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence08;
         public global::UnityEngine.GameObject sceneVar_BagBrownPaperInteraction;
-        public global::Sequence sceneVar_FBI_MainStation_EggSandwich_Take_HaveTalkedToRobert_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EggSandwich_Take_HaventTalkedToRobert_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EggSandwich_Destroy;
-        public global::Sequence sceneVar_FBI_MainStation_Drawer_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_EricaDesk_DraweClose;
-        public global::Sequence sceneVar_FBI_MainStation_Change_DestroyEvent;
-        public global::Sequence sceneVar_Sequence09;
-        public global::Sequence sceneVar_FBI_MainStation_Phone_Use_FindRobertBranchA_AfterTalkingToJohn_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Computer_Look_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_Computer_Use_Phone_USBAttached_Conversation;
-        public global::Sequence sceneVar_Sequence10;
-        public global::Sequence sceneVar_FBI_MainStation_GoTo_FBI_Workstation;
-        public global::Sequence sceneVar_Sequence11;
-        public global::Sequence sceneVar_Sequence12;
-        public global::Sequence sceneVar_Sequence13;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EggSandwich_Take_HaveTalkedToRobert_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EggSandwich_Take_HaventTalkedToRobert_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EggSandwich_Destroy;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Drawer_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EricaDesk_DraweClose;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Change_DestroyEvent;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence09;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Phone_Use_FindRobertBranchA_AfterTalkingToJohn_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Computer_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Computer_Use_Phone_USBAttached_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence10;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_GoTo_FBI_Workstation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence11;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence12;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence13;
         /// <summary>
         /// Two computer interaction objects are declared, numbered 1 and 2. Each is its own
         /// reference, and each can be null independently of the other.
         /// </summary>
         public global::UnityEngine.GameObject sceneVar_Computer1Interaction;
         public global::UnityEngine.GameObject sceneVar_Computer2Interaction;
-        public global::Sequence sceneVar_Sequence14;
-        public global::Sequence sceneVar_FBI_MainStation_Elevator_Leave;
-        public global::Sequence sceneVar_FBI_MainStation_Enter_AfterBringingRobertIn_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_AmyLewis_Message;
-        public global::Sequence sceneVar_Sequence15;
-        public global::Sequence sceneVar_FBI_MainStation_Enter_InComputer;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_JohnTeleportOut;
-        public global::Sequence sceneVar_FBI_MainStation_Sully_TeleportOut;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence14;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Elevator_Leave;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Enter_AfterBringingRobertIn_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_AmyLewis_Message;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence15;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Enter_InComputer;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_JohnTeleportOut;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Sully_TeleportOut;
         /// <summary>
         /// Close-up exit buttons are declared for Erica's desk, John and the most-wanted list.
         /// Zoom-out sequences named for Erica's desk and John's desk are declared nearby, and none
@@ -242,19 +242,19 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public global::UnityEngine.GameObject sceneVar_ExitCloseupButton_EricaDesk;
         public global::UnityEngine.GameObject sceneVar_ExitCloseupButton_John;
-        public global::Sequence sceneVar_FBI_MainStation_EricaDesk_ZoomOut;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDeskZoomOut;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EricaDesk_ZoomOut;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDeskZoomOut;
         public global::UnityEngine.GameObject sceneVar_SullyInteraction;
         public global::UnityEngine.GameObject sceneVar_ExitCloseupButton_MostWanted;
-        public global::Sequence sceneVar_Sequence16;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence16;
         public global::UnityEngine.GameObject sceneVar_WantedListInteraction;
-        public global::Sequence sceneVar_FBI_MainStation_WantedList_Look_Conversation;
-        public global::Sequence sceneVar_FBI_Mainstation_WantedList_Hand_Conversation;
-        public global::Sequence sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation;
-        public global::Sequence sceneVar_FBI_MainStation_WantedList_Zoom;
-        public global::Sequence sceneVar_FBI_MainStation_Act2Intro_Part_1B;
-        public global::Sequence sceneVar_FBI_MainStation_GoTo_FBI_DaviesOffice;
-        public global::Sequence sceneVar_FBI_MainStation_EggSandwichPlacement;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_WantedList_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_Mainstation_WantedList_Hand_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_WantedList_Zoom;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Act2Intro_Part_1B;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_GoTo_FBI_DaviesOffice;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_EggSandwichPlacement;
         /// <summary>
         /// Hint-book pages are held as separate AddPage and RemovePage sequences, named by scene,
         /// page number and goal. For FBI_Mainstation pages 3, 8, 10 and 11 both sequences are
@@ -262,117 +262,117 @@ namespace Melnoro.Script.Generated
         /// Pages named after other scenes (Morgue, AntiqueShop, InterrogationRoom) are declared
         /// here as well, so this scene holds handles to pages outside its own numbering.
         /// </summary>
-        public global::Sequence sceneVar_HintBook_AddPage_Morgue_Reception_4_GetLockpick;
-        public global::Sequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_6_GiveJohnDonughts;
-        public global::Sequence sceneVar_HintBook_AddPage_AntiqueShop_Interior_1_TakeDonughts;
-        public global::Sequence sceneVar_HintBook_RemovePage_AntiqueShop_Interior_1_TakeDonughts;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_2_UseLockpicks;
-        public global::Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_7_AskSullyAboutGoodman;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_8_GetEvidenceFromGwen;
-        public global::Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_8_GetEvidenceFromGwen;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_9_GetEggSandwich;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_10_CallPoliceAboutGoodman;
-        public global::Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_11_TakeChange;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_11_TakeChange;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_Reception_4_GetLockpick;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_6_GiveJohnDonughts;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_AntiqueShop_Interior_1_TakeDonughts;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_AntiqueShop_Interior_1_TakeDonughts;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_2_UseLockpicks;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_7_AskSullyAboutGoodman;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_8_GetEvidenceFromGwen;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_8_GetEvidenceFromGwen;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_9_GetEggSandwich;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_10_CallPoliceAboutGoodman;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_11_TakeChange;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_11_TakeChange;
         public global::UnityEngine.GameObject sceneVar_HintBook_AddPage_FBI_Mainstation_12_AttachPhoneToComputer;
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_12_AttachPhoneToComputer;
-        public global::Sequence sceneVar_Sequence17;
-        public global::Sequence sceneVar_Sequence18;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_12_AttachPhoneToComputer;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence17;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence18;
         /// <summary>
         /// Walking disable and enable are separate sequence handles. Holding one says nothing about
         /// whether the other is assigned.
         /// </summary>
-        public global::Sequence sceneVar_General_Walking_Disable;
-        public global::Sequence sceneVar_General_Walking_Enable;
-        public global::Sequence sceneVar_FBIStation_MainStation_SullyJohnSet;
-        public global::Sequence sceneVar_FBIStation_MainStation_RemoveDrawer;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStart;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUse;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_SullyJohnSet;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_RemoveDrawer;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStart;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUse;
         /// <summary>
         /// This page name uses the spelling FBI_MainStation, while its neighbours use
         /// FBI_Mainstation. Any lookup that matches on the exact text will treat them as different
         /// names.
         /// </summary>
-        public global::Sequence sceneVar_HintBook_RemovePage_FBI_MainStation_18_AskJohnAboutGoodman;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_MainStation_18_AskJohnAboutGoodman;
         /// <summary>
         /// This AddPage for page 10 is declared apart from its RemovePage counterpart higher up.
         /// Both have to be kept in step when the page is renamed.
         /// </summary>
-        public global::Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_10_CallPoliceAboutGoodman;
-        public global::Sequence sceneVar_FBIStation_MainStation_DestroyJohn;
-        public global::Sequence sceneVar_FBIStation_MainStation_EricaWalkToGwen;
-        public global::Sequence sceneVar_FBIStation_MainStation_FadeIn;
-        public global::Sequence sceneVar_FBIStation_MainStation_HideJohnExit;
-        public global::Sequence sceneVar_FBIStation_MainStation_ShowJohnExit;
-        public global::Sequence sceneVar_Sequence19;
-        public global::Sequence sceneVar_Sequence20;
-        public global::Sequence sceneVar_Global_FadeIn;
-        public global::Sequence sceneVar_Sequence21;
-        public global::Sequence sceneVar_FBIStation_MainStation_Enter_FromDaviesOffice;
-        public global::Sequence sceneVar_Global_AutoWalkOnly;
-        public global::Sequence sceneVar_Sequence22;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_10_CallPoliceAboutGoodman;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_DestroyJohn;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_EricaWalkToGwen;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_FadeIn;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_HideJohnExit;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_ShowJohnExit;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence19;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence20;
+        public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence21;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_Enter_FromDaviesOffice;
+        public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence22;
         /// <summary>
         /// The pairs declared around here are separate fields that can be assigned independently:
         /// VendingMachineUnclicky and Clicky, HideEverything and ShowEverything, HideJohnExit and
         /// ShowJohnExit. The same holds for CounterComputerUseStart and Stop further on.
         /// </summary>
-        public global::Sequence sceneVar_FBIStation_MainStation_VendingMachineUnclicky;
-        public global::Sequence sceneVar_FBIStation_MainStation_VendingMachineClicky;
-        public global::Sequence sceneVar_FBIStation_MainStation_HideEverything;
-        public global::Sequence sceneVar_Sequence23;
-        public global::Sequence sceneVar_Sequence24;
-        public global::Sequence sceneVar_FBIStation_MainStation_ShowEverything;
-        public global::Sequence sceneVar_FBI_MainStation_Elevator_Call;
-        public global::Sequence sceneVar_Sequence25;
-        public global::Sequence sceneVar_FBIStation_MainStation_SetDeskClickies;
-        public global::Sequence sceneVar_Sequence26;
-        public global::Sequence sceneVar_FBIStation_MainStation_StartMusic;
-        public global::Sequence sceneVar_FBIStation_MainStation_ChangeMusic;
-        public global::Sequence sceneVar_Sequence27;
-        public global::Sequence sceneVar_Sequence28;
-        public global::Sequence sceneVar_Sequence29;
-        public global::Sequence sceneVar_Sequence30;
-        public global::Sequence sceneVar_FBIStation_MainStation_EricaDeskAutowalk;
-        public global::Sequence sceneVar_FBIStation_MainStation_EricaToGwenAutowalk;
-        public global::Sequence sceneVar_FBIStation_MainStation_ExitDeskClicky;
-        public global::Sequence sceneVar_FBIStation_MainStation_EricaWalkToSullyDesk;
-        public global::Sequence sceneVar_Sequence31;
-        public global::Sequence sceneVar_FBIStation_InterrogationRoom_Sully_Teleport;
-        public global::Sequence sceneVar_FBIStation_MainStation_Night_MusicTurnUp;
-        public global::Sequence sceneVar_Sequence32;
-        public global::Sequence sceneVar_Sequence33;
-        public global::Sequence sceneVar_Sequence34;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_VendingMachineUnclicky;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_VendingMachineClicky;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_HideEverything;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence23;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence24;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_ShowEverything;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Elevator_Call;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence25;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_SetDeskClickies;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence26;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_StartMusic;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_ChangeMusic;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence27;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence28;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence29;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence30;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_EricaDeskAutowalk;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_EricaToGwenAutowalk;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_ExitDeskClicky;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_EricaWalkToSullyDesk;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence31;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Sully_Teleport;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_Night_MusicTurnUp;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence32;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence33;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence34;
         /// <summary>
         /// These entries name pages from the interrogation room and the antique shop, not this
         /// station scene. Only their removal sequences are declared here.
         /// </summary>
-        public global::Sequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert;
-        public global::Sequence sceneVar_Sequence35;
-        public global::Sequence sceneVar_HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter;
-        public global::Sequence sceneVar_Sequence36;
-        public global::Sequence sceneVar_Sequence37;
-        public global::Sequence sceneVar_Sequence38;
-        public global::Sequence sceneVar_Sequence39;
-        public global::Sequence sceneVar_Sequence40;
-        public global::Sequence sceneVar_Sequence41;
-        public global::Sequence sceneVar_Sequence42;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence35;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence36;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence37;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence38;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence39;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence40;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence41;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence42;
         /// <summary>
         /// General_SetBusy is a sequence handle, separate from the GwenBusy flag. Assigning one
         /// does not touch the other.
         /// </summary>
-        public global::Sequence sceneVar_General_SetBusy;
-        public global::Sequence sceneVar_Sequence43;
-        public global::Sequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop;
-        public global::Sequence sceneVar_Sequence44;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Donut_Eat_Goodbye;
-        public global::Sequence sceneVar_FBI_MainStation_JohnDesk_Donut_Eat;
-        public global::Sequence sceneVar_Sequence45;
-        public global::Sequence sceneVar_Sequence46;
-        public global::Sequence sceneVar_FBIStation_MainStation_EricaDesk_SullyWalksAway;
+        public Melnoro.Sequence.ISequence sceneVar_General_SetBusy;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence43;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence44;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Donut_Eat_Goodbye;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_JohnDesk_Donut_Eat;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence45;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence46;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_EricaDesk_SullyWalksAway;
 
         /// <summary>
         /// Scene-local story flags. C# zero-initialises bool fields and none of these has an

@@ -3,11 +3,6 @@ using System;
 
 using Melnoro;
 using Melnoro.Sequence;
-using Melnoro.Dialog;
-using Melnoro.Input;
-using Melnoro.Variables;
-using Melnoro.Objects.Inspectables;
-using Melnoro.FlowchartControl;
 
 namespace Melnoro.Script.Generated
 {
@@ -32,29 +27,29 @@ namespace Melnoro.Script.Generated
 
 		public GameObject sceneVar_MoonInteractionCollider;
 
-		public global::Sequence sceneVar_Look_Moon;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Moon;
 
 		public GameObject sceneVar_CryptInteractionCollider;
 
-		public global::Sequence sceneVar_Look_Trapped_Mausoleum;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Trapped_Mausoleum;
 
 		public GameObject sceneVar_ToolboxInteractionCollider;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_Toolbox_Look;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_Toolbox_Look;
 
-		public global::Sequence sceneVar_Take_Toolbox_Items;
+		public Melnoro.Sequence.ISequence sceneVar_Take_Toolbox_Items;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_Enter;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_Enter;
 
-		public global::Sequence sceneVar_Look_footsteps_Tomb_Back;
+		public Melnoro.Sequence.ISequence sceneVar_Look_footsteps_Tomb_Back;
 
-		public global::Sequence sceneVar_Hand_Footsteps;
+		public Melnoro.Sequence.ISequence sceneVar_Hand_Footsteps;
 
-		public global::Sequence sceneVar_Erica_Gets_Wheel;
+		public Melnoro.Sequence.ISequence sceneVar_Erica_Gets_Wheel;
 
-		public global::Sequence sceneVar_Look_John_Tomb_Back;
+		public Melnoro.Sequence.ISequence sceneVar_Look_John_Tomb_Back;
 
-		public global::Sequence sceneVar_Talk_John_Tomb_Back;
+		public Melnoro.Sequence.ISequence sceneVar_Talk_John_Tomb_Back;
 
 		//============
 		//Local variable declarations
@@ -63,13 +58,13 @@ namespace Melnoro.Script.Generated
 
 		public bool localVar_Cemetery_TombBack_ToolboxCloseup;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_ToolboxItems_Take;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_ToolboxItems_Take;
 
-		public global::Sequence sceneVar_Look_hole;
+		public Melnoro.Sequence.ISequence sceneVar_Look_hole;
 
 		public GameObject sceneVar_FootprintInteraction;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_ToolboxItems_Look;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_ToolboxItems_Look;
 
 
 		//============
@@ -78,9 +73,9 @@ namespace Melnoro.Script.Generated
 
 
 
-		public global::Sequence sceneVar_Cemetery_PlayMusic;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_PlayMusic;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_CantDig;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_CantDig;
 
 		public GameObject sceneVar_JohnWithLocomotion;
 
@@ -92,19 +87,19 @@ namespace Melnoro.Script.Generated
 
 
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_Footsteps_Look_AfterCognition_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_Footsteps_Look_AfterCognition_Conversation;
 
 		public GameObject sceneVar_ExitToSquare;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_ExitToSquare;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_ExitToSquare;
 
 		public GameObject sceneVar_FootprintInteraction_Cognition;
 
 
-		public global::Sequence sceneVar_Tombback_Erica_Cognitionfootsteps;
+		public Melnoro.Sequence.ISequence sceneVar_Tombback_Erica_Cognitionfootsteps;
 
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_Toolbox_Close;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_Toolbox_Close;
 
 
 		public GameObject sceneVar_HoleInteraction;
@@ -112,75 +107,75 @@ namespace Melnoro.Script.Generated
 
 
 
-		public global::Sequence sceneVar_FlashLight_Mount_to_John;
+		public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_EnterwithJohn;
-
-
-
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_UnhideWheel;
-
-
-		public global::Sequence sceneVar_Global_FadeIn;
-
-
-		public global::Sequence sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_2_UseShovel;
-
-		public global::Sequence sceneVar_HintBook_AddPage_Cemetery_Square_4_UseWheelInHole;
-
-		public global::Sequence sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_2_UseShovel;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_EnterwithJohn;
 
 
 
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_UnhideWheel;
 
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_MakeHoleInteractive;
-
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_PlaceShovel;
+		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
 
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_JohnMoveOffscreen;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_2_UseShovel;
 
-		public global::Sequence sceneVar_General_Walking_Enable;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_4_UseWheelInHole;
 
-
-		public global::Sequence sceneVar_HintBook_RemovePage_Cemetery_Square_2_FollowTrailAfterCogntion;
-
-
-		public global::Sequence sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_1_CognitionFootsteps;
-		public global::Sequence sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_1_CognitionFootsteps;
-
-		public global::Sequence sceneVar_FlashLight_Mount_to_John_Loaded;
-
-
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_DestroyFootprintInteraction;
-
-
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_Enter_Loaded;
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_JohnDialogLookAround;
-
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_JohnChecksTomb;
-
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_JohnShovelUsePart1;
-
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_JohnMoveOffscreen_Loaded;
-
-
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_Shovel_UseFirstTime;
-
-		public global::Sequence sceneVar_HintBook_AddPage_Cemetery_Square_3_GetShovel;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_2_UseShovel;
 
 
 
-		public global::Sequence sceneVar_HintBook_RemovePage_Cemetery_Square_3_GetShovel;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_HoleDug;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_EnterWithJohnDialogWhatDidYouWant;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_MakeHoleInteractive;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_EnterWithJohnErica;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_PlaceShovel;
 
-		public global::Sequence sceneVar_Cemetery_SquareTombBack_HideHole;
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_JohnMoveOffscreen;
+
+		public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
+
+
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_2_FollowTrailAfterCogntion;
+
+
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_1_CognitionFootsteps;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_1_CognitionFootsteps;
+
+		public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John_Loaded;
+
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_DestroyFootprintInteraction;
+
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_Enter_Loaded;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_JohnDialogLookAround;
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_JohnChecksTomb;
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_JohnShovelUsePart1;
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_JohnMoveOffscreen_Loaded;
+
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_Shovel_UseFirstTime;
+
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_3_GetShovel;
+
+
+
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_3_GetShovel;
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_HoleDug;
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_EnterWithJohnDialogWhatDidYouWant;
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_EnterWithJohnErica;
+
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_HideHole;
 
 		//============
 		//Actions

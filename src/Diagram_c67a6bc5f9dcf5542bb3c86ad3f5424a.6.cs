@@ -1,8 +1,6 @@
 using System;
 using Melnoro;
 using Melnoro.Gameplay;
-using Melnoro.XmlData;
-using Melnoro.Scripting;
 using System.Runtime.InteropServices;
 
 namespace Melnoro.Script.Generated

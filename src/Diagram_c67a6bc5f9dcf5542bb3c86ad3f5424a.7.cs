@@ -2,11 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using Melnoro.Gameplay;
-using Melnoro.Gameplay.Actions;
-using Melnoro.Gameplay.Parameters;
 using Melnoro.Sequence;
 using Melnoro.Script;
-using Melnoro.Script.Actions;
 using UnityEngine;
 namespace Melnoro.Script.Generated
 {

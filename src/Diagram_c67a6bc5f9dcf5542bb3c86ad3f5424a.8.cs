@@ -1,15 +1,8 @@
 namespace Melnoro.Script.Generated
 {
-    using Melnoro.Animation;
-    using Melnoro.Blackadars;
-    using Melnoro.Blackadars.Vectray;
-    using Melnoro.CinemaData;
-    using Melnoro.Core;
     using Melnoro.Gameplay;
     using Melnoro.LogicManager;
-    using Melnoro.Rendering;
     using Melnoro.Sequence;
-    using Melnoro.Test;
     using System;
     using System.Runtime.InteropServices;
     using UnityEngine;

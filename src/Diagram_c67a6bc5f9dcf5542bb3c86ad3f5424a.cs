@@ -7,8 +7,8 @@ namespace Melnoro.Script.Generated
     /// the misspelled ones, drops the reference or value stored in the scene or asset.
     /// </summary>
     public GlobalVariableContext _GlobalVariables_;
-    public Sequence sceneVar_Morgue_ExaminationRoom_AntiquePiece_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Tools_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_AntiquePiece_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Tools_Look_Conversation;
     /// <summary>
     /// Until Reset assigns it, a C# bool field defaults to false. Any story flag that Reset does
     /// not set therefore begins as "not happened yet".
@@ -19,22 +19,22 @@ namespace Melnoro.Script.Generated
     /// must stay exactly as written, because the serialized data is keyed by these names.
     /// </summary>
     public bool localVar_Morgue_ExaminationaRoom_TerrenceFirstTimeDown;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Enter_AfterConvincingTerenceToHelpFirstTime_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Enter_AfterConvincingTerenceToHelpSecondTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Enter_AfterConvincingTerenceToHelpFirstTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Enter_AfterConvincingTerenceToHelpSecondTime_Conversation;
     /// <summary>
     /// This bool has the same name suffix as the Sequence field further down. They are two separate
     /// fields of different types, so keep the two apart when editing.
     /// </summary>
     public bool localVar_Morgue_ExaminationRoom_Phone_Look_BeforeGettingNumber_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Body_Look_BeforeIdentifying_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Body_Look_AfterIdentifying_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Body_Zoom;
-    public Sequence sceneVar_Morgue_ExaminationRoom_BodyRack_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Desk_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_TakeSecondTimeAndNeedIt_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_TakeFirstTimeAndNeedIt_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_TakeFirstTimeButDontNeedIt_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Body_Look_BeforeIdentifying_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Body_Look_AfterIdentifying_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Body_Zoom;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_BodyRack_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Desk_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_TakeSecondTimeAndNeedIt_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_TakeFirstTimeAndNeedIt_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_TakeFirstTimeButDontNeedIt_Conversation;
     public UnityEngine.GameObject sceneVar_AntiquesInteraction;
     public UnityEngine.GameObject sceneVar_DeskInteraction;
     public UnityEngine.GameObject sceneVar_Gurney1Interaction;
@@ -48,59 +48,59 @@ namespace Melnoro.Script.Generated
     /// Enter_AfterConvincingTerenceToHelp conversations numbered first, second and third.
     /// </summary>
     public bool localVar_Morgue_ExaminationaRoom_TerrenceSecondTimeDown;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Enter_AfterConvincingTerenceToHelpThirdTime_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Gurney_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_GreetingFirstTime_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_GreetingSecondTime_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Goodbye_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_WhatHaveYouFound_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_VictimsDeath_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Identification_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Tattoo_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Protuberance_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Secretary_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_TerencesProblem_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_ReconsiderTerencesProblem_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_EnterFirstTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Enter_AfterConvincingTerenceToHelpThirdTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Gurney_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_GreetingFirstTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_GreetingSecondTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Goodbye_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_WhatHaveYouFound_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_VictimsDeath_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Identification_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Tattoo_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Protuberance_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_Secretary_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_TerencesProblem_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Coroner_Talk_ReconsiderTerencesProblem_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_EnterFirstTime_Conversation;
     /// <summary>
     /// This flag is checked together with CalledGallagherTwice. Both fields must exist separately,
     /// because each one stands for a different count of calls.
     /// </summary>
     public bool localVar_Morgue_ExaminationRoom_CalledGallagher;
     public bool localVar_Morgue_ExaminationRoom_CalledGallagherTwice;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneNewNumberFirstTime_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneNewNumberSecondTime_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneNewNumberThirdTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneNewNumberFirstTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneNewNumberSecondTime_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneNewNumberThirdTime_Conversation;
     public UnityEngine.GameObject sceneVar_Body_LeftHandInteraction;
     public UnityEngine.GameObject sceneVar_Body_NeckInteraction;
     public UnityEngine.GameObject sceneVar_Body_ProtuberanceInteraction;
     public UnityEngine.GameObject sceneVar_Body_TattooInteraction;
     public UnityEngine.GameObject sceneVar_Body_RightHandInteraction;
     public bool localVar_Morgue_ExaminationRoom_ProtuberanceLook;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Eyes_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Eyes_Hand_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Hands_Touch_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Neck_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TattooOnArm_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TattooOnArm_Touch_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Eyes_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Eyes_Hand_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Hands_Touch_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Neck_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TattooOnArm_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TattooOnArm_Touch_Conversation;
     public bool localVar_Morgue_ExaminationRoom_Tattoo_Look;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Protuberance_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Protuberance_Look_Conversation;
     /// <summary>
     /// "Interactin" must stay as written, since the assigned scene object is bound by this exact
     /// field name.
     /// </summary>
     public UnityEngine.GameObject sceneVar_BodyRack_Interactin;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TattooOnArm_TakePicture_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_PhonePicZoom;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TattooOnArm_TakePicture_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_PhonePicZoom;
     /// <summary>
     /// This Sequence shares its name with the bool flag declared earlier. Only the type tells them
     /// apart.
     /// </summary>
-    public Sequence sceneVar_Morgue_ExaminationRoom_Phone_Look_BeforeGettingNumber_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Phone_Look_BeforeGettingNumber_Conversation;
     public UnityEngine.GameObject sceneVar_PhonePicExitInteraction;
-    public Sequence sceneVar_Morgue_ExaminationRoom_PhonePicZoomOut;
-    public Sequence sceneVar_Morgue_ExaminationRoom_MetalCartZoomIn;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_PhonePicZoomOut;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_MetalCartZoomIn;
     public UnityEngine.GameObject sceneVar_ToolsInteraction;
     public bool localVar_Morgue_ExaminationRoom_TerrenceThirdTimeDown;
     /// <summary>
@@ -113,120 +113,120 @@ namespace Melnoro.Script.Generated
     /// The numbered Sequence fields carry no descriptive name. Whatever they are bound to is fixed
     /// only by the assignment stored in the scene.
     /// </summary>
-    public Sequence sceneVar_Sequence01;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Phone_Look_AfterGettingNumber_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Face_TakePictureCorrect_Conversation;
-    public Sequence sceneVar_Sequence02;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Enter;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence01;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Phone_Look_AfterGettingNumber_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Face_TakePictureCorrect_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence02;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Enter;
     /// <summary>
     /// "Examintion" must stay as written, because the stored reference is bound to this exact name.
     /// </summary>
-    public Sequence sceneVar_Morgue_ExamintionRoom_Take;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Elevator_Call;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Protuberance_Touch_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Hands_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Face_TakePicture_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneHelpTerenceBranchB_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_BodyRack_Open_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_Destroy;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Antique_Destroy;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_Take;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExamintionRoom_Take;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Elevator_Call;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Protuberance_Touch_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Hands_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Face_TakePicture_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneHelpTerenceBranchB_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_BodyRack_Open_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_Destroy;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Antique_Destroy;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TapeRecorder_Take;
     public bool localVar_Morgue_ExaminationRoom_Antique_Extracted;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Antique_Add;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Phone_GetNumber;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneOldNumber_Conversation;
-    public Sequence sceneVar_Sequence03;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Antique_Add;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Phone_GetNumber;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneOldNumber_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence03;
     public UnityEngine.GameObject sceneVar_Body_EyesInteraction;
     public UnityEngine.GameObject sceneVar_Body_FaceInteraction;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Face_DestroyLayer;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Tattoo_Hasn_tTakenPicture_Conversation;
-    public Sequence sceneVar_Sequence04;
-    public Sequence sceneVar_General_NoReasonToDoThatNow;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Face_DestroyLayer;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Tattoo_Hasn_tTakenPicture_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence04;
+    public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow;
     public bool localVar_Morgue_ExaminationRoom_GallagherDistractedPhone;
     /// <summary>
     /// "CloseUo" must stay as written, because renaming it drops the button that is already
     /// assigned.
     /// </summary>
     public UnityEngine.GameObject sceneVar_ExitCloseupButtonBodyCloseUo;
-    public Sequence sceneVar_Morgue_ExaminationRoom_BodyCU_ZoomOut;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_BodyCU_ZoomOut;
     public UnityEngine.GameObject sceneVar_ExitCloseupButtonCart;
-    public Sequence sceneVar_Sequence05;
-    public Sequence sceneVar_Global_FadeIn;
-    public Sequence sceneVar_HintBook_AddPage_Morgue_Reception_1_GetTerencesHelpWithGallagher;
-    public Sequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_2_GetMorguePhoneNumber;
-    public Sequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_2_GetMorguePhoneNumber;
-    public Sequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_3_CallGallagher;
-    public Sequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_1_GetTapeRecorder;
-    public Sequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_4_TakePictureOfFace;
-    public Sequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_5_LookProtuberance;
-    public Sequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_6_TakePictureOfTattoo;
-    public Sequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_6_TakePictureOfTattoo;
-    public Sequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_4_TakePictureOfFace;
-    public Sequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_5_LookProtuberance;
-    public Sequence sceneVar_General_Walking_Enable;
-    public Sequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_3_CallGallagher;
-    public Sequence sceneVar_Morgue_ExaminationRoom_SetAntiqueInteractive;
-    public Sequence sceneVar_Morgue_ExaminationRoom_MakeRecorderInteractive;
-    public Sequence sceneVar_Morgue_ExaminationRoom_MetalCartZoomOut;
-    public Sequence sceneVar_Morgue_ExaminationRoom_MakeAntiqueNonInteractive;
-    public Sequence sceneVar_Morgue_ExaminationRoom_MakeRecorderNonInteractive;
-    public Sequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_6_SendGallagherEmail;
-    public Sequence sceneVar_Morgue_ExaminationRoom_LayerChange_TerenceSequenceInteraction;
-    public Sequence sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence05;
+    public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_Reception_1_GetTerencesHelpWithGallagher;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_2_GetMorguePhoneNumber;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_2_GetMorguePhoneNumber;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_3_CallGallagher;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_1_GetTapeRecorder;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_4_TakePictureOfFace;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_5_LookProtuberance;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_6_TakePictureOfTattoo;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_6_TakePictureOfTattoo;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_4_TakePictureOfFace;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Morgue_ExaminationRoom_5_LookProtuberance;
+    public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_3_CallGallagher;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_SetAntiqueInteractive;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_MakeRecorderInteractive;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_MetalCartZoomOut;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_MakeAntiqueNonInteractive;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_MakeRecorderNonInteractive;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_6_SendGallagherEmail;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_LayerChange_TerenceSequenceInteraction;
+    public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt;
     public UnityEngine.GameObject sceneVar_GallagherAreaInteraction;
-    public Sequence sceneVar_Global_AutoWalkOnly;
-    public Sequence sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomIn;
+    public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomIn;
     public UnityEngine.GameObject sceneVar_ExitCloseupButton_GallagherArea;
-    public Sequence sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomOut;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomOut;
     /// <summary>
     /// The lowercase "morgue" prefix is part of the serialized name and must be kept as it is.
     /// </summary>
-    public Sequence sceneVar_morgue_ExaminationRoom_ZoomOut;
+    public Melnoro.Sequence.ISequence sceneVar_morgue_ExaminationRoom_ZoomOut;
     public UnityEngine.GameObject sceneVar_ExitCloseupButtonCart_BehindGallagher;
-    public Sequence sceneVar_Sequence06;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence06;
     public UnityEngine.GameObject sceneVar_GallagherInteraction;
     /// <summary>
     /// These closeup flags are separate fields. Each one has to be cleared on its own path, because
     /// nothing in this declaration ties them together.
     /// </summary>
     public bool localVar_Morgue_ExaminationRoom_InAreaCloseup;
-    public Sequence sceneVar_Sequence07;
-    public Sequence sceneVar_Morgue_ExaminationRoom_DestroyProtuberance;
-    public Sequence sceneVar_Sequence08;
-    public Sequence sceneVar_General_Walking_Disable;
-    public Sequence sceneVar_Sequence09;
-    public Sequence sceneVar_Sequence10;
-    public Sequence sceneVar_Morgue_ExaminationRoom_SetDistractedClicks;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence07;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_DestroyProtuberance;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence08;
+    public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence09;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence10;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_SetDistractedClicks;
     public bool localVar_Morgue_ExaminationRoom_InDistractedCloseup;
     public UnityEngine.GameObject sceneVar_Interaction01;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Body_Cognition_Conversation;
-    public Sequence sceneVar_Sequence11;
-    public Sequence sceneVar_Sequence12;
-    public Sequence sceneVar_Morgue_ExaminationRoom_TeleportTerenceAway;
-    public Sequence sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Body_Cognition_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence11;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence12;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_TeleportTerenceAway;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable;
     public bool localVar_Morgue_ExaminationRoom_ProtuberanceZoom;
-    public Sequence sceneVar_Morgue_ExaminationRoom_LegWound_Look_Conversation;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Protuberance_ZoomIn;
-    public Sequence sceneVar_Sequence13;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_LegWound_Look_Conversation;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Protuberance_ZoomIn;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence13;
     public UnityEngine.GameObject sceneVar_ExitCloseupButtonBodyWound;
-    public Sequence sceneVar_Morgue_ExaminationRoom_Elevator_Call_2ndTime;
-    public Sequence sceneVar_Morgue_ExaminationRoom_SetGallagher;
-    public Sequence sceneVar_Sequence14;
-    public Sequence sceneVar_Sequence15;
-    public Sequence sceneVar_Sequence16;
-    public Sequence sceneVar_Sequence17;
-    public Sequence sceneVar_Sequence18;
-    public Sequence sceneVar_Sequence19;
-    public Sequence sceneVar_Morgue_ExaminationRoom_CorpseCloseupIdle;
-    public Sequence sceneVar_Morgue_ExaminationRoom_DestroyFace;
-    public Sequence sceneVar_Sequence20;
-    public Sequence sceneVar_Sequence21;
-    public Sequence sceneVar_Sequence22;
-    public Sequence sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomIn_Camera;
-    public Sequence sceneVar_Morgue_ExaminationRoom_BodyCU_ZoomOut_PhoneCall;
-    public Sequence sceneVar_Sequence23;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_Elevator_Call_2ndTime;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_SetGallagher;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence14;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence15;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence16;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence17;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence18;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence19;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_CorpseCloseupIdle;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_DestroyFace;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence20;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence21;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence22;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomIn_Camera;
+    public Melnoro.Sequence.ISequence sceneVar_Morgue_ExaminationRoom_BodyCU_ZoomOut_PhoneCall;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence23;
     public bool localVar_Morgue_ExaminationRoom_PhoneZoomIn;
-    public Sequence sceneVar_Sequence24;
+    public Melnoro.Sequence.ISequence sceneVar_Sequence24;
     /// <summary>
     /// Each node field below is named by its identifier, so the field name is its only link to the
     /// stored graph. Two fields of the same node type, such as the two LoadCheck fields here, are

@@ -3,7 +3,6 @@ namespace Melnoro.Script.Generated
     using System;
     using System.Runtime.InteropServices;
     using Melnoro.Sequence;
-    using Melnoro.Map;
 
     using UnityEngine;
 

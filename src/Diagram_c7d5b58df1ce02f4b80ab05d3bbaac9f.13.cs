@@ -1,6 +1,5 @@
 namespace Melnoro.Script.Generated
 {
-  using Melnoro.Serialization;
   using Melnoro.Gameplay;
   using UnityEngine;
   using System;

@@ -1,6 +1,5 @@
 #pragma warning disable 108, 114, 219
 using Melnoro;
-using Melnoro.Script.Annotations;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;

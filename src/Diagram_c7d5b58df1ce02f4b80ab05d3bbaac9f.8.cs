@@ -1,17 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Script.Flow;
-using Melnoro.Runtime;
-using Melnoro.Flow;
 using Melnoro.Sequence;
 using UnityEngine;
 using Melnoro;
 using Melnoro.Gameplay;
-using Melnoro.Events;
-using Melnoro.QuestSystem;
-using Melnoro.ItemsSystem;
-using Melnoro.Shake2b;
-using Melnoro.MissionSystem;
 using Random = System.Random;
 
 namespace Melnoro.Script.Generated

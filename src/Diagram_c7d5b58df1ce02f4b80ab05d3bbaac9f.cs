@@ -25,12 +25,12 @@ namespace Melnoro.Script.Generated
         /// Sequence fields are plain references. Nothing in this type checks that one is assigned,
         /// so a null reference surfaces only when the sequence is used.
         /// </summary>
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Enter_FirstTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_Look_FirstTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Enter_FirstTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Look_FirstTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition;
         public bool localVar_CrimeSceneHangman_Interior_TableLookedOnce;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Table_Look_FirstTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Table_Cognition;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Table_Look_FirstTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Table_Cognition;
         /// <summary>
         /// The GameObject fields point at objects in the scene. Several of them come in pairs, a
         /// normal version and a PostCog version, which are separate objects.
@@ -41,23 +41,23 @@ namespace Melnoro.Script.Generated
         /// The FirstTime and SecondTime variants are separate sequences. Which one runs depends on
         /// outside code reading the matching LookedOnce flag, such as BloodLookedOnce for this one.
         /// </summary>
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_WallBlood_FirstTime;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_WallBlood_Cognition;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_WallBlood_FirstTime;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_WallBlood_Cognition;
         public GameObject sceneVar_PlasticInteraction;
         public GameObject sceneVar_GraffitiInteraction;
         public GameObject sceneVar_ShelfInteraction;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Shelf_UsePlasticWrapper;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Shelf_UsePlasticWrapper;
         public GameObject sceneVar_Terence;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_FirstTimeGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_FirstTimeGreetings_Conversation;
         public GameObject sceneVar_Madison_Davies;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Gareth_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Gareth_Talk_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_FirstTimeGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Gareth_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Gareth_Talk_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_FirstTimeGreetings_Conversation;
         public GameObject sceneVar_JohnWithLocomotion;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_John_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_John_Talk_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Table_Look_SecondTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_WallBlood_SecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_John_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_John_Talk_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Table_Look_SecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_WallBlood_SecondTime_Conversation;
         /// <summary>
         /// The three CogUsed flags are declared in the order 3x, 1x, 2x. They are independent
         /// bools, not a counter, so nothing here stops several of them being true at once or
@@ -66,48 +66,48 @@ namespace Melnoro.Script.Generated
         public bool localVar_CrimeSceneHangman_Interior_CogUsed3x;
         public bool localVar_CrimeSceneHangman_Interior_CogUsed1x;
         public bool localVar_CrimeSceneHangman_Interior_CogUsed2x;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_Look_SecondTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Graffiti_Hand_Act2_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Graffiti_Look_Act2_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Toolbox_ZoomIn;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_PlasticWrapper_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_PlasticBagTake;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Shelf_Search_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Shelf_Look_Act2_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_CallsEricaOver_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Look_SecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Graffiti_Hand_Act2_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Graffiti_Look_Act2_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Toolbox_ZoomIn;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_PlasticWrapper_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_PlasticBagTake;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Shelf_Search_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Shelf_Look_Act2_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_CallsEricaOver_Conversation;
         /// <summary>
         /// DaviesBusy is a single bool that starts false. Any code reading it sees "not busy" until
         /// something sets it.
         /// </summary>
         public bool localVar_CrimeSceneHangman_Interior_DaviesBusy;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_BeforeFindingAntique_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AfterFindingAntiqueFirstQuestion_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terence_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Coroner_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_Body;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_SignsOfStruggle_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_Strangulation_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_MoreDetails_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_Goodbye_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_BeforeFindingAntique_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AfterFindingAntiqueFirstQuestion_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terence_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Coroner_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_Body;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_SignsOfStruggle_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_Strangulation_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_MoreDetails_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Coroner_Talk_Goodbye_Conversation;
         public bool localVar_CrimeSceneHangman_Interior_CoronerTalkedSignsOfStruggle;
         public bool localVar_CrimeSceneHangman_Interior_CoronerTalkBodyExplored;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terence_Talk_SecondTimeGreetings_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Graffiti_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Hanging_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_JohnDoe;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Prints;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Goodbye_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerBrokenNeck_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerShotintheHead_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerSuffocation_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AfterFindingAntiqueSecondQuestion_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerAlWilliams_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerNoFingerprints_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerMissingFingerprints_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AfterFindingAntiqueThirdQuestion_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerDNALead_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerKillerStruggled_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terence_Talk_SecondTimeGreetings_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Graffiti_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Hanging_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_JohnDoe;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Prints;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Goodbye_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerBrokenNeck_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerShotintheHead_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerSuffocation_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AfterFindingAntiqueSecondQuestion_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerAlWilliams_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerNoFingerprints_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerMissingFingerprints_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AfterFindingAntiqueThirdQuestion_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerDNALead_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerKillerStruggled_Conversation;
         /// <summary>
         /// Each of the three answer-correctness flags is stored separately. A count of correct
         /// answers, for example two of three, has to be worked out by the reader of these fields;
@@ -116,7 +116,7 @@ namespace Melnoro.Script.Generated
         public bool localVar_CrimeSceneHangman_Interior_DaviesQuestion1AnsweredCorrectly;
         public bool localVar_CrimeSceneHangman_Interior_DaviesQuestion2AnsweredCorrectly;
         public bool localVar_CrimeSceneHangman_Interior_DaviesQuestion3AnsweredCorrectly;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_DaviesBranchA_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_DaviesBranchA_Conversation;
         /// <summary>
         /// These talked-about flags start false and are set independently. Any rule that combines
         /// them, such as requiring all three, lives outside this type.
@@ -124,47 +124,47 @@ namespace Melnoro.Script.Generated
         public bool localVar_CrimeSceneHangman_Interior_TerenceTalkedFingerprintsSkinned;
         public bool localVar_CrimeSceneHangman_Interior_TerenceTalkedHanging;
         public bool localVar_CrimeSceneHangman_Interior_CoronerTalkedSuffocation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GoTo_FBI_Station_DaviesOffice;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Exit_AfterTalkingToDavies_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GoTo_CrimeSceneHangmanExt;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GoTo_FBI_Station_DaviesOffice;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Exit_AfterTalkingToDavies_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GoTo_CrimeSceneHangmanExt;
         /// <summary>
         /// The numbered Sequence fields from Sequence01 onward have no descriptive names. Only
         /// their assignments and uses elsewhere tell them apart, so the numbers alone say nothing
         /// about play order.
         /// </summary>
-        public Sequence sceneVar_Sequence01;
-        public Sequence sceneVar_Sequence02;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_DaviesBranchB_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence01;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence02;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_DaviesBranchB_Conversation;
         /// <summary>
         /// Vision01 to Vision03 are three distinct sequence references. Nothing here links them to
         /// the CogUsed or NeedRoseTraining flags.
         /// </summary>
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_Vision01;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_Vision02;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_Vision03;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_SecondTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_ThirdTime_Conversation;
-        public Sequence sceneVar_Sequence03;
-        public Sequence sceneVar_Sequence04;
-        public Sequence sceneVar_Sequence05;
-        public Sequence sceneVar_Sequence06;
-        public Sequence sceneVar_Sequence07;
-        public Sequence sceneVar_Sequence08;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Act3_Setup;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_FirstTimeInside_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Table_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Pipes_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Tools_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Barrel_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Noose_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Shelf_Look_Act3_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Graffiti_Hand_Act3_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Graffiti_Look_Act3_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Cognition_BeforeTalkingtoRoseFirstTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Cognition_BeforeTalkingtoRoseSecondTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Cognition_BeforeTalkingtoRoseThirdTime_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Graffiti_UseGadgetWrongColor_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Graffiti_UseGadgetRightColor_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_Vision01;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_Vision02;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_Vision03;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_SecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_ThirdTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence03;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence04;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence05;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence06;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence07;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence08;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Act3_Setup;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_FirstTimeInside_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Table_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Pipes_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Tools_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Barrel_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Noose_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Shelf_Look_Act3_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Graffiti_Hand_Act3_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Graffiti_Look_Act3_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Cognition_BeforeTalkingtoRoseFirstTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Cognition_BeforeTalkingtoRoseSecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Cognition_BeforeTalkingtoRoseThirdTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Graffiti_UseGadgetWrongColor_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Graffiti_UseGadgetRightColor_Conversation;
         /// <summary>
         /// The three NeedRoseTraining flags are independent bools, like the CogUsed ones. More than
         /// one can be true at the same time unless outside code prevents it.
@@ -185,16 +185,16 @@ namespace Melnoro.Script.Generated
         public GameObject sceneVar_GraffitiCanWhiteInteraction;
         public GameObject sceneVar_GraffitiCanYellowInteraction;
         public GameObject sceneVar_NooseInteraction;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanBlue_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanBlue_Read_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanGreen_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanRed_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanRed_Read_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanWhite_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanWhite_Read_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanYellow_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanYellow_Read_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanGreen_Read_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanBlue_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanBlue_Read_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanGreen_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanRed_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanRed_Read_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanWhite_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanWhite_Read_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanYellow_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanYellow_Read_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GraffitiCanGreen_Read_Conversation;
         public GameObject sceneVar_CleaningToolsInteraction;
         /// <summary>
         /// The three pipes interaction objects are separate references. Each one must be assigned
@@ -203,21 +203,21 @@ namespace Melnoro.Script.Generated
         public GameObject sceneVar_PipesInteraction1;
         public GameObject sceneVar_PipesInteraction2;
         public GameObject sceneVar_PipesInteraction3;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Graffiti_CognitionAfterTrainingRose_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_SprayCan_ZoomIN;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Graffiti_CognitionAfterTrainingRose_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_SprayCan_ZoomIN;
         public GameObject sceneVar_VictimBody;
         public GameObject sceneVar_VictimEyes;
         public GameObject sceneVar_VictimFace;
         public GameObject sceneVar_VictimHead;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimHead_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimHead_Touch_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimFace_Eyes_BeforeReadingGraffiti_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimFace_Eyes_AfterReadingGraffiti_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimFace_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimHead_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimHead_Touch_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimFace_Eyes_BeforeReadingGraffiti_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimFace_Eyes_AfterReadingGraffiti_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimFace_Look_Conversation;
         public GameObject sceneVar_VictimMouth;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimFace_Mouth_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimBody_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimBody_Touch_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimFace_Mouth_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimBody_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_VictimBody_Touch_Conversation;
         public GameObject sceneVar_SprayCanZoomInteraction;
         /// <summary>
         /// This flag starts false. The Eyes sequences are split into BeforeReadingGraffiti and
@@ -226,22 +226,22 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public bool localVar_CrimeSceneHangman_Interior_ReadHiddenGraffitiMessage;
         public GameObject sceneVar_WallInteraction;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Wall_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Wall_Search_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Wall_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Wall_Search_Conversation;
         public GameObject sceneVar_PanelInteraction;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Panel_TakePhoto_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Panel_Photo_Look_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_WallPanel_Layerchange;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Panel_LayerChange;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_VictimHead_ZoomIN;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Panel_TakePhoto_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Panel_Photo_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_WallPanel_Layerchange;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Panel_LayerChange;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VictimHead_ZoomIN;
         public GameObject sceneVar_VictimInteraction;
         public GameObject sceneVar_ToolsBoxInteraction;
-        public Sequence sceneVar_Sequence09;
-        public Sequence sceneVar_Sequence10;
-        public Sequence sceneVar_Sequence11;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_VictimHead_ZoomOUT;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence09;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence10;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence11;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VictimHead_ZoomOUT;
         public GameObject sceneVar_BloodMarkingsFloor;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_RightChoices;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_RightChoices;
         public GameObject sceneVar_TableInteraction;
         /// <summary>
         /// GameObject01 to GameObject18 carry only numbers, and they are declared in three separate
@@ -258,23 +258,23 @@ namespace Melnoro.Script.Generated
         public GameObject sceneVar_GameObject09;
         public GameObject sceneVar_GameObject10;
         public GameObject sceneVar_ExitCloseupButtonCans;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Spraycan_ZoomOUT;
-        public Sequence sceneVar_Sequence12;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Panel_TakePhoto_2_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Spraycan_ZoomOUT;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence12;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Panel_TakePhoto_2_Conversation;
         public GameObject sceneVar_Dr_Gallagher;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Ladder_Hand_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Ladder_Look_Conversation;
-        public Sequence sceneVar_Sequence13;
-        public Sequence sceneVar_Sequence14;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Ladder_Hand_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Ladder_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence13;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence14;
         public GameObject sceneVar_LadderInteraction;
-        public Sequence sceneVar_Sequence15;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence15;
         public GameObject sceneVar_GoToExterior;
-        public Sequence sceneVar_Sequence16;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence16;
         public GameObject sceneVar_GameObject11;
         public GameObject sceneVar_GameObject12;
         public GameObject sceneVar_GameObject13;
         public GameObject sceneVar_ExitCloseupButtonVictim;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Act3Setup_Part2;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Act3Setup_Part2;
         /// <summary>
         /// These PostCog objects are separate from their counterparts, WallBloodInteraction,
         /// VictimBody and GraffitiInteraction. Enabling or disabling one does not affect the other
@@ -285,49 +285,49 @@ namespace Melnoro.Script.Generated
         public GameObject sceneVar_GameObject14;
         public GameObject sceneVar_GameObject15;
         public GameObject sceneVar_GraffitiInteractionPostCog;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_WallBlood_DestroyParticle;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Table_DestroyParticle;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Victim_DestroyPostCogParticle;
-        public Sequence sceneVar_Sequence17;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_WallBlood_DestroyParticle;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Table_DestroyParticle;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_DestroyPostCogParticle;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence17;
         public GameObject sceneVar_GameObject16;
         public GameObject sceneVar_GameObject17;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_VisionFuture02;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_VisionFuture01;
-        public Sequence sceneVar_Sequence18;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VisionFuture02;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VisionFuture01;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence18;
         /// <summary>
         /// The spelling "Grafitti" here differs from "Graffiti" used elsewhere, so a search on one
         /// spelling will not find the other.
         /// </summary>
         public bool localVar_CrimeSceneHangman_Interior_GrafittiNoticed;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Antique_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_Antique_Conversation;
         /// <summary>
         /// The HintBook fields come as AddPage and RemovePage sequences for numbered pages. The Add
         /// and Remove for the same page number are separate references, and both must be assigned
         /// for a page to be shown and later withdrawn.
         /// </summary>
-        public Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_1_UseCognitionOnScene;
-        public Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_3_TakeAntiquePiece;
-        public Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_3_UseGadgetOnPaint;
-        public Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_4_AreaCognition;
-        public Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_6_FindWallPanel;
-        public Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_5_LookAtEyesAfterGraffiti;
-        public Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_5_LookAtEyesAfterGraffiti;
-        public Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_6_FindWallPanel;
-        public Sequence sceneVar_Global_FadeIn;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_ExitToMap;
-        public Sequence sceneVar_Sequence19;
-        public Sequence sceneVar_Sequence20;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerFingerprintsAllOver_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_DaviesOfficer_TalkIdle;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_EricaJohnWalkInFirstTime;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_1_UseCognitionOnScene;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_3_TakeAntiquePiece;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_3_UseGadgetOnPaint;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_4_AreaCognition;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_6_FindWallPanel;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_5_LookAtEyesAfterGraffiti;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_5_LookAtEyesAfterGraffiti;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_6_FindWallPanel;
+        public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_ExitToMap;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence19;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence20;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerFingerprintsAllOver_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_DaviesOfficer_TalkIdle;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_EricaJohnWalkInFirstTime;
         /// <summary>
         /// This prefix reads CrimeSceneHangmanInterior without the underscore, unlike the other
         /// localVar flags. A search on the common prefix will miss it.
         /// </summary>
         public bool localVar_CrimeSceneHangmanInterior_AtWallBlood;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_EricaPainfulFlash;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_EricaPainfulFlashAtWallBlood;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_CognitionSound;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_EricaPainfulFlash;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_EricaPainfulFlashAtWallBlood;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_CognitionSound;
         /// <summary>
         /// The three Cogged flags, one each for table, victim and wall, are separate. Knowing
         /// whether all three are done means checking each of them.
@@ -335,69 +335,69 @@ namespace Melnoro.Script.Generated
         public bool localVar_CrimeSceneHangman_Interior_CoggedTable;
         public bool localVar_CrimeSceneHangman_Interior_CoggedVictim;
         public bool localVar_CrimeSceneHangman_Interior_CoggedWall;
-        public Sequence sceneVar_Sequence21;
-        public Sequence sceneVar_Sequence22;
-        public Sequence sceneVar_Sequence23;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_CognitionSound2;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_EricaPainfulFlashResetCamera;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_CameraHangmanReset;
-        public Sequence sceneVar_Sequence24;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence21;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence22;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence23;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_CognitionSound2;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_EricaPainfulFlashResetCamera;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_CameraHangmanReset;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence24;
         public GameObject sceneVar_TableInteractionPostCog;
         public GameObject sceneVar_GameObject18;
-        public Sequence sceneVar_General_Walking_Enable;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_FreddyMountToNoose;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_FreddyMountToNoose;
         public GameObject sceneVar_Gareth;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_GarethMountCamera;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_TerenceMountFingerPrintScanner;
-        public Sequence sceneVar_HintBook_AddPage_Morgue_Reception_2_GetGadgetForGraffiti;
-        public Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_7_WhatToDoWithPhoto;
-        public Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_4_AreaCognition;
-        public Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_1_MustUseCogButHasntTrainedinCogOrTalkedWithCordy;
-        public Sequence sceneVar_HintBook_AddPage_AntiqueShop_Interior_2_TalkToRose;
-        public Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_2_MustUseCogHasntTrainedinCogHasTalkedWithCordy;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GarethMountCamera;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_TerenceMountFingerPrintScanner;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Morgue_Reception_2_GetGadgetForGraffiti;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_7_WhatToDoWithPhoto;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_4_AreaCognition;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_1_MustUseCogButHasntTrainedinCogOrTalkedWithCordy;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_AntiqueShop_Interior_2_TalkToRose;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_2_MustUseCogHasntTrainedinCogHasTalkedWithCordy;
         /// <summary>
         /// Here the prefix is spelled CrimeScenehangman with a lower-case h, so case-sensitive
         /// searches on the usual prefix skip this flag.
         /// </summary>
         public bool localVar_CrimeScenehangman_Interior_TerenceTalkedAntique;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AfterTalkingToDavies_PreCutscene;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_PlayVisionVideo;
-        public Sequence sceneVar_Sequence25;
-        public Sequence sceneVar_Sequence26;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_ReturnFromDaviesOffice;
-        public Sequence sceneVar_Global_LeaveBusyMode;
-        public Sequence sceneVar_Inventory_ZoomIntoSarahPhoto;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_DestroyKiller;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AfterTalkingToDavies_PreCutscene;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_PlayVisionVideo;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence25;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence26;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_ReturnFromDaviesOffice;
+        public Melnoro.Sequence.ISequence sceneVar_Global_LeaveBusyMode;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_ZoomIntoSarahPhoto;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_DestroyKiller;
         /// <summary>
         /// The prefix is spelled CrimeScenrHangman in this field. It must be referred to exactly as
         /// written.
         /// </summary>
         public bool localVar_CrimeScenrHangman_Interior_WallWithPanelOpened;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Wall_Opened;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Panel_Photo_Delete;
-        public Sequence sceneVar_Sequence27;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_VisionsSound;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_ClickyBody;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_WallClicky;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_HideNiche;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_WrongChoices_Conversation;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_John_WallExamineStart;
-        public Sequence sceneVar_Sequence28;
-        public Sequence sceneVar_Sequence29;
-        public Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_1_UseCognitionOnScene;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Wall_Opened;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Panel_Photo_Delete;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence27;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VisionsSound;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_ClickyBody;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_WallClicky;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_HideNiche;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_WrongChoices_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_John_WallExamineStart;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence28;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence29;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_1_UseCognitionOnScene;
         /// <summary>
         /// This flag uses only the localVar_ prefix with no scene name, unlike the other scene
         /// flags.
         /// </summary>
         public bool localVar_JohnScanning;
-        public Sequence sceneVar_FlashLight_Mount_to_John;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_HideShelf;
-        public Sequence sceneVar_Sequence30;
-        public Sequence sceneVar_Sequence31;
-        public Sequence sceneVar_Sequence32;
-        public Sequence sceneVar_Sequence33;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_HideWallInteraction;
-        public Sequence sceneVar_CrimeSceneHangman_Interior_Act2HideExits;
+        public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_HideShelf;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence30;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence31;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence32;
+        public Melnoro.Sequence.ISequence sceneVar_Sequence33;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_HideWallInteraction;
+        public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Act2HideExits;
         /// <summary>
         /// The flow fields are script steps named by a flow_ prefix and an identifier. The name is
         /// the only thing that separates steps of the same type, so the declared type says what

@@ -3,11 +3,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Diagram;
-using Melnoro.Snap;
-using Melnoro.Scene;
-using Melnoro.Scene.Behaviors;
-using Melnoro.Reflection;
 using Melnoro.Script;
 using UnityEngine;
 
@@ -20,9 +15,9 @@ namespace Melnoro.Script.Generated {
 	/// </summary>
 	public class Diagram_c809904410355a44b901f3caf5e1d80a : Context {
 		public GlobalVariableContext _GlobalVariables_;
-		public global::Sequence sceneVar_LogoScene_PlayReverbVideo;
-		public global::Sequence sceneVar_LogoScene_PlayPOSLogo;
-		public global::Sequence sceneVar_LogoScene_ToSplash;
+		public Melnoro.Sequence.ISequence sceneVar_LogoScene_PlayReverbVideo;
+		public Melnoro.Sequence.ISequence sceneVar_LogoScene_PlayPOSLogo;
+		public Melnoro.Sequence.ISequence sceneVar_LogoScene_ToSplash;
 		public global::PosScriptMeta_HideOverlayGUI flow_dee96a02_422c_4930_b844_5db1163e0779_;
 		public global::PosScriptSeq_Wait flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_;
 		

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro.Sequence;
-using Melnoro.Dialog;
 using Melnoro.Gameplay;
-using Articy.TheDarkew.GlobalVariables;
-using ArticyGlobalVariable = Articy.TheDarkew.GlobalVariables.GlobalVariable;
 
 namespace Melnoro.Script.Generated
 {
@@ -17,17 +14,17 @@ namespace Melnoro.Script.Generated
 		: Context
 	{
 		public GlobalVariableContext _GlobalVariables_;
-		public global::Sequence sceneVar_TombInteriorStairs_StruggleEntrance;
+		public Melnoro.Sequence.ISequence sceneVar_TombInteriorStairs_StruggleEntrance;
 		public GameObject sceneVar_ExitToTombInterior;
-		public global::Sequence sceneVar_Cemetery_TombInteriorStairs_ExitToInterior;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInteriorStairs_ExitToInterior;
 		public bool localVar_Cemetery_TombInteriorStairs_EntrancePlayed;
-		public global::Sequence sceneVar_Global_FadeIn;
-		public global::Sequence sceneVar_General_Walking_Enable;
-		public global::Sequence sceneVar_TombInteriorStairs_MountGunToErica;
-		public EvdaZoInv_RemoveItem flow_747919b0_d7e3_4991_a13e_f5d8bc4b5a49_;
-		public EvdaZoEvent_LoadCheck flow_c1644f53_1e51_4f33_a9f6_120f8d07be1c_;
-		public EvdaZoSeq_Wait flow_c2e8c6d9_c63d_42fc_984c_8701a18b8dda_;
-		public EvdaZoEvent_HoverGameObject flow_f80ec827_b13b_454c_a9b4_d3160c0119c7_;
+		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
+		public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
+		public Melnoro.Sequence.ISequence sceneVar_TombInteriorStairs_MountGunToErica;
+		public PosScriptInv_RemoveItem flow_747919b0_d7e3_4991_a13e_f5d8bc4b5a49_;
+		public PosScriptEvent_LoadCheck flow_c1644f53_1e51_4f33_a9f6_120f8d07be1c_;
+		public PosScriptSeq_Wait flow_c2e8c6d9_c63d_42fc_984c_8701a18b8dda_;
+		public PosScriptEvent_HoverGameObject flow_f80ec827_b13b_454c_a9b4_d3160c0119c7_;
 		public Diagram_cb40ff167010a0c4d8bc00c795676db9()
 			: base()
 		{
@@ -38,12 +35,12 @@ namespace Melnoro.Script.Generated
 		public override void Init([In] GameObject go)
 		{
 			var _this_ = this;
-			flow_747919b0_d7e3_4991_a13e_f5d8bc4b5a49_ = new EvdaZoInv_RemoveItem();
-			flow_c1644f53_1e51_4f33_a9f6_120f8d07be1c_ = new EvdaZoEvent_LoadCheck();
-			flow_c2e8c6d9_c63d_42fc_984c_8701a18b8dda_ = new EvdaZoSeq_Wait();
+			flow_747919b0_d7e3_4991_a13e_f5d8bc4b5a49_ = new PosScriptInv_RemoveItem();
+			flow_c1644f53_1e51_4f33_a9f6_120f8d07be1c_ = new PosScriptEvent_LoadCheck();
+			flow_c2e8c6d9_c63d_42fc_984c_8701a18b8dda_ = new PosScriptSeq_Wait();
 			// Only the hover node is a component on the given object; the other flow nodes are
 			// plain instances.
-			flow_f80ec827_b13b_454c_a9b4_d3160c0119c7_ = AddComponent<EvdaZoEvent_HoverGameObject>(go, sceneVar_ExitToTombInterior);
+			flow_f80ec827_b13b_454c_a9b4_d3160c0119c7_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitToTombInterior);
 			flow_f80ec827_b13b_454c_a9b4_d3160c0119c7_.SetDiagramName("Cemetery_TombInteriorStairs");
 			// Handlers are subscribed before any Loaded call, so events raised during loading
 			// reach them.

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.NodeEnums;
 
 namespace Melnoro.Script.Generated
 {

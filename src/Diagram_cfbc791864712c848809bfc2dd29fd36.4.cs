@@ -6,17 +6,6 @@ namespace Melnoro.Script.Generated
     using System.Runtime.InteropServices;
     using Melnoro.Script;
     using Melnoro.Sequence;
-    using Melnoro.Condition;
-    using Melnoro.Interface;
-    using Melnoro.Flow;
-    using Melnoro.Flow.Parallel;
-    using Melnoro.Flow.Serial;
-    using Melnoro.Flow.Time;
-    using Melnoro.Flow.Timeline;
-    using Melnoro.Flow.While;
-    using Melnoro.Flow.For;
-    using Melnoro.Flow.ForEach;
-    using Melnoro.Flow.OnEvent;
 
     public partial class Diagram_cfbc791864712c848809bfc2dd29fd36 : Context
     {

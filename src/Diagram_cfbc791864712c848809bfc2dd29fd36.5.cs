@@ -1,20 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using Melnoro.Fsm;
-using Melnoro.Objects;
-using Melnoro.Puzzle;
-using Melnoro.Objects.Containers;
-using Melnoro.Objects.Characters;
-using Melnoro.Objects.Devices;
-using Melnoro.Objects.Environment;
-using Melnoro.Objects.Inventory;
-using Melnoro.Objects.Items;
-using Melnoro.Objects.Locomotion;
-using Melnoro.Objects.Logic;
-using Melnoro.Objects.Testing;
-using Melnoro.Objects.Triggers;
 
 namespace Melnoro.Script.Generated
 {

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Flow;
 using Melnoro.Sequence;
 using UnityEngine;
 

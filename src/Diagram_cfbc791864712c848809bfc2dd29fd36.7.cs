@@ -2,15 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro.Sequence;
-using Melnoro.Flowchart;
-using Melnoro.Generic;
-using Melnoro.Interactions;
 using Melnoro.Script;
 using Melnoro.Script.Generated;
-using Game.Script;
-using Melnoro.Objects;
 using Object=UnityEngine.Object;
-using UI;
 
 namespace Melnoro.Script.Generated {
 	public partial class Diagram_cfbc791864712c848809bfc2dd29fd36 : Context {

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro.Sequence;
-using Melnoro.Dialog;
 using Melnoro.Gameplay;
-using Articy.TheDarkew.GlobalVariables;
-using ArticyGlobalVariable = Articy.TheDarkew.GlobalVariables.GlobalVariable;
 
 namespace Melnoro.Script.Generated
 {

@@ -24,9 +24,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public GameObject sceneVar_ChandelierLeftInteraction;
         
-        public global::Sequence sceneVar_Chandelier_Look;
+        public Melnoro.Sequence.ISequence sceneVar_Chandelier_Look;
         
-        public global::Sequence sceneVar_Look_Scott;
+        public Melnoro.Sequence.ISequence sceneVar_Look_Scott;
         
         /// <summary>
         /// This flag separates the first talk with Scott from later ones. Two sequences for those
@@ -35,31 +35,31 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public bool localVar_Cemetery_TombInterior_TalkedToScottOnce;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_TalkScottSecond;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_TalkScottSecond;
         
-        public global::Sequence sceneVar_Erica_TalksScottFirsttime;
+        public Melnoro.Sequence.ISequence sceneVar_Erica_TalksScottFirsttime;
         
         public GameObject sceneVar_TempName_FloorCables_Trigger;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_CablesLook;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_CablesLook;
         
-        public global::Sequence sceneVar_Hand_Floor_Cables;
+        public Melnoro.Sequence.ISequence sceneVar_Hand_Floor_Cables;
         
-        public global::Sequence sceneVar_Look_Control_Panel;
+        public Melnoro.Sequence.ISequence sceneVar_Look_Control_Panel;
         
         public GameObject sceneVar_Trap01Interaction;
         
         public GameObject sceneVar_Trap02Interaction;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_TrapLook;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_TrapLook;
         
-        public global::Sequence fn;
+        public Melnoro.Sequence.ISequence fn;
 
-        public global::Sequence sceneVar_Trap_Disarm;
+        public Melnoro.Sequence.ISequence sceneVar_Trap_Disarm;
         
-        public global::Sequence fo;
+        public Melnoro.Sequence.ISequence fo;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_EnterFirstTime;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_EnterFirstTime;
         
         public GameObject sceneVar_PanelInteraction;
         
@@ -101,13 +101,13 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public bool localVar_Cemetery_TombInterior_DisarmSuccesssful;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire_Look;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire_Look;
         
         public bool localVar_Cemetery_TombInterior_Wire2Cut;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_WireHand;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireHand;
         
-        public global::Sequence fp;
+        public Melnoro.Sequence.ISequence fp;
         
         public bool localVar_Cemetery_TombInterior_Wire3Cut;
         
@@ -117,21 +117,21 @@ namespace Melnoro.Script.Generated
         
         public bool localVar_Cemetery_TombInterior_Wire6Cut;
         
-        public global::Sequence fq;
+        public Melnoro.Sequence.ISequence fq;
         
-        public global::Sequence fr;
+        public Melnoro.Sequence.ISequence fr;
         
-        public global::Sequence fs;
+        public Melnoro.Sequence.ISequence fs;
         
-        public global::Sequence ft;
+        public Melnoro.Sequence.ISequence ft;
         
-        public global::Sequence fu;
+        public Melnoro.Sequence.ISequence fu;
         
-        public global::Sequence fv;
+        public Melnoro.Sequence.ISequence fv;
         
-        public global::Sequence fw;
+        public Melnoro.Sequence.ISequence fw;
         
-        public global::Sequence fx;
+        public Melnoro.Sequence.ISequence fx;
         
         public GameObject sceneVar_CurtainLeftInteraction;
         
@@ -139,97 +139,97 @@ namespace Melnoro.Script.Generated
         
         public GameObject sceneVar_CurtainTopRightInteraction;
         
-        public global::Sequence sceneVar_Curtain_Look;
+        public Melnoro.Sequence.ISequence sceneVar_Curtain_Look;
         
-        public global::Sequence fy;
+        public Melnoro.Sequence.ISequence fy;
         
-        public global::Sequence fz;
+        public Melnoro.Sequence.ISequence fz;
         
-        public global::Sequence ga;
+        public Melnoro.Sequence.ISequence ga;
         
         public GameObject sceneVar_CurtainRightInteraction;
         
         public GameObject sceneVar_ChandelierRightInteraction;
         
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_08CurtainPull;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08CurtainPull;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_ScottDiesFail;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ScottDiesFail;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_ScottDiesSaved;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ScottDiesSaved;
         
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_02;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_02;
         
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_08Killed;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08Killed;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_ZoomIntoPanel;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ZoomIntoPanel;
         
         public GameObject sceneVar_CainKillerInteraction;
         
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_01;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire06_WireCutterUse;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire06_WireCutterUse;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire05_WireCutterUse;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire05_WireCutterUse;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire03_WireCutterUse;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire03_WireCutterUse;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire02_WireCutterUse;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire02_WireCutterUse;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire01_WireCutterUse;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire01_WireCutterUse;
         
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_08ChandelierPullSetFire;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08ChandelierPullSetFire;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_CainKillerBurns;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_CainKillerBurns;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_PanelLightsTurnRed;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PanelLightsTurnRed;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire04_WireCutterUse;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire04_WireCutterUse;
         
-        public global::Sequence gb;
+        public Melnoro.Sequence.ISequence gb;
         
-        public global::Sequence gc;
+        public Melnoro.Sequence.ISequence gc;
         
-        public global::Sequence gd;
+        public Melnoro.Sequence.ISequence gd;
         
-        public global::Sequence ge;
+        public Melnoro.Sequence.ISequence ge;
 
-        public global::Sequence sceneVar_Cemetery_TombInterior_WireCutterPullOut;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterPullOut;
 
-        public global::Sequence sceneVar_Cemetery_TombInterior_PanelCloseUp_Cellphone_CallTerence_Part_1_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PanelCloseUp_Cellphone_CallTerence_Part_1_Conversation;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_PanelCloseUp_Cellphone_CallTerence_Part_2_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PanelCloseUp_Cellphone_CallTerence_Part_2_Conversation;
         
         public GameObject sceneVar_WallInteraction;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_CarvingAngel_Look;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_CarvingAngel_Look;
         
         public GameObject sceneVar_PassagewayInteraction;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_SecondDoor_Look;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_SecondDoor_Look;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_SecondDoor_Open;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_SecondDoor_Open;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_PanelCloseUp_Panel_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PanelCloseUp_Panel_Look_Conversation;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation;
         
-        public global::Sequence gf;
+        public Melnoro.Sequence.ISequence gf;
         
-        public global::Sequence gg;
+        public Melnoro.Sequence.ISequence gg;
         
-        public global::Sequence gh;
+        public Melnoro.Sequence.ISequence gh;
         
-        public global::Sequence gi;
+        public Melnoro.Sequence.ISequence gi;
         
-        public global::Sequence gj;
+        public Melnoro.Sequence.ISequence gj;
 
-        public global::Sequence sceneVar_Cemetery_TombInterior_Candelabra_LookWhileFighting_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Candelabra_LookWhileFighting_Conversation;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_EricaDies_Kiler_Look_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_EricaDies_Kiler_Look_Conversation;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_CandelabraOrCurtain_LookWhileFighting_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_CandelabraOrCurtain_LookWhileFighting_Conversation;
         
-        public global::Sequence gk;
+        public Melnoro.Sequence.ISequence gk;
         
         public GameObject gl;
         
@@ -243,26 +243,26 @@ namespace Melnoro.Script.Generated
         
         public GameObject gr;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire01_UseCognition;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire01_UseCognition;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire02_UseCognition;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire02_UseCognition;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire03_UseCognition;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire03_UseCognition;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire04_UseCognition;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire04_UseCognition;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire05_UseCognition;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire05_UseCognition;
 
-        public global::Sequence sceneVar_Cemetery_TombInterior_Wire06_UseCognition;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire06_UseCognition;
 
-        public global::Sequence sceneVar_Cemetery_TombInterior_ToCredits;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ToCredits;
 
         /// <summary>
         /// The Global_ and General_ sequences are shared steps used across scenes, not
         /// tomb-specific ones. They are kept here as references so this scene's flows can call
         /// them.
         /// </summary>
-        public global::Sequence sceneVar_Global_FadeIn;
+        public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
 
         public GameObject sceneVar_Scott;
 
@@ -270,19 +270,19 @@ namespace Melnoro.Script.Generated
         /// Hint book pages come in AddPage and RemovePage pairs for the same numbered page. Only
         /// the remove step for page 5 is declared by name, so page 5 has no named add step here.
         /// </summary>
-        public global::Sequence sceneVar_HintBook_AddPage_Cemetery_TombInterior_1_UseWirecutters;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_TombInterior_1_UseWirecutters;
         
-        public global::Sequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_1_UseWirecutters;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_1_UseWirecutters;
         
-        public global::Sequence sceneVar_HintBook_AddPage_Cemetery_TombInterior_2_CognitionWires;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_TombInterior_2_CognitionWires;
         
-        public global::Sequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires;
 
-        public global::Sequence gs;
+        public Melnoro.Sequence.ISequence gs;
 
-        public global::Sequence gt;
+        public Melnoro.Sequence.ISequence gt;
 
-        public global::Sequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_5_DropCurtain;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_5_DropCurtain;
         
         /// <summary>
         /// PassedStruggle1 to 3 are separate bools, not a counter. Any check for how far the fight
@@ -293,7 +293,7 @@ namespace Melnoro.Script.Generated
         
         public bool localVar_Cemetery_TombInterior_PassedStruggle2;
 
-        public global::Sequence gu;
+        public Melnoro.Sequence.ISequence gu;
 
         public bool localVar_Cemetery_TombInterior_PassedStruggle3;
         
@@ -302,21 +302,21 @@ namespace Melnoro.Script.Generated
         /// off should have a later path that turns it back on, or the player is left unable to
         /// move.
         /// </summary>
-        public global::Sequence sceneVar_General_Walking_Enable;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
         
-        public global::Sequence gv;
+        public Melnoro.Sequence.ISequence gv;
 
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_01_Fail;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01_Fail;
         
-        public global::Sequence gw;
+        public Melnoro.Sequence.ISequence gw;
 
-        public global::Sequence gx;
+        public Melnoro.Sequence.ISequence gx;
         
-        public global::Sequence gy;
+        public Melnoro.Sequence.ISequence gy;
 
-        public global::Sequence gz;
+        public Melnoro.Sequence.ISequence gz;
 
-        public global::Sequence ha;
+        public Melnoro.Sequence.ISequence ha;
         
         /// <summary>
         /// This is separate from the per-wire Cut flags. It records only that the wire cutter has
@@ -324,64 +324,64 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public bool localVar_Cemetery_TombInterior_WireCutterUsed;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_WireCutterStart;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterStart;
         
-        public global::Sequence hb;
+        public Melnoro.Sequence.ISequence hb;
 
-        public global::Sequence hc;
+        public Melnoro.Sequence.ISequence hc;
 
-        public global::Sequence hd;
+        public Melnoro.Sequence.ISequence hd;
 
-        public global::Sequence he;
+        public Melnoro.Sequence.ISequence he;
 
-        public global::Sequence hf;
+        public Melnoro.Sequence.ISequence hf;
 
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_01_TimeExpired;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01_TimeExpired;
 
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_08ChandelierPull;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08ChandelierPull;
         
-        public global::Sequence hg;
+        public Melnoro.Sequence.ISequence hg;
         
         public GameObject sceneVar_CurtainTopLeftInteraction;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_PhoneCallSFX;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PhoneCallSFX;
         
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_02_WaitTooLong;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_02_WaitTooLong;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_StartOtherMusic;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_StartOtherMusic;
         
-        public global::Sequence hh;
+        public Melnoro.Sequence.ISequence hh;
 
-        public global::Sequence hi;
+        public Melnoro.Sequence.ISequence hi;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_RetryCameraSetup;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_RetryCameraSetup;
 
-        public global::Sequence sceneVar_Cemetery_TombInterior_PhonePicSFX;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PhonePicSFX;
         
-        public global::Sequence sceneVar_Killer_Struggle_Sequence_08CurtainPullWaitTooLong;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08CurtainPullWaitTooLong;
         
         /// <summary>
         /// HideTimer and ShowTimer are a pair, next to the timed struggle sequences, the
         /// TimeExpired one and the WaitTooLong ones. Showing the timer without a matching hide
         /// would leave it on screen after the fight.
         /// </summary>
-        public global::Sequence sceneVar_Cemetery_TombInterior_HideTimer;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_HideTimer;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_ShowTimer;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ShowTimer;
         
-        public global::Sequence sceneVar_Cemetery_TombInterior_HideErica;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_HideErica;
         
-        public global::Sequence hj;
+        public Melnoro.Sequence.ISequence hj;
 
-        public global::Sequence hk;
+        public Melnoro.Sequence.ISequence hk;
 
-        public global::Sequence sceneVar_Global_AutoWalkOnlyLong;
+        public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnlyLong;
         
-        public global::Sequence sceneVar_General_Walking_Disable;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable;
         
-        public global::Sequence hl;
+        public Melnoro.Sequence.ISequence hl;
 
-        public global::Sequence sceneVar_TombInteriorStairs_MountGunToErica;
+        public Melnoro.Sequence.ISequence sceneVar_TombInteriorStairs_MountGunToErica;
         
         /// <summary>
         /// Each flow_ field is one node of the event graph, named by its node id. The names are

@@ -1,13 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro.Actor;
-using Melnoro.Localization;
-using Melnoro.Reflection;
 using Melnoro.Script;
 using Melnoro.Sequence;
-using Melnoro.Tweening;
-using Melnoro.Vars;
 
 namespace Melnoro.Script.Generated
 {
@@ -19,8 +14,8 @@ namespace Melnoro.Script.Generated
 	{
 		public GlobalVariableContext _GlobalVariables_;
 		
-		public global::Sequence sceneVar_Global_FadeIn;
-		public global::Sequence sceneVar_SerialScene_ToPatcher;
+		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
+		public Melnoro.Sequence.ISequence sceneVar_SerialScene_ToPatcher;
 		
 		public global::PosScriptMeta_HideOverlayGUI flow_ed205cbd_128e_48d2_af54_a55f181f8deb_ = null;
 		public global::PosScriptSerialKeyReader_Show flow_181e467c_ffc4_4a68_9b9c_71d4fdd668e9_ = null;

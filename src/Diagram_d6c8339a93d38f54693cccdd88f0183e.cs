@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro.Script;
 using Melnoro.Sequence;
-using Melnoro.Event;
-using Melnoro.Script.ParsedData;
 using Melnoro.LogicManager;
 
 namespace Melnoro.Script.Generated
@@ -25,38 +23,38 @@ namespace Melnoro.Script.Generated
 		public bool localVar_Already_Played_Intro;
 
 		// Scene Variables
-		public global::Sequence sceneVar_Cemetery_GateNight_EnterFromIntro;
-		public global::Sequence sceneVar_Look_Sign;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_EnterFromIntro;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Sign;
 		public GameObject sceneVar_SignInteractor;
 		public GameObject sceneVar_GateDoor_InteractionMesh;
 		public bool localVar_ShotPadlock;
-		public global::Sequence sceneVar_Gate_Look;
-		public global::Sequence sceneVar_Shoots_Padlock;
-		public global::Sequence sceneVar_Erica_Open_CemeteryGate;
-		public global::Sequence sceneVar_Erica_FirstGateOpen;
+		public Melnoro.Sequence.ISequence sceneVar_Gate_Look;
+		public Melnoro.Sequence.ISequence sceneVar_Shoots_Padlock;
+		public Melnoro.Sequence.ISequence sceneVar_Erica_Open_CemeteryGate;
+		public Melnoro.Sequence.ISequence sceneVar_Erica_FirstGateOpen;
 		public GameObject sceneVar_Left_Door;
-		public global::Sequence sceneVar_Cemetery_GateNight_LeftDoor_Hand;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_LeftDoor_Hand;
 		public GameObject sceneVar_Right_Door;
-		public global::Sequence sceneVar_Cemetery_GateNight_RightDoor_Hand;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_RightDoor_Hand;
 		public GameObject sceneVar_CarInteraction;
-		public global::Sequence sceneVar_Car_Look;
-		public global::Sequence sceneVar_Look_John;
-		public global::Sequence sceneVar_Cemetery_GateNight_John_Talk;
+		public Melnoro.Sequence.ISequence sceneVar_Car_Look;
+		public Melnoro.Sequence.ISequence sceneVar_Look_John;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_John_Talk;
 		public GameObject sceneVar_JohnWithLocomotion;
-		public global::Sequence sceneVar_FlashLight_Mount_to_John;
-		public global::Sequence sceneVar_FlashLight_Mount_to_John_Intro;
-		public global::Sequence sceneVar_Cemetery_GateNight_Tutorial_Walk;
-		public global::Sequence sceneVar_Cemetery_GateNight_Tutorial_Interactions;
-		public global::Sequence sceneVar_Cemetery_GateNight_FadeIn;
-		public global::Sequence sceneVar_Cemetery_GateNight_JohnWalkUp;
-		public global::Sequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Exterior_1_DadIntroduction;
-		public global::Sequence sceneVar_HintBook_AddPage_Cemetery_GateNight_1_ShootPadlock;
-		public global::Sequence sceneVar_HintBook_RemovePage_Cemetery_GateNight_1_ShootPadlock;
-		public global::Sequence sceneVar_Cemetery_GateNight_PadlockDestroyedAnim;
-		public global::Sequence sceneVar_Cemetery_GateNight_PrepForShooting;
+		public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John;
+		public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John_Intro;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_Tutorial_Walk;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_Tutorial_Interactions;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_FadeIn;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_JohnWalkUp;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Exterior_1_DadIntroduction;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_GateNight_1_ShootPadlock;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_GateNight_1_ShootPadlock;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_PadlockDestroyedAnim;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_PrepForShooting;
 		public GameObject sceneVar_PadlockInteraction;
-		public global::Sequence sceneVar_Cemetery_GateNight_ShootPadlockPt2;
-		public global::Sequence sceneVar_Cemetery_GateNight_AfterShooting;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_ShootPadlockPt2;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_AfterShooting;
 
 		// Object Declarations
 		public PosScriptInv_AddItem flow_871f1692_3113_40c3_8779_65e2313ce165_;

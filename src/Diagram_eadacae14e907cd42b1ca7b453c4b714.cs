@@ -1,6 +1,5 @@
 namespace Melnoro.Script.Generated
 {
-  using Melnoro.Serialization;
   using UnityEngine;
   using System;
   using System.Runtime.InteropServices;
@@ -11,9 +10,9 @@ namespace Melnoro.Script.Generated
   public class Diagram_eadacae14e907cd42b1ca7b453c4b714 : Context
   {
     public GlobalVariableContext _GlobalVariables_;
-    public global::Sequence sceneVar_DemoEnd_Ep2PreviewAudio;
+    public Melnoro.Sequence.ISequence sceneVar_DemoEnd_Ep2PreviewAudio;
     public GameObject sceneVar_DemoEndSlate;
-    public global::Sequence sceneVar_Global_FadeIn;
+    public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
     public PosScriptMeta_HideOverlayGUI flow_4957ea67_f5c6_4848_817e_7449bf403d68_;
     public PosScriptEvent_HoverGameObject flow_f70d4032_a1d8_41f8_9742_4970ee0b0efb_;
     public PosScriptSeq_Wait flow_96de2fe9_f5a8_4ed7_b4bb_08b34d5c8814_;

@@ -1,6 +1,5 @@
 namespace Melnoro.Script.Generated
 {
-  using Melnoro.Serialization;
   using UnityEngine;
   using System;
   using System.Runtime.InteropServices;
@@ -11,8 +10,8 @@ namespace Melnoro.Script.Generated
   public class Diagram_ee4c01109aff1614eb6622948a49bb4c : Context
   {
     public GlobalVariableContext _GlobalVariables_;
-    public global::Sequence sceneVar_EndCredits_FadeIn;
-    public global::Sequence sceneVar_EndCredits_ToSlate;
+    public Melnoro.Sequence.ISequence sceneVar_EndCredits_FadeIn;
+    public Melnoro.Sequence.ISequence sceneVar_EndCredits_ToSlate;
     public PosScriptMeta_HideOverlayGUI flow_300f4eb7_43f5_4524_97ca_00f4eb5b56c0_;
     public PosScriptSeq_Wait flow_97c27cb4_a9d1_4d1c_85d2_a593fb668758_;
     public Diagram_ee4c01109aff1614eb6622948a49bb4c()

@@ -1,4 +1,3 @@
-using Melnoro.Diagram;
 
 #pragma warning disable 219
 #pragma warning disable 414

@@ -1,9 +1,5 @@
 using Melnoro;
 using Melnoro.Script;
-using Melnoro.Script.Nodes;
-using Melnoro.Script.Nodes.Control;
-using Melnoro.Script.Nodes.Generic;
-using Melnoro.Script.Nodes.Function;
 
 using UnityEngine;
 

@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using Melnoro.Variables;
-using PosGlobalData=Melnoro.Variables.PosVariableNamespace.PosGlobalData;
 
 namespace Melnoro.Script.Generated
 {

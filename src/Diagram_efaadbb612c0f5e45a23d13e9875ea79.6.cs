@@ -9,7 +9,7 @@ namespace Melnoro.Script.Generated
    public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : Context
    {
         /// <summary>Set the value of global variables.</summary>
-        public override void SetGlobalVariables(in Context context)
+        public override void SetGlobalVariables(Context context)
         {
             // The cast throws InvalidCastException if the context is not a GlobalVariableContext.
             // This must run before any handler below that reads _GlobalVariables_, or those reads
@@ -20,7 +20,7 @@ namespace Melnoro.Script.Generated
         /// <summary>Get the value of a variable.</summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("StyleCop.CSharp.MaintainabilityRules", "SA1119:StatementMustNotUseUnnecessaryParenthesis", Justification="Machine generated file")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("StyleCop.CSharp.MaintainabilityRules", "SA1121:UseBuiltInTypeAlias", Justification="Machine generated file")]
-        public override T Get<T>(in string name)
+        public override T Get<T>(string name)
         {
             // The type check is exact equality, not assignability. Get<object>("Password_Fibby")
             // is reported as a mismatch even though a String is an object.
@@ -506,7 +506,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>Set the value of a variable.</summary>
-        public override void Set<T>(in string name, in T value)
+        public override void Set<T>(string name, T value)
         {
             var type = typeof(T);
             // Setting has the same exact-type rule as getting. A mismatched type reports the error

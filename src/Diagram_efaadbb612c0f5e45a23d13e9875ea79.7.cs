@@ -4,19 +4,8 @@ namespace Melnoro.Script.Generated
 	using System.Runtime.InteropServices ;
 	using UnityEngine;
 	using Melnoro;
-	using Melnoro.Backup ;
-	using Melnoro.Callbacks ;
-	using Melnoro.Condition ;
-	using Melnoro.Flow ;
-	using Melnoro.General ;
-	using Melnoro.Graphs ;
-	using Melnoro.Localization ;
-	using Melnoro.Logic ;
 	using Melnoro.Sequence ;
-	using Melnoro.Variables ;
 	using Melnoro.Gameplay;
-	using domain	= Melnoro.Graphs.Domain ;
-	using parameter	= Melnoro.Graphs.Parameter ;
 
     public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : Melnoro.Script.Context
     {

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Core;
-using Melnoro.Flow;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated

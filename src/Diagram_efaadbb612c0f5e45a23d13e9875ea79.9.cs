@@ -1,29 +1,9 @@
 using System;
 using UnityEngine;
 using Melnoro;
-using Melnoro.Objects;
-using Melnoro.Objects.Cutscenes;
 using Melnoro.Sequence;
 using Melnoro.Script;
-using Melnoro.SoundEffects;
-using Melnoro.Story;
-using Melnoro.Story.Conversation;
-using Melnoro.Tutorial;
-using Melnoro.Animation;
 using Melnoro.Gameplay;
-using Melnoro.Graphics;
-using Com.LuisPedroFonseca.ProCamera2D;
-using Melnoro.CameraLogic;
-using Stateless = global::Melnoro.Script.Flow.Stateless;
-using Conditional = global::Melnoro.Script.Flow.Conditional;
-using Repeat = global::Melnoro.Script.Flow.Repeat;
-using While = global::Melnoro.Script.Flow.While;
-using For = global::Melnoro.Script.Flow.For;
-using ForEach = global::Melnoro.Script.Flow.ForEach;
-using Fork = global::Melnoro.Script.Flow.Fork;
-using Barrier = global::Melnoro.Script.Flow.Barrier;
-using BarrierKind = global::Melnoro.Script.Flow.BarrierKind;
-using Coroutine = global::Melnoro.Script.Coroutine;
 using UnityObject = UnityEngine.Object;
 namespace Melnoro.Script.Generated {
 public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.Script.Context {

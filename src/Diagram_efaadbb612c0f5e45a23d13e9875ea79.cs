@@ -254,32 +254,32 @@ namespace Melnoro.Script.Generated
 		/// branch or step suffix are still unrelated slots, and the type does not enforce which
 		/// branch or step is assigned to which.
 		/// </summary>
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Use_PasswordLocked;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Message_Look_Conversation;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Look_Conversation;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Use_TypeCorrectPassword_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_PasswordLocked;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Message_Look_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Look_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_TypeCorrectPassword_Conversation;
 		/// <summary>
 		/// BranchA and BranchB are two distinct fields. Swapping their assignments in the scene
 		/// would swap which conversation plays, and nothing here would detect it.
 		/// </summary>
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_DaviesEmail_Open_DaviesBranchA_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_DaviesEmail_Open_DaviesBranchB_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_EmailContactList_WontCompose_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_Look_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SearchCaseCategory_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_WrongCombination_AfterGettingSarasPicture_Conversation;
-		public Sequence ro;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SarahGoodmanFile_Open_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_NeedsIt_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_Exit;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Exit;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_PeopleSearch_DropDown_ListHasNoNames_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_PeopleSearch_Rober_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_PeopleSearch_Look_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_PeopleSearch_AnthonyLongmoore_Search_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_AmysFile_Open_FirstTime_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_DaviesEmail_Open_DaviesBranchA_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_DaviesEmail_Open_DaviesBranchB_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EmailContactList_WontCompose_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_Look_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SearchCaseCategory_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_WrongCombination_AfterGettingSarasPicture_Conversation;
+		public Melnoro.Sequence.ISequence ro;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SarahGoodmanFile_Open_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_NeedsIt_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_Exit;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Exit;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PeopleSearch_DropDown_ListHasNoNames_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PeopleSearch_Rober_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PeopleSearch_Look_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PeopleSearch_AnthonyLongmoore_Search_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_AmysFile_Open_FirstTime_Conversation;
 		public GameObject sceneVar_People_Results_ALongmore_Photos;
 		public GameObject sceneVar_People_ALongmore_Fingerprints;
 		public GameObject rp;
@@ -294,14 +294,14 @@ namespace Melnoro.Script.Generated
 		public GameObject rr;
 		public GameObject rs;
 		public GameObject rt;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation;
 		public GameObject ru;
-		public Sequence rv;
-		public Sequence rw;
+		public Melnoro.Sequence.ISequence rv;
+		public Melnoro.Sequence.ISequence rw;
 		public GameObject sceneVar_Cases_Results_CainKiller_PrintButton;
 		public GameObject sceneVar_Cases_Results_ALewis_PrintButton;
-		public Sequence rx;
-		public Sequence ry;
+		public Melnoro.Sequence.ISequence rx;
+		public Melnoro.Sequence.ISequence ry;
 		public GameObject sceneVar_People_Incorrect_Device;
 		public GameObject rz;
 		public GameObject sa;
@@ -309,44 +309,44 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_Evidence_Photo_SarahBeach_Hotspot;
 		public GameObject sceneVar_Evidence_Photo_SarahBeach_Closeup;
 		public GameObject sb;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_FindBracelet_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_IdentifiesSarahsName_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_Modify_Start_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_Evidence_HasSarahsPhoto_Conversation;
-		public Sequence sceneVar_FBI_MainStation_DaviesDoor_Look_AfterFindingAboutAntiquePiece_Conversation;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Use_WrongPassword;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Read_Conversation;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation;
-		public Sequence sc;
-		public Sequence sd;
-		public Sequence se;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_FindBracelet_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_IdentifiesSarahsName_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_Modify_Start_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_Evidence_HasSarahsPhoto_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_DaviesDoor_Look_AfterFindingAboutAntiquePiece_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_WrongPassword;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Read_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation;
+		public Melnoro.Sequence.ISequence sc;
+		public Melnoro.Sequence.ISequence sd;
+		public Melnoro.Sequence.ISequence se;
 		public GameObject sf;
-		public Sequence sg;
-		public Sequence sceneVar_FBI_Mainstation_ComputerInterface_SarahsPhoto_IncorrectZoom_Conversation;
-		public Sequence sceneVar_FBI_Workstation_GotFingerprints;
-		public Sequence sh;
-		public Sequence sceneVar_FBI_Mainstation_ComputerInterface_NoEvidence_Conversation;
+		public Melnoro.Sequence.ISequence sg;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_Mainstation_ComputerInterface_SarahsPhoto_IncorrectZoom_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_Workstation_GotFingerprints;
+		public Melnoro.Sequence.ISequence sh;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_Mainstation_ComputerInterface_NoEvidence_Conversation;
 		/// <summary>
 		/// Hint book pages are added and removed through separate Sequence fields. Nothing in the
 		/// type pairs an Add field with its Remove counterpart, so each must be assigned the
 		/// matching sequence on its own.
 		/// </summary>
-		public Sequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_4_ComputerPassword;
-		public Sequence sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_4_ComputerPassword;
-		public Sequence sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_6_SendGallagherEmail;
-		public Sequence sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence;
-		public Sequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence;
-		public Sequence sceneVar_HintBook_AddPage_Cemetery_GravesDay_4_FindSarahsGrave;
-		public Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm;
-		public Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_14_DetermineHowSarahDied;
-		public Sequence si;
-		public Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_16_RunSearchOnAnthonyLongmore;
-		public Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_7_AskSullyAboutGoodman;
-		public Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_15_RunSearchOnSarahGoodman;
-		public Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_13_FindNameOnBracelet;
-		public Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_13_FindNameOnBracelet;
-		public Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_15_RunSearchOnSarahGoodman;
-		public Sequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_7_WhatToDoWithPhoto;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_4_ComputerPassword;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_4_ComputerPassword;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_6_SendGallagherEmail;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_GravesDay_4_FindSarahsGrave;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_14_DetermineHowSarahDied;
+		public Melnoro.Sequence.ISequence si;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_16_RunSearchOnAnthonyLongmore;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_7_AskSullyAboutGoodman;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_15_RunSearchOnSarahGoodman;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_13_FindNameOnBracelet;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_13_FindNameOnBracelet;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_15_RunSearchOnSarahGoodman;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_7_WhatToDoWithPhoto;
 		/// <summary>
 		/// The email GameObject fields are grouped by mailbox through the Erica and Davies parts of
 		/// their names only. Nothing in this class ties an item, its list entry, its reply or its
@@ -356,11 +356,11 @@ namespace Melnoro.Script.Generated
 		public GameObject sj;
 		public GameObject sk;
 		public GameObject sl;
-		public Sequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA;
-		public Sequence sm;
-		public Sequence sceneVar_HintBook_AddPage_FBI_MainStation_18_AskJohnAboutGoodman;
-		public Sequence sceneVar_HintBook_AddPage_FBI_Mainstation_14_DetermineHowSarahDied;
-		public Sequence sceneVar_HintBook_RemovePage_FBI_Mainstation_17_GetFingerprintFromComputer;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA;
+		public Melnoro.Sequence.ISequence sm;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_MainStation_18_AskJohnAboutGoodman;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_14_DetermineHowSarahDied;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_17_GetFingerprintFromComputer;
 		public GameObject sceneVar_Email_Inbox_Davies_Sewall_Attachment;
 		public GameObject sceneVar_Email_Inbox_Erica_Lunch_ListItem;
 		public GameObject sceneVar_Email_Inbox_Erica_Party_ListItem;
@@ -374,12 +374,12 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_Email_Inbox_Erica_Lunch;
 		public GameObject sceneVar_Email_Inbox_Erica_Party;
 		public GameObject sceneVar_Email_Inbox_Erica_Scott;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_DadEmail_Open_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_SullyEmail_Open_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_TerenceEmail_Open_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_TerenceEmail_Reply_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_SullyEmail_Reply_Conversation;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_DadEmail_Reply_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_DadEmail_Open_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_SullyEmail_Open_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_TerenceEmail_Open_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_TerenceEmail_Reply_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_SullyEmail_Reply_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_DadEmail_Reply_Conversation;
 		public GameObject sceneVar_Email_Inbox_Erica_Lunch_Reply;
 		public GameObject sceneVar_Email_Inbox_Erica_Party_Reply;
 		public GameObject sceneVar_Email_Inbox_Erica_Scott_Reply;
@@ -415,18 +415,18 @@ namespace Melnoro.Script.Generated
 		/// Steps _1 to _3 of this set share the DaviesOffice prefix, while the step numbered _4 is
 		/// declared under a Workstation prefix. When following the set by name, go by the suffix.
 		/// </summary>
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_1;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_2;
-		public Sequence sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_3;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_1;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_2;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_3;
 		public GameObject sceneVar_Email_Inbox_Davies_Transition_Content;
-		public Sequence sceneVar_FBI_Workstation_Computer_EmailTypeEmailToGallagher_HelpBowlbyBranchB_Conversation_4;
-		public Sequence sceneVar_FBI_MainStation_ComputerInterface_GallagherEmail_ComposeEmail_HelpTerrenceBranchA_Conversation;
-		public Sequence sceneVar_Inventory_ContactSully_Call;
-		public Sequence sceneVar_Inventory_Contacts_Woman;
-		public Sequence ta;
-		public Sequence tb;
-		public Sequence tc;
-		public Sequence sceneVar_FBI_Workstation_EricaLooksAtHerContact;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_Workstation_Computer_EmailTypeEmailToGallagher_HelpBowlbyBranchB_Conversation_4;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_GallagherEmail_ComposeEmail_HelpTerrenceBranchA_Conversation;
+		public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactSully_Call;
+		public Melnoro.Sequence.ISequence sceneVar_Inventory_Contacts_Woman;
+		public Melnoro.Sequence.ISequence ta;
+		public Melnoro.Sequence.ISequence tb;
+		public Melnoro.Sequence.ISequence tc;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_Workstation_EricaLooksAtHerContact;
 		/// <summary>
 		/// The attachment overlay object and the overlay for a single attachment are separate
 		/// references. Showing one does not by itself touch the other.
@@ -436,14 +436,14 @@ namespace Melnoro.Script.Generated
 		public GameObject te;
 		public GameObject sceneVar_Email_Inbox_Attachment_Overlays;
 		public GameObject tf;
-		public Sequence sceneVar_Hangman_Computer_ShortFade;
+		public Melnoro.Sequence.ISequence sceneVar_Hangman_Computer_ShortFade;
 		/// <summary>
 		/// The licence download objects for each person are separate fields, each assigned on its
 		/// own in the scene.
 		/// </summary>
 		public GameObject sceneVar_People_RGoodman_License_Download;
 		public GameObject sceneVar_People_ALewis_License_Download;
-		public Sequence sceneVar_AntiqueShop_Interior_Lependu_Look;
+		public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Lependu_Look;
 		/// <summary>
 		/// The flow_ fields hold the diagram's node objects, one field per node, and the field name
 		/// carries the node's identifier. Since stored values are matched by field name, renaming

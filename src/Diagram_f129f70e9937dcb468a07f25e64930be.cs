@@ -1,13 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro.Actor;
-using Melnoro.Localization;
-using Melnoro.Reflection;
 using Melnoro.Script;
 using Melnoro.Sequence;
-using Melnoro.Tweening;
-using Melnoro.Vars;
 
 namespace Melnoro.Script.Generated
 {
@@ -19,7 +14,7 @@ namespace Melnoro.Script.Generated
 	{
 		public GlobalVariableContext _GlobalVariables_;
 		
-		public global::Sequence sceneVar_Splash_FadeIn;
+		public Melnoro.Sequence.ISequence sceneVar_Splash_FadeIn;
 		
 		public global::PosScriptMainMenu_Show flow_a1529ef5_7573_4056_ae32_0298d33d1b84_ = null;
 		public global::PosScriptMeta_HideOverlayGUI flow_1d05ec4f_a015_46cf_80e4_92f6964d0b78_ = null;

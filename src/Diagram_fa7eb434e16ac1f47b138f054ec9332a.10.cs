@@ -6,7 +6,7 @@ using Melnoro.Sequence;
 
 namespace Melnoro.Script.Generated
 {
-    public partial class Diagram_fa7eb434e16ac1f47b138f054ec9332a : Melnoro.Sequence.Context
+    public partial class Diagram_fa7eb434e16ac1f47b138f054ec9332a : Melnoro.Script.Context
     {
 
         /// <summary>

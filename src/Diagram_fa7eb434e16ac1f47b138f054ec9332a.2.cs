@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
-using Melnoro.Runtime;
-using Melnoro.Profiling;
 using Probability = global::System.Single;
-using Melnoro.Script.Variables;
 
 namespace Melnoro.Script.Generated 
 {

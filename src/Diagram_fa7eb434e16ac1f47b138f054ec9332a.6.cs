@@ -1,34 +1,9 @@
 using UnityEngine;
-using UnityEngine.UI;
-using Melnoro.Base;
-using Melnoro.Spatial;
-using Melnoro.Fade;
 using Melnoro.Sequence;
-using Melnoro.Lua;
-using Melnoro.GameObjects;
-using Melnoro.Sound;
-using Melnoro.Story;
-using Melnoro.Utility;
-using Melnoro.Sound.SoundPlacer;
 using Melnoro.LogicManager;
-using Melnoro.Inventory;
-using Melnoro.Actions;
-using Melnoro.Phones;
-using Melnoro.Maps;
-using Melnoro.Video;
-using Melnoro.Avatar;
 using Melnoro.Script;
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Character;
-using Melnoro.Particles;
-using Melnoro.SaveLoad;
-using Melnoro.Script.Nodes;
-using Melnoro.Asset;
-using Melnoro.Toys;
-using Melnoro.ExtensionCards;
-using Melnoro.GameOver;
-using Melnoro.Console;
 
 
 namespace Melnoro.Script.Generated
@@ -40,7 +15,7 @@ namespace Melnoro.Script.Generated
 		/// InvalidCastException if the context passed in is not a GlobalVariableContext.
 		/// </summary>
 		public override void SetGlobalVariables([In] Context context){
-			_GlobalVariables_ = (Melnoro.Script.GlobalVariableContext)context;
+			_GlobalVariables_ = (Melnoro.Script.Generated.GlobalVariableContext)context;
 		}
 
 		/// <summary>

@@ -1,25 +1,8 @@
 namespace Melnoro.Script.Generated {
 	using System.Runtime.InteropServices;
-	using Melnoro.Animation;
-	using Melnoro.Attributes;
-	using Melnoro.Framework;
 	using Melnoro.Gameplay;
-	using Melnoro.System;
-	using Melnoro.Unity.VirtualFileSystem;
 	using Melnoro.Script;
 	using Melnoro.Sequence;
-	using Melnoro.Variables;
-	using Melnoro.Unity;
-	using Melnoro.Unity.States;
-	using Melnoro.Unity.Attributes;
-	using Melnoro.Unity.Components;
-	using Melnoro.Unity.Cinematography;
-	using Melnoro.Unity.Cinematography.Core;
-	using Melnoro.Unity.Framework;
-	using Melnoro.Unity.Rendering.PostEffects;
-	using Melnoro.Unity.Serialization;
-	using Melnoro.Unity.Gameplay.CharacterModelAnimation;
-	using Melnoro.Unity.Visitor;
 	using UnityEngine;
 
 public partial class Diagram_fa7eb434e16ac1f47b138f054ec9332a:Context {

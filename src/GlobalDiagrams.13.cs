@@ -4,13 +4,9 @@ namespace Melnoro.Script.Generated
     using System;
     using System.Linq;
     using UnityEngine;
-    using Melnoro.Script.BuiltinNodes;
     using Melnoro.Script;
-    using Melnoro.Script.Variables;
     using Melnoro.LogicManager;
     using Melnoro.Sequence;
-    using Melnoro.Time;
-    using Melnoro.TimeManagement;
     public class GlobalDiagrams : Context
 #line default
     {
@@ -20,23 +16,23 @@ namespace Melnoro.Script.Generated
 #line default
 #line hidden
 #line 22 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public global::Sequence t;
+        public Melnoro.Sequence.ISequence t;
 #line default
 #line hidden
 #line 23 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public global::Sequence at;
+        public Melnoro.Sequence.ISequence at;
 #line default
 #line hidden
 #line 24 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public global::Sequence au;
+        public Melnoro.Sequence.ISequence au;
 #line default
 #line hidden
 #line 25 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public global::Sequence av;
+        public Melnoro.Sequence.ISequence av;
 #line default
 #line hidden
 #line 26 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public global::Sequence aw;
+        public Melnoro.Sequence.ISequence aw;
 #line default
 #line hidden
 #line 28 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"

@@ -18,15 +18,15 @@ namespace Melnoro.Script.Generated
 		/// read by the roll sequences, and the Gadget_CorrectColorSet result.
 		/// </summary>
 		public GlobalVariableContext _GlobalVariables_;
-		public global::Sequence t;
+		public Melnoro.Sequence.ISequence t;
 		/// <summary>
 		/// bb, bc, bd and be are the roll animations. bb covers 8 to 9, bc covers 6 and 7, bd
 		/// covers 4 and 5, and be covers every value below 4.
 		/// </summary>
-		public global::Sequence bb;
-		public global::Sequence bc;
-		public global::Sequence bd;
-		public global::Sequence be;
+		public Melnoro.Sequence.ISequence bb;
+		public Melnoro.Sequence.ISequence bc;
+		public Melnoro.Sequence.ISequence bd;
+		public Melnoro.Sequence.ISequence be;
 
 		/// <summary>
 		/// Arrow-up on wheel five raises GadgetFifth by one, up to a ceiling of 9. Every path calls

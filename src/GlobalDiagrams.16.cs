@@ -2,16 +2,10 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Melnoro.Script;
-using Melnoro.Script.Markup;
 using UnityEngine;
 using Melnoro;
 using Melnoro.Sequence;
-using Melnoro.DialogueManager;
-using Ceto;
 using Melnoro.LogicManager;
-using Melnoro.SceneManager;
-using Melnoro.GUIUtility;
-using RenderHeads.Media.AVProVideo;
 
 namespace Melnoro.Script.Generated
 {
@@ -22,12 +16,12 @@ namespace Melnoro.Script.Generated
 public class GlobalDiagrams : Context
 {
 public GlobalVariableContext	_GlobalVariables_;
-public global::Sequence	t;
-public global::Sequence	bf;
-public global::Sequence	bg;
-public global::Sequence	bh;
-public global::Sequence	bi;
-public EvdaZoSubroutine_Add	flow_92d78290_0a72_4764_9102_bdb8d4b68a84_;
+public Melnoro.Sequence.ISequence	t;
+public Melnoro.Sequence.ISequence	bf;
+public Melnoro.Sequence.ISequence	bg;
+public Melnoro.Sequence.ISequence	bh;
+public Melnoro.Sequence.ISequence	bi;
+public PosScriptSubroutine_Add	flow_92d78290_0a72_4764_9102_bdb8d4b68a84_;
 public void point_bceeb2ae_6313_4a9e_97fc_c236778a7b1e_In([In]  object sender, [In]  EventArgs args) {
  // The starting digit is captured before any decrement. Every later branch tests this copy, so
  // only one branch runs per call. If the branches re-read GadgetFifth, one press could cascade

@@ -12,12 +12,12 @@ namespace Melnoro.Script.Generated
     /// </summary>
     public class GlobalDiagrams : Melnoro.Script.Context
     {
-        public Melnoro.Script.GlobalVariableContext _GlobalVariables_;
-        public global::Sequence t;
-        public global::Sequence bj;
-        public global::Sequence bk;
-        public global::Sequence bl;
-        public global::Sequence bm;
+        public Melnoro.Script.Generated.GlobalVariableContext _GlobalVariables_;
+        public Melnoro.Sequence.ISequence t;
+        public Melnoro.Sequence.ISequence bj;
+        public Melnoro.Sequence.ISequence bk;
+        public Melnoro.Sequence.ISequence bl;
+        public Melnoro.Sequence.ISequence bm;
         /// <summary>
         /// Subroutine flow that the entry point below starts with the "ArrowUp6" name.
         /// </summary>

@@ -4,7 +4,6 @@ namespace Melnoro.Script.Generated
     using System.Runtime.InteropServices;
     using Melnoro.Gameplay;
     using Melnoro.LogicManager;
-    using Melnoro.Unity.Gameplay;
     using Melnoro.Script;
     using Melnoro.Script.Generated;
     

@@ -1,5 +1,4 @@
 using Melnoro.Script;
-using uScript;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated

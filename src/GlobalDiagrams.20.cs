@@ -4,21 +4,8 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 
 using Melnoro;
-using Melnoro.Actors;
-using Melnoro.Cameras;
 using Melnoro.LogicManager;
-using Melnoro.Evidence;
-using Melnoro.Flowchart;
-using Melnoro.Graphics;
-using Melnoro.Helpers;
-using Melnoro.Interface;
-using Melnoro.Interface.BottomInterface;
-using Melnoro.Inventory;
-using Melnoro.Map;
 using Melnoro.Sequence;
-using Melnoro.Sound;
-using Melnoro.UserInterface;
-using Melnoro.Testimony;
 
 namespace Melnoro.Script.Generated
 {

@@ -1,6 +1,6 @@
 namespace Melnoro.Script.Generated
 {
-    public partial class GlobalDiagrams : Melnoro.Context
+    public partial class GlobalDiagrams : Melnoro.Script.Context
     {
         /// <summary>
         /// Reset re-resolves every scene sequence field by name. A field that keeps a reference

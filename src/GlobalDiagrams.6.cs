@@ -2,12 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Melnoro.Logic;
-using Melnoro.Data;
 using Melnoro.LogicManager;
 using Melnoro.Script;
 using Melnoro.Sequence;
-using Melnoro.Inventory;
 
 namespace Melnoro.Script.Generated
 {

@@ -1,13 +1,8 @@
 using Melnoro;
 using Melnoro.LogicManager;
-using Melnoro.Playfield;
-using Melnoro.Rendering;
 using UnityEngine;
 using System;
-using Melnoro.Audio;
 using Melnoro.Sequence;
-using Melnoro.Variable;
-using Melnoro.VideoManager;
 using System.Runtime.InteropServices;
 
 namespace Melnoro.Script.Generated

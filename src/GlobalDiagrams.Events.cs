@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro.Framework;
-using Melnoro.Dialogue;
-using Melnoro.Script.Omnibox;
 using Melnoro.Sequence;
 
 namespace Melnoro.Script.Generated

@@ -1,26 +1,9 @@
 using System;
 using UnityEngine;
-using Easing = iTween.EaseType;
 using Melnoro;
 using Melnoro.Script;
-using Melnoro.Scene;
-using Melnoro.Visual;
-using Melnoro.Blackboard;
-using Melnoro.Water;
 using Melnoro.LogicManager;
-using Melnoro.Map;
-using Melnoro.DebugTools;
-using Melnoro.Interface;
-using Melnoro.Minigame;
-using Melnoro.Motion;
-using Melnoro.ExpressionMachine;
-using Melnoro.DevAssist;
-using Melnoro.Characters;
-using Melnoro.Weather;
-using Melnoro.Cinematics;
 using Melnoro.Sequence;
-using Melnoro.Camera;
-using Melnoro.WorldPersistence;
 using System.Xml.XPath;
 using System.Linq;
 namespace Melnoro.Script.Generated

@@ -1,12 +1,6 @@
 using System.Runtime.InteropServices;
 using UnityEngine;
-using PixelCrushers.DialogueSystem;
-using Melnoro.Autocomplete;
 using Melnoro.Gameplay;
-using Melnoro.Graph;
-using Melnoro.Graph.States;
-using Melnoro.Sound;
-using Melnoro.Support;
 
 namespace Melnoro.Script.Generated
 {

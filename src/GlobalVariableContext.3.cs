@@ -45,10 +45,10 @@ namespace Melnoro.Script.Generated
             AntiqueShop_Interior_TrainingInProjection_PreTraining = default(bool); // False
             AntiqueShop_Interior_TrainingInRegression = default(bool); // False
             AntonyLongmoreFingerprints = new Melnoro.Gameplay.InventoryItem("AntonyLongmoreFingerprints", default(Melnoro.Gameplay.InventoryItemStatus), -1); // <undefined>
-            // Unity object references start as null; anything reading AutoWalkMarker,
-            // CurrentObject or the object event arguments must expect no value until the game
+            // These strings start as null; anything reading AutoWalkMarker, CurrentDialog or
+            // the later event arguments must expect no value until the game
             // assigns one.
-            AutoWalkMarker = default(UnityEngine.Transform); // <undefined>
+            AutoWalkMarker = default(string); // <undefined>
             Batteries = new Melnoro.Gameplay.InventoryItem("Batteries", default(Melnoro.Gameplay.InventoryItemStatus), -1); // <undefined>
             Cellphone = new Melnoro.Gameplay.InventoryItem("Cellphone", default(Melnoro.Gameplay.InventoryItemStatus), -1); // <undefined>
             CellphoneWithUSBCable = new Melnoro.Gameplay.InventoryItem("CellphoneWithUSBCable", default(Melnoro.Gameplay.InventoryItemStatus), -1); // <undefined>
@@ -84,7 +84,7 @@ namespace Melnoro.Script.Generated
             CrimESceneHangman_Interior_NeedRoseTrainingHint = default(bool); // False
             CrimeSceneHangman_Interior_VictimProjected = default(bool); // False
             CrimeScenrHangman_Interior_WallWithPanelFound = default(bool); // False
-            CurrentObject = default(UnityEngine.Object); // <undefined>
+            CurrentDialog = default(string); // <undefined>
             // The game begins at the startup menu, and CurrentScene and PreviousScene both start
             // with the same scene name, so there is no earlier scene to go back to.
             CurrentScene = "StartupMenu";
@@ -97,24 +97,24 @@ namespace Melnoro.Script.Generated
             EggSandwich = new Melnoro.Gameplay.InventoryItem("EggSandwich", default(Melnoro.Gameplay.InventoryItemStatus), -1); // <undefined>
             // The first three event arguments are strings and start as the literal text "Empty",
             // not null, so checks against them should compare with that text; arguments 4 to 15
-            // are Unity objects and start as null.
+            // start as null.
             EventArg1 = "Empty";
-            EventArg10 = default(UnityEngine.Object); // <undefined>
-            EventArg11 = default(UnityEngine.Object); // <undefined>
-            EventArg12 = default(UnityEngine.Object); // <undefined>
-            EventArg13 = default(UnityEngine.Object); // <undefined>
-            EventArg14 = default(UnityEngine.Object); // <undefined>
-            EventArg15 = default(UnityEngine.Object); // <undefined>
+            EventArg10 = default(string); // <undefined>
+            EventArg11 = default(string); // <undefined>
+            EventArg12 = default(string); // <undefined>
+            EventArg13 = default(string); // <undefined>
+            EventArg14 = default(string); // <undefined>
+            EventArg15 = default(string); // <undefined>
             // Listed in name order, so EventArg10 to EventArg15 come before EventArg2; that
             // affects only reading, not behaviour.
             EventArg2 = "Empty";
             EventArg3 = "Empty";
-            EventArg4 = default(UnityEngine.Object); // <undefined>
-            EventArg5 = default(UnityEngine.Object); // <undefined>
-            EventArg6 = default(UnityEngine.Object); // <undefined>
-            EventArg7 = default(UnityEngine.Object); // <undefined>
-            EventArg8 = default(UnityEngine.Object); // <undefined>
-            EventArg9 = default(UnityEngine.Object); // <undefined>
+            EventArg4 = default(string); // <undefined>
+            EventArg5 = default(string); // <undefined>
+            EventArg6 = default(string); // <undefined>
+            EventArg7 = default(string); // <undefined>
+            EventArg8 = default(string); // <undefined>
+            EventArg9 = default(string); // <undefined>
             EvidenceForm = new Melnoro.Gameplay.InventoryItem("EvidenceForm", default(Melnoro.Gameplay.InventoryItemStatus), -1); // <undefined>
             FBIBadge = new Melnoro.Gameplay.InventoryItem("FBIBadge", default(Melnoro.Gameplay.InventoryItemStatus), -1); // <undefined>
             FBIStation_DaviesOffice_KnowAuntMaddy = default(bool); // False
@@ -203,7 +203,7 @@ namespace Melnoro.Script.Generated
             Hangman_Apartment_HasInputFingerprint = default(bool); // False
             Hangman_Apartment_Hint_NoDaviesPackage = default(bool); // False
             Hangman_Apartment_UsedMemoryCard = default(bool); // False
-            HintsEnabled = default(bool); // False
+            HintShown = default(bool); // False
             // All hotspot indices start at 0, so each hotspot begins at its first interaction
             // entry whatever the player did in an earlier game.
             HotspotIndex = 0;
@@ -212,7 +212,7 @@ namespace Melnoro.Script.Generated
             Hotspots_Cemetery_GravesDay_SarahGraveFloorInteraction_Index = 0;
             Hotspots_Cemetery_GravesDay_SarahGraveInteraction_Index = 0;
             // Out of name order among the Hotspots_ fields but reset the same way.
-            CemeteryHotspotIndex = 0;
+            Hotspots_Cemetery_Index = 0;
             Hotspots_CrimeSceneHangman_Exterior_PosterInteraction_Index = 0;
             Hotspots_FBIStation_DaviesOffice_Mug_Placeholder_Interaction_Index = 0;
             Hotspots_FBIStation_InterrogationRoom_MugInteraction_Index = 0;

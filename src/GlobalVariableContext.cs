@@ -161,6 +161,8 @@ public partial class GlobalVariableContext : Context
 
     public string CurrentDialog;
 
+    public string CurrentInventoryItemName;
+
     public string CurrentScene;
 
     public InventoryItem DaviesPackage;
@@ -384,6 +386,8 @@ public partial class GlobalVariableContext : Context
     /// All hotspot index fields are ints whose C# default is 0. Index 0 is therefore also what an
     /// unset index reads as.
     /// </summary>
+    public bool HelpTerenceBranchB;
+
     public int HotspotIndex;
 
     public int Hotspots_Cemetery_GravesDay_MaxGraveFloorInteraction_Index;
@@ -395,6 +399,10 @@ public partial class GlobalVariableContext : Context
     public int Hotspots_Cemetery_GravesDay_SarahGraveInteraction_Index;
 
     public int Hotspots_Cemetery_Index;
+
+    public int Hotspots_Alleyway_RobertGoodman_Index;
+
+    public int Hotspots_CrimeSceneHangman_Exterior_OfficerDuffer_Index;
 
     public int Hotspots_CrimeSceneHangman_Exterior_PosterInteraction_Index;
 

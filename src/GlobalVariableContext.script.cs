@@ -13,7 +13,7 @@ namespace Melnoro.Script.Generated
 		/// yields default(T). So callers cannot tell a missing or mistyped variable from a real
 		/// false, 0 or null value by the return alone.
 		/// </summary>
-		public override T Get<T>(in string name)
+		public override T Get<T>(string name)
 		{
 			// The branches are checked one after another in near-alphabetical order, and each
 			// returns. Every name appears once, so the first match is the only match and

@@ -1,14 +1,8 @@
 namespace Melnoro.Script.Generated
 {
     using Melnoro;
-    using Melnoro.Data;
-    using Melnoro.Events;
     using Melnoro.Gameplay;
-    using Melnoro.Pal;
-    using Melnoro.Runtime;
     using Melnoro.Script;
-    using Melnoro.UI;
-    using Melnoro.Gameplay.Events;
     
     
     public partial class GlobalVariableContext : Context

@@ -3,10 +3,8 @@ namespace Melnoro.Script.Generated {
     using System.Runtime.InteropServices;
     using UnityEngine;
     using Melnoro;
-    using Melnoro.Logic;
     using Melnoro.Script;
     using Melnoro.Sequence;
-    using Melnoro.UI;
     
     
     public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context {

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using Melnoro.Script.Generated;
+using UnityEngine;
+
+namespace Melnoro.Script
+{
+	/// <summary>
+	/// The start of a scene: the engine calls it on the scene's object. It makes the story
+	/// variables once per game, makes the scene's graph, hands it the story variables and runs it.
+	/// </summary>
+	public class SceneStart : MonoBehaviour
+	{
+		public static GlobalVariableContext GlobalVariables;
+
+		public static SceneStart Current;
+
+		/// <summary>The class name of the scene's graph, as the scene names it.</summary>
+		public string Diagram;
+
+		public Context Graph;
+
+		/// <summary>Every context that runs now, in the order they are saved and loaded.</summary>
+		public static IEnumerable<Context> Running()
+		{
+			yield return GlobalVariables;
+			if (Current != null)
+			{
+				yield return Current.Graph;
+			}
+		}
+
+		/// <summary>A new game: the story variables and the interface from their start.</summary>
+		public static void NewGame()
+		{
+			GlobalVariables = new GlobalVariableContext();
+			Melnoro.LogicManager.LogicManager.InterfaceManager = new Melnoro.LogicManager.InterfaceManager();
+		}
+
+		void Start()
+		{
+			if (GlobalVariables == null)
+			{
+				NewGame();
+			}
+			Current = this;
+			Graph = (Context)Activator.CreateInstance(GetType().Assembly.GetType("Melnoro.Script.Generated." + Diagram, true));
+			Graph.SetGlobalVariables(GlobalVariables);
+			Graph.Init(gameObject);
+		}
+	}
+}

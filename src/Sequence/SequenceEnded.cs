@@ -1,0 +1,6 @@
+using System;
+
+namespace Melnoro.Sequence
+{
+	public delegate void SequenceEnded(object sender, EventArgs args);
+}
