@@ -23,8 +23,8 @@ namespace Play
 			["click"] = name => Find(name).SendMessage("OnMouseDown"),
 			["leave"] = name => Find(name).SendMessage("OnMouseExit"),
 			["wait"] = seconds => { for (float t = 0; t < float.Parse(seconds); t += 0.1f) Engine.Frame(0.1f); },
-			["save"] = _ => new SaveFile(SavePath).Write(SceneStart.Running()),
-			["load"] = _ => new SaveFile(SavePath).Read(SceneStart.Running()),
+			["save"] = _ => SceneStart.SaveGame(SavePath),
+			["load"] = _ => SceneStart.LoadGame(SavePath),
 		};
 
 		/// <summary>Unloads the scene there was, lays out the scene of this graph class and starts it (one frame).</summary>
@@ -33,18 +33,25 @@ namespace Play
 			return Logged(() =>
 			{
 				Engine.UnloadScene();
-				Type type = typeof(Context).Assembly.GetType("Melnoro.Script.Generated." + diagram, true);
-				foreach (KeyValuePair<string, bool> lookup in Lookups(type))
-				{
-					GameObject placeholder = GameObject.Find(lookup.Key) ?? new GameObject(lookup.Key);
-					if (lookup.Value && placeholder.GetComponent<ISequence>() == null)
-					{
-						placeholder.AddComponent<SequencePlayer>();
-					}
-				}
-				new GameObject(diagram).AddComponent<SceneStart>().Diagram = diagram;
+				Engine.SceneLoader = Lay;
+				Lay(diagram);
 				Engine.Frame(0);
 			});
+		}
+
+		/// <summary>Lays out the scene of this graph class, with its start.</summary>
+		static void Lay(string diagram)
+		{
+			Type type = typeof(Context).Assembly.GetType("Melnoro.Script.Generated." + diagram, true);
+			foreach (KeyValuePair<string, bool> lookup in Lookups(type))
+			{
+				GameObject placeholder = GameObject.Find(lookup.Key) ?? new GameObject(lookup.Key);
+				if (lookup.Value && placeholder.GetComponent<ISequence>() == null)
+				{
+					placeholder.AddComponent<SequencePlayer>();
+				}
+			}
+			new GameObject(diagram).AddComponent<SceneStart>().Diagram = diagram;
 		}
 
 		/// <summary>Carries out one typed line, then lets the game run until it rests.</summary>

@@ -21,31 +21,16 @@ namespace Melnoro.Script
 			this.path = path;
 		}
 
-		public bool Exists
+		public void Write()
 		{
-			get { return File.Exists(path); }
-		}
-
-		public void Write(IEnumerable<Context> contexts)
-		{
-			entries.Clear();
-			foreach (Context context in contexts)
-			{
-				context.Save(this);
-			}
 			File.WriteAllLines(path, entries.Select(e => e.Key + "\t" + string.Join("\t", e.Value)));
 		}
 
-		public void Read(IEnumerable<Context> contexts)
+		public void Read()
 		{
-			entries.Clear();
 			foreach (string[] line in File.ReadAllLines(path).Select(l => l.Split('\t')))
 			{
 				entries[line[0]] = line.Skip(1).ToArray();
-			}
-			foreach (Context context in contexts)
-			{
-				context.Load(this);
 			}
 		}
 

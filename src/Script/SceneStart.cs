@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Melnoro.Script.Generated;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 namespace Melnoro.Script
 {
@@ -14,6 +15,9 @@ namespace Melnoro.Script
 		public static GlobalVariableContext GlobalVariables;
 
 		public static SceneStart Current;
+
+		/// <summary>The saved game being loaded while its scene starts again; null on a fresh entry.</summary>
+		public static SaveFile Loading;
 
 		/// <summary>The class name of the scene's graph, as the scene names it.</summary>
 		public string Diagram;
@@ -37,6 +41,27 @@ namespace Melnoro.Script
 			Melnoro.LogicManager.LogicManager.InterfaceManager = new Melnoro.LogicManager.InterfaceManager();
 		}
 
+		/// <summary>Writes the game (its scene and every running context) to the save file.</summary>
+		public static void SaveGame(string path)
+		{
+			SaveFile file = new SaveFile(path);
+			file.Save(typeof(string), "Scene", true, Current.Diagram);
+			foreach (Context context in Running())
+			{
+				context.Save(file);
+			}
+			file.Write();
+		}
+
+		/// <summary>Reads the game back: the story now, the saved scene as it starts again.</summary>
+		public static void LoadGame(string path)
+		{
+			Loading = new SaveFile(path);
+			Loading.Read();
+			GlobalVariables.Load(Loading);
+			SceneManager.LoadScene((string)Loading.Load(typeof(string), "Scene", true, Current.Diagram));
+		}
+
 		void Start()
 		{
 			if (GlobalVariables == null)
@@ -46,7 +71,12 @@ namespace Melnoro.Script
 			Current = this;
 			Graph = (Context)Activator.CreateInstance(GetType().Assembly.GetType("Melnoro.Script.Generated." + Diagram, true));
 			Graph.SetGlobalVariables(GlobalVariables);
+			if (Loading != null)
+			{
+				Graph.Load(Loading);
+			}
 			Graph.Init(gameObject);
+			Loading = null;
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine (not the engine, and no Unity API): the player loop and scene
 // loading that the engine runs by itself, driven here by examples/Play and the tests.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -8,10 +9,23 @@ namespace UnityEngine
 	public static class Engine
 	{
 		static readonly HashSet<Component> started = new HashSet<Component>();
+		internal static string pendingScene;
 
-		/// <summary>One frame: Start on new components, then Update on every active object, after time has moved on.</summary>
+		/// <summary>Lays out and starts a scene by its name: the engine's scene files.</summary>
+		public static Action<string> SceneLoader;
+
+		/// <summary>
+		/// One frame: the scene asked for last frame is loaded, time moves on, Start runs on new
+		/// components, then Update on every active object.
+		/// </summary>
 		public static void Frame(float deltaTime)
 		{
+			if (pendingScene != null)
+			{
+				string scene = pendingScene;
+				UnloadScene();
+				SceneLoader(scene);
+			}
 			Time.deltaTime = deltaTime;
 			Time.time += deltaTime;
 			foreach (GameObject g in GameObject.scene.ToList().Where(g => g.activeSelf))
@@ -29,6 +43,7 @@ namespace UnityEngine
 		{
 			GameObject.scene.Clear();
 			started.Clear();
+			pendingScene = null;
 		}
 	}
 }

@@ -58,11 +58,15 @@ namespace Melnoro.Tests
 			story.EventArg1 = "tab\there";
 			story.EventArg4 = null;
 			story.Cellphone.Status = InventoryItemStatus.InInventory;
-			new SaveFile(path).Write(new Context[] { story });
+			SaveFile saved = new SaveFile(path);
+			story.Save(saved);
+			saved.Write();
 
 			GlobalVariableContext loaded = new GlobalVariableContext();
 			loaded.EventArg4 = "set";
-			new SaveFile(path).Read(new Context[] { loaded });
+			SaveFile read = new SaveFile(path);
+			read.Read();
+			loaded.Load(read);
 			Assert.True(loaded.Alleyway_RobertForced);
 			Assert.Equal(2, loaded.HangmanGame_ButtonFacing);
 			Assert.Equal("tab\there", loaded.EventArg1);
