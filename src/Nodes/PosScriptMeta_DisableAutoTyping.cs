@@ -7,8 +7,8 @@ using UnityEngine;
 /// </summary>
 public class PosScriptMeta_DisableAutoTyping : PosScriptLogic
 {
-	public void In(GameObject text)
+	public void In(GameObject target)
 	{
-		Debug.Log("Auto typing off: " + text.name);
+		Debug.Log("Auto typing off: " + target.name);
 	}
 }
