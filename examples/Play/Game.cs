@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using Melnoro.LogicManager;
 using Melnoro.Script;
 using Melnoro.Sequence;
 using UnityEngine;
@@ -23,8 +24,12 @@ namespace Play
 			["click"] = name => Find(name).SendMessage("OnMouseDown"),
 			["leave"] = name => Find(name).SendMessage("OnMouseExit"),
 			["wait"] = seconds => { for (float t = 0; t < float.Parse(seconds); t += 0.1f) Engine.Frame(0.1f); },
-			["save"] = _ => SceneStart.SaveGame(SavePath),
+			["save"] = _ => LogicManager.InterfaceManager.SaveGame(SavePath),
 			["load"] = _ => SceneStart.LoadGame(SavePath),
+			["look"] = item => LogicManager.InterfaceManager.UseItem(item, true),
+			["hand"] = item => LogicManager.InterfaceManager.UseItem(item, false),
+			["combine"] = items => LogicManager.InterfaceManager.Combine(items.Split(' ')[0], items.Split(' ').Last()),
+			["key"] = key => LogicManager.InterfaceManager.EnterSerialKey(key),
 		};
 
 		/// <summary>Unloads the scene there was, lays out the scene of this graph class and starts it (one frame).</summary>

@@ -19,6 +19,9 @@ namespace Melnoro.Script
 		/// <summary>The saved game being loaded while its scene starts again; null on a fresh entry.</summary>
 		public static SaveFile Loading;
 
+		/// <summary>The file the game's autosave is written to and read from.</summary>
+		public static string AutoSavePath = "autosave.save";
+
 		/// <summary>The class name of the scene's graph, as the scene names it.</summary>
 		public string Diagram;
 
