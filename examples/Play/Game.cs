@@ -30,6 +30,14 @@ namespace Play
 			["hand"] = item => LogicManager.InterfaceManager.UseItem(item, false),
 			["combine"] = items => LogicManager.InterfaceManager.Combine(items.Split(' ')[0], items.Split(' ').Last()),
 			["key"] = key => LogicManager.InterfaceManager.EnterSerialKey(key),
+			["newgame"] = _ => LogicManager.InterfaceManager.StartNewGame(),
+		};
+
+		/// <summary>The scenes the game loads by their own name (the main menu's), and the graph class of each.</summary>
+		static readonly Dictionary<string, string> scenes = new Dictionary<string, string>
+		{
+			["Splash"] = "Diagram_f129f70e9937dcb468a07f25e64930be",
+			["Cine_Intro"] = "Diagram_9863c0daea0b58649889cdf55aa30e9f",
 		};
 
 		/// <summary>Unloads the scene there was, lays out the scene of this graph class and starts it (one frame).</summary>
@@ -47,6 +55,7 @@ namespace Play
 		/// <summary>Lays out the scene of this graph class, with its start.</summary>
 		static void Lay(string diagram)
 		{
+			diagram = scenes.ContainsKey(diagram) ? scenes[diagram] : diagram;
 			Type type = typeof(Context).Assembly.GetType("Melnoro.Script.Generated." + diagram, true);
 			foreach (KeyValuePair<string, bool> lookup in Lookups(type))
 			{

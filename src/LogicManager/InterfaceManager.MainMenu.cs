@@ -1,5 +1,6 @@
 using Melnoro.Script;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 namespace Melnoro.LogicManager
 {
@@ -30,6 +31,19 @@ namespace Melnoro.LogicManager
 			SceneStart.SaveGame(path);
 			Debug.Log("Game saved");
 			return true;
+		}
+
+		/// <summary>The player starts a new game from the main menu: the story from its start, in the start scene.</summary>
+		public void StartNewGame()
+		{
+			if (!MainMenuShown)
+			{
+				Debug.Log("The main menu is not shown");
+				return;
+			}
+			string start = StartLevel;
+			SceneStart.NewGame();
+			SceneManager.LoadScene(start);
 		}
 	}
 }
