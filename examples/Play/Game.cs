@@ -25,6 +25,10 @@ namespace Play
 			["wait"] = seconds => { for (float t = 0; t < float.Parse(seconds); t += 0.1f) Engine.Frame(0.1f); },
 			["save"] = _ => SceneStart.SaveGame(SavePath),
 			["load"] = _ => SceneStart.LoadGame(SavePath),
+			["cognition"] = _ => Melnoro.LogicManager.LogicManager.InterfaceManager.OpenCognition(),
+			["power"] = use => { string[] power = use.Split(new[] { ' ' }, 2); Melnoro.LogicManager.LogicManager.InterfaceManager.UsePower(power[0], Find(power.Length > 1 ? power[1].Trim() : "")); },
+			["finish"] = _ => Melnoro.LogicManager.LogicManager.InterfaceManager.FinishRegression(),
+			["cancel"] = _ => Melnoro.LogicManager.LogicManager.InterfaceManager.CloseCognition(),
 		};
 
 		/// <summary>Unloads the scene there was, lays out the scene of this graph class and starts it (one frame).</summary>
