@@ -214,11 +214,17 @@ namespace Melnoro.LogicManager
 			projected.Clear();
 			if (made != null)
 			{
+				Debug.Log("Projection: made");
 				made.Use();
 			}
-			else if (Comes("projection", null, defaultProjectionAction != null))
+			else if (defaultProjectionAction != null)
 			{
+				Debug.Log("Projection: those three make none");
 				defaultProjectionAction.Use();
+			}
+			else
+			{
+				Debug.Log("Nothing comes of the projection");
 			}
 		}
 
@@ -241,8 +247,7 @@ namespace Melnoro.LogicManager
 		/// <summary>Logs what the power leads to: something, where it was armed, or nothing.</summary>
 		bool Comes(string power, GameObject target, bool armed)
 		{
-			string on = target == null ? "" : " on " + target.name;
-			Debug.Log(armed ? power + on : "Nothing comes of " + power + on);
+			Debug.Log((armed ? char.ToUpper(power[0]) + power.Substring(1) : "Nothing comes of " + power) + " on " + target.name);
 			return armed;
 		}
 

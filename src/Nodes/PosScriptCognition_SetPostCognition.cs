@@ -14,7 +14,7 @@ public class PosScriptCognition_SetPostCognition : PosScriptLogic
 		PosScriptCognition_PostCognitionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_PostCognitionListener>();
 		if (listener == null)
 		{
-			Debug.LogWarning("Post-cognition can't be armed on " + target + ": it has no post-cognition listener");
+			Debug.LogWarning("Post-cognition can't be armed on " + (target == null ? "a missing object" : target.name) + ": it has no post-cognition listener");
 			return;
 		}
 		listener.Armed = this;

@@ -20,7 +20,7 @@ public class PosScriptCognition_SetProjection : PosScriptLogic
 			PosScriptCognition_ProjectionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_ProjectionListener>();
 			if (listener == null)
 			{
-				Debug.LogWarning("A projection can't be armed on " + target + ": it has no projection listener");
+				Debug.LogWarning("A projection can't be armed on " + (target == null ? "a missing object" : target.name) + ": it has no projection listener");
 			}
 			else if (!listener.Projections.Contains(this))
 			{

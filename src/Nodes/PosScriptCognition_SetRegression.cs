@@ -20,7 +20,7 @@ public class PosScriptCognition_SetRegression : PosScriptLogic
 		PosScriptCognition_RegressionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_RegressionListener>();
 		if (listener == null)
 		{
-			Debug.LogWarning("Regression can't be armed on " + target + ": it has no regression listener");
+			Debug.LogWarning("Regression can't be armed on " + (target == null ? "a missing object" : target.name) + ": it has no regression listener");
 			return;
 		}
 		listener.Armed = this;
