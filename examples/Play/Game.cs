@@ -25,6 +25,7 @@ namespace Play
 			["wait"] = seconds => { for (float t = 0; t < float.Parse(seconds); t += 0.1f) Engine.Frame(0.1f); },
 			["save"] = _ => SceneStart.SaveGame(SavePath),
 			["load"] = _ => SceneStart.LoadGame(SavePath),
+			["topic"] = text => { if (!Melnoro.LogicManager.LogicManager.InterfaceManager.PickTopic(text)) throw new ArgumentException("No topic " + text + " on the menu"); },
 		};
 
 		/// <summary>Unloads the scene there was, lays out the scene of this graph class and starts it (one frame).</summary>

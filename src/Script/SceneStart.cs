@@ -41,7 +41,7 @@ namespace Melnoro.Script
 			Melnoro.LogicManager.LogicManager.InterfaceManager = new Melnoro.LogicManager.InterfaceManager();
 		}
 
-		/// <summary>Writes the game (its scene and every running context) to the save file.</summary>
+		/// <summary>Writes the game (its scene, every running context, the topics used) to the save file.</summary>
 		public static void SaveGame(string path)
 		{
 			SaveFile file = new SaveFile(path);
@@ -50,6 +50,7 @@ namespace Melnoro.Script
 			{
 				context.Save(file);
 			}
+			Melnoro.LogicManager.LogicManager.InterfaceManager.SaveTopics(file);
 			file.Write();
 		}
 
@@ -59,6 +60,7 @@ namespace Melnoro.Script
 			Loading = new SaveFile(path);
 			Loading.Read();
 			GlobalVariables.Load(Loading);
+			Melnoro.LogicManager.LogicManager.InterfaceManager.LoadTopics(Loading);
 			SceneManager.LoadScene((string)Loading.Load(typeof(string), "Scene", true, Current.Diagram));
 		}
 
