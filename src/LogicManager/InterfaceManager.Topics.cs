@@ -52,9 +52,9 @@ namespace Melnoro.LogicManager
 		}
 
 		/// <summary>
-		/// The player picks the topic with this text from the shown menu: the menu hides (and
-		/// empties, for a topic that leaves the conversation) and the topic triggers. False when
-		/// the shown menu offers no such topic.
+		/// The player picks the topic with this text from the shown menu: the menu hides, less
+		/// that topic unless it is repeatable (and empty, for a topic that leaves the
+		/// conversation), and the topic triggers. False when the shown menu offers no such topic.
 		/// </summary>
 		public bool PickTopic(string text)
 		{
@@ -68,6 +68,10 @@ namespace Melnoro.LogicManager
 			if (topic.Exit)
 			{
 				topics.Clear();
+			}
+			else if (!topic.Repeatable)
+			{
+				topics.Remove(topic);
 			}
 			topic.Pick();
 			return true;

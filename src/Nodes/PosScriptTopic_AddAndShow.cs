@@ -5,9 +5,9 @@ using Melnoro.Script;
 /// <summary>
 /// A topic of the conversation's menu: In adds it to the menu and shows the menu, and the
 /// player's pick of it raises Triggered. A topic is offered until it is picked once, unless it
-/// is repeatable (Goodbye, the answers of a question); one that was picked is not added again
-/// and reads Bypassed, so the graph can offer what follows it instead. An exit topic (Goodbye,
-/// "Give me a second.") is the way out: picking it ends the menu.
+/// is repeatable (Goodbye, the answers of a question): once picked it leaves the menu, is not
+/// added again and reads Bypassed, so the graph can offer what follows it instead. An exit
+/// topic (Goodbye, "Give me a second.") is the way out: picking it ends the menu.
 /// </summary>
 public class PosScriptTopic_AddAndShow : PosScriptLogic
 {

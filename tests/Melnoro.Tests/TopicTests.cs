@@ -61,7 +61,7 @@ namespace Melnoro.Tests
 		}
 
 		[Fact]
-		public void ClearEmptiesTheMenuAndShowShowsItAgainAfterAPick()
+		public void ShowShowsTheMenuAgainLessThePickedTopicAndClearEmptiesIt()
 		{
 			SceneStart.NewGame();
 			PosScriptTopic_AddAndShow help = new PosScriptTopic_AddAndShow(null, "Scene", "help");
@@ -70,7 +70,7 @@ namespace Melnoro.Tests
 			shop.In("Shop", false, false);
 			Game.Input("topic Help");
 			Assert.Contains("No topic Shop", Game.Input("topic Shop"));
-			Assert.Contains("Topics: Help | Shop", Logged(() => new PosScriptTopic_Show().In()));
+			Assert.Contains("Topics: Shop\n", Logged(() => new PosScriptTopic_Show().In()).Replace("\r", ""));
 
 			new PosScriptTopic_Clear().In(false, 0, false);
 			Assert.Contains("No topic Shop", Game.Input("topic Shop"));
