@@ -54,7 +54,7 @@ namespace Melnoro.Script
 			file.Write();
 		}
 
-		/// <summary>Reads the game back: the story now, the saved scene as it starts again.</summary>
+		/// <summary>Reads the game back: the story and the topics used now, the saved scene as it starts again.</summary>
 		public static void LoadGame(string path)
 		{
 			Loading = new SaveFile(path);
