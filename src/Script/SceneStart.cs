@@ -44,7 +44,7 @@ namespace Melnoro.Script
 			Melnoro.LogicManager.LogicManager.InterfaceManager = new Melnoro.LogicManager.InterfaceManager();
 		}
 
-		/// <summary>Writes the game (its scene and every running context) to the save file.</summary>
+		/// <summary>Writes the game (its scene, every running context, the topics used) to the save file.</summary>
 		public static void SaveGame(string path)
 		{
 			SaveFile file = new SaveFile(path);
@@ -53,15 +53,17 @@ namespace Melnoro.Script
 			{
 				context.Save(file);
 			}
+			Melnoro.LogicManager.LogicManager.InterfaceManager.SaveTopics(file);
 			file.Write();
 		}
 
-		/// <summary>Reads the game back: the story now, the saved scene as it starts again.</summary>
+		/// <summary>Reads the game back: the story and the topics used now, the saved scene as it starts again.</summary>
 		public static void LoadGame(string path)
 		{
 			Loading = new SaveFile(path);
 			Loading.Read();
 			GlobalVariables.Load(Loading);
+			Melnoro.LogicManager.LogicManager.InterfaceManager.LoadTopics(Loading);
 			SceneManager.LoadScene((string)Loading.Load(typeof(string), "Scene", true, Current.Diagram));
 		}
 
