@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using Melnoro.LogicManager;
 using Melnoro.Script;
 using Melnoro.Sequence;
 using UnityEngine;
@@ -22,6 +23,9 @@ namespace Play
 		{
 			["click"] = name => Find(name).SendMessage("OnMouseDown"),
 			["leave"] = name => Find(name).SendMessage("OnMouseExit"),
+			["search"] = name => Find(name).SendMessage("OnSearch"),
+			["pick"] = action => LogicManager.InterfaceManager.PickAction(action),
+			["use"] = item => LogicManager.InterfaceManager.PickItem(item),
 			["wait"] = seconds => { for (float t = 0; t < float.Parse(seconds); t += 0.1f) Engine.Frame(0.1f); },
 			["save"] = _ => SceneStart.SaveGame(SavePath),
 			["load"] = _ => SceneStart.LoadGame(SavePath),

@@ -24,6 +24,9 @@ namespace Melnoro.Script
 
 		public Context Graph;
 
+		/// <summary>Raised at each frame while the scene runs: the graphs' timers count on it.</summary>
+		public event Action Updated;
+
 		/// <summary>Every context that runs now, in the order they are saved and loaded.</summary>
 		public static IEnumerable<Context> Running()
 		{
@@ -77,6 +80,14 @@ namespace Melnoro.Script
 			}
 			Graph.Init(gameObject);
 			Loading = null;
+		}
+
+		void Update()
+		{
+			if (Updated != null)
+			{
+				Updated();
+			}
 		}
 	}
 }

@@ -28,6 +28,7 @@ namespace UnityEngine
 			}
 			Time.deltaTime = deltaTime;
 			Time.time += deltaTime;
+			Time.frameCount++;
 			foreach (GameObject g in GameObject.scene.ToList().Where(g => g.activeSelf))
 			{
 				foreach (Component component in g.components.ToList().Where(started.Add))

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Melnoro.LogicManager
+{
+	/// <summary>
+	/// The action wheel: opened on the object the player clicked, it offers the actions ("Look",
+	/// "Hand", "Talk", ...) and the inventory items that the object's graph proposes. A pick closes
+	/// the wheel and runs what was offered under that name; nothing else does.
+	/// </summary>
+	public partial class InterfaceManager
+	{
+		readonly Dictionary<string, Action> wheelActions = new Dictionary<string, Action>();
+		readonly Dictionary<string, Action> wheelItems = new Dictionary<string, Action>();
+
+		/// <summary>Whether the wheel stands on a person (true) or on a thing (false).</summary>
+		public bool WheelOnCharacter;
+
+		/// <summary>Opens the wheel anew: the offers of the wheel there was are gone.</summary>
+		public void BuildWheel(bool character)
+		{
+			wheelActions.Clear();
+			wheelItems.Clear();
+			WheelOnCharacter = character;
+			Debug.Log(character ? "Action wheel (character)" : "Action wheel");
+		}
+
+		/// <summary>Offers an action on the wheel; picked runs when the player picks it.</summary>
+		public void ProposeAction(string action, Action picked)
+		{
+			wheelActions[action] = picked;
+			Debug.Log("Wheel offers: " + action);
+		}
+
+		/// <summary>Offers using an inventory item on the wheel's object.</summary>
+		public void ProposeItem(string item, Action picked)
+		{
+			wheelItems[item] = picked;
+			Debug.Log("Wheel offers item: " + item);
+		}
+
+		/// <summary>The player picks an action on the wheel; one that was not offered is refused.</summary>
+		public bool PickAction(string action)
+		{
+			return Pick(wheelActions, action, "action");
+		}
+
+		/// <summary>The player picks an item on the wheel; one that was not offered is refused.</summary>
+		public bool PickItem(string item)
+		{
+			return Pick(wheelItems, item, "item");
+		}
+
+		bool Pick(Dictionary<string, Action> offers, string name, string kind)
+		{
+			Action picked;
+			if (!offers.TryGetValue(name, out picked))
+			{
+				Debug.Log("The wheel offers no " + kind + " " + name);
+				return false;
+			}
+			wheelActions.Clear();
+			wheelItems.Clear();
+			picked();
+			return true;
+		}
+	}
+}

@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using Melnoro.Gameplay;
+using Melnoro.LogicManager;
+using Melnoro.Script;
+using Play;
+using Xunit;
+
+namespace Melnoro.Tests
+{
+	public class WheelTests
+	{
+		const string AntiqueShopExterior = "Diagram_22b7c758769dc874ca2fc43f731be850";
+
+		[Fact]
+		public void AClickAndAPickPlayThatObjectsSequence()
+		{
+			SceneStart.NewGame();
+			Game.Open(AntiqueShopExterior);
+			Game.Settle();
+			string click = Game.Input("click DoorInteractionLeft");
+			Assert.Contains("Wheel offers: Look", click);
+			Assert.Contains("Wheel offers: Hand", click);
+			Assert.DoesNotContain("Play Sequence", click);
+			Assert.Contains("Play Sequence: AntiqueShop_Exterior_EricaEntersShop", Game.Input("pick Hand"));
+		}
+
+		[Fact]
+		public void OnlyOfferedActionsTriggerAndANewClickRebuildsTheWheel()
+		{
+			SceneStart.NewGame();
+			Game.Open(AntiqueShopExterior);
+			Game.Settle();
+			Assert.Contains("offers no action Look", Game.Input("pick Look"));
+			Game.Input("click DoorInteractionRight");
+			Game.Input("click WindowInteraction3");
+			string refused = Game.Input("pick Hand");
+			Assert.Contains("offers no action Hand", refused);
+			Assert.DoesNotContain("Play Sequence", refused);
+			string look = Game.Input("pick Look");
+			Assert.Contains("Play Sequence: Downtown_Boston_Map_AntiqueShop_Look_Conversation", look);
+			Assert.DoesNotContain("Door_Look", look);
+			Assert.Contains("offers no action Look", Game.Input("pick Look"));
+		}
+
+		[Fact]
+		public void AnItemTriggersOnlyWhenPickedAsThatItem()
+		{
+			SceneStart.NewGame();
+			int used = 0;
+			PosScriptAw_ProposeUseItem badge = new PosScriptAw_ProposeUseItem();
+			badge.Triggered += (sender, args) => used++;
+			new PosScriptAw_Build().In(true);
+			badge.In(new InventoryItem("FBIBadge", InventoryItemStatus.InInventory, 1));
+			Assert.False(LogicManager.LogicManager.InterfaceManager.PickAction("FBIBadge"));
+			Assert.False(LogicManager.LogicManager.InterfaceManager.PickItem("Lighter"));
+			Assert.Equal(0, used);
+			Assert.True(LogicManager.LogicManager.InterfaceManager.PickItem("FBIBadge"));
+			Assert.Equal(1, used);
+		}
+
+		[Fact]
+		public void LoadCheckTakesTrueAfterALoadAndFalseOnAFreshEntry()
+		{
+			string path = Path.GetTempFileName();
+			string saved = Game.SavePath;
+			Game.SavePath = path;
+			try
+			{
+				SceneStart.NewGame();
+				string fresh = Game.Open(AntiqueShopExterior) + Game.Settle();
+				Assert.Contains("Play Sequence: AntiqueShop_Exterior_EricaWalksIntoScene", fresh);
+				Assert.DoesNotContain("General_Walking_Enable", fresh);
+				Game.Input("save");
+				string loaded = Game.Input("load");
+				Assert.DoesNotContain("EricaWalksIntoScene", loaded);
+				Assert.Contains("Play Sequence: Global_FadeIn", loaded);
+				Assert.Contains("Play Sequence: General_Walking_Enable", loaded);
+			}
+			finally
+			{
+				Game.SavePath = saved;
+				File.Delete(path);
+			}
+		}
+
+		[Fact]
+		public void WaitFiresOnceAfterItsTimeAndNotBefore()
+		{
+			SceneStart.NewGame();
+			Game.Open(AntiqueShopExterior);
+			Game.Settle();
+			int fired = 0;
+			PosScriptSeq_Wait wait = new PosScriptSeq_Wait();
+			wait.Triggered += (sender, args) => fired++;
+			wait.Wait(0, 1, 500);
+			Game.Input("wait 1.3");
+			Assert.Equal(0, fired);
+			Game.Input("wait 0.3");
+			Assert.Equal(1, fired);
+			Game.Input("wait 5");
+			Assert.Equal(1, fired);
+		}
+	}
+}
