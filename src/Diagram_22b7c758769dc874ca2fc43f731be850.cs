@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using System.Runtime.InteropServices;
 using Melnoro.Sequence;
 
 namespace Melnoro.Script.Generated {

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using Melnoro.Gameplay;
 using Melnoro.LogicManager;
@@ -57,6 +56,20 @@ namespace Melnoro.Tests
 			Assert.Equal(0, used);
 			Assert.True(LogicManager.LogicManager.InterfaceManager.PickItem("FBIBadge"));
 			Assert.Equal(1, used);
+		}
+
+		[Fact]
+		public void EachClickableObjectAnswersOnlyItsOwnMessage()
+		{
+			UnityEngine.GameObject box = new UnityEngine.GameObject("Box");
+			string raised = "";
+			box.AddComponent<PosScriptEvent_HoverGameObject>().Out += (sender, args) => raised += "click ";
+			box.AddComponent<PosScriptEvent_ExitGameObject>().Out += (sender, args) => raised += "leave ";
+			box.AddComponent<PosScriptEvent_SearchGameObject>().Out += (sender, args) => raised += "search ";
+			box.SendMessage("OnSearch");
+			box.SendMessage("OnMouseExit");
+			box.SendMessage("OnMouseDown");
+			Assert.Equal("search leave click ", raised);
 		}
 
 		[Fact]
