@@ -1,6 +1,5 @@
 using System.IO;
 using Melnoro.Gameplay;
-using Melnoro.LogicManager;
 using Melnoro.Script;
 using Play;
 using Xunit;
@@ -46,15 +45,16 @@ namespace Melnoro.Tests
 		public void AnItemTriggersOnlyWhenPickedAsThatItem()
 		{
 			SceneStart.NewGame();
+			LogicManager.InterfaceManager wheel = LogicManager.LogicManager.InterfaceManager;
 			int used = 0;
 			PosScriptAw_ProposeUseItem badge = new PosScriptAw_ProposeUseItem();
 			badge.Triggered += (sender, args) => used++;
 			new PosScriptAw_Build().In(true);
 			badge.In(new InventoryItem("FBIBadge", InventoryItemStatus.InInventory, 1));
-			Assert.False(LogicManager.LogicManager.InterfaceManager.PickAction("FBIBadge"));
-			Assert.False(LogicManager.LogicManager.InterfaceManager.PickItem("Lighter"));
+			Assert.False(wheel.PickAction("FBIBadge"));
+			Assert.False(wheel.PickItem("Lighter"));
 			Assert.Equal(0, used);
-			Assert.True(LogicManager.LogicManager.InterfaceManager.PickItem("FBIBadge"));
+			Assert.True(wheel.PickItem("FBIBadge"));
 			Assert.Equal(1, used);
 		}
 
