@@ -23,6 +23,9 @@ namespace Play
 		{
 			["click"] = name => Find(name).SendMessage("OnMouseDown"),
 			["leave"] = name => Find(name).SendMessage("OnMouseExit"),
+			["search"] = name => Find(name).SendMessage("OnSearch"),
+			["pick"] = action => LogicManager.InterfaceManager.PickAction(action),
+			["use"] = item => LogicManager.InterfaceManager.PickItem(item),
 			["wait"] = seconds => { for (float t = 0; t < float.Parse(seconds); t += 0.1f) Engine.Frame(0.1f); },
 			["save"] = _ => LogicManager.InterfaceManager.SaveGame(SavePath),
 			["load"] = _ => SceneStart.LoadGame(SavePath),
