@@ -17,7 +17,8 @@ namespace UnityEngine
 			MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 			if (method != null)
 			{
-				method.Invoke(this, method.GetParameters().Length == 0 ? null : new[] { value });
+				// An error of the method called reaches the caller as it was thrown, as in the engine.
+				method.Invoke(this, BindingFlags.DoNotWrapExceptions, null, method.GetParameters().Length == 0 ? null : new[] { value }, null);
 			}
 		}
 	}
