@@ -6,8 +6,6 @@ namespace Melnoro.Script.Generated
         /// Builds this scene's node graph in three ordered phases: create every node, subscribe
         /// every event, then bring nodes up through Loaded. Subscriptions must all exist before any
         /// Loaded call, or an event a node raises while loading would reach no handler and be lost.
-        /// The target object is passed with 'in', so this method cannot reassign the caller's
-        /// reference.
         /// </summary>
         public override void Init(UnityEngine.GameObject go)
         {
