@@ -727,7 +727,7 @@ namespace Melnoro.Script.Generated {
 			// Clearing the topics here and then adding the Sarah Goodman topic replaces whatever
 			// topics were shown with only that one.
 			_this.point_71ffe1d7_8fac_4dee_a8e4_b6c2470c86a9_In(sender, null);
-			this._GlobalVariables_.c = 1;
+			this._GlobalVariables_.Hotspots_Alleyway_RobertGoodman_Index = 1;
 		}
 
 		// 9a74af21-eb27-44fc-8188-9ff43f258d76 In
