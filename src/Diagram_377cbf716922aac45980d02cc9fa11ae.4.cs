@@ -308,7 +308,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (_GlobalVariables_.Unlocked_Projection)
 			{
-				if (da != null) { da.Play(); }
+				if (sceneVar_AntiqueShop_Interior_Look_CrystalBall_AfterKnowingOfJohn_Conversation_Copy != null) { sceneVar_AntiqueShop_Interior_Look_CrystalBall_AfterKnowingOfJohn_Conversation_Copy.Play(); }
 				else Debug.Log("Play Sequence: null sequence");
 			}
 			else
@@ -422,7 +422,7 @@ namespace Melnoro.Script.Generated
 			if (sceneVar_AntiqueShop_Interior_Rose_RembembersWhoEricaIs != null) { sceneVar_AntiqueShop_Interior_Rose_RembembersWhoEricaIs.Play(point_c805f984_e0a9_432f_8df1_58c969d5fcd0_After); }
 			else Debug.Log("Play Sequence: null sequence");}
 			if(flow_06affad7_127f_4725_ab12_700a83ca64e0_.Otherwise){
-			if (dz != null) { dz.Play(); }
+			if (sceneVar_AntiqueShop_Interior_Door_Exit_Copy != null) { sceneVar_AntiqueShop_Interior_Door_Exit_Copy.Play(); }
 			else Debug.Log("Play Sequence: null sequence");}
 		}
 
@@ -522,7 +522,7 @@ namespace Melnoro.Script.Generated
 			it.point_06affad7_127f_4725_ab12_700a83ca64e0_In(sender, null);}
 			else
 			{
-			if (dz != null) { dz.Play(); }
+			if (sceneVar_AntiqueShop_Interior_Door_Exit_Copy != null) { sceneVar_AntiqueShop_Interior_Door_Exit_Copy.Play(); }
 			else Debug.Log("Play Sequence: null sequence");}
 		}
 

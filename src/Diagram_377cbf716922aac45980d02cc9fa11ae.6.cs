@@ -373,9 +373,9 @@ namespace Melnoro.Script.Generated
 			// been unlocked yet.
 			if (_GlobalVariables_.Unlocked_Projection)
 			{
-				if (dm != null)
+				if (sceneVar_AntiqueShop_Interior_Look_CrystalBall_AfterKnowingOfJohn_Conversation_Copy2 != null)
 				{
-					dm.Play(null);
+					sceneVar_AntiqueShop_Interior_Look_CrystalBall_AfterKnowingOfJohn_Conversation_Copy2.Play(null);
 				}
 				else
 				{
@@ -385,9 +385,9 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if (dl != null)
+				if (sceneVar_AntiqueShop_Interior_Look_CrystalBall_BeforeKnowingOfJohn_Conversation_Copy != null)
 				{
-					dl.Play(null);
+					sceneVar_AntiqueShop_Interior_Look_CrystalBall_BeforeKnowingOfJohn_Conversation_Copy.Play(null);
 				}
 				else
 				{
@@ -437,9 +437,9 @@ namespace Melnoro.Script.Generated
 
 		public void point_10a98810_7d5d_4304_b23a_0ae7fec8a9e1_After([In] object sender, [In] EventArgs args)
 		{
-			if (dn != null)
+			if (sceneVar_AntiqueShop_Interior_Rose_Talk_ConcentrateOn3Things_Conversation_Copy != null)
 			{
-				dn.Play(point_6ce6487c_261b_4dd4_8041_626b976320e6_After);
+				sceneVar_AntiqueShop_Interior_Rose_Talk_ConcentrateOn3Things_Conversation_Copy.Play(point_6ce6487c_261b_4dd4_8041_626b976320e6_After);
 			}
 			else
 			{
@@ -498,7 +498,7 @@ namespace Melnoro.Script.Generated
 			Diagram_377cbf716922aac45980d02cc9fa11ae self = (Diagram_377cbf716922aac45980d02cc9fa11ae) this;
 			// The same three values feed the piston sound effect node, so both nodes are given
 			// identical inputs.
-			flow_3a2c28fb_81a1_490a_a00a_a66742461d7c_.In(dr, dt, ds);
+			flow_3a2c28fb_81a1_490a_a00a_a66742461d7c_.In(sceneVar_CrystalBallInteraction_Copy2, sceneVar_LighterInteraction_Copy2, sceneVar_DonutTableInteraction_Copy2);
 			if (flow_3a2c28fb_81a1_490a_a00a_a66742461d7c_.Out)
 			{
 				self.point_a735943b_37c0_44f9_a390_fed1f9d00006_In(flow_3a2c28fb_81a1_490a_a00a_a66742461d7c_, null);
@@ -533,9 +533,9 @@ namespace Melnoro.Script.Generated
 						Debug.Log("Play Sequence: null sequence");
 					}
 					
-					if (dv != null)
+					if (sceneVar_General_Walking_Enable_Copy != null)
 					{
-						dv.Play(null);
+						sceneVar_General_Walking_Enable_Copy.Play(null);
 					}
 					else
 					{
@@ -616,7 +616,7 @@ namespace Melnoro.Script.Generated
 		/// PistonSoundEffect
 		public void point_4622c39e_443a_4520_a0d0_515a83414223_In([In] object sender, [In] EventArgs args)
 		{
-			flow_4622c39e_443a_4520_a0d0_515a83414223_.In(dr, dt, ds);
+			flow_4622c39e_443a_4520_a0d0_515a83414223_.In(sceneVar_CrystalBallInteraction_Copy2, sceneVar_LighterInteraction_Copy2, sceneVar_DonutTableInteraction_Copy2);
 		}
 
 		/// UpdateProjection
@@ -652,9 +652,9 @@ namespace Melnoro.Script.Generated
 			// Set before the follow-up sequence, so re-entering the training takes the
 			// ready-once-more branch.
 			_GlobalVariables_.AntiqueShop_Interior_TraininginProjection_LookingAround = true;
-			if (dk != null)
+			if (sceneVar_AntiqueShop_Interior_Tutorial_Projection_Step3_5 != null)
 			{
-				dk.Play(point_9a7b3dbc_5e3b_42f7_92a9_9dfb3a2a80df_After);
+				sceneVar_AntiqueShop_Interior_Tutorial_Projection_Step3_5.Play(point_9a7b3dbc_5e3b_42f7_92a9_9dfb3a2a80df_After);
 			}
 			else
 			{

@@ -11,7 +11,7 @@ namespace Melnoro.Script.Generated
 	public partial class Diagram_377cbf716922aac45980d02cc9fa11ae : Context
 	{
 		/// <summary>
-		/// During pre-training projection the lighter look sequence replaces the usual dq sequence.
+		/// During pre-training projection the lighter look sequence replaces the desk look sequence.
 		/// </summary>
 		public void point_c91a07c2_6562_4b42_b936_b70a2bde2931_In([In] System.Object sender, [In] System.EventArgs args)
 		{
@@ -30,9 +30,9 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if (null != (object)dq)
+				if (null != (object)sceneVar_AntiqueShop_Interior_RosesDesk_Look_Conversation_Copy)
 				{
-					((Melnoro.Sequence.ISequence)dq).Play(null);
+					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_RosesDesk_Look_Conversation_Copy).Play(null);
 				}
 				else
 				{
@@ -69,7 +69,7 @@ namespace Melnoro.Script.Generated
 		public void point_22066bd1_9ad2_4dcb_a735_627912dbc551_In([In] System.Object sender, [In] System.EventArgs args)
 		{
 			// Using the Zippo during training plays Rose's wrong-choice conversation rather than
-			// the ea sequence.
+			// the already-done sequence.
 			if (localVar_AntiqueShop_Interior_InTraining)
 			{
 				if (null != (object)sceneVar_AntiqueShop_Interior_Rose_UseZippoWrongChoice_Conversation)
@@ -83,9 +83,9 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if (null != (object)ea)
+				if (null != (object)sceneVar_General_AlreadyDone_Copy)
 				{
-					((Melnoro.Sequence.ISequence)ea).Play(null);
+					((Melnoro.Sequence.ISequence)sceneVar_General_AlreadyDone_Copy).Play(null);
 				}
 				else
 				{
@@ -118,9 +118,9 @@ namespace Melnoro.Script.Generated
 			}
 			if (localVar_AntiqueShop_Interior_InTraining)
 			{
-				if (null != (object)dy)
+				if (null != (object)sceneVar_AntiqueShop_Interior_Music_TrainingProjection_Copy2)
 				{
-					((Melnoro.Sequence.ISequence)dy).Play(null);
+					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Music_TrainingProjection_Copy2).Play(null);
 				}
 				else
 				{

@@ -89,27 +89,23 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_UsingProjectionPerpetual_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_Greetings_Conversation;
         public GameObject sceneVar_CrystalTableInteraction;
-        /// <summary>
-        /// The single- and double-letter fields keep their serialized names as they stand. Their
-        /// types fix what can be assigned to them: Sequence for some, GameObject for others.
-        /// </summary>
-        public Melnoro.Sequence.ISequence da;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Look_CrystalBall_AfterKnowingOfJohn_Conversation_Copy;
         public GameObject sceneVar_Chandelier1Interaction;
         public GameObject sceneVar_Chandelier2Interaction;
         public GameObject sceneVar_Chandelier3Interaction;
-        public GameObject db;
-        public GameObject dc;
-        public GameObject dd;
+        public GameObject sceneVar_CrystalBallInteraction_Copy;
+        public GameObject sceneVar_DonutTableInteraction_Copy;
+        public GameObject sceneVar_LampInteraction_Copy;
         public GameObject sceneVar_LighterInteraction;
         public GameObject sceneVar_Painting1Interaction;
         public GameObject sceneVar_Painting2Interaction;
-        public GameObject de;
+        public GameObject sceneVar_SofaInteraction_Copy;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_AfterSuccessfulCognition_Conversation;
-        public GameObject df;
-        public GameObject dg;
-        public GameObject dh;
-        public GameObject di;
-        public GameObject dj;
+        public GameObject sceneVar_Chandelier1Interaction_Copy;
+        public GameObject sceneVar_Chandelier2Interaction_Copy;
+        public GameObject sceneVar_Chandelier3Interaction_Copy;
+        public GameObject sceneVar_Painting1Interaction_Copy;
+        public GameObject sceneVar_Painting2Interaction_Copy;
         public bool localVar_AntiqueShop_Interior_ProjectionActive;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_Regression_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_ProjectionOfJohn_Conversation;
@@ -124,20 +120,20 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_DoughnutsTable_ZoomOut;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Tutorial_Projection_OpenPower;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Tutorial_Projection_Step3;
-        public Melnoro.Sequence.ISequence dk;
-        public Melnoro.Sequence.ISequence dl;
-        public Melnoro.Sequence.ISequence dm;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Tutorial_Projection_Step3_5;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Look_CrystalBall_BeforeKnowingOfJohn_Conversation_Copy;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Look_CrystalBall_AfterKnowingOfJohn_Conversation_Copy2;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_UseZippoPart2_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_TrainingReadyOnceMore_Conversation;
-        public Melnoro.Sequence.ISequence dn;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_ConcentrateOn3Things_Conversation_Copy;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_Exit_Conversation;
-        public GameObject dp;
-        public Melnoro.Sequence.ISequence dq;
+        public GameObject sceneVar_LighterInteraction_Copy;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_RosesDesk_Look_Conversation_Copy;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Lighter_Look;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Look_WhileTraining;
-        public GameObject dr;
-        public GameObject ds;
-        public GameObject dt;
+        public GameObject sceneVar_CrystalBallInteraction_Copy2;
+        public GameObject sceneVar_DonutTableInteraction_Copy2;
+        public GameObject sceneVar_LighterInteraction_Copy2;
         /// <summary>
         /// This is an int, not a bool, so it can hold more than two states. It starts at 0 unless
         /// Reset or the scene data sets another value. Code that branches on it must handle every
@@ -170,8 +166,8 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Tutorial_Regression_Step5;
         public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable;
         public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
-        public Melnoro.Sequence.ISequence du;
-        public Melnoro.Sequence.ISequence dv;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_Copy;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_Copy;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_UsingProjectionCorrectChoices_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Tutorial_Regression_Step2;
         /// <summary>
@@ -209,27 +205,27 @@ namespace Melnoro.Script.Generated
         public bool localVar_AntiqueShop_Interior_InTraining;
         public GameObject sceneVar_DoorInteraction;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_DestroySofa2;
-        public Melnoro.Sequence.ISequence dw;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_RegressionPassedHideScott_Copy;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Music_TrainingProjection;
         public bool localVar_AntiqueShop_Interior_ReadyToTrain;
-        public Melnoro.Sequence.ISequence dx;
-        public Melnoro.Sequence.ISequence dy;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Music_TrainingProjection_Copy;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Music_TrainingProjection_Copy2;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Music_Cognition;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Music_CognitionEnding;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_TrainingInRegressionPart1_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_TrainingInRegressionPart2_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Music_RememberingJohn;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Door_Exit;
-        public Melnoro.Sequence.ISequence dz;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Door_Exit_Copy;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_UseZippoWrongChoice_Conversation;
         public GameObject sceneVar_LePenduInteraction;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Lependu_Look;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_RembembersWhoEricaIs;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_LighterHide;
         public Melnoro.Sequence.ISequence sceneVar_General_AlreadyDone;
-        public Melnoro.Sequence.ISequence ea;
+        public Melnoro.Sequence.ISequence sceneVar_General_AlreadyDone_Copy;
         public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_TellmeWhenReady_Conversation;
-        public Melnoro.Sequence.ISequence eb;
+        public Melnoro.Sequence.ISequence sceneVar_AntiqueShop_Interior_Rose_Talk_ConcentrateOn3Things_Conversation_Copy2;
 
         /// <summary>
         /// These flags are declared after the scene-reference block, grouped with the other
@@ -239,6 +235,22 @@ namespace Melnoro.Script.Generated
         public bool localVar_WhatKnow_Explored;
         public bool localVar_Uncomfortable_Explored;
         public bool localVar_UsingVisions_Explored;
+        /// <summary>
+        /// Scene objects and sequences that Init and the handlers use under these names.
+        /// </summary>
+        public GameObject node_Box_01;
+        public GameObject node_Box_02;
+        public GameObject node_Box_03;
+        public GameObject node_Lamp_02;
+        public GameObject node_PolaroidGlowBoxChest_01;
+        public GameObject node_Candelabra_01;
+        public GameObject node_Flower_Box_01;
+        public GameObject node_Gemstone_Box_01;
+        public GameObject node_Gemstone_Box_02;
+        public GameObject node_RoseBook_01;
+        public Melnoro.Sequence.ISequence sceneVar_TrainingTalkFollowUp;
+        public Melnoro.Sequence.ISequence sceneVar_LookingAroundTalk;
+        public Melnoro.Sequence.ISequence sceneVar_LighterHandOver;
         /// <summary>
         /// The flow_ fields hold the nodes of the script graph. Their names carry a GUID-style
         /// identifier with dashes turned into underscores, and serialized references depend on that

@@ -83,7 +83,7 @@ diagram.point_28619bf3_7b98_40ca_9748_8671611c0c64_In(sender, null);
 diagram.point_9a1ec457_6beb_4aa6_be69_b4073bc23776_In(sender, null);
 // A missing sequence is logged and skipped rather than thrown, so the steps above still take
 // effect.
-if(yb!=null){yb.Play(null);}else{Debug.Log("Play Sequence: null sequence");}
+if(sceneVar_TrashBin16!=null){sceneVar_TrashBin16.Play(null);}else{Debug.Log("Play Sequence: null sequence");}
 }
 /// <summary>
 /// Passes the event on to a single handler, dropping the incoming args.

@@ -400,9 +400,9 @@ namespace Melnoro.Script.Generated
             // The counter maximum is passed as both input and output of the add, so it grows by 3
             // on every non-blinded pulpit hit. For example, 1 becomes 4, then 7.
             flow_cb5a6b3a_8605_40b1_88ba_8689142db498_.Add(localVar_OSMH_Interior_CounterHatkillerMax, 3,  ref localVar_OSMH_Interior_CounterHatkillerMax);
-            if (yj != null)
+            if (sceneVar_TrashBin25 != null)
             {
-                yj.Play(point_2c05c1cd_14b5_4b47_bd9c_7d93e9898229_After);
+                sceneVar_TrashBin25.Play(point_2c05c1cd_14b5_4b47_bd9c_7d93e9898229_After);
             }
             else
             {
@@ -519,9 +519,9 @@ namespace Melnoro.Script.Generated
             {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if (yj != null)
+            if (sceneVar_TrashBin25 != null)
             {
-                yj.Play(point_2c05c1cd_14b5_4b47_bd9c_7d93e9898229_After);
+                sceneVar_TrashBin25.Play(point_2c05c1cd_14b5_4b47_bd9c_7d93e9898229_After);
             }
             else
             {

@@ -262,9 +262,9 @@ namespace Melnoro.Script.Generated
 
         public void point_2be253b1_8cd0_4969_9ff3_7872c16a7c0d_In([In] object sender, [In] EventArgs args)
         {
-            if (ya != null)
+            if (sceneVar_TrashBin13 != null)
             {
-                ya.Play(null);
+                sceneVar_TrashBin13.Play(null);
             }
             else
             {
@@ -342,9 +342,9 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.EventArg2 = "OldSouthMeetingHall_Interior_BulletSoundNone";
             _GlobalVariables_.EventArg3 = "EffectMarker_BulletHitPewLeftSide1";
             _GlobalVariables_.EventArg4 = "OldSouthMeetingHall_Interior_BulletSoundNone";
-            if (yf != null)
+            if (sceneVar_TrashBin19 != null)
             {
-                yf.Play(null);
+                sceneVar_TrashBin19.Play(null);
             }
             else
             {
@@ -478,9 +478,9 @@ namespace Melnoro.Script.Generated
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
-                if (yc != null)
+                if (sceneVar_TrashBin20 != null)
                 {
-                    yc.Play(null);
+                    sceneVar_TrashBin20.Play(null);
                 }
                 else
                 {
@@ -506,9 +506,9 @@ namespace Melnoro.Script.Generated
             {
                 if (!localVar_OSMH_Interior_LampDamaged)
                 {
-                    if (xz != null)
+                    if (sceneVar_TrashBin12 != null)
                     {
-                        xz.Play(null);
+                        sceneVar_TrashBin12.Play(null);
                     }
                     else
                     {
@@ -677,9 +677,9 @@ namespace Melnoro.Script.Generated
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
-                if (ye != null)
+                if (sceneVar_TrashBin8 != null)
                 {
-                    ye.Play(null);
+                    sceneVar_TrashBin8.Play(null);
                 }
                 else
                 {

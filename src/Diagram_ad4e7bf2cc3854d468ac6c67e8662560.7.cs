@@ -95,11 +95,11 @@ namespace Melnoro.Script.Generated
 				else Debug.Log("Play Sequence: null sequence");
 
 				
-				if(this.xy != null) this.xy.Play();
+				if(this.sceneVar_TrashBin31 != null) this.sceneVar_TrashBin31.Play();
 				else Debug.Log("Play Sequence: null sequence");
 
 				
-				if(this.yd != null) this.yd.Play();
+				if(this.sceneVar_TrashBin21 != null) this.sceneVar_TrashBin21.Play();
 				else Debug.Log("Play Sequence: null sequence");
 
 				// The right-pew interactions are started only while the lamp is still unplugged.
@@ -197,7 +197,7 @@ namespace Melnoro.Script.Generated
 			if(this.localVar_OSMH_Interior_OnLeftSide)
 			{
 				
-				if(this.xt != null) this.xt.Play();
+				if(this.sceneVar_TrashBin35 != null) this.sceneVar_TrashBin35.Play();
 				else Debug.Log("Play Sequence: null sequence");
 
 			}
@@ -265,7 +265,7 @@ namespace Melnoro.Script.Generated
 		public void point_5caebb89_cddf_41ce_b6bb_a9c890503a90_In([In] System.Object sender, [In] EventArgs args)
 		{
 			
-			if(this.xs != null) this.xs.Play();
+			if(this.sceneVar_TrashBin26 != null) this.sceneVar_TrashBin26.Play();
 			else Debug.Log("Play Sequence: null sequence");
 		}
 
@@ -460,7 +460,7 @@ namespace Melnoro.Script.Generated
 											_GlobalVariables_.EventArg1 = "EffectMarker_BulletHitLamp1";
 											_GlobalVariables_.EventArg2 = "OldSouthMeetingHall_Interior_BulletSoundConcrete1";
 											
-											if(this.yk != null) this.yk.Play(point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
+											if(this.sceneVar_TrashBin30 != null) this.sceneVar_TrashBin30.Play(point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
 											else Debug.Log("Play Sequence: null sequence");
 
 										}
@@ -544,7 +544,7 @@ namespace Melnoro.Script.Generated
 				
 				// Away from the left side the lamp interaction plays only a sequence and changes
 				// no state.
-				if(this.xx != null) this.xx.Play();
+				if(this.sceneVar_TrashBin41 != null) this.sceneVar_TrashBin41.Play();
 				else Debug.Log("Play Sequence: null sequence");
 
 			}

@@ -95,8 +95,8 @@ namespace Melnoro.Script.Generated {
                         // previous values in place when the sequence starts.
                         _GlobalVariables_.EventArg1 = "EffectMarker_BulletHitLamp1";
                         _GlobalVariables_.EventArg2 = "OldSouthMeetingHall_Interior_BulletSoundConcrete1";
-                        if ((yk != null)) {
-                            yk.Play(this.point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
+                        if ((sceneVar_TrashBin30 != null)) {
+                            sceneVar_TrashBin30.Play(this.point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -180,8 +180,8 @@ namespace Melnoro.Script.Generated {
                             localVar_OSMH_Interior_LampDamaged = true;
                             _GlobalVariables_.EventArg1 = "EffectMarker_BulletHitLamp1";
                             _GlobalVariables_.EventArg2 = "OldSouthMeetingHall_Interior_BulletSoundConcrete1";
-                            if ((yk != null)) {
-                                yk.Play(this.point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
+                            if ((sceneVar_TrashBin30 != null)) {
+                                sceneVar_TrashBin30.Play(this.point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
                             }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -226,8 +226,8 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public void point_65cc6203_872c_497f_a0b9_d3926b363250_In([In]object sender, [In]EventArgs args) {
             this.flow_65cc6203_872c_497f_a0b9_d3926b363250_.In("Pointer");
-            if ((yg != null)) {
-                yg.Play(this.point_5ba04f22_8ac7_479b_994a_5e9a0f083cbd_After);
+            if ((sceneVar_TrashBin37 != null)) {
+                sceneVar_TrashBin37.Play(this.point_5ba04f22_8ac7_479b_994a_5e9a0f083cbd_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -235,8 +235,8 @@ namespace Melnoro.Script.Generated {
         }
         
         public void point_5ba04f22_8ac7_479b_994a_5e9a0f083cbd_After([In]object sender, [In]EventArgs args) {
-            if ((yh != null)) {
-                yh.Play(this.point_588c6df2_80f1_4058_a6d7_983bd29b6ad5_After);
+            if ((sceneVar_TrashBin39 != null)) {
+                sceneVar_TrashBin39.Play(this.point_588c6df2_80f1_4058_a6d7_983bd29b6ad5_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -244,8 +244,8 @@ namespace Melnoro.Script.Generated {
         }
         
         public void point_588c6df2_80f1_4058_a6d7_983bd29b6ad5_After([In]object sender, [In]EventArgs args) {
-            if ((yi != null)) {
-                yi.Play(this.point_ac601b07_9cb9_4ac6_9715_50b8ddc78acc_After);
+            if ((sceneVar_TrashBin40 != null)) {
+                sceneVar_TrashBin40.Play(this.point_ac601b07_9cb9_4ac6_9715_50b8ddc78acc_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -275,8 +275,8 @@ namespace Melnoro.Script.Generated {
                     localVar_OSMH_Interior_LampDamaged = true;
                     _GlobalVariables_.EventArg1 = "EffectMarker_BulletHitLamp1";
                     _GlobalVariables_.EventArg2 = "OldSouthMeetingHall_Interior_BulletSoundConcrete1";
-                    if ((yk != null)) {
-                        yk.Play(this.point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
+                    if ((sceneVar_TrashBin30 != null)) {
+                        sceneVar_TrashBin30.Play(this.point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -331,8 +331,8 @@ namespace Melnoro.Script.Generated {
                         localVar_OSMH_Interior_LampDamaged = true;
                         _GlobalVariables_.EventArg1 = "EffectMarker_BulletHitLamp1";
                         _GlobalVariables_.EventArg2 = "OldSouthMeetingHall_Interior_BulletSoundConcrete1";
-                        if ((yk != null)) {
-                            yk.Play(this.point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
+                        if ((sceneVar_TrashBin30 != null)) {
+                            sceneVar_TrashBin30.Play(this.point_5515825b_e852_47c1_bfed_4bfa6975268e_After);
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -496,8 +496,8 @@ namespace Melnoro.Script.Generated {
             else {
                 // From the other side the use fails and adds the hint page about throwing a rock
                 // at the presenter. The rock-throw handler below removes that page again.
-                if ((xu != null)) {
-                    xu.Play(null);
+                if ((sceneVar_TrashBin32 != null)) {
+                    sceneVar_TrashBin32.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -565,8 +565,8 @@ namespace Melnoro.Script.Generated {
         }
         
         public void point_de153eac_73de_41a3_829b_ba985986f6c1_In([In]object sender, [In]EventArgs args) {
-            if ((xw != null)) {
-                xw.Play(null);
+            if ((sceneVar_TrashBin1 != null)) {
+                sceneVar_TrashBin1.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");

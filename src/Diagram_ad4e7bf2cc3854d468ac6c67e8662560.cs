@@ -67,20 +67,16 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_Pulpit_Look_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_CoverLeft_AimStart;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_Cover_Look_Conversation;
-		/// <summary>
-		/// Fields with two-letter names such as this one are kept as they stand. They are Sequence
-		/// references like the named ones.
-		/// </summary>
-		public Melnoro.Sequence.ISequence xs;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin26;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_Gun_Look_Conversation;
-		public Melnoro.Sequence.ISequence xt;
-		public Melnoro.Sequence.ISequence xu;
-		public Melnoro.Sequence.ISequence xv;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin35;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin32;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin36;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_HologramBase_UseFirstTime;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_Jack_Look_Conversation;
 		public UnityEngine.GameObject sceneVar_JackInteraction;
-		public Melnoro.Sequence.ISequence xw;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin1;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_OtherSideCover_Uncover_Conversation;
 		/// <summary>
 		/// Stays false until the presenter has been recognized. The hologram base has two look
@@ -111,7 +107,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public int localVar_OSMH_Interior_GunHitsChandelier;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_DaviesDiesVideo;
-		public Melnoro.Sequence.ISequence xx;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin41;
 		public UnityEngine.GameObject sceneVar_GunInteraction;
 		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
 		/// <summary>
@@ -126,7 +122,7 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_5_TakeDebris;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_OldSouthMeetingHouse_5_TakeDebris;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_4_NeedToPlugInLight;
-		public Melnoro.Sequence.ISequence xy;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin31;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_ToEndCredits;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_InteractionsAimModeStart;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_InteractionsAimModeStop;
@@ -158,7 +154,7 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_CoverRight_Idle;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_CoverLeft_IdleGun;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_LampCable_PluggedIn;
-		public Melnoro.Sequence.ISequence xz;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin12;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_HatKiller_Blinded;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_CoverLeft_AimIdle;
 		public string localVar_OSMH_AimShootTarget;
@@ -187,21 +183,21 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_InteractionsWallStart;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_InteractionsWallTargetsStop;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_PlayMusic;
-		public Melnoro.Sequence.ISequence ya;
-		public Melnoro.Sequence.ISequence yb;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin13;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin16;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_InteractionsPewRightStop;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_InteractionsPewLeftStop;
-		public Melnoro.Sequence.ISequence yc;
-		public Melnoro.Sequence.ISequence yd;
-		public Melnoro.Sequence.ISequence ye;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin20;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin21;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin8;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_InteractionsPewLeftStart;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_InteractionsPewRightStart;
-		public Melnoro.Sequence.ISequence yf;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin19;
 		public bool localVar_OSMH_Interior_AimModeEricaActive;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_CoverLeft_AimDodge;
-		public Melnoro.Sequence.ISequence yg;
-		public Melnoro.Sequence.ISequence yh;
-		public Melnoro.Sequence.ISequence yi;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin37;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin39;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin40;
 		/// <summary>
 		/// The hat killer state is held in several fields. HatKillerActive, HatKillerDodging and
 		/// HatKillerBlinded are independent flags, so nothing in this class stops them from being
@@ -220,7 +216,7 @@ namespace Melnoro.Script.Generated
 		/// The hat killer's location is held as a name string, not as an object reference.
 		/// </summary>
 		public string localVar_OSMH_Interior_HatKillerLocationCurrent;
-		public Melnoro.Sequence.ISequence yj;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin25;
 		/// <summary>
 		/// The concrete hit sound counter is paired with its own Max, and BulletHitSoundSurface
 		/// holds the surface name as text.
@@ -240,7 +236,7 @@ namespace Melnoro.Script.Generated
 		public string localVar_OSMH_Interior_TargetPulpit2;
 		public string localVar_OSMH_Interior_TargetPulpit3;
 		public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_HatKiller_BlindedStopShoot;
-		public Melnoro.Sequence.ISequence yk;
+		public Melnoro.Sequence.ISequence sceneVar_TrashBin30;
 		public string localVar_OSMH_Interior_TargetPulpitName;
 		public UnityEngine.GameObject sceneVar_HatKillerInteraction;
 		public UnityEngine.GameObject sceneVar_PulpitRightInteraction;

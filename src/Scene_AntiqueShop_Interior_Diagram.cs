@@ -1784,9 +1784,9 @@ namespace Melnoro.Script.Generated
 		)
 		{
 			{
-				if (dw != null)
+				if (sceneVar_AntiqueShop_Interior_RegressionPassedHideScott_Copy != null)
 				{
-					dw
+					sceneVar_AntiqueShop_Interior_RegressionPassedHideScott_Copy
 					.
 					Play
 					(
