@@ -63,8 +63,9 @@ namespace Melnoro.Script
 		/// <summary>Reads the game back: the story and the topics used now, the saved scene as it starts again.</summary>
 		public static void LoadGame(string path)
 		{
-			Loading = new SaveFile(path);
-			Loading.Read();
+			SaveFile file = new SaveFile(path);
+			file.Read();
+			Loading = file;
 			GlobalVariables.Load(Loading);
 			Melnoro.LogicManager.LogicManager.InterfaceManager.LoadTopics(Loading);
 			SceneManager.LoadScene((string)Loading.Load(typeof(string), "Scene", true, Current.Diagram));
