@@ -261,7 +261,7 @@ switch(first)
 case 2:
 _GlobalVariables_.EventArg1 = "LetterGPlane1";
 _GlobalVariables_.EventArg2 = "LetterKPlane1";
-if (z != null) ((Melnoro.Sequence.ISequence)z).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_1 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_1).Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 _GlobalVariables_.GadgetFirst = _GlobalVariables_.GadgetFirst + 1;
 if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ArrowUp1");
@@ -322,7 +322,7 @@ break;
     if (first < 2) {
 _GlobalVariables_.EventArg1 = "LetterSPlane1";
 _GlobalVariables_.EventArg2 = "LetterGPlane1";
-if (aa != null) ((Melnoro.Sequence.ISequence)aa).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_2 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_2).Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 _GlobalVariables_.GadgetFirst = _GlobalVariables_.GadgetFirst + 1;
 if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ArrowUp1");
@@ -432,7 +432,7 @@ public void point_98bb05e0_066d_4686_8340_80953016783b_In([System.Runtime.Intero
     if (first > 3) {
 _GlobalVariables_.EventArg1 = "LetterLPlane1";
 _GlobalVariables_.EventArg2 = "LetterKPlane1";
-if (ac != null) ((Melnoro.Sequence.ISequence)ac).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_4 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_4).Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 // After this step, first still holds the old value 4, so the first == 3 test below stays false for
 // this press.
@@ -494,7 +494,7 @@ break;
     if (first == 3) {
 _GlobalVariables_.EventArg1 = "LetterKPlane1";
 _GlobalVariables_.EventArg2 = "LetterGPlane1";
-if (ad != null) ((Melnoro.Sequence.ISequence)ad).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_5 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_5).Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 _GlobalVariables_.GadgetFirst = _GlobalVariables_.GadgetFirst - 1;
 if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ArrowDown1");
@@ -554,7 +554,7 @@ break;
     if (num == 2) {
 _GlobalVariables_.EventArg1 = "LetterGPlane1";
 _GlobalVariables_.EventArg2 = "LetterSPlane1";
-if (ab != null) ((Melnoro.Sequence.ISequence)ab).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_3 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_3).Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 _GlobalVariables_.GadgetFirst = _GlobalVariables_.GadgetFirst - 1;
 if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ArrowDown1");

@@ -37,7 +37,7 @@ namespace Melnoro.Script.Generated
 				// incoming number planes when the sequence starts.
 				_GlobalVariables_.EventArg1 = "Number8Plane3";
 				_GlobalVariables_.EventArg2 = "Number9Plane3";
-				if (ak != null) ak.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+				if (sceneVar_Inventory_GadgetChangeDigit_12 != null) sceneVar_Inventory_GadgetChangeDigit_12.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// The field is incremented after the sequence is started and before the solution
 				// check. The check must see the new value of the third wheel.
 				_GlobalVariables_.GadgetThird = (_GlobalVariables_.GadgetThird+1);
@@ -109,7 +109,7 @@ namespace Melnoro.Script.Generated
 				{
 					_GlobalVariables_.EventArg1 = "Number7Plane3";
 					_GlobalVariables_.EventArg2 = "Number8Plane3";
-					if (al != null) al.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+					if (sceneVar_Inventory_GadgetChangeDigit_13 != null) sceneVar_Inventory_GadgetChangeDigit_13.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// After this the third wheel is 8, so the third == 4 test fails and the flag
 					// is set false.
 					_GlobalVariables_.GadgetThird = (_GlobalVariables_.GadgetThird+1);
@@ -173,7 +173,7 @@ namespace Melnoro.Script.Generated
 				{
 					_GlobalVariables_.EventArg1 = "Number6Plane3";
 					_GlobalVariables_.EventArg2 = "Number7Plane3";
-					if (al != null) al.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+					if (sceneVar_Inventory_GadgetChangeDigit_13 != null) sceneVar_Inventory_GadgetChangeDigit_13.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
 					_GlobalVariables_.GadgetThird = (_GlobalVariables_.GadgetThird+1);
 					int first = _GlobalVariables_.GadgetFirst;
 					if (first == 2)
@@ -238,7 +238,7 @@ namespace Melnoro.Script.Generated
 					{
 						_GlobalVariables_.EventArg1 = "Number5Plane3";
 						_GlobalVariables_.EventArg2 = "Number6Plane3";
-						if (am != null) am.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+						if (sceneVar_Inventory_GadgetChangeDigit_14 != null) sceneVar_Inventory_GadgetChangeDigit_14.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
 						_GlobalVariables_.GadgetThird = (_GlobalVariables_.GadgetThird+1);
 						int first = _GlobalVariables_.GadgetFirst;
 						if (first == 2)
@@ -300,7 +300,7 @@ namespace Melnoro.Script.Generated
 					{
 						_GlobalVariables_.EventArg1 = "Number4Plane3";
 						_GlobalVariables_.EventArg2 = "Number5Plane3";
-						if (am != null) am.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+						if (sceneVar_Inventory_GadgetChangeDigit_14 != null) sceneVar_Inventory_GadgetChangeDigit_14.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
 						_GlobalVariables_.GadgetThird = (_GlobalVariables_.GadgetThird+1);
 						int first = _GlobalVariables_.GadgetFirst;
 						if (first == 2)
@@ -367,7 +367,7 @@ namespace Melnoro.Script.Generated
 						{
 							_GlobalVariables_.EventArg1 = "Number3Plane3";
 							_GlobalVariables_.EventArg2 = "Number4Plane3";
-							if (an != null) an.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+							if (sceneVar_Inventory_GadgetChangeDigit_15 != null) sceneVar_Inventory_GadgetChangeDigit_15.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetThird = (_GlobalVariables_.GadgetThird+1);
 							int first = _GlobalVariables_.GadgetFirst;
 							if (first == 2)
@@ -429,7 +429,7 @@ namespace Melnoro.Script.Generated
 						{
 							_GlobalVariables_.EventArg1 = "Number2Plane3";
 							_GlobalVariables_.EventArg2 = "Number3Plane3";
-							if (an != null) an.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+							if (sceneVar_Inventory_GadgetChangeDigit_15 != null) sceneVar_Inventory_GadgetChangeDigit_15.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetThird = (_GlobalVariables_.GadgetThird+1);
 							int first = _GlobalVariables_.GadgetFirst;
 							if (first == 2)
@@ -491,7 +491,7 @@ namespace Melnoro.Script.Generated
 						if (positionBelow4<2){
 							_GlobalVariables_.EventArg1 = "Number1Plane3";
 							_GlobalVariables_.EventArg2 = "Number2Plane3";
-							if (an != null) an.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+							if (sceneVar_Inventory_GadgetChangeDigit_15 != null) sceneVar_Inventory_GadgetChangeDigit_15.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetThird = (_GlobalVariables_.GadgetThird+1);
 							int first = _GlobalVariables_.GadgetFirst;
 							if (first == 2)

@@ -33,8 +33,8 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg2 = "Number8Plane3";
                 // A missing sequence only logs a message. The dial still moves and the combination
                 // is still checked, so game state and the visible dial can drift apart.
-                if (ao != null) {
-                    ((ISequence)ao).Play(null);
+                if (sceneVar_Inventory_GadgetChangeDigit_16 != null) {
+                    ((ISequence)sceneVar_Inventory_GadgetChangeDigit_16).Play(null);
                 }
                 else
                 {
@@ -127,8 +127,8 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "Number8Plane3";
                     _GlobalVariables_.EventArg2 = "Number7Plane3";
-                    if (ap != null) {
-                        ((ISequence)ap).Play(null);
+                    if (sceneVar_Inventory_GadgetChangeDigit_17 != null) {
+                        ((ISequence)sceneVar_Inventory_GadgetChangeDigit_17).Play(null);
                     }
                     else
                     {
@@ -202,8 +202,8 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "Number7Plane3";
                     _GlobalVariables_.EventArg2 = "Number6Plane3";
-                    if (ap != null) {
-                        ((ISequence)ap).Play(null);
+                    if (sceneVar_Inventory_GadgetChangeDigit_17 != null) {
+                        ((ISequence)sceneVar_Inventory_GadgetChangeDigit_17).Play(null);
                     }
                     else
                     {
@@ -278,8 +278,8 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.EventArg1 = "Number6Plane3";
                         _GlobalVariables_.EventArg2 = "Number5Plane3";
-                        if (aq != null) {
-                            ((ISequence)aq).Play(null);
+                        if (sceneVar_Inventory_GadgetChangeDigit_18 != null) {
+                            ((ISequence)sceneVar_Inventory_GadgetChangeDigit_18).Play(null);
                         }
                         else
                         {
@@ -352,8 +352,8 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.EventArg1 = "Number5Plane3";
                         _GlobalVariables_.EventArg2 = "Number4Plane3";
-                        if (aq != null) {
-                            ((ISequence)aq).Play(null);
+                        if (sceneVar_Inventory_GadgetChangeDigit_18 != null) {
+                            ((ISequence)sceneVar_Inventory_GadgetChangeDigit_18).Play(null);
                         }
                         else
                         {
@@ -432,8 +432,8 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg1 = "Number4Plane3";
                             _GlobalVariables_.EventArg2 = "Number3Plane3";
-                            if (ar != null) {
-                                ((ISequence)ar).Play(null);
+                            if (sceneVar_Inventory_GadgetChangeDigit_19 != null) {
+                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_19).Play(null);
                             }
                             else
                             {
@@ -505,8 +505,8 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg1 = "Number3Plane3";
                             _GlobalVariables_.EventArg2 = "Number2Plane3";
-                            if (ar != null) {
-                                ((ISequence)ar).Play(null);
+                            if (sceneVar_Inventory_GadgetChangeDigit_19 != null) {
+                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_19).Play(null);
                             }
                             else
                             {
@@ -583,8 +583,8 @@ namespace Melnoro.Script.Generated
                             {
                                 _GlobalVariables_.EventArg1 = "Number2Plane3";
                                 _GlobalVariables_.EventArg2 = "Number1Plane3";
-                                if (ar != null) {
-                                    ((ISequence)ar).Play(null);
+                                if (sceneVar_Inventory_GadgetChangeDigit_19 != null) {
+                                    ((ISequence)sceneVar_Inventory_GadgetChangeDigit_19).Play(null);
                                 }
                                 else
                                 {

@@ -7,37 +7,9 @@ namespace Melnoro.Script.Generated
     using Melnoro.Script;
     using Melnoro.LogicManager;
     using Melnoro.Sequence;
-    public class GlobalDiagrams : Context
+    public partial class GlobalDiagrams : Context
 #line default
     {
-#line hidden
-#line 18 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public GlobalVariableContext _GlobalVariables_;
-#line default
-#line hidden
-#line 22 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public Melnoro.Sequence.ISequence t;
-#line default
-#line hidden
-#line 23 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public Melnoro.Sequence.ISequence at;
-#line default
-#line hidden
-#line 24 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public Melnoro.Sequence.ISequence au;
-#line default
-#line hidden
-#line 25 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public Melnoro.Sequence.ISequence av;
-#line default
-#line hidden
-#line 26 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public Melnoro.Sequence.ISequence aw;
-#line default
-#line hidden
-#line 28 "D:\\Programowanie\\Infected_Melnoro_unity\\Infected\\Assets\\Data\\Flow\\GlobalDiagrams.flow"
-        public PosScriptSubroutine_Add flow_eeda8302_6fa6_4ff8_8ffd_503f9664d1c5_;
-#line default
 #line hidden
 #line 1
         /// <summary>
@@ -84,9 +56,9 @@ namespace Melnoro.Script.Generated
                 // A missing sequence is logged and skipped. The digit still advances and the
                 // combination is still checked, so the lock state changes even when no animation
                 // runs.
-                if (at != null)
+                if (sceneVar_Inventory_GadgetChangeDigit_20 != null)
                 {
-                    ((ISequence)at).Play(null);
+                    ((ISequence)sceneVar_Inventory_GadgetChangeDigit_20).Play(null);
                 }
                 else
                 {
@@ -203,9 +175,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.EventArg2 = "Number8Plane4";
                     }
-                    if (au != null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_21 != null)
                     {
-                        ((ISequence)au).Play(null);
+                        ((ISequence)sceneVar_Inventory_GadgetChangeDigit_21).Play(null);
                     }
                     else
                     {
@@ -310,9 +282,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.EventArg2 = "Number7Plane4";
                     }
-                    if (au != null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_21 != null)
                     {
-                        ((ISequence)au).Play(null);
+                        ((ISequence)sceneVar_Inventory_GadgetChangeDigit_21).Play(null);
                     }
                     else
                     {
@@ -416,9 +388,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg2 = "Number6Plane4";
                         }
-                        if (av != null)
+                        if (sceneVar_Inventory_GadgetChangeDigit_22 != null)
                         {
-                            ((ISequence)av).Play(null);
+                            ((ISequence)sceneVar_Inventory_GadgetChangeDigit_22).Play(null);
                         }
                         else
                         {
@@ -514,9 +486,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg2 = "Number5Plane4";
                         }
-                        if (av != null)
+                        if (sceneVar_Inventory_GadgetChangeDigit_22 != null)
                         {
-                            ((ISequence)av).Play(null);
+                            ((ISequence)sceneVar_Inventory_GadgetChangeDigit_22).Play(null);
                         }
                         else
                         {
@@ -616,9 +588,9 @@ namespace Melnoro.Script.Generated
                             {
                                 _GlobalVariables_.EventArg2 = "Number4Plane4";
                             }
-                            if (aw != null)
+                            if (sceneVar_Inventory_GadgetChangeDigit_23 != null)
                             {
-                                ((ISequence)aw).Play(null);
+                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_23).Play(null);
                             }
                             else
                             {
@@ -711,9 +683,9 @@ namespace Melnoro.Script.Generated
                             {
                                 _GlobalVariables_.EventArg2 = "Number3Plane4";
                             }
-                            if (aw != null)
+                            if (sceneVar_Inventory_GadgetChangeDigit_23 != null)
                             {
-                                ((ISequence)aw).Play(null);
+                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_23).Play(null);
                             }
                             else
                             {
@@ -807,9 +779,9 @@ namespace Melnoro.Script.Generated
                             {
                                 _GlobalVariables_.EventArg2 = "Number2Plane4";
                             }
-                            if (aw != null)
+                            if (sceneVar_Inventory_GadgetChangeDigit_23 != null)
                             {
-                                ((ISequence)aw).Play(null);
+                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_23).Play(null);
                             }
                             else
                             {

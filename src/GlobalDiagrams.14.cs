@@ -36,9 +36,9 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg2 = "Number8Plane4";
                 // A missing sequence is only logged. The digit is still lowered and the
                 // combination still checked, so game state moves on even without the animation.
-                if (ax != null)
+                if (sceneVar_Inventory_GadgetChangeDigit_24 != null)
                 {
-                    ax.Play(null);
+                    sceneVar_Inventory_GadgetChangeDigit_24.Play(null);
                 }
                 else
                 {
@@ -130,9 +130,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "Number8Plane4";
                     _GlobalVariables_.EventArg2 = "Number7Plane4";
-                    if (ay != null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_25 != null)
                     {
-                        ay.Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_25.Play(null);
                     }
                     else
                     {
@@ -205,9 +205,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "Number7Plane4";
                     _GlobalVariables_.EventArg2 = "Number6Plane4";
-                    if (ay != null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_25 != null)
                     {
-                        ay.Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_25.Play(null);
                     }
                     else
                     {
@@ -285,9 +285,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.EventArg1 = "Number6Plane4";
                         _GlobalVariables_.EventArg2 = "Number5Plane4";
-                        if (az != null)
+                        if (sceneVar_Inventory_GadgetChangeDigit_26 != null)
                         {
-                            az.Play(null);
+                            sceneVar_Inventory_GadgetChangeDigit_26.Play(null);
                         }
                         else
                         {
@@ -359,9 +359,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.EventArg1 = "Number5Plane4";
                         _GlobalVariables_.EventArg2 = "Number4Plane4";
-                        if (az != null)
+                        if (sceneVar_Inventory_GadgetChangeDigit_26 != null)
                         {
-                            az.Play(null);
+                            sceneVar_Inventory_GadgetChangeDigit_26.Play(null);
                         }
                         else
                         {
@@ -437,9 +437,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg1 = "Number4Plane4";
                             _GlobalVariables_.EventArg2 = "Number3Plane4";
-                            if (ba != null)
+                            if (sceneVar_Inventory_GadgetChangeDigit_27 != null)
                             {
-                                ba.Play(null);
+                                sceneVar_Inventory_GadgetChangeDigit_27.Play(null);
                             }
                             else
                             {
@@ -511,9 +511,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg1 = "Number3Plane4";
                             _GlobalVariables_.EventArg2 = "Number2Plane4";
-                            if (ba != null)
+                            if (sceneVar_Inventory_GadgetChangeDigit_27 != null)
                             {
-                                ba.Play(null);
+                                sceneVar_Inventory_GadgetChangeDigit_27.Play(null);
                             }
                             else
                             {
@@ -589,9 +589,9 @@ namespace Melnoro.Script.Generated
                             {
                                 _GlobalVariables_.EventArg1 = "Number2Plane4";
                                 _GlobalVariables_.EventArg2 = "Number1Plane4";
-                                if (ba != null)
+                                if (sceneVar_Inventory_GadgetChangeDigit_27 != null)
                                 {
-                                    ba.Play(null);
+                                    sceneVar_Inventory_GadgetChangeDigit_27.Play(null);
                                 }
                                 else
                                 {

@@ -11,23 +11,8 @@ namespace Melnoro.Script.Generated
 	/// Scripted context for the number puzzle; the fields are assigned from outside, and the
 	/// handler below only reads them.
 	/// </summary>
-	public class GlobalDiagrams : Context
+	public partial class GlobalDiagrams : Context
 	{
-		/// <summary>
-		/// Holds the six wheel digits (GadgetFirst..GadgetSixth), the EventArg1/EventArg2 slots
-		/// read by the roll sequences, and the Gadget_CorrectColorSet result.
-		/// </summary>
-		public GlobalVariableContext _GlobalVariables_;
-		public Melnoro.Sequence.ISequence t;
-		/// <summary>
-		/// bb, bc, bd and be are the roll animations. bb covers 8 to 9, bc covers 6 and 7, bd
-		/// covers 4 and 5, and be covers every value below 4.
-		/// </summary>
-		public Melnoro.Sequence.ISequence bb;
-		public Melnoro.Sequence.ISequence bc;
-		public Melnoro.Sequence.ISequence bd;
-		public Melnoro.Sequence.ISequence be;
-
 		/// <summary>
 		/// Arrow-up on wheel five raises GadgetFifth by one, up to a ceiling of 9. Every path calls
 		/// ReturnFromSubroutine("ArrowUp5") exactly once, so the interface gets control back even
@@ -59,7 +44,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg2 = "Number9Plane5";
 				// A missing sequence is only logged. The digit still advances and the combination
 				// is still checked.
-				if (bb != null) ((ISequence)bb).Play(null);
+				if (sceneVar_Inventory_GadgetChangeDigit_28 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_28).Play(null);
 				else Debug.Log("Play Sequence: null sequence");
 
 				// The increment has to come before the check below, because the check reads the
@@ -135,7 +120,7 @@ namespace Melnoro.Script.Generated
 				if (positionBelow8 > 6) {
 					_GlobalVariables_.EventArg1 = "Number7Plane5";
 					_GlobalVariables_.EventArg2 = "Number8Plane5";
-					if (bc != null) ((ISequence)bc).Play(null);
+					if (sceneVar_Inventory_GadgetChangeDigit_29 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_29).Play(null);
 					else Debug.Log("Play Sequence: null sequence");
 					_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -198,7 +183,7 @@ namespace Melnoro.Script.Generated
 				if (positionBelow8 == 6) {
 					_GlobalVariables_.EventArg1 = "Number6Plane5";
 					_GlobalVariables_.EventArg2 = "Number7Plane5";
-					if (bc != null) ((ISequence)bc).Play(null);
+					if (sceneVar_Inventory_GadgetChangeDigit_29 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_29).Play(null);
 					else Debug.Log("Play Sequence: null sequence");
 					_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -263,7 +248,7 @@ namespace Melnoro.Script.Generated
 					if (positionBelow6 > 4) {
 						_GlobalVariables_.EventArg1 = "Number5Plane5";
 						_GlobalVariables_.EventArg2 = "Number6Plane5";
-						if (bd != null) ((ISequence)bd).Play(null);
+						if (sceneVar_Inventory_GadgetChangeDigit_30 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_30).Play(null);
 						else Debug.Log("Play Sequence: null sequence");
 						_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -323,7 +308,7 @@ namespace Melnoro.Script.Generated
 					if (positionBelow6 == 4) {
 						_GlobalVariables_.EventArg1 = "Number4Plane5";
 						_GlobalVariables_.EventArg2 = "Number5Plane5";
-						if (bd != null) ((ISequence)bd).Play(null);
+						if (sceneVar_Inventory_GadgetChangeDigit_30 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_30).Play(null);
 						else Debug.Log("Play Sequence: null sequence");
 						_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -388,7 +373,7 @@ namespace Melnoro.Script.Generated
 						if (positionBelow4 > 2) {
 							_GlobalVariables_.EventArg1 = "Number3Plane5";
 							_GlobalVariables_.EventArg2 = "Number4Plane5";
-							if (be != null) ((ISequence)be).Play(null);
+							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_31).Play(null);
 							else Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -448,7 +433,7 @@ namespace Melnoro.Script.Generated
 						if (positionBelow4 == 2) {
 							_GlobalVariables_.EventArg1 = "Number2Plane5";
 							_GlobalVariables_.EventArg2 = "Number3Plane5";
-							if (be != null) ((ISequence)be).Play(null);
+							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_31).Play(null);
 							else Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -510,7 +495,7 @@ namespace Melnoro.Script.Generated
 						if (positionBelow4 < 2) {
 							_GlobalVariables_.EventArg1 = "Number1Plane5";
 							_GlobalVariables_.EventArg2 = "Number2Plane5";
-							if (be != null) ((ISequence)be).Play(null);
+							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_31).Play(null);
 							else Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 

@@ -13,15 +13,8 @@ namespace Melnoro.Script.Generated
 /// Script context for the dial puzzle. Fields are assigned from outside, and null sequences are
 /// tolerated at play time.
 /// </summary>
-public class GlobalDiagrams : Context
+public partial class GlobalDiagrams : Context
 {
-public GlobalVariableContext	_GlobalVariables_;
-public Melnoro.Sequence.ISequence	t;
-public Melnoro.Sequence.ISequence	bf;
-public Melnoro.Sequence.ISequence	bg;
-public Melnoro.Sequence.ISequence	bh;
-public Melnoro.Sequence.ISequence	bi;
-public PosScriptSubroutine_Add	flow_92d78290_0a72_4764_9102_bdb8d4b68a84_;
 public void point_bceeb2ae_6313_4a9e_97fc_c236778a7b1e_In([In]  object sender, [In]  EventArgs args) {
  // The starting digit is captured before any decrement. Every later branch tests this copy, so
  // only one branch runs per call. If the branches re-read GadgetFifth, one press could cascade
@@ -34,8 +27,8 @@ public void point_bceeb2ae_6313_4a9e_97fc_c236778a7b1e_In([In]  object sender, [
  	// when it starts. For example, 9→8 gives Number9Plane5 → Number8Plane5.
  	_GlobalVariables_.EventArg1 = (string) "Number9Plane5";
  	_GlobalVariables_.EventArg2 = (string) "Number8Plane5";
- 	if ((bf != null)) {
- 		((ISequence)bf).Play(null);
+ 	if ((sceneVar_Inventory_GadgetChangeDigit_32 != null)) {
+ 		((ISequence)sceneVar_Inventory_GadgetChangeDigit_32).Play(null);
 }
  	else {
  		// A missing sequence is only logged. The digit is still decremented and the check still
@@ -94,8 +87,8 @@ if ((startFifth < 9)){
  	if ((startFifth > 7)){
  		_GlobalVariables_.EventArg1 = (string) "Number8Plane5";
  		_GlobalVariables_.EventArg2 = (string) "Number7Plane5";
- 		if ((bg != null)) {
- 			((ISequence)bg).Play(null);
+ 		if ((sceneVar_Inventory_GadgetChangeDigit_33 != null)) {
+ 			((ISequence)sceneVar_Inventory_GadgetChangeDigit_33).Play(null);
 }
  		else {
  			Debug.Log((string) "Play Sequence: null sequence");
@@ -143,8 +136,8 @@ if ((startFifth < 9)){
  	if ((startFifth == 7)){
  		_GlobalVariables_.EventArg1 = (string) "Number7Plane5";
  		_GlobalVariables_.EventArg2 = (string) "Number6Plane5";
- 		if ((bg != null)) {
- 			((ISequence)bg).Play(null);
+ 		if ((sceneVar_Inventory_GadgetChangeDigit_33 != null)) {
+ 			((ISequence)sceneVar_Inventory_GadgetChangeDigit_33).Play(null);
 }
  		else {
  			Debug.Log((string) "Play Sequence: null sequence");
@@ -192,8 +185,8 @@ if ((startFifth < 9)){
  		if ((startFifth > 5)){
  			_GlobalVariables_.EventArg1 = (string) "Number6Plane5";
  			_GlobalVariables_.EventArg2 = (string) "Number5Plane5";
- 			if ((bh != null)) {
- 				((ISequence)bh).Play(null);
+ 			if ((sceneVar_Inventory_GadgetChangeDigit_34 != null)) {
+ 				((ISequence)sceneVar_Inventory_GadgetChangeDigit_34).Play(null);
 }
  			else {
  				Debug.Log((string) "Play Sequence: null sequence");
@@ -240,8 +233,8 @@ if ((startFifth < 9)){
  		if ((startFifth == 5)){
  			_GlobalVariables_.EventArg1 = (string) "Number5Plane5";
  			_GlobalVariables_.EventArg2 = (string) "Number4Plane5";
- 			if ((bh != null)) {
- 				((ISequence)bh).Play(null);
+ 			if ((sceneVar_Inventory_GadgetChangeDigit_34 != null)) {
+ 				((ISequence)sceneVar_Inventory_GadgetChangeDigit_34).Play(null);
 }
  			else {
  				Debug.Log((string) "Play Sequence: null sequence");
@@ -289,8 +282,8 @@ if ((startFifth < 9)){
  			if ((startFifth > 3)){
  				_GlobalVariables_.EventArg1 = (string) "Number4Plane5";
  				_GlobalVariables_.EventArg2 = (string) "Number3Plane5";
- 				if ((bi != null)) {
- 					((ISequence)bi).Play(null);
+ 				if ((sceneVar_Inventory_GadgetChangeDigit_35 != null)) {
+ 					((ISequence)sceneVar_Inventory_GadgetChangeDigit_35).Play(null);
 }
  				else {
  					Debug.Log((string) "Play Sequence: null sequence");
@@ -337,8 +330,8 @@ if ((startFifth < 9)){
  			if ((startFifth == 3)){
  				_GlobalVariables_.EventArg1 = (string) "Number3Plane5";
  				_GlobalVariables_.EventArg2 = (string) "Number2Plane5";
- 				if ((bi != null)) {
- 					((ISequence)bi).Play(null);
+ 				if ((sceneVar_Inventory_GadgetChangeDigit_35 != null)) {
+ 					((ISequence)sceneVar_Inventory_GadgetChangeDigit_35).Play(null);
 }
  				else {
  					Debug.Log((string) "Play Sequence: null sequence");
@@ -386,8 +379,8 @@ if ((startFifth < 9)){
  				if ((startFifth == 2)){
  					_GlobalVariables_.EventArg1 = (string) "Number2Plane5";
  					_GlobalVariables_.EventArg2 = (string) "Number1Plane5";
- 					if ((bi != null)) {
- 						((ISequence)bi).Play(null);
+ 					if ((sceneVar_Inventory_GadgetChangeDigit_35 != null)) {
+ 						((ISequence)sceneVar_Inventory_GadgetChangeDigit_35).Play(null);
 }
  					else {
  						Debug.Log((string) "Play Sequence: null sequence");

@@ -10,18 +10,8 @@ namespace Melnoro.Script.Generated
     /// Script context for the up arrow on the sixth dial of the code lock. Both handlers below use
     /// the name "ArrowUp6", which ties this subroutine's entry point to its return.
     /// </summary>
-    public class GlobalDiagrams : Melnoro.Script.Context
+    public partial class GlobalDiagrams : Melnoro.Script.Context
     {
-        public Melnoro.Script.Generated.GlobalVariableContext _GlobalVariables_;
-        public Melnoro.Sequence.ISequence t;
-        public Melnoro.Sequence.ISequence bj;
-        public Melnoro.Sequence.ISequence bk;
-        public Melnoro.Sequence.ISequence bl;
-        public Melnoro.Sequence.ISequence bm;
-        /// <summary>
-        /// Subroutine flow that the entry point below starts with the "ArrowUp6" name.
-        /// </summary>
-        public global::PosScriptSubroutine_Add flow_89fd3507_9dce_4187_98e2_8ca049161bef_;
         /// <summary>
         /// Handles one press of the up arrow on the sixth dial. GadgetSixth is read once into a
         /// local, and every branch is chosen from that copy. Because the dial is stepped inside a
@@ -67,9 +57,9 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg2 = "Number9Plane6";
                 // A missing sequence only logs a message, and the digit still advances below. The
                 // displayed dial and the stored digit can then differ.
-                if (bj != null)
+                if (sceneVar_Inventory_GadgetChangeDigit_36 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)bj).Play( null );
+                    ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_36).Play( null );
                 }
                 else
                 {
@@ -155,9 +145,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "Number7Plane6";
                     _GlobalVariables_.EventArg2 = "Number8Plane6";
-                    if (bk != null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_37 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)bk).Play( null );
+                        ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_37).Play( null );
                     }
                     else
                     {
@@ -230,9 +220,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "Number6Plane6";
                     _GlobalVariables_.EventArg2 = "Number7Plane6";
-                    if (bk != null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_37 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)bk).Play( null );
+                        ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_37).Play( null );
                     }
                     else
                     {
@@ -307,9 +297,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.EventArg1 = "Number5Plane6";
                         _GlobalVariables_.EventArg2 = "Number6Plane6";
-                        if (bl != null)
+                        if (sceneVar_Inventory_GadgetChangeDigit_38 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)bl).Play( null );
+                            ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_38).Play( null );
                         }
                         else
                         {
@@ -379,9 +369,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.EventArg1 = "Number4Plane6";
                         _GlobalVariables_.EventArg2 = "Number5Plane6";
-                        if (bl != null)
+                        if (sceneVar_Inventory_GadgetChangeDigit_38 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)bl).Play( null );
+                            ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_38).Play( null );
                         }
                         else
                         {
@@ -456,9 +446,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg1 = "Number3Plane6";
                             _GlobalVariables_.EventArg2 = "Number4Plane6";
-                            if (bm != null)
+                            if (sceneVar_Inventory_GadgetChangeDigit_39 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)bm).Play( null );
+                                ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_39).Play( null );
                             }
                             else
                             {
@@ -530,9 +520,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg1 = "Number2Plane6";
                             _GlobalVariables_.EventArg2 = "Number3Plane6";
-                            if (bm != null)
+                            if (sceneVar_Inventory_GadgetChangeDigit_39 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)bm).Play( null );
+                                ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_39).Play( null );
                             }
                             else
                             {
@@ -607,9 +597,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.EventArg1 = "Number1Plane6";
                             _GlobalVariables_.EventArg2 = "Number2Plane6";
-                            if (bm != null)
+                            if (sceneVar_Inventory_GadgetChangeDigit_39 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)bm).Play( null );
+                                ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_39).Play( null );
                             }
                             else
                             {

@@ -34,7 +34,7 @@ namespace Melnoro.Script.Generated
 
 				//# play 150 (null) (Sequence378_2) fdf6aef1-e155-437d-9512-0b4a807db241
         //DEGInstance id="397d7cdf-0a47-4427-8d83-cdb54802a584"
-				if (this.bn != null) { ((Melnoro.Sequence.ISequence)this.bn).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+				if (this.sceneVar_Inventory_GadgetChangeDigit_40 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_40).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 				//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="bb3826e8-2675-4e7b-8114-59c089c636dc"
 				_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated
 
 					//# play 206 (null) (Sequence378_3) 7d58cc22-14e9-48f3-8aa0-feadf1bd91ed
         //DEGInstance id="f656e3fd-afd0-4661-9c5a-e39830b49d05"
-					if (this.bo != null) { ((Melnoro.Sequence.ISequence)this.bo).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+					if (this.sceneVar_Inventory_GadgetChangeDigit_41 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_41).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 					//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="9e7a0ef1-7479-4939-a5e2-4a0f46e4d1ab"
 					_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -286,7 +286,7 @@ namespace Melnoro.Script.Generated
 
 					//# play 229 (null) (Sequence378_3) 7d58cc22-14e9-48f3-8aa0-feadf1bd91ed
         //DEGInstance id="e44d1c5e-4edc-4ec7-874d-5f7642139429"
-					if (this.bo != null) { ((Melnoro.Sequence.ISequence)this.bo).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+					if (this.sceneVar_Inventory_GadgetChangeDigit_41 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_41).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 					//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="03824eeb-91b9-4620-8e0d-1fd7d3e04b88"
 					_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -411,7 +411,7 @@ namespace Melnoro.Script.Generated
 
 						//# play 252 (null) (Sequence378_5) 7ca7aa27-f03c-45b7-8610-daf804ef8e32
         //DEGInstance id="47c128a7-1660-4773-bc25-83385e28c3b8"
-						if (this.bp != null) { ((Melnoro.Sequence.ISequence)this.bp).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+						if (this.sceneVar_Inventory_GadgetChangeDigit_42 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_42).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="1d1e9e8f-5240-4969-bee6-f84c97f1054d"
 						_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -533,7 +533,7 @@ namespace Melnoro.Script.Generated
 
 						//# play 275 (null) (Sequence378_5) 7ca7aa27-f03c-45b7-8610-daf804ef8e32
         //DEGInstance id="dad13eea-e3cc-4f78-8a3e-8e1c1ff3f002"
-						if (this.bp != null) { ((Melnoro.Sequence.ISequence)this.bp).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+						if (this.sceneVar_Inventory_GadgetChangeDigit_42 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_42).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="88c8f6c3-4bd0-4da6-bbbb-454a27a1ff68"
 						_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -662,7 +662,7 @@ namespace Melnoro.Script.Generated
 
 							//# play 299 (null) (Sequence378_6) 607cba09-eca8-4792-bf79-417719b9462e
         //DEGInstance id="9d60a3f6-af40-4ad1-b7d4-01f0fac16bfe"
-							if (this.bq != null) { ((Melnoro.Sequence.ISequence)this.bq).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+							if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_43).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 							//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="6eadf690-3b6f-47b0-8cdf-01406e3dc13e"
 							_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -783,7 +783,7 @@ namespace Melnoro.Script.Generated
 
 							//# play 322 (null) (Sequence378_6) 607cba09-eca8-4792-bf79-417719b9462e
         //DEGInstance id="f8cff0c4-ff1b-4c36-adf5-ea048ba20b30"
-							if (this.bq != null) { ((Melnoro.Sequence.ISequence)this.bq).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+							if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_43).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 							//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="37496cd2-1e58-4d0b-9abe-1058d51c30ed"
 							_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -911,7 +911,7 @@ namespace Melnoro.Script.Generated
 
 								//# play 346 (null) (Sequence378_6) 607cba09-eca8-4792-bf79-417719b9462e
         //DEGInstance id="efb2d72c-836b-42f6-8081-722c2c2fe115"
-								if (this.bq != null) { ((Melnoro.Sequence.ISequence)this.bq).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+								if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_43).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 								//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="721b8687-0f9b-47e1-9fa9-4dfe1c774dde"
 								_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -1362,7 +1362,7 @@ namespace Melnoro.Script.Generated
 		{
 			//# play null fingerprints_replicator_sequence (null) (AntonyLongmoreFingerprints_GlintDatum_Interact2) 607cba09-eca8-4792-bf79-417719b9462e callback 0
         //DEGInstance id="5dcae54e-01a0-4f4b-9aa7-15bcb7c92eea"
-			if (this.br != null) { ((Melnoro.Sequence.ISequence)this.br).Play(new Melnoro.Sequence.SequenceEnded(point_6d0d4d46_55bc_4ba5_9d2e_db075bd09e48_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+			if (this.sceneVar_Inventory_LightGadget_Look_1 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_LightGadget_Look_1).Play(new Melnoro.Sequence.SequenceEnded(point_6d0d4d46_55bc_4ba5_9d2e_db075bd09e48_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 		}
 
 		//# EventPoint 364
@@ -1376,7 +1376,7 @@ namespace Melnoro.Script.Generated
 		
 				//# play 0 (null) (Glint_Test_SequenceTwo) f931640f-8f6f-4bb0-a272-89d1d819027f
         //DEGInstance id="af3d0ae3-af21-4f39-968b-1b3996a6ece3"
-				if (this.bs != null) { ((Melnoro.Sequence.ISequence)this.bs).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+				if (this.sceneVar_Inventory_GadgetFingerprints_Look_1 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetFingerprints_Look_1).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			}
 		}
 

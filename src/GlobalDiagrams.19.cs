@@ -29,9 +29,9 @@ namespace Melnoro.Script.Generated
                 // plays RotateCounter3.
                 _GlobalVariables_.HangmanGame_ButtonFacing = 1;
                 _GlobalVariables_.EventArg1 = "RotateCounter2";
-                if (bt != null)
+                if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                 {
-                    ((ISequence)bt).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                    ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                 }
                 else
                 {
@@ -43,9 +43,9 @@ namespace Melnoro.Script.Generated
             {
                 _GlobalVariables_.HangmanGame_ButtonFacing = 6;
                 _GlobalVariables_.EventArg1 = "RotateCounter1";
-                if (bt != null)
+                if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                 {
-                    ((ISequence)bt).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                    ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                 }
                 else
                 {
@@ -62,9 +62,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.HangmanGame_ButtonFacing = 5;
                     _GlobalVariables_.EventArg1 = "RotateCounter6";
-                    if (bt != null)
+                    if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                     {
-                        ((ISequence)bt).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                        ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                     }
                     else
                     {
@@ -76,9 +76,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.HangmanGame_ButtonFacing = 4;
                     _GlobalVariables_.EventArg1 = "RotateCounter5";
-                    if (bt != null)
+                    if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                     {
-                        ((ISequence)bt).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                        ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                     }
                     else
                     {
@@ -95,9 +95,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.HangmanGame_ButtonFacing = 3;
                         _GlobalVariables_.EventArg1 = "RotateCounter4";
-                        if (bt != null)
+                        if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                         {
-                            ((ISequence)bt).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                            ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                         }
                         else
                         {
@@ -109,9 +109,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.HangmanGame_ButtonFacing = 2;
                         _GlobalVariables_.EventArg1 = "RotateCounter3";
-                        if (bt != null)
+                        if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                         {
-                            ((ISequence)bt).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                            ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                         }
                         else
                         {
@@ -266,9 +266,9 @@ namespace Melnoro.Script.Generated
             {
                 // Locked path: ce plays with no completion handler, so the subroutine must be
                 // returned from right here.
-                if (ce != null)
+                if (sceneVar_Inventory_Hangman_ZoomIn_4 != null)
                 {
-                    ((ISequence)ce).Play((Sequence.SequenceEnded)null);
+                    ((ISequence)sceneVar_Inventory_Hangman_ZoomIn_4).Play((Sequence.SequenceEnded)null);
                 }
                 else
                 {
@@ -375,9 +375,9 @@ namespace Melnoro.Script.Generated
         {
             // If cf is null, its completion handler never runs. Then ca does not play and the flow
             // given true is never entered.
-            if (cf != null)
+            if (sceneVar_Inventory_MemoryCard_Look_1 != null)
             {
-                ((ISequence)cf).Play(point_d851051e_a2b6_4bd5_bb7f_a662495c836f_After);
+                ((ISequence)sceneVar_Inventory_MemoryCard_Look_1).Play(point_d851051e_a2b6_4bd5_bb7f_a662495c836f_After);
             }
             else
             {
@@ -401,9 +401,9 @@ namespace Melnoro.Script.Generated
         public void point_d851051e_a2b6_4bd5_bb7f_a662495c836f_After([In] System.Object sender, [In] System.EventArgs args)
         {
             GlobalDiagrams this_ = this;
-            if (ca != null)
+            if (sceneVar_Inventory_ExitHangmanCloseup_1 != null)
             {
-                ((ISequence)ca).Play((Sequence.SequenceEnded)null);
+                ((ISequence)sceneVar_Inventory_ExitHangmanCloseup_1).Play((Sequence.SequenceEnded)null);
             }
             else
             {
@@ -447,9 +447,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.HangmanButton2 = 1;
                     _GlobalVariables_.EventArg2 = "RotateLetter6";
-                    if (bu != null)
+                    if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                     {
-                        ((ISequence)bu).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                     }
                     else
                     {
@@ -461,9 +461,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.HangmanButton2 = 6;
                     _GlobalVariables_.EventArg2 = "RotateLetter5";
-                    if (bu != null)
+                    if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                     {
-                        ((ISequence)bu).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                     }
                     else
                     {
@@ -478,9 +478,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.HangmanButton2 = 5;
                         _GlobalVariables_.EventArg2 = "RotateLetter4";
-                        if (bu != null)
+                        if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                         {
-                            ((ISequence)bu).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                         }
                         else
                         {
@@ -492,9 +492,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.HangmanButton2 = 4;
                         _GlobalVariables_.EventArg2 = "RotateLetter3";
-                        if (bu != null)
+                        if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                         {
-                            ((ISequence)bu).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                         }
                         else
                         {
@@ -511,9 +511,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.HangmanButton2 = 3;
                             _GlobalVariables_.EventArg2 = "RotateLetter2";
-                            if (bu != null)
+                            if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                             {
-                                ((ISequence)bu).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                             }
                             else
                             {
@@ -525,9 +525,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.HangmanButton2 = 2;
                             _GlobalVariables_.EventArg2 = "RotateLetter1";
-                            if (bu != null)
+                            if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                             {
-                                ((ISequence)bu).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                             }
                             else
                             {
@@ -542,9 +542,9 @@ namespace Melnoro.Script.Generated
             {
                 // Locked path: cd plays without a completion handler, so "HangmanButton2" is
                 // returned from immediately.
-                if (cd != null)
+                if (sceneVar_Inventory_Hangman_ZoomIn_3 != null)
                 {
-                    ((ISequence)cd).Play((Sequence.SequenceEnded)null);
+                    ((ISequence)sceneVar_Inventory_Hangman_ZoomIn_3).Play((Sequence.SequenceEnded)null);
                 }
                 else
                 {
@@ -667,9 +667,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.HangmanButton3 = 1;
                     _GlobalVariables_.EventArg2 = "RotateLetter6";
-                    if (bv != null)
+                    if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                     {
-                        ((ISequence)bv).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                     }
                     else
                     {
@@ -681,9 +681,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.HangmanButton3 = 6;
                     _GlobalVariables_.EventArg2 = "RotateLetter5";
-                    if (bv != null)
+                    if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                     {
-                        ((ISequence)bv).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                     }
                     else
                     {
@@ -698,9 +698,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.HangmanButton3 = 5;
                         _GlobalVariables_.EventArg2 = "RotateLetter4";
-                        if (bv != null)
+                        if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                         {
-                            ((ISequence)bv).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                         }
                         else
                         {
@@ -712,9 +712,9 @@ namespace Melnoro.Script.Generated
                     {
                         _GlobalVariables_.HangmanButton3 = 4;
                         _GlobalVariables_.EventArg2 = "RotateLetter3";
-                        if (bv != null)
+                        if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                         {
-                            ((ISequence)bv).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                         }
                         else
                         {
@@ -731,9 +731,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.HangmanButton3 = 3;
                             _GlobalVariables_.EventArg2 = "RotateLetter2";
-                            if (bv != null)
+                            if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                             {
-                                ((ISequence)bv).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                             }
                             else
                             {
@@ -745,9 +745,9 @@ namespace Melnoro.Script.Generated
                         {
                             _GlobalVariables_.HangmanButton3 = 2;
                             _GlobalVariables_.EventArg2 = "RotateLetter1";
-                            if (bv != null)
+                            if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                             {
-                                ((ISequence)bv).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                             }
                             else
                             {
@@ -762,9 +762,9 @@ namespace Melnoro.Script.Generated
             {
                 // Locked path: cc plays without a completion handler, so "HangmanButton3" is
                 // returned from immediately.
-                if (cc != null)
+                if (sceneVar_Inventory_Hangman_ZoomIn_2 != null)
                 {
-                    ((ISequence)cc).Play((Sequence.SequenceEnded)null);
+                    ((ISequence)sceneVar_Inventory_Hangman_ZoomIn_2).Play((Sequence.SequenceEnded)null);
                 }
                 else
                 {

@@ -35,8 +35,8 @@ public partial class GlobalDiagrams : Context
 			{
 				_GlobalVariables_.HangmanButton4 = 1;
 				_GlobalVariables_.EventArg2 = "RotateLetter6";
-				if (bw != null)
-						{ bw.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
+				if (sceneVar_Inventory_HangmanLetterRotate_3 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_3.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -47,8 +47,8 @@ public partial class GlobalDiagrams : Context
 			{
 				_GlobalVariables_.HangmanButton4 = 6;
 				_GlobalVariables_.EventArg2 = "RotateLetter5";
-				if (bw != null)
-						{ bw.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
+				if (sceneVar_Inventory_HangmanLetterRotate_3 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_3.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -63,8 +63,8 @@ public partial class GlobalDiagrams : Context
 				{
 					_GlobalVariables_.HangmanButton4 = 5;
 					_GlobalVariables_.EventArg2 = "RotateLetter4";
-					if (bw != null)
-						{ bw.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
+					if (sceneVar_Inventory_HangmanLetterRotate_3 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_3.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -73,8 +73,8 @@ public partial class GlobalDiagrams : Context
 				{
 					_GlobalVariables_.HangmanButton4 = 4;
 					_GlobalVariables_.EventArg2 = "RotateLetter3";
-					if (bw != null)
-						{ bw.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
+					if (sceneVar_Inventory_HangmanLetterRotate_3 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_3.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -88,8 +88,8 @@ public partial class GlobalDiagrams : Context
 					{
 						_GlobalVariables_.HangmanButton4 = 3;
 						_GlobalVariables_.EventArg2 = "RotateLetter2";
-						if (bw != null)
-						{ bw.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
+						if (sceneVar_Inventory_HangmanLetterRotate_3 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_3.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -99,8 +99,8 @@ public partial class GlobalDiagrams : Context
 					{
 						_GlobalVariables_.HangmanButton4 = 2;
 						_GlobalVariables_.EventArg2 = "RotateLetter1";
-						if (bw != null)
-						{ bw.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
+						if (sceneVar_Inventory_HangmanLetterRotate_3 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_3.Play(point_a1d789b3_9d47_4fb7_8d4d_43c05d0e1f85_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -112,8 +112,8 @@ public partial class GlobalDiagrams : Context
 		{
 			// This path plays a sequence with no completion callback. The subroutine returns right
 			// after it starts, not after it ends.
-			if (cb != null)
-						{ cb.Play((SequenceEnded)null); }
+			if (sceneVar_Inventory_Hangman_ZoomIn_1 != null)
+						{ sceneVar_Inventory_Hangman_ZoomIn_1.Play((SequenceEnded)null); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
@@ -228,8 +228,8 @@ public partial class GlobalDiagrams : Context
 			{
 				_GlobalVariables_.HangmanButton5 = 1;
 				_GlobalVariables_.EventArg2 = "RotateLetter6";
-				if (bx != null)
-						{ bx.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
+				if (sceneVar_Inventory_HangmanLetterRotate_4 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_4.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -238,8 +238,8 @@ public partial class GlobalDiagrams : Context
 			{
 				_GlobalVariables_.HangmanButton5 = 6;
 				_GlobalVariables_.EventArg2 = "RotateLetter5";
-				if (bx != null)
-						{ bx.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
+				if (sceneVar_Inventory_HangmanLetterRotate_4 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_4.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -251,8 +251,8 @@ public partial class GlobalDiagrams : Context
 				{
 					_GlobalVariables_.HangmanButton5 = 5;
 					_GlobalVariables_.EventArg2 = "RotateLetter4";
-					if (bx != null)
-						{ bx.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
+					if (sceneVar_Inventory_HangmanLetterRotate_4 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_4.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -261,8 +261,8 @@ public partial class GlobalDiagrams : Context
 				{
 					_GlobalVariables_.HangmanButton5 = 4;
 					_GlobalVariables_.EventArg2 = "RotateLetter3";
-					if (bx != null)
-						{ bx.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
+					if (sceneVar_Inventory_HangmanLetterRotate_4 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_4.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -274,8 +274,8 @@ public partial class GlobalDiagrams : Context
 					{
 						_GlobalVariables_.HangmanButton5 = 3;
 						_GlobalVariables_.EventArg2 = "RotateLetter2";
-						if (bx != null)
-						{ bx.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
+						if (sceneVar_Inventory_HangmanLetterRotate_4 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_4.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -284,8 +284,8 @@ public partial class GlobalDiagrams : Context
 					{
 						_GlobalVariables_.HangmanButton5 = 2;
 						_GlobalVariables_.EventArg2 = "RotateLetter1";
-						if (bx != null)
-						{ bx.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
+						if (sceneVar_Inventory_HangmanLetterRotate_4 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_4.Play(point_88063a77_2154_447b_8d3d_828a51a29ab6_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -395,8 +395,8 @@ public partial class GlobalDiagrams : Context
 			{
 				_GlobalVariables_.HangmanButton6 = 1;
 				_GlobalVariables_.EventArg2 = "RotateLetter6";
-				if (bz != null)
-						{ bz.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
+				if (sceneVar_Inventory_HangmanLetterRotate_5 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_5.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -405,8 +405,8 @@ public partial class GlobalDiagrams : Context
 			{
 				_GlobalVariables_.HangmanButton6 = 6;
 				_GlobalVariables_.EventArg2 = "RotateLetter5";
-				if (bz != null)
-						{ bz.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
+				if (sceneVar_Inventory_HangmanLetterRotate_5 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_5.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -418,8 +418,8 @@ public partial class GlobalDiagrams : Context
 				{
 					_GlobalVariables_.HangmanButton6 = 5;
 					_GlobalVariables_.EventArg2 = "RotateLetter4";
-					if (bz != null)
-						{ bz.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
+					if (sceneVar_Inventory_HangmanLetterRotate_5 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_5.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -428,8 +428,8 @@ public partial class GlobalDiagrams : Context
 				{
 					_GlobalVariables_.HangmanButton6 = 4;
 					_GlobalVariables_.EventArg2 = "RotateLetter3";
-					if (bz != null)
-						{ bz.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
+					if (sceneVar_Inventory_HangmanLetterRotate_5 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_5.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -441,8 +441,8 @@ public partial class GlobalDiagrams : Context
 					{
 						_GlobalVariables_.HangmanButton6 = 3;
 						_GlobalVariables_.EventArg2 = "RotateLetter2";
-						if (bz != null)
-						{ bz.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
+						if (sceneVar_Inventory_HangmanLetterRotate_5 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_5.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -451,8 +451,8 @@ public partial class GlobalDiagrams : Context
 					{
 						_GlobalVariables_.HangmanButton6 = 2;
 						_GlobalVariables_.EventArg2 = "RotateLetter1";
-						if (bz != null)
-						{ bz.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
+						if (sceneVar_Inventory_HangmanLetterRotate_5 != null)
+						{ sceneVar_Inventory_HangmanLetterRotate_5.Play(point_1ab777fe_fc17_48c4_8023_0821f72ee902_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			
@@ -463,8 +463,8 @@ public partial class GlobalDiagrams : Context
 		else
 		{
 			// The locked path returns right away, just as it does for the other buttons.
-			if (cg != null)
-						{ cg.Play((SequenceEnded)null); }
+			if (sceneVar_Inventory_Hangman_ZoomIn_5 != null)
+						{ sceneVar_Inventory_Hangman_ZoomIn_5.Play((SequenceEnded)null); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;

@@ -44,18 +44,18 @@ namespace Melnoro.Script.Generated
         {
             if (_GlobalVariables_.Inventory_PackagePicture_Me1_Flipped)
             {
-                if (sceneVar_Inventory_PicturePieceFlipBack_1 != null)
+                if (sceneVar_Inventory_DaviesPictureSolved_Look_2 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipBack_1.Play((SequenceEnded)null);
+                    sceneVar_Inventory_DaviesPictureSolved_Look_2.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
             else
             {
-                if (sceneVar_Inventory_PicturePieceFlipOver1 != null)
+                if (sceneVar_Inventory_DaviesPictureUnsolved_Look_1 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipOver1.Play((SequenceEnded)null);
+                    sceneVar_Inventory_DaviesPictureUnsolved_Look_1.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -104,9 +104,9 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.EventArg1 = "PackagePicture_My1";
             if (_GlobalVariables_.Inventory_PackagePicture_Me1_Flipped)
             {
-                if (sceneVar_Inventory_PicturePieceFlip_2!= null)
+                if (sceneVar_Inventory_PicturePieceFlipBack_1!= null)
                 {
-                    sceneVar_Inventory_PicturePieceFlip_2.Play((SequenceEnded)null);
+                    sceneVar_Inventory_PicturePieceFlipBack_1.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -139,18 +139,18 @@ namespace Melnoro.Script.Generated
         {
             if (_GlobalVariables_.Inventory_PackagePicture_Next7_Flipped)
             {
-                if (sceneVar_Inventory_PicturePieceFlipBack_2 != null)
+                if (sceneVar_Inventory_DaviesPictureSolved_Look_3 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipBack_2.Play((SequenceEnded)null);
+                    sceneVar_Inventory_DaviesPictureSolved_Look_3.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
             else
             {
-                if (sceneVar_Inventory_PicturePieceFlipOver != null)
+                if (sceneVar_Inventory_DaviesPictureUnsolved_Look_2 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipOver.Play((SequenceEnded)null);
+                    sceneVar_Inventory_DaviesPictureUnsolved_Look_2.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -165,9 +165,9 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.EventArg1 = "PackagePicture_Next7";
             if (_GlobalVariables_.Inventory_PackagePicture_Next7_Flipped)
             {
-                if (sceneVar_Inventory_PicturePieceFlip_4 != null)
+                if (sceneVar_Inventory_PicturePieceFlipBack_2 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlip_4.Play((SequenceEnded)null);
+                    sceneVar_Inventory_PicturePieceFlipBack_2.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -220,18 +220,18 @@ namespace Melnoro.Script.Generated
         {
             if (_GlobalVariables_.Inventory_PackagePicture_She6_Flipped)
             {
-                if (sceneVar_Inventory_PicturePieceFlipBack_3 != null)
+                if (sceneVar_Inventory_DaviesPictureSolved_Look_4 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipBack_3.Play((SequenceEnded)null);
+                    sceneVar_Inventory_DaviesPictureSolved_Look_4.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
             else
             {
-                if (sceneVar_Inventory_PicturePieceFlipOver_2 != null)
+                if (sceneVar_Inventory_DaviesPictureUnsolved_Look_3 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipOver_2.Play((SequenceEnded)null);
+                    sceneVar_Inventory_DaviesPictureUnsolved_Look_3.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -261,9 +261,9 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                if (sceneVar_Inventory_PicturePieceFlipOver3 != null)
+                if (sceneVar_Inventory_PicturePieceFlip_2 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipOver3.Play((SequenceEnded)null);
+                    sceneVar_Inventory_PicturePieceFlip_2.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -313,18 +313,18 @@ namespace Melnoro.Script.Generated
         {
             if (_GlobalVariables_.Inventory_PackagePicture_Victim4_Flipped)
             {
-                if (sceneVar_Inventory_PicturePieceFlipBack_4 != null)
+                if (sceneVar_Inventory_DaviesPictureSolved_Look_5 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipBack_4.Play((SequenceEnded)null);
+                    sceneVar_Inventory_DaviesPictureSolved_Look_5.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
             else
             {
-                if (sceneVar_Inventory_PicturePieceFlipOver_3 != null)
+                if (sceneVar_Inventory_DaviesPictureUnsolved_Look_4 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipOver_3.Play((SequenceEnded)null);
+                    sceneVar_Inventory_DaviesPictureUnsolved_Look_4.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -368,9 +368,9 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.EventArg1 = "PackagePicture_Victim4";
             if (_GlobalVariables_.Inventory_PackagePicture_Victim4_Flipped)
             {
-                if (sceneVar_Inventory_PicturePieceFlipOver_15 != null)
+                if (sceneVar_Inventory_PicturePieceFlipBack_3 != null)
                 {
-                    sceneVar_Inventory_PicturePieceFlipOver_15.Play((SequenceEnded)null);
+                    sceneVar_Inventory_PicturePieceFlipBack_3.Play((SequenceEnded)null);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -536,8 +536,8 @@ namespace Melnoro.Script.Generated
             flow_15836e56_200e_4001_ab3c_babcb63a13b4_.In("SarahPhotoCloseup");
         }
         /// <summary>
-        /// The front-side look depends on whether the Sarah file was read: true plays the Unknown_2
-        /// sequence, false plays the Read sequence. The back-side look plays its own sequence and
+        /// The front-side look depends on whether the Sarah file was read: true plays the known-picture
+        /// look, false the unknown-picture look. The back-side look plays its own sequence and
         /// then a follow-up.
         /// </summary>
         public void point_826b11a6_343e_44b0_8d7b_461d0852ef91_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -546,18 +546,18 @@ namespace Melnoro.Script.Generated
             {
                 if (_GlobalVariables_.FBI_MainStation_ReadSarahFile)
                 {
-                    if (sceneVar_Inventory_SarahMessageUnknown_2 != null)
+                    if (sceneVar_Inventory_PicturesSarahKnown_Look_1 != null)
                     {
-                        sceneVar_Inventory_SarahMessageUnknown_2.Play((SequenceEnded)null);
+                        sceneVar_Inventory_PicturesSarahKnown_Look_1.Play((SequenceEnded)null);
                     }
                     else
                         Debug.Log("Play Sequence: null sequence");
                 }
                 else
                 {
-                    if (sceneVar_Inventory_SarahMessageRead != null)
+                    if (sceneVar_Inventory_PicturesSarahUnknown_Look_1 != null)
                     {
-                        sceneVar_Inventory_SarahMessageRead.Play((SequenceEnded)null);
+                        sceneVar_Inventory_PicturesSarahUnknown_Look_1.Play((SequenceEnded)null);
                     }
                     else
                         Debug.Log("Play Sequence: null sequence");
@@ -623,9 +623,9 @@ namespace Melnoro.Script.Generated
                 // exit does not happen now, but the next exit call takes the front branch.
                 _GlobalVariables_.EventArg1 = "SarahPortraitFlipReturn";
                 _GlobalVariables_.Inventory_SarahPhotoFrontShowing = true;
-                if (sceneVar_Inventory_FlipSarahPhoto_4 != null)
+                if (sceneVar_Inventory_FlipSarahPhoto_1 != null)
                 {
-                    sceneVar_Inventory_FlipSarahPhoto_4.Play(point_e15a5fc3_cc69_4efd_b557_9b457b9cd1e2_After);
+                    sceneVar_Inventory_FlipSarahPhoto_1.Play(point_e15a5fc3_cc69_4efd_b557_9b457b9cd1e2_After);
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");

@@ -103,9 +103,9 @@ public void point_f8f0594c_c2ac_4a20_8546_87054eb78050_In([In] object sender, [I
 {
 	// This sequence field has a one-letter name; its handler returns from
 	// "Phone_CallCoronersOffice", which is what ties it to that contact.
-	if ((object)f != null)
+	if ((object)sceneVar_Inventory_ContactCoronersOffice_Call_1 != null)
 	{
-		((ISequence)f).Play(point_f8f0594c_c2ac_4a20_8546_87054eb78050_After);
+		((ISequence)sceneVar_Inventory_ContactCoronersOffice_Call_1).Play(point_f8f0594c_c2ac_4a20_8546_87054eb78050_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -131,9 +131,9 @@ public void point_83f10588_58e7_4442_a2a5_21ef2639766f_In([In] object sender, [I
 {
 	// The one-letter field here is paired with the "Phone_CallGallagher" return in the handler
 	// below.
-	if ((object)i != null)
+	if ((object)sceneVar_General_NoReasonToDoThatNow_1 != null)
 	{
-		((ISequence)i).Play(point_83f10588_58e7_4442_a2a5_21ef2639766f_After);
+		((ISequence)sceneVar_General_NoReasonToDoThatNow_1).Play(point_83f10588_58e7_4442_a2a5_21ef2639766f_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -264,9 +264,9 @@ public void point_5a42cdd0_dbc1_426c_9b97_aeb0767666a2_In([In] object sender, [I
 public void point_13756813_b8d9_4a1c_85d5_934710c90579_In([In] object sender, [In] EventArgs args)
 {
 	// The one-letter field here is paired with the "Phone_CallTerence" return below.
-	if ((object)e != null)
+	if ((object)sceneVar_Inventory_ContactSully_Call_1 != null)
 	{
-		((ISequence)e).Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
+		((ISequence)sceneVar_Inventory_ContactSully_Call_1).Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");

@@ -493,8 +493,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_caca1b04_4809_438c_827a_c94c21111649_In([In] object sender, [In] EventArgs args)
 		{
-			if (sceneVar_FBI_InterrogationRoom_SetRingtone_DayGone != null)
-				sceneVar_FBI_InterrogationRoom_SetRingtone_DayGone.Play(point_caca1b04_4809_438c_827a_c94c21111649_After);
+			if (sceneVar_FBI_InterrogationRoom_SetRingtone_1 != null)
+				sceneVar_FBI_InterrogationRoom_SetRingtone_1.Play(point_caca1b04_4809_438c_827a_c94c21111649_After);
 			else
 				Debug.Log("Play Sequence: null sequence");
 		}
@@ -600,13 +600,12 @@ namespace Melnoro.Script.Generated
 		}
 		
 		/// <summary>
-		/// EveningLights chain, with the same shape as DayGone. The sequence field name is spelled
-		/// as it stands.
+		/// EveningLights chain, with the same shape as DayGone.
 		/// </summary>
 		public void point_9c4bbb82_d9f6_442e_9702_94a11b2707b7_In([In] object sender, [In] EventArgs args)
 		{
-			if (sceneVar_FBI_InterrogationRoom_SetRingtone_EveningLights != null)
-				sceneVar_FBI_InterrogationRoom_SetRingtone_EveningLights.Play(point_9c4bbb82_d9f6_442e_9702_94a11b2707b7_After);
+			if (sceneVar_FBI_InterrogationRoom_SetRingtone_2 != null)
+				sceneVar_FBI_InterrogationRoom_SetRingtone_2.Play(point_9c4bbb82_d9f6_442e_9702_94a11b2707b7_After);
 			else
 				Debug.Log("Play Sequence: null sequence");
 		}

@@ -419,9 +419,9 @@ namespace Melnoro.Script.Generated
                 var status = _GlobalVariables_.Key.Status;
                 if (status == Melnoro.Gameplay.InventoryItemStatus.handled)
                 {
-                    if (v != null)
+                    if (sceneVar_HintBook_AddPage_Inventory_Antique_2_UseKey_1 != null)
                     {
-                        v.Play(null);
+                        sceneVar_HintBook_AddPage_Inventory_Antique_2_UseKey_1.Play(null);
                     }
                     else
                     {
@@ -481,9 +481,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_ea2a8b2e_11eb_46f6_af90_3e4b99fc798f_In([In]object sender, [In]System.EventArgs args)
         {
-            if (k != null)
+            if (sceneVar_Inventory_AntiqueComplete_Combine_2 != null)
             {
-                k.Play(point_ea2a8b2e_11eb_46f6_af90_3e4b99fc798f_After);
+                sceneVar_Inventory_AntiqueComplete_Combine_2.Play(point_ea2a8b2e_11eb_46f6_af90_3e4b99fc798f_After);
                 //Note: Continues at point_ea2a8b2e_11eb_46f6_af90_3e4b99fc798f_After.
             }
             else
@@ -503,9 +503,9 @@ namespace Melnoro.Script.Generated
             GlobalDiagrams self = this;
             if (_GlobalVariables_.InCloseup)
             {
-                if (x != null)
+                if (sceneVar_Tutorial_ZoomInItems_4 != null)
                 {
-                    x.Play(null);
+                    sceneVar_Tutorial_ZoomInItems_4.Play(null);
                 }
                 else
                 {
@@ -516,9 +516,9 @@ namespace Melnoro.Script.Generated
             {
                 if (_GlobalVariables_.InCloseup_InventoryItems)
                 {
-                    if (x != null)
+                    if (sceneVar_Tutorial_ZoomInItems_4 != null)
                     {
-                        x.Play(null);
+                        sceneVar_Tutorial_ZoomInItems_4.Play(null);
                     }
                     else
                     {
@@ -527,12 +527,12 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    if (o != null)
+                    if (sceneVar_Inventory_ZoomIntoHangman_1 != null)
                     {
                         // Play(o) only schedules y through the callback; the calls below run right
                         // away and do not wait for o to end. If o is null, y is never played, yet
                         // the steps below still run.
-                        o.Play(point_0f51ca19_0492_46b7_b8e7_dc2f4097ab82_After);
+                        sceneVar_Inventory_ZoomIntoHangman_1.Play(point_0f51ca19_0492_46b7_b8e7_dc2f4097ab82_After);
                         //Note: Continues at point_0f51ca19_0492_46b7_b8e7_dc2f4097ab82_After.
                     }
                     else
@@ -566,9 +566,9 @@ namespace Melnoro.Script.Generated
         public void point_0f51ca19_0492_46b7_b8e7_dc2f4097ab82_After([In]object sender, [In]System.EventArgs args)
         {
             // Note: Sequence End callback for Play(o)
-            if (y != null)
+            if (sceneVar_Inventory_LetterSliders_Look_1 != null)
             {
-                y.Play(null);
+                sceneVar_Inventory_LetterSliders_Look_1.Play(null);
             }
             else
             {

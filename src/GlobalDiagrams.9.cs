@@ -81,8 +81,8 @@ flow_5f610974_384c_4018_a287_8fdbc529056a_.In(_GlobalVariables_.AntiquePiece1, _
 		}
 		public void point_03016ae6_7651_4ee6_a83e_7c36b6e986fb_In ([In] System.Object sender, [In] System.EventArgs args)
 		{
-if(m != null) {
- m.Play(null);
+if(sceneVar_Inventory_Donuts_Look_1 != null) {
+ sceneVar_Inventory_Donuts_Look_1.Play(null);
  }
  else { Debug.Log("Play Sequence: null sequence");
 }
@@ -223,8 +223,8 @@ flow_9e2b4d7d_22c4_4e3b_93f6_bdc62bcf8c43_.In(_GlobalVariables_.AntiquePiece2, _
 		{
 // Each of these handlers plays one sequence field with the same null guard. Reassigning the field
 // changes what plays, and no other state is touched.
-if(s != null) {
- s.Play(null);
+if(sceneVar_Inventory_AntiquePieces_Combine_1 != null) {
+ sceneVar_Inventory_AntiquePieces_Combine_1.Play(null);
  }
  else { Debug.Log("Play Sequence: null sequence");
 }
@@ -306,8 +306,8 @@ flow_23366d4f_2d7e_45bc_9f8a_edcdb76d0e13_.In(_GlobalVariables_.LePendu);
 // elsewhere for the zoom to happen again.
 if(_GlobalVariables_.InCloseup)
  {
-if(q != null) {
- q.Play(null);
+if(sceneVar_Tutorial_ZoomInItems_2 != null) {
+ sceneVar_Tutorial_ZoomInItems_2.Play(null);
  }
  else { Debug.Log("Play Sequence: null sequence");
 }
@@ -316,8 +316,8 @@ if(q != null) {
  {
  if(_GlobalVariables_.InCloseup_InventoryItems)
  {
-if(q != null) {
- q.Play(null);
+if(sceneVar_Tutorial_ZoomInItems_2 != null) {
+ sceneVar_Tutorial_ZoomInItems_2.Play(null);
  }
  else { Debug.Log("Play Sequence: null sequence");
 }
@@ -360,8 +360,8 @@ flow_3874a221_ff1c_43e4_9f5b_dd41b4dbb4a4_.In(_GlobalVariables_.AntiquePiece3, _
 		}
 		public void point_dc37cce3_9a66_4788_ab49_9625af57963c_In ([In] System.Object sender, [In] System.EventArgs args)
 		{
-if(t != null) {
- t.Play(null);
+if(sceneVar_Inventory_AntiquePieces_Combine_2 != null) {
+ sceneVar_Inventory_AntiquePieces_Combine_2.Play(null);
  }
  else { Debug.Log("Play Sequence: null sequence");
 }
@@ -372,8 +372,8 @@ flow_ce133f87_f72f_4f84_abbe_a1aeb02e034e_.In(_GlobalVariables_.LePenduSolved);
 		}
 		public void point_88dbc497_ba33_4a53_9c5c_2b203278a69e_In ([In] System.Object sender, [In] System.EventArgs args)
 		{
-if(j != null) {
- j.Play(null);
+if(sceneVar_Inventory_AntiqueComplete_Combine_1 != null) {
+ sceneVar_Inventory_AntiqueComplete_Combine_1.Play(null);
  }
  else { Debug.Log("Play Sequence: null sequence");
 }
@@ -418,8 +418,8 @@ flow_69131027_6a2b_452b_8ca5_43573f44d3ba_.In(_GlobalVariables_.Lockpicks);
 		}
 		public void point_8d7d8898_a6eb_4d90_8e92_5fe97c83ef2a_In ([In] System.Object sender, [In] System.EventArgs args)
 		{
-if(u != null) {
- u.Play(null);
+if(sceneVar_Inventory_AntiquePieces_Combine_3 != null) {
+ sceneVar_Inventory_AntiquePieces_Combine_3.Play(null);
  }
  else { Debug.Log("Play Sequence: null sequence");
 }

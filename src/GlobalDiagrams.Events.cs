@@ -9,16 +9,16 @@ namespace Melnoro.Script.Generated
 	{
 		/// <summary>
 		/// Opens a close-up for the photo item. If any close-up is already open (scene or
-		/// inventory), it only plays modernwayofplaybackObj, so a second close-up never stacks on
+		/// inventory), it only plays the zoom-in tutorial line, so a second close-up never stacks on
 		/// the first.
 		/// </summary>
 		public void point_c959f527_7a26_4a58_9580_b502b64564d5_In([In] System.Object sender,[In] System.EventArgs args)
 		{
 			if (_GlobalVariables_.InCloseup)
 			{
-				if (modernwayofplaybackObj != null) 
+				if (sceneVar_Tutorial_ZoomInItems_1 != null) 
 				{
-					modernwayofplaybackObj.Play();
+					sceneVar_Tutorial_ZoomInItems_1.Play();
 				}
 				else
 				{
@@ -29,9 +29,9 @@ namespace Melnoro.Script.Generated
 			{
 				if (_GlobalVariables_.InCloseup_InventoryItems)
 				{
-					if (modernwayofplaybackObj != null) 
+					if (sceneVar_Tutorial_ZoomInItems_1 != null) 
 					{
-						modernwayofplaybackObj.Play();
+						sceneVar_Tutorial_ZoomInItems_1.Play();
 					}
 					else
 					{
@@ -500,9 +500,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_404e0c12_382c_4a3f_a3fe_ad830a63ba6e_After([In] System.Object sender,[In] System.EventArgs args)
 		{
-			if (sceneVar_Inventory_PackagingPieces != null) 
+			if (sceneVar_Inventory_DaviesPictureSolved_Look_1 != null) 
 			{
-				sceneVar_Inventory_PackagingPieces.Play();
+				sceneVar_Inventory_DaviesPictureSolved_Look_1.Play();
 			}
 			else
 			{
@@ -586,9 +586,9 @@ namespace Melnoro.Script.Generated
 		{
 			if (_GlobalVariables_.FBIStation_InterrogationRoom_CellPhoneSongRingtoneSet)
 			{
-				if (sceneVar_Inventory_CellPhoneRingtone != null) 
+				if (sceneVar_Inventory_Song_Look_1 != null) 
 				{
-					sceneVar_Inventory_CellPhoneRingtone.Play();
+					sceneVar_Inventory_Song_Look_1.Play();
 				}
 				else
 				{
@@ -597,9 +597,9 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if (sceneVar_Inventory_CellphoneRingtoneBuzz != null) 
+				if (sceneVar_Inventory_Music_Wrong_1 != null) 
 				{
-					sceneVar_Inventory_CellphoneRingtoneBuzz.Play();
+					sceneVar_Inventory_Music_Wrong_1.Play();
 				}
 				else
 				{
@@ -643,16 +643,16 @@ namespace Melnoro.Script.Generated
 		}
 		
 		/// <summary>
-		/// Same close-up guard pattern. While any close-up is open, only doNotInstantiateObj plays,
+		/// Same close-up guard pattern. While any close-up is open, only the zoom-in tutorial line plays,
 		/// so the picture pieces are not created a second time.
 		/// </summary>
 		public void point_638eb393_2e8b_45d0_a874_890f476cbf05_In([In] System.Object sender,[In] System.EventArgs args)
 		{
 			if (_GlobalVariables_.InCloseup)
 			{
-				if (doNotInstantiateObj != null) 
+				if (sceneVar_Tutorial_ZoomInItems_3 != null) 
 				{
-					doNotInstantiateObj.Play();
+					sceneVar_Tutorial_ZoomInItems_3.Play();
 				}
 				else
 				{
@@ -663,9 +663,9 @@ namespace Melnoro.Script.Generated
 			{
 				if (_GlobalVariables_.InCloseup_InventoryItems)
 				{
-					if (doNotInstantiateObj != null) 
+					if (sceneVar_Tutorial_ZoomInItems_3 != null) 
 					{
-						doNotInstantiateObj.Play();
+						sceneVar_Tutorial_ZoomInItems_3.Play();
 					}
 					else
 					{

@@ -17,11 +17,7 @@ namespace Melnoro.Script.Generated {
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactSully_Call;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactDavies_Call;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactsMcAdams_Call;
-        /// <summary>
-        /// Fields named only with a letter suffix, like this one, are left as they stand. Their
-        /// names give no hint of their role.
-        /// </summary>
-        public Melnoro.Sequence.ISequence sequenceE;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactSully_Call_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactCoronersOffice_Call;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactsCoronerOffice_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactsGallagherDirect_Look;
@@ -39,7 +35,7 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public Melnoro.Sequence.ISequence sceneVar_Inventory_RestaurantSearch_Start;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_RestaurantSearch_Right;
-        public Melnoro.Sequence.ISequence sequenceF;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactCoronersOffice_Call_1;
         /// <summary>
         /// The three Calendar conversations are separate fields, each for a different use case.
         /// </summary>
@@ -57,12 +53,12 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_SetRingtone;
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_SetRingtone_TheTaking;
-        public Melnoro.Sequence.ISequence sequenceG;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_SetRingtone_1;
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_SetRingtone_PlayDayYouWereGone;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Music_Wrong;
-        public Melnoro.Sequence.ISequence sequenceH;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_SetRingtone_2;
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_SetRingtone_PlayEvenightLights;
-        public Melnoro.Sequence.ISequence sequenceI;
+        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_TSL_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_TSL_Play;
         /// <summary>
@@ -137,7 +133,7 @@ namespace Melnoro.Script.Generated {
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Gun_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Hammer_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiqueComplete_Combine;
-        public Melnoro.Sequence.ISequence sequenceJ;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiqueComplete_Combine_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Lighter_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Lockpicks_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Mug_Look;
@@ -149,30 +145,30 @@ namespace Melnoro.Script.Generated {
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Wheel_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Wirecutters_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiquePieces_Combine;
-        public Melnoro.Sequence.ISequence sequenceK;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiqueComplete_Combine_2;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiquePieceUnknown_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Key_Look;
-        public Melnoro.Sequence.ISequence sequenceL;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureSolved_Look_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPackage_Look;
-        public Melnoro.Sequence.ISequence sequenceM;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_Donuts_Look_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePiecesInstantiate;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_LightGadgetInstantiate;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ZoomIntoHangman;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Cellphone_Look_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_TattooPic_Look_Conversation;
-        public Melnoro.Sequence.ISequence sequenceN;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_Song_Look_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Tape_UseRobert;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Tape_Combined;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_MemoryCard_Look;
-        public Melnoro.Sequence.ISequence sequenceO;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_ZoomIntoHangman_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_LetterSliders_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureUnsolved_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ZoomIntoSarahPhoto;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetButtons_Look;
         public Melnoro.Sequence.ISequence sceneVar_Tutorial_ZoomInItems;
-        public Melnoro.Sequence.ISequence sequenceP;
-        public Melnoro.Sequence.ISequence sequenceQ;
-        public Melnoro.Sequence.ISequence sequenceR;
+        public Melnoro.Sequence.ISequence sceneVar_Tutorial_ZoomInItems_1;
+        public Melnoro.Sequence.ISequence sceneVar_Tutorial_ZoomInItems_2;
+        public Melnoro.Sequence.ISequence sceneVar_Tutorial_ZoomInItems_3;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_TapeRecorder_RobertRecording;
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareTombBack_CantDig;
         /// <summary>
@@ -186,9 +182,9 @@ namespace Melnoro.Script.Generated {
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Change_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Chips_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiquePieceKnown_Look;
-        public Melnoro.Sequence.ISequence sequenceS;
-        public Melnoro.Sequence.ISequence sequenceT;
-        public Melnoro.Sequence.ISequence sequenceU;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiquePieces_Combine_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiquePieces_Combine_2;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_AntiquePieces_Combine_3;
         /// <summary>
         /// The four General_Inventory sequences differ only by their numeric suffix.
         /// </summary>
@@ -197,16 +193,16 @@ namespace Melnoro.Script.Generated {
         public Melnoro.Sequence.ISequence sceneVar_General_Inventory_3;
         public Melnoro.Sequence.ISequence sceneVar_General_Inventory_4;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Antique_2_UseKey;
-        public Melnoro.Sequence.ISequence sequenceV;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Antique_2_UseKey_1;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Inventory_Antique_CanAssembleIt;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_PackageOpenSFX;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_LightGadget_Look;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition;
-        public Melnoro.Sequence.ISequence sequenceW;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_Music_Wrong_1;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_1_TakeMug;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_9_FindDate;
-        public Melnoro.Sequence.ISequence sequenceX;
-        public Melnoro.Sequence.ISequence sequenceY;
+        public Melnoro.Sequence.ISequence sceneVar_Tutorial_ZoomInItems_4;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_LetterSliders_Look_1;
         /// <summary>
         /// From here on, item-action and combine-action steps mostly alternate, with save-enabled
         /// steps mixed in. Each field is a distinct step even where neighbouring fields have the
@@ -323,56 +319,56 @@ namespace Melnoro.Script.Generated {
         /// of letter-suffixed sequences.
         /// </summary>
         public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit;
-        public Melnoro.Sequence.ISequence sequenceZ;
-        public Melnoro.Sequence.ISequence sequenceAa;
-        public Melnoro.Sequence.ISequence sequenceAb;
-        public Melnoro.Sequence.ISequence sequenceAc;
-        public Melnoro.Sequence.ISequence sequenceAd;
-        public Melnoro.Sequence.ISequence sequenceAe;
-        public Melnoro.Sequence.ISequence sequenceAf;
-        public Melnoro.Sequence.ISequence sequenceAg;
-        public Melnoro.Sequence.ISequence sequenceAh;
-        public Melnoro.Sequence.ISequence sequenceAi;
-        public Melnoro.Sequence.ISequence sequenceAj;
-        public Melnoro.Sequence.ISequence sequenceAk;
-        public Melnoro.Sequence.ISequence sequenceAl;
-        public Melnoro.Sequence.ISequence sequenceAm;
-        public Melnoro.Sequence.ISequence sequenceAn;
-        public Melnoro.Sequence.ISequence sequenceAo;
-        public Melnoro.Sequence.ISequence sequenceAp;
-        public Melnoro.Sequence.ISequence sequenceAq;
-        public Melnoro.Sequence.ISequence sequenceAr;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_2;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_3;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_4;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_5;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_6;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_7;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_8;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_9;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_10;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_11;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_12;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_13;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_14;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_15;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_16;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_17;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_18;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_19;
         /// <summary>
         /// The letter suffixes skip some combinations, for example As here and By further on. Do
         /// not assume a field exists because its neighbours in the series do.
         /// </summary>
-        public Melnoro.Sequence.ISequence sequenceAt;
-        public Melnoro.Sequence.ISequence sequenceAu;
-        public Melnoro.Sequence.ISequence sequenceAv;
-        public Melnoro.Sequence.ISequence sequenceAw;
-        public Melnoro.Sequence.ISequence sequenceAx;
-        public Melnoro.Sequence.ISequence sequenceAy;
-        public Melnoro.Sequence.ISequence sequenceAz;
-        public Melnoro.Sequence.ISequence sequenceBa;
-        public Melnoro.Sequence.ISequence sequenceBb;
-        public Melnoro.Sequence.ISequence sequenceBc;
-        public Melnoro.Sequence.ISequence sequenceBd;
-        public Melnoro.Sequence.ISequence sequenceBe;
-        public Melnoro.Sequence.ISequence sequenceBf;
-        public Melnoro.Sequence.ISequence sequenceBg;
-        public Melnoro.Sequence.ISequence sequenceBh;
-        public Melnoro.Sequence.ISequence sequenceBi;
-        public Melnoro.Sequence.ISequence sequenceBj;
-        public Melnoro.Sequence.ISequence sequenceBk;
-        public Melnoro.Sequence.ISequence sequenceBl;
-        public Melnoro.Sequence.ISequence sequenceBm;
-        public Melnoro.Sequence.ISequence sequenceBn;
-        public Melnoro.Sequence.ISequence sequenceBo;
-        public Melnoro.Sequence.ISequence sequenceBp;
-        public Melnoro.Sequence.ISequence sequenceBq;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_20;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_21;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_22;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_23;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_24;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_25;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_26;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_27;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_28;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_29;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_30;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_31;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_32;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_33;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_34;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_35;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_36;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_37;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_38;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_39;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_40;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_41;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_42;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetChangeDigit_43;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetZoomOut;
-        public Melnoro.Sequence.ISequence sequenceBr;
-        public Melnoro.Sequence.ISequence sequenceBs;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_LightGadget_Look_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_GadgetFingerprints_Look_1;
         public PosScriptMainMenu_SetSaveEnabled flow_0e766416_eb87_4efe_84c7_0052ee87283b_;
         public PosScriptSubroutine_Add flow_3716bafe_dfde_4bb6_adc7_ae2babd01419_;
         public PosScriptSubroutine_Add flow_8e140a1c_d0c0_42f9_91f0_0629f511fce5_;
@@ -395,26 +391,26 @@ namespace Melnoro.Script.Generated {
         public PosScriptAw_Propose flow_fbfa54f2_9d5b_4d25_bc4d_d71524302355_;
         public PosScriptAw_Build flow_b808d4ae_c426_456c_80b4_d950e0f38cda_;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_HangmanGameRotate;
-        public Melnoro.Sequence.ISequence sequenceBt;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_HangmanGameRotate_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_HangmanLetterRotate;
-        public Melnoro.Sequence.ISequence sequenceBu;
-        public Melnoro.Sequence.ISequence sequenceBv;
-        public Melnoro.Sequence.ISequence sequenceBw;
-        public Melnoro.Sequence.ISequence sequenceBx;
-        public Melnoro.Sequence.ISequence sequenceBz;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_HangmanLetterRotate_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_HangmanLetterRotate_2;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_HangmanLetterRotate_3;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_HangmanLetterRotate_4;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_HangmanLetterRotate_5;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ExitHangmanCloseup;
-        public Melnoro.Sequence.ISequence sequenceCa;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_ExitHangmanCloseup_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_ZoomIn;
-        public Melnoro.Sequence.ISequence sequenceCb;
-        public Melnoro.Sequence.ISequence sequenceCc;
-        public Melnoro.Sequence.ISequence sequenceCd;
-        public Melnoro.Sequence.ISequence sequenceCe;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_ZoomIn_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_ZoomIn_2;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_ZoomIn_3;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_ZoomIn_4;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_Question_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_Keyhole_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_Keyhole_UseKey;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_PuzzleSolve;
-        public Melnoro.Sequence.ISequence sequenceCf;
-        public Melnoro.Sequence.ISequence sequenceCg;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_MemoryCard_Look_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_Hangman_ZoomIn_5;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Inventory_Antique_2_UseKey;
@@ -445,26 +441,26 @@ namespace Melnoro.Script.Generated {
         public PosScriptAw_ProposeUseItem flow_29039bed_7445_40c9_89ad_9b996cd0e2d7_;
         public PosScriptInv_RemoveItem flow_f6bf16c8_a2df_467f_b61d_82fe4c6413bf_;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePieceFlip;
-        public Melnoro.Sequence.ISequence sequenceCh;
-        public Melnoro.Sequence.ISequence sequenceCi;
-        public Melnoro.Sequence.ISequence sequenceCj;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePieceFlip_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePieceFlip_2;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePieceFlip_3;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ZoomOutOfPieces;
-        public Melnoro.Sequence.ISequence sequenceCk;
-        public Melnoro.Sequence.ISequence sequenceCl;
-        public Melnoro.Sequence.ISequence sequenceCm;
-        public Melnoro.Sequence.ISequence sequenceCn;
-        public Melnoro.Sequence.ISequence sequenceCo;
-        public Melnoro.Sequence.ISequence sequenceCp;
-        public Melnoro.Sequence.ISequence sequenceCq;
-        public Melnoro.Sequence.ISequence sequenceCr;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureSolved_Look_2;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureUnsolved_Look_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureSolved_Look_3;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureUnsolved_Look_2;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureSolved_Look_4;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureUnsolved_Look_3;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureSolved_Look_5;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_DaviesPictureUnsolved_Look_4;
         /// <summary>
         /// PicturePieceFlip and PicturePieceFlipBack are separate fields. They are declared apart,
         /// with other sequences in between.
         /// </summary>
         public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePieceFlipBack;
-        public Melnoro.Sequence.ISequence sequenceCs;
-        public Melnoro.Sequence.ISequence sequenceCt;
-        public Melnoro.Sequence.ISequence sequenceCu;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePieceFlipBack_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePieceFlipBack_2;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturePieceFlipBack_3;
         public PosScriptAw_Propose flow_02d3bb26_3a76_4251_8688_922727428484_;
         public PosScriptSubroutine_Add flow_44658af5_d711_4a43_8a90_9daef9fed0ac_;
         public PosScriptAw_Build flow_6e4b59bc_4f6f_462f_aa2e_316f9c96f32b_;
@@ -488,12 +484,12 @@ namespace Melnoro.Script.Generated {
         /// zoom out. They sit apart from ZoomIntoSarahPhoto, which is declared earlier.
         /// </summary>
         public Melnoro.Sequence.ISequence sceneVar_Inventory_FlipSarahPhoto;
-        public Melnoro.Sequence.ISequence sequenceCv;
-        public Melnoro.Sequence.ISequence sequenceCw;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturesSarahKnown_Look_1;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_PicturesSarahUnknown_Look_1;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_SarahPhotoBackLook;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_SarahMessageUnknown_Look;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ZoomOutOfSarahPhoto;
-        public Melnoro.Sequence.ISequence sequenceCx;
+        public Melnoro.Sequence.ISequence sceneVar_Inventory_FlipSarahPhoto_1;
         public PosScriptAw_Propose flow_dbbc66d9_4e34_41d2_b4b1_c8a1ee8a8249_;
         public PosScriptAw_Build flow_e9e130a9_d7f2_492a_bc10_f4963f791f60_;
         public PosScriptSubroutine_Add flow_15836e56_200e_4001_ab3c_babcb63a13b4_;

@@ -1,11 +1,5 @@
-using System;
 using UnityEngine;
-using Melnoro;
 using Melnoro.Script;
-using Melnoro.LogicManager;
-using Melnoro.Sequence;
-using System.Xml.XPath;
-using System.Linq;
 namespace Melnoro.Script.Generated
 {
     public partial class GlobalDiagrams : Context
@@ -45,9 +39,9 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg2 = "LetterQPlane2";
                 // If the sequence is unassigned, the press still advances the dial and finishes.
                 // The letter change then happens silently, with only a log line.
-                if (ae!=null)
+                if (sceneVar_Inventory_GadgetChangeDigit_6!=null)
                 {
-                    ae.Play(null);
+                    sceneVar_Inventory_GadgetChangeDigit_6.Play(null);
                 }
                 else
                 {
@@ -134,9 +128,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "LetterKPlane2";
                     _GlobalVariables_.EventArg2 = "LetterMPlane2";
-                    if (af!=null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_7!=null)
                     {
-                        af.Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_7.Play(null);
                     }
                     else
                     {
@@ -212,9 +206,9 @@ namespace Melnoro.Script.Generated
                     // 1 sits on 2, the only up-press that can complete the combination.
                     _GlobalVariables_.EventArg1 = "LetterSPlane2";
                     _GlobalVariables_.EventArg2 = "LetterKPlane2";
-                    if (ag!=null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_8!=null)
                     {
-                        ag.Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_8.Play(null);
                     }
                     else
                     {
@@ -312,9 +306,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "LetterQPlane2";
                     _GlobalVariables_.EventArg2 = "LetterMPlane2";
-                    if (ai!=null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_10!=null)
                     {
-                        ai.Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_10.Play(null);
                     }
                     else
                     {
@@ -388,9 +382,9 @@ namespace Melnoro.Script.Generated
                 {
                     _GlobalVariables_.EventArg1 = "LetterMPlane2";
                     _GlobalVariables_.EventArg2 = "LetterKPlane2";
-                    if (aj!=null)
+                    if (sceneVar_Inventory_GadgetChangeDigit_11!=null)
                     {
-                        aj.Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_11.Play(null);
                     }
                     else
                     {
@@ -465,9 +459,9 @@ namespace Melnoro.Script.Generated
                 // always sets the flag false.
                 _GlobalVariables_.EventArg1 = "LetterKPlane2";
                 _GlobalVariables_.EventArg2 = "LetterSPlane2";
-                if (ah!=null)
+                if (sceneVar_Inventory_GadgetChangeDigit_9!=null)
                 {
-                    ah.Play(null);
+                    sceneVar_Inventory_GadgetChangeDigit_9.Play(null);
                 }
                 else
                 {
