@@ -43,7 +43,7 @@ namespace Play
 		static void Lay(string diagram)
 		{
 			Type type = typeof(Context).Assembly.GetType("Melnoro.Script.Generated." + diagram, true);
-			foreach (KeyValuePair<string, bool> lookup in Lookups(type))
+			foreach (KeyValuePair<string, bool> lookup in Lookups(type).Concat(Lookups(typeof(Melnoro.Script.Generated.GlobalDiagrams))))
 			{
 				GameObject placeholder = GameObject.Find(lookup.Key) ?? new GameObject(lookup.Key);
 				if (lookup.Value && placeholder.GetComponent<ISequence>() == null)

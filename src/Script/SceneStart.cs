@@ -8,11 +8,15 @@ namespace Melnoro.Script
 {
 	/// <summary>
 	/// The start of a scene: the engine calls it on the scene's object. It makes the story
-	/// variables once per game, makes the scene's graph, hands it the story variables and runs it.
+	/// variables and the global graph once per game, makes the scene's graph, hands it the story
+	/// variables and runs it.
 	/// </summary>
 	public class SceneStart : MonoBehaviour
 	{
 		public static GlobalVariableContext GlobalVariables;
+
+		/// <summary>The graph that runs in every scene: inventory items, contacts, phone, shared subroutines.</summary>
+		public static GlobalDiagrams Global;
 
 		public static SceneStart Current;
 
@@ -28,17 +32,21 @@ namespace Melnoro.Script
 		public static IEnumerable<Context> Running()
 		{
 			yield return GlobalVariables;
+			yield return Global;
 			if (Current != null)
 			{
 				yield return Current.Graph;
 			}
 		}
 
-		/// <summary>A new game: the story variables and the interface from their start.</summary>
+		/// <summary>A new game: the story variables, the interface and the global graph from their start.</summary>
 		public static void NewGame()
 		{
 			GlobalVariables = new GlobalVariableContext();
 			Melnoro.LogicManager.LogicManager.InterfaceManager = new Melnoro.LogicManager.InterfaceManager();
+			Global = new GlobalDiagrams();
+			Global.SetGlobalVariables(GlobalVariables);
+			Global.Init(null);
 		}
 
 		/// <summary>Writes the game (its scene and every running context) to the save file.</summary>
@@ -69,6 +77,8 @@ namespace Melnoro.Script
 				NewGame();
 			}
 			Current = this;
+			// The old scene's sequences are gone: the global graph looks them up again in this one.
+			Global.Reset();
 			Graph = (Context)Activator.CreateInstance(GetType().Assembly.GetType("Melnoro.Script.Generated." + Diagram, true));
 			Graph.SetGlobalVariables(GlobalVariables);
 			if (Loading != null)
