@@ -101,7 +101,7 @@ public void point_e6cfdbd4_616a_4910_973c_7232d1dec972_After([In] object sender,
 }
 public void point_f8f0594c_c2ac_4a20_8546_87054eb78050_In([In] object sender, [In] EventArgs args)
 {
-	// This sequence field has a one-letter name; its handler returns from
+	// This sequence field is the second one of the call; its handler returns from
 	// "Phone_CallCoronersOffice", which is what ties it to that contact.
 	if ((object)sceneVar_Inventory_ContactCoronersOffice_Call_1 != null)
 	{
@@ -129,7 +129,7 @@ public void point_fde66af5_dbb6_4bb0_bee5_06a8ad1e0fa5_In([In] object sender, [I
 }
 public void point_83f10588_58e7_4442_a2a5_21ef2639766f_In([In] object sender, [In] EventArgs args)
 {
-	// The one-letter field here is paired with the "Phone_CallGallagher" return in the handler
+	// The field here is paired with the "Phone_CallGallagher" return in the handler
 	// below.
 	if ((object)sceneVar_General_NoReasonToDoThatNow_1 != null)
 	{
@@ -263,7 +263,7 @@ public void point_5a42cdd0_dbc1_426c_9b97_aeb0767666a2_In([In] object sender, [I
 }
 public void point_13756813_b8d9_4a1c_85d5_934710c90579_In([In] object sender, [In] EventArgs args)
 {
-	// The one-letter field here is paired with the "Phone_CallTerence" return below.
+	// The field here is paired with the "Phone_CallTerence" return below.
 	if ((object)sceneVar_Inventory_ContactSully_Call_1 != null)
 	{
 		((ISequence)sceneVar_Inventory_ContactSully_Call_1).Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
