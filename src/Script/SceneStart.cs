@@ -31,6 +31,9 @@ namespace Melnoro.Script
 
 		public Context Graph;
 
+		/// <summary>Raised at each frame while the scene runs: the graphs' timers count on it.</summary>
+		public event Action Updated;
+
 		/// <summary>Every context that runs now, in the order they are saved and loaded.</summary>
 		public static IEnumerable<Context> Running()
 		{
@@ -52,7 +55,7 @@ namespace Melnoro.Script
 			Global.Init(null);
 		}
 
-		/// <summary>Writes the game (its scene and every running context) to the save file.</summary>
+		/// <summary>Writes the game (its scene, every running context, the topics used) to the save file.</summary>
 		public static void SaveGame(string path)
 		{
 			SaveFile file = new SaveFile(path);
@@ -61,15 +64,17 @@ namespace Melnoro.Script
 			{
 				context.Save(file);
 			}
+			Melnoro.LogicManager.LogicManager.InterfaceManager.SaveTopics(file);
 			file.Write();
 		}
 
-		/// <summary>Reads the game back: the story now, the saved scene as it starts again.</summary>
+		/// <summary>Reads the game back: the story and the topics used now, the saved scene as it starts again.</summary>
 		public static void LoadGame(string path)
 		{
 			Loading = new SaveFile(path);
 			Loading.Read();
 			GlobalVariables.Load(Loading);
+			Melnoro.LogicManager.LogicManager.InterfaceManager.LoadTopics(Loading);
 			SceneManager.LoadScene((string)Loading.Load(typeof(string), "Scene", true, Current.Diagram));
 		}
 
@@ -90,6 +95,14 @@ namespace Melnoro.Script
 			}
 			Graph.Init(gameObject);
 			Loading = null;
+		}
+
+		void Update()
+		{
+			if (Updated != null)
+			{
+				Updated();
+			}
 		}
 	}
 }
