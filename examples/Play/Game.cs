@@ -38,6 +38,7 @@ namespace Play
 			["power"] = use => { string[] power = use.Split(new[] { ' ' }, 2); LogicManager.InterfaceManager.UsePower(power[0], Find(power.Length > 1 ? power[1].Trim() : "")); },
 			["finish"] = _ => LogicManager.InterfaceManager.FinishRegression(),
 			["cancel"] = _ => LogicManager.InterfaceManager.CloseCognition(),
+			["press"] = button => LogicManager.InterfaceManager.CallSubroutine(button, () => { }),
 			["topic"] = text => { if (!LogicManager.InterfaceManager.PickTopic(text)) throw new ArgumentException("No topic " + text + " on the menu"); },
 		};
 

@@ -119,6 +119,8 @@ namespace Melnoro.Tests
 			Assert.False(SceneStart.GlobalVariables.Alleyway_RobertForced);
 			Assert.Equal(InventoryItemStatus.None, SceneStart.GlobalVariables.Gun.Status);
 			Assert.Empty(Interface.Inventory());
+			// The global graph set the main menu's scene, which the restart loads; it is not laid out here.
+			UnityEngine.Engine.UnloadScene();
 		}
 
 		[Fact]
