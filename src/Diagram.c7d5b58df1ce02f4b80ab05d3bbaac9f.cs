@@ -333,7 +333,7 @@ namespace Melnoro.Script.Generated
             {
                 // The Wait step runs only after this sequence finishes, through its completion
                 // callback.
-                if (this.jj != null) { this.jj.Play(this.point_33933dc3_546f_4e18_bb32_5fdf020f3a18_After); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
+                if (this.refVar_AreaCognition_RightChoices != null) { this.refVar_AreaCognition_RightChoices.Play(this.point_33933dc3_546f_4e18_bb32_5fdf020f3a18_After); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
             }
         }
         
@@ -381,7 +381,7 @@ namespace Melnoro.Script.Generated
         {
             // This sequence is started with no callback, and the flow continues right away without
             // waiting for it. The two can therefore overlap.
-            if (this.jk != null) { this.jk.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
+            if (this.refVar_Global_FadeIn_1 != null) { this.refVar_Global_FadeIn_1.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
             this.point_8c544ad7_bfe6_4112_915c_d81ad0cb8aa0_In(sender, null);
         }
         
@@ -408,25 +408,25 @@ namespace Melnoro.Script.Generated
         {
             // Second step of the return-from-office chain. It runs only after the previous
             // sequence completes.
-            if (this.jh != null) { this.jh.Play(this.point_95645f55_aee4_4923_b5a8_3d284b6922b1_After); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
+            if (this.refVar_AfterTalkingToDavies_PreCutscene != null) { this.refVar_AfterTalkingToDavies_PreCutscene.Play(this.point_95645f55_aee4_4923_b5a8_3d284b6922b1_After); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
         }
         
         public void point_95645f55_aee4_4923_b5a8_3d284b6922b1_After(object sender, System.EventArgs args)
         {
-            if (this.ji != null) { this.ji.Play(this.point_bf504c86_a70c_492a_b2bd_4b40fddc7fdf_After); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
+            if (this.refVar_PlayVisionVideo != null) { this.refVar_PlayVisionVideo.Play(this.point_bf504c86_a70c_492a_b2bd_4b40fddc7fdf_After); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
         }
         
         public void point_bf504c86_a70c_492a_b2bd_4b40fddc7fdf_After(object sender, System.EventArgs args)
         {
             // Each step passes the next step as its callback. That keeps the order fixed and waits
             // for each sequence to finish before the next starts.
-            if (this.ho != null) { this.ho.Play(this.point_57692a73_6cbb_49f3_ac38_412b50b5d0a3_After); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
+            if (this.refVar_Exit_AfterTalkingToDavies != null) { this.refVar_Exit_AfterTalkingToDavies.Play(this.point_57692a73_6cbb_49f3_ac38_412b50b5d0a3_After); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
         }
         
         public void point_57692a73_6cbb_49f3_ac38_412b50b5d0a3_After(object sender, System.EventArgs args)
         {
             // Last step of the chain, so no callback is passed.
-            if (this.hp != null) { this.hp.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
+            if (this.refVar_GoTo_CrimeSceneHangmanExt_1 != null) { this.refVar_GoTo_CrimeSceneHangmanExt_1.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
         }
         
         public void point_4890e1a5_8232_4641_96ea_68638cbb6675_After(object sender, System.EventArgs args)
@@ -449,7 +449,7 @@ namespace Melnoro.Script.Generated
         public void point_868bb289_e81c_4add_9a0d_5e24cbfaa359_In(object sender, System.EventArgs args)
         {
             // Plays with no follow-up. If the sequence is missing, only a log line results.
-            if (this.io != null) { this.io.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
+            if (this.refVar_Graffiti_Hand_Act2_1 != null) { this.refVar_Graffiti_Hand_Act2_1.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence"); }
         }
     }
 }

@@ -1191,7 +1191,7 @@ namespace Melnoro.Script.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
-            this._GlobalVariables_.d = 1;
+            this._GlobalVariables_.Hotspots_CrimeSceneHangman_Exterior_OfficerDuffer_Index = 1;
         }
 
         /// <summary>

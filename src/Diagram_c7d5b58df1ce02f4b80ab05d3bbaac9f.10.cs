@@ -124,11 +124,11 @@ namespace Melnoro.Script.Generated {
         public void point_2c548455_e8d9_40da_a547_c2f1446faca7_In([In] object sender, [In] EventArgs args) {
             // This uses the same three inputs as the success check below. The two must stay in
             // step.
-            flow_2c548455_e8d9_40da_a547_c2f1446faca7_.In(iq, ir, it);
+            flow_2c548455_e8d9_40da_a547_c2f1446faca7_.In(refVar_NooseInteraction_2, refVar_TableInteraction, refVar_WallBloodInteraction_2);
         }
         public void point_fd9d9141_a02b_41dd_8cbe_b163bd4c9fe5_In([In] object sender, [In] EventArgs args) {
             Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f _this = this;
-            flow_fd9d9141_a02b_41dd_8cbe_b163bd4c9fe5_.In(iq, ir, it);
+            flow_fd9d9141_a02b_41dd_8cbe_b163bd4c9fe5_.In(refVar_NooseInteraction_2, refVar_TableInteraction, refVar_WallBloodInteraction_2);
             // The success effects run only when the check sets Out. On a false result nothing
             // happens here. The wrong-choice conversation comes from a different entry point.
             if (flow_fd9d9141_a02b_41dd_8cbe_b163bd4c9fe5_.Out) {
@@ -164,7 +164,7 @@ namespace Melnoro.Script.Generated {
             } else {
                 if (_GlobalVariables_.InAct3) {
                     // In Act 3 the cognition attempts escalate by one step per use. The first sets
-                    // 1x and plays jo. The second sets 2x and plays iz. The third sets 3x. Every
+                    // 1x and plays refVar_VisionFuture01. The second sets 2x and plays refVar_VisionFuture02. The third sets 3x. Every
                     // later use repeats the third-time conversation. For example, after four uses
                     // all three flags are true and the last two uses played the same sequence.
                     if (localVar_CrimeSceneHangman_Interior_NeedRoseTraining1x) {
@@ -185,39 +185,39 @@ namespace Melnoro.Script.Generated {
                             }
                         } else {
                             localVar_CrimeSceneHangman_Interior_NeedRoseTraining2x = true;
-                            // Only iz gets a completion callback here. jp is started right after
+                            // Only refVar_VisionFuture02 gets a completion callback here. refVar_VisionsSound is started right after
                             // it, with no callback.
-                            if (iz != null) {
-                                iz.Play(point_7fd56309_829d_4eb2_bad6_343cca356cb3_After);
+                            if (refVar_VisionFuture02 != null) {
+                                refVar_VisionFuture02.Play(point_7fd56309_829d_4eb2_bad6_343cca356cb3_After);
                             } else {
                                 Debug.Log("Play Sequence: null sequence");
                             }
-                            if (jp != null) {
-                                jp.Play(null);
+                            if (refVar_VisionsSound != null) {
+                                refVar_VisionsSound.Play(null);
                             } else {
                                 Debug.Log("Play Sequence: null sequence");
                             }
                         }
                     } else {
                         localVar_CrimeSceneHangman_Interior_NeedRoseTraining1x = true;
-                        if (jo != null) {
-                            // Only jo gets a completion callback here. jp is started right after
+                        if (refVar_VisionFuture01 != null) {
+                            // Only refVar_VisionFuture01 gets a completion callback here. refVar_VisionsSound is started right after
                             // it, as in the second-attempt branch.
-                            jo.Play(point_e6f426db_3de4_40f3_baa6_0c7fdb3dd04c_After);
+                            refVar_VisionFuture01.Play(point_e6f426db_3de4_40f3_baa6_0c7fdb3dd04c_After);
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                         }
-                        if (jp != null) {
-                            jp.Play(null);
+                        if (refVar_VisionsSound != null) {
+                            refVar_VisionsSound.Play(null);
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                         }
                     }
                 } else {
-                    // Outside Act 3, without projection unlocked, iw plays on every use and no
+                    // Outside Act 3, without projection unlocked, refVar_Graffiti_Hand_Act2_2 plays on every use and no
                     // counter flag changes.
-                    if (iw != null) {
-                        iw.Play(null);
+                    if (refVar_Graffiti_Hand_Act2_2 != null) {
+                        refVar_Graffiti_Hand_Act2_2.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
@@ -225,7 +225,7 @@ namespace Melnoro.Script.Generated {
             }
         }
         public void point_a1e388e9_9167_4e62_95dd_920aea9a72b1_In([In] object sender, [In] EventArgs args) {
-            flow_a1e388e9_9167_4e62_95dd_920aea9a72b1_.In(iy);
+            flow_a1e388e9_9167_4e62_95dd_920aea9a72b1_.In(refVar_GraffitiInteractionPostCog_2);
         }
         public void point_b1452b0e_bdaf_45ad_9126_163eac09fda8_In([In] object sender, [In] EventArgs args) {
             if (sceneVar_CrimeSceneHangman_Interior_Shelf_Look_Act3_Conversation != null) {
@@ -417,7 +417,7 @@ namespace Melnoro.Script.Generated {
             // both were ever true at once, both greetings would start.
             if (flow_ce0cfad1_d1f5_4296_83af_6d351c7d9999_.FirstTime) {
                 if (sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_FirstTimeGreetings_Conversation != null) {
-                    // The first greeting hands off to the After callback, which plays jn and then
+                    // The first greeting hands off to the After callback, which plays refVar_John_WallExamineStart_2 and then
                     // builds the topic menu. The repeat greeting has a callback of its own.
                     sceneVar_CrimeSceneHangman_Interior_Terrence_Talk_FirstTimeGreetings_Conversation.Play(point_d327f301_7725_4eaa_874c_b33d355cfcc7_After);
                 } else {
@@ -436,12 +436,12 @@ namespace Melnoro.Script.Generated {
         }
         public void point_d327f301_7725_4eaa_874c_b33d355cfcc7_After([In] object sender, [In] EventArgs args) {
             Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f _this = this;
-            if (jn != null) {
-                jn.Play(null);
+            if (refVar_John_WallExamineStart_2 != null) {
+                refVar_John_WallExamineStart_2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            // The menu is built only after jn has been started, so the topic list follows the
+            // The menu is built only after refVar_John_WallExamineStart_2 has been started, so the topic list follows the
             // first-meeting sequence.
             _this.point_13328813_c8a6_4ed5_a6e2_a033d3b92a46_In(sender, null);
         }

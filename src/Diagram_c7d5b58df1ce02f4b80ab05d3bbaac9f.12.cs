@@ -381,12 +381,12 @@ namespace Melnoro.Script.Generated
         public void point_f1399555_b734_497a_95ea_99012db8ac5d_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             // Once signs of struggle has been discussed, "Suffocation" becomes available, and then
-            // jf is played without any callback.
+            // refVar_CameraHangmanReset is played without any callback.
             var self = this;
             self.point_55c98962_2f18_4ec0_839f_09b8f3b71238_In(sender, null);
-            if (!object.ReferenceEquals(jf, null))
+            if (!object.ReferenceEquals(refVar_CameraHangmanReset, null))
             {
-                jf.Play(null);
+                refVar_CameraHangmanReset.Play(null);
             }
             else
             {
@@ -527,9 +527,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_6d5f9a02_0b82_4473_b5b8_bfed5bf3cb42_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if (!object.ReferenceEquals(hy, null))
+            if (!object.ReferenceEquals(refVar_Toolbox_ZoomIn, null))
             {
-                hy.Play(null);
+                refVar_Toolbox_ZoomIn.Play(null);
             }
             else
             {
@@ -546,9 +546,9 @@ namespace Melnoro.Script.Generated
 
         public void point_1ca2192b_f693_461f_ab40_360609e525f2_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if (!object.ReferenceEquals(hw, null))
+            if (!object.ReferenceEquals(refVar_PlasticWrapper_Look, null))
             {
-                hw.Play(null);
+                refVar_PlasticWrapper_Look.Play(null);
             }
             else
             {
@@ -607,9 +607,9 @@ namespace Melnoro.Script.Generated
         public void point_09784053_c974_47a1_80f0_b1d83aeac9d8_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             var self = this;
-            if (!object.ReferenceEquals(hx, null))
+            if (!object.ReferenceEquals(refVar_PlasticBagTake, null))
             {
-                hx.Play(null);
+                refVar_PlasticBagTake.Play(null);
             }
             else
             {
@@ -640,9 +640,9 @@ namespace Melnoro.Script.Generated
         public void point_aeb1949f_6156_42fd_865f_c7ff36340a4c_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             _GlobalVariables_.InCloseup = false;
-            if (!object.ReferenceEquals(ik, null))
+            if (!object.ReferenceEquals(refVar_VictimHead_ZoomOUT, null))
             {
-                ik.Play(null);
+                refVar_VictimHead_ZoomOUT.Play(null);
             }
             else
             {

@@ -40,7 +40,7 @@ namespace Melnoro.Script.Generated
     {
       #region If.
       // In act 3 the projection flag is cleared before leaving for the map, so re-entering starts
-      // with the victim not projected; outside act 3 only ip plays.
+      // with the victim not projected; outside act 3 only refVar_GoTo_CrimeSceneHangmanExt_2 plays.
       if (_GlobalVariables_.InAct3) {
         #region Assign
         _GlobalVariables_.CrimeSceneHangman_Interior_VictimProjected = false;
@@ -55,8 +55,8 @@ namespace Melnoro.Script.Generated
       }
       else {
         #region Play Sequence
-        if(ip != null){
-          ip.Play(null);
+        if(refVar_GoTo_CrimeSceneHangmanExt_2 != null){
+          refVar_GoTo_CrimeSceneHangmanExt_2.Play(null);
         }else{
           UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
@@ -70,7 +70,7 @@ namespace Melnoro.Script.Generated
     [In] EventArgs args)
     {
       #region If.
-      // In act 3 ja and jb are started back to back, each with its own completion handler, so the
+      // In act 3 refVar_Act3_Setup and refVar_Act3Setup_Part2 are started back to back, each with its own completion handler, so the
       // fade-in and the busy-mode exit depend on when each of them finishes, not on this order.
       if (_GlobalVariables_.InAct3) {
         #region Play Sequence
@@ -81,15 +81,15 @@ namespace Melnoro.Script.Generated
         }
         #endregion
         #region Play Sequence
-        if(ja != null){
-          ja.Play(point_a06d0c8c_4c83_45a6_b158_2b6132017b00_After);
+        if(refVar_Act3_Setup != null){
+          refVar_Act3_Setup.Play(point_a06d0c8c_4c83_45a6_b158_2b6132017b00_After);
         }else{
           UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
         #endregion
         #region Play Sequence
-        if(jb != null){
-          jb.Play(point_051e36f0_9ebc_4f9b_9c8e_8990400242f2_After);
+        if(refVar_Act3Setup_Part2 != null){
+          refVar_Act3Setup_Part2.Play(point_051e36f0_9ebc_4f9b_9c8e_8990400242f2_After);
         }else{
           UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
@@ -109,7 +109,7 @@ namespace Melnoro.Script.Generated
     }
 
     /// <summary>
-    /// Runs when ja reports completion.
+    /// Runs when refVar_Act3_Setup reports completion.
     /// </summary>
     public void point_a06d0c8c_4c83_45a6_b158_2b6132017b00_After(
     [In] object sender, 
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
     }
 
     /// <summary>
-    /// Runs when jb reports completion; busy mode is left only after jb ends, not when it starts.
+    /// Runs when refVar_Act3Setup_Part2 reports completion; busy mode is left only after refVar_Act3Setup_Part2 ends, not when it starts.
     /// </summary>
     public void point_051e36f0_9ebc_4f9b_9c8e_8990400242f2_After(
     [In] object sender, 
@@ -186,8 +186,8 @@ namespace Melnoro.Script.Generated
           }
           #endregion
           #region Play Sequence
-          if(jm != null){
-            jm.Play(null);
+          if(refVar_John_WallExamineStart_1 != null){
+            refVar_John_WallExamineStart_1.Play(null);
           }else{
             UnityEngine.Debug.Log("Play Sequence: null sequence");
           }
@@ -431,11 +431,11 @@ namespace Melnoro.Script.Generated
     [In] EventArgs args)
     {
       #region If.
-      // Before act 3, jl plays and the act 2 exits are hidden.
+      // Before act 3, refVar_Global_FadeIn_2 plays and the act 2 exits are hidden.
       if (!_GlobalVariables_.InAct3) {
         #region Play Sequence
-        if(jl != null){
-          jl.Play(null);
+        if(refVar_Global_FadeIn_2 != null){
+          refVar_Global_FadeIn_2.Play(null);
         }else{
           UnityEngine.Debug.Log("Play Sequence: null sequence");
         }

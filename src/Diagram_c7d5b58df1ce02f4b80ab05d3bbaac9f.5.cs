@@ -415,6 +415,20 @@ namespace Melnoro.Script.Generated
             refVar_VisionsSound = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("CrimeSceneHangman_Interior_VisionsSound");
             sceneVar_CrimeSceneHangman_Interior_HideWallInteraction = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("CrimeSceneHangman_Interior_HideWallInteraction");
             sceneVar_CrimeSceneHangman_Interior_Act2HideExits = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("CrimeSceneHangman_Interior_Act2HideExits");
+            book_jacket_front_TexInteraction = FindSceneObject("book_jacket_front_TexInteraction");
+            InstructionsBookClosed_tex = FindSceneObject("InstructionsBookClosed_tex");
+            Shelf_tex3 = FindSceneObject("Shelf_tex3");
+            Shelf_tex = FindSceneObject("Shelf_tex");
+            Book_back = FindSceneObject("Book_back");
+            Book_cards = FindSceneObject("Book_cards");
+            Book_cover = FindSceneObject("Book_cover");
+            Pages_tex = FindSceneObject("Pages_tex");
+            InstructionsBookOpened_tex = FindSceneObject("InstructionsBookOpened_tex");
+            SmallBook_tex = FindSceneObject("SmallBook_tex");
+            Table_tex = FindSceneObject("Table_tex");
+            GraffitiPostCog_tex = FindSceneObject("GraffitiPostCog_tex");
+            VictimMouth_tex = FindSceneObject("VictimMouth_tex");
+            CleaningTools_tex = FindSceneObject("CleaningTools_tex");
         }
     }
 }

@@ -19,9 +19,9 @@ namespace Melnoro.Script.Generated
                 // cogged, all of their sequences start together in one call.
                 if (localVar_CrimeSceneHangman_Interior_CoggedTable)
                 {
-                    if (je != null)
+                    if (refVar_Table_DestroyParticle != null)
                     {
-                        je.Play(null);
+                        refVar_Table_DestroyParticle.Play(null);
                     }
                     else
                     {
@@ -30,9 +30,9 @@ namespace Melnoro.Script.Generated
                 }
                 if (localVar_CrimeSceneHangman_Interior_CoggedVictim)
                 {
-                    if (jd != null)
+                    if (refVar_Victim_DestroyPostCogParticle != null)
                     {
-                        jd.Play(null);
+                        refVar_Victim_DestroyPostCogParticle.Play(null);
                     }
                     else
                     {
@@ -41,9 +41,9 @@ namespace Melnoro.Script.Generated
                 }
                 if (localVar_CrimeSceneHangman_Interior_CoggedWall)
                 {
-                    if (jc != null)
+                    if (refVar_WallBlood_DestroyParticle != null)
                     {
-                        jc.Play(null);
+                        refVar_WallBlood_DestroyParticle.Play(null);
                     }
                     else
                     {
@@ -96,8 +96,8 @@ namespace Melnoro.Script.Generated
         public void point_de360127_a8b8_4ed8_a118_c9c42c72d1e0_After([In] object sender, [In] EventArgs args)
         {
             // The counter flags are checked from the first upward, so each call sets exactly one
-            // new flag: first call sets CogUsed1x and plays ht, second sets CogUsed2x and plays
-            // hu, third sets CogUsed3x and plays hv. After all three are set, a further call plays
+            // new flag: first call sets CogUsed1x and plays refVar_Victim_Cognition_Vision01_2, second sets CogUsed2x and plays
+            // refVar_Victim_Cognition_Vision02_2, third sets CogUsed3x and plays refVar_Victim_Cognition_Vision03_2. After all three are set, a further call plays
             // none of them and only resets the camera.
             if (localVar_CrimeSceneHangman_Interior_CogUsed1x)
             {
@@ -105,14 +105,14 @@ namespace Melnoro.Script.Generated
                 {
                     if (!localVar_CrimeSceneHangman_Interior_CogUsed3x)
                     {
-                        // The flag is set before hv plays, so by the time its completion handler
+                        // The flag is set before refVar_Victim_Cognition_Vision03_2 plays, so by the time its completion handler
                         // runs it takes the third-use branch. Moving this assignment after the
                         // Play call would change which branch the handler sees if the sequence
                         // ends at once.
                         localVar_CrimeSceneHangman_Interior_CogUsed3x = true;
-                        if (hv != null)
+                        if (refVar_Victim_Cognition_Vision03_2 != null)
                         {
-                            hv.Play(new SequenceEnded(point_f3045f73_cca6_481c_8175_0b98289dc568_After));
+                            refVar_Victim_Cognition_Vision03_2.Play(new SequenceEnded(point_f3045f73_cca6_481c_8175_0b98289dc568_After));
                         }
                         else
                         {
@@ -123,9 +123,9 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     localVar_CrimeSceneHangman_Interior_CogUsed2x = true;
-                    if (hu != null)
+                    if (refVar_Victim_Cognition_Vision02_2 != null)
                     {
-                        hu.Play(new SequenceEnded(point_66654c1e_f066_4e55_bd36_a01836a5f1f5_After));
+                        refVar_Victim_Cognition_Vision02_2.Play(new SequenceEnded(point_66654c1e_f066_4e55_bd36_a01836a5f1f5_After));
                     }
                     else
                     {
@@ -136,9 +136,9 @@ namespace Melnoro.Script.Generated
             else
             {
                 localVar_CrimeSceneHangman_Interior_CogUsed1x = true;
-                if (ht != null)
+                if (refVar_Victim_Cognition_Vision01_2 != null)
                 {
-                    ht.Play(new SequenceEnded(point_b519ef7f_802a_46bb_bf15_556cddb5eca6_After));
+                    refVar_Victim_Cognition_Vision01_2.Play(new SequenceEnded(point_b519ef7f_802a_46bb_bf15_556cddb5eca6_After));
                 }
                 else
                 {

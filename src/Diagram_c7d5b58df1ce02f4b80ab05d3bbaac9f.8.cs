@@ -292,8 +292,8 @@ namespace Melnoro.Script.Generated
         	if (_GlobalVariables_.InAct3)
         	{
         		// Flags are set in order 1x, 2x, 3x, each only after the previous one is true. The
-        		// first use plays jo and then the first-time Rose conversation; the second plays
-        		// iz and then the second-time one; the third and every later use play the
+        		// first use plays refVar_VisionFuture01 and then the first-time Rose conversation; the second plays
+        		// refVar_VisionFuture02 and then the second-time one; the third and every later use play the
         		// third-time conversation directly.
         		if (localVar_CrimeSceneHangman_Interior_NeedRoseTraining1x)
         		{
@@ -328,19 +328,19 @@ namespace Melnoro.Script.Generated
         			else
         			{
         				localVar_CrimeSceneHangman_Interior_NeedRoseTraining2x = true;
-        				if (iz != null)
+        				if (refVar_VisionFuture02 != null)
 						{
-							iz.Play(point_7fd56309_829d_4eb2_bad6_343cca356cb3_After);
+							refVar_VisionFuture02.Play(point_7fd56309_829d_4eb2_bad6_343cca356cb3_After);
 						}
 						else 
 						{
 							Debug.Log("Play Sequence: null sequence");	
 						}
         				
-						// jp starts at the same time as iz or jo, not after them.
-						if (jp != null)
+						// refVar_VisionsSound starts at the same time as refVar_VisionFuture02 or refVar_VisionFuture01, not after them.
+						if (refVar_VisionsSound != null)
 						{
-							jp.Play(null);
+							refVar_VisionsSound.Play(null);
 						}
 						else 
 						{
@@ -351,18 +351,18 @@ namespace Melnoro.Script.Generated
         		else
         		{
 					localVar_CrimeSceneHangman_Interior_NeedRoseTraining1x = true;
-					if (jo != null)
+					if (refVar_VisionFuture01 != null)
 					{
-						jo.Play(point_e6f426db_3de4_40f3_baa6_0c7fdb3dd04c_After);
+						refVar_VisionFuture01.Play(point_e6f426db_3de4_40f3_baa6_0c7fdb3dd04c_After);
 					}
 					else 
 					{
 						Debug.Log("Play Sequence: null sequence");	
 					}
 					
-					if (jp != null)
+					if (refVar_VisionsSound != null)
 					{
-						jp.Play(null);
+						refVar_VisionsSound.Play(null);
 					}
 					else 
 					{
@@ -482,7 +482,7 @@ namespace Melnoro.Script.Generated
 
         /// <summary>
         /// Counts cognition uses on the table once the table cognition sequence ends. First use
-        /// plays hq, second plays hr. The third plays hs and sets 3x; after that, further uses play
+        /// plays refVar_Victim_Cognition_Vision01_1, second plays refVar_Victim_Cognition_Vision02_1. The third plays refVar_Victim_Cognition_Vision03_1 and sets 3x; after that, further uses play
         /// nothing.
         /// </summary>
         public void point_0546c86d_9f92_46b2_93b1_0e59fdec26fb_After([In]object sender, [In]EventArgs args)
@@ -493,12 +493,12 @@ namespace Melnoro.Script.Generated
         		{
         			if (!localVar_CrimeSceneHangman_Interior_CogUsed3x)
         			{
-						// 3x is set before hs plays, so its callback sees the third use and
+						// 3x is set before refVar_Victim_Cognition_Vision03_1 plays, so its callback sees the third use and
 						// removes the "use cognition" hint page.
 						localVar_CrimeSceneHangman_Interior_CogUsed3x = true;
-						if (hs != null)
+						if (refVar_Victim_Cognition_Vision03_1 != null)
 						{
-							hs.Play(point_60d1984f_886d_4351_9d13_82526ff961cd_After);
+							refVar_Victim_Cognition_Vision03_1.Play(point_60d1984f_886d_4351_9d13_82526ff961cd_After);
 						}
 						else 
 						{
@@ -510,9 +510,9 @@ namespace Melnoro.Script.Generated
         		else
         		{
 					localVar_CrimeSceneHangman_Interior_CogUsed2x = true;
-					if (hr != null)
+					if (refVar_Victim_Cognition_Vision02_1 != null)
 					{
-						hr.Play(point_1067a4fb_fc14_476d_8d9e_749481e63f46_After);
+						refVar_Victim_Cognition_Vision02_1.Play(point_1067a4fb_fc14_476d_8d9e_749481e63f46_After);
 					}
 					else 
 					{
@@ -524,9 +524,9 @@ namespace Melnoro.Script.Generated
         	else 
 			{
 				localVar_CrimeSceneHangman_Interior_CogUsed1x = true;
-				if (hq != null)
+				if (refVar_Victim_Cognition_Vision01_1 != null)
 				{
-					hq.Play(point_7c18b669_c24f_427e_b8e6_223de7b5e3b5_After);
+					refVar_Victim_Cognition_Vision01_1.Play(point_7c18b669_c24f_427e_b8e6_223de7b5e3b5_After);
 				}
 				else 
 				{
@@ -538,7 +538,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Shared logic with the hr callback below. The third use removes the hint page and plays
+        /// Shared logic with the refVar_Victim_Cognition_Vision02_1 callback below. The third use removes the hint page and plays
         /// the flash; the second plays the flash with a different callback and wait. When neither
         /// flag is set nothing happens.
         /// </summary>
@@ -621,7 +621,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Same body as the hs callback. When hr ends, 3x is normally false, so the second-use
+        /// Same body as the refVar_Victim_Cognition_Vision03_1 callback. When refVar_Victim_Cognition_Vision02_1 ends, 3x is normally false, so the second-use
         /// branch runs; the 3x branch applies only if the third use already happened before this
         /// callback fired.
         /// </summary>

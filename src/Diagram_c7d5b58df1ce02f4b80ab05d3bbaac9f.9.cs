@@ -179,8 +179,8 @@ namespace Melnoro.Script.Generated
 		{
 			do
 			{
-				if (il != null)
-					il.Play(null);
+				if (refVar_Victim_WallBlood_SecondTime_1 != null)
+					refVar_Victim_WallBlood_SecondTime_1.Play(null);
 				else
 					Debug.Log("Play Sequence: null sequence");
 			}
@@ -385,16 +385,16 @@ namespace Melnoro.Script.Generated
 										localVar_CrimeSceneHangman_Interior_NeedRoseTraining2x = true;
 										do
 										{
-											if (iz != null)
-												iz.Play(new SequenceEnded(point_7fd56309_829d_4eb2_bad6_343cca356cb3_After));
+											if (refVar_VisionFuture02 != null)
+												refVar_VisionFuture02.Play(new SequenceEnded(point_7fd56309_829d_4eb2_bad6_343cca356cb3_After));
 											else
 												Debug.Log("Play Sequence: null sequence");
 										}
 										while (false);
 										do
 										{
-											if (jp != null)
-												jp.Play(null);
+											if (refVar_VisionsSound != null)
+												refVar_VisionsSound.Play(null);
 											else
 												Debug.Log("Play Sequence: null sequence");
 										}
@@ -412,16 +412,16 @@ namespace Melnoro.Script.Generated
 								localVar_CrimeSceneHangman_Interior_NeedRoseTraining1x = true;
 								do
 								{
-									if (jo != null)
-										jo.Play(new SequenceEnded(point_e6f426db_3de4_40f3_baa6_0c7fdb3dd04c_After));
+									if (refVar_VisionFuture01 != null)
+										refVar_VisionFuture01.Play(new SequenceEnded(point_e6f426db_3de4_40f3_baa6_0c7fdb3dd04c_After));
 									else
 										Debug.Log("Play Sequence: null sequence");
 								}
 								while (false);
 								do
 								{
-									if (jp != null)
-										jp.Play(null);
+									if (refVar_VisionsSound != null)
+										refVar_VisionsSound.Play(null);
 									else
 										Debug.Log("Play Sequence: null sequence");
 								}

@@ -7,7 +7,7 @@ namespace Melnoro.Script.Generated
     /// object and script step here is read and written by code outside this class. Reference fields
     /// stay null until something assigns them. Bool fields start as false.
     /// </summary>
-    public class Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f : Context
+    public partial class Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f : Context
     {
         /// <summary>
         /// Shared variables live here, separately from the scene's own localVar flags. This field
@@ -128,12 +128,11 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Exit_AfterTalkingToDavies_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_GoTo_CrimeSceneHangmanExt;
         /// <summary>
-        /// The numbered Sequence fields from Sequence01 onward have no descriptive names. Only
-        /// their assignments and uses elsewhere tell them apart, so the numbers alone say nothing
-        /// about play order.
+        /// The refVar fields hold a second reference to a sequence or object that Reset looks up
+        /// again by the same name as a sceneVar field.
         /// </summary>
-        public Melnoro.Sequence.ISequence sceneVar_Sequence01;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence02;
+        public Melnoro.Sequence.ISequence refVar_Exit_AfterTalkingToDavies;
+        public Melnoro.Sequence.ISequence refVar_GoTo_CrimeSceneHangmanExt_1;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_DaviesBranchB_Conversation;
         /// <summary>
         /// Vision01 to Vision03 are three distinct sequence references. Nothing here links them to
@@ -144,12 +143,12 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_Vision03;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_SecondTime_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_Cognition_ThirdTime_Conversation;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence03;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence04;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence05;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence06;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence07;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence08;
+        public Melnoro.Sequence.ISequence refVar_Victim_Cognition_Vision01_1;
+        public Melnoro.Sequence.ISequence refVar_Victim_Cognition_Vision02_1;
+        public Melnoro.Sequence.ISequence refVar_Victim_Cognition_Vision03_1;
+        public Melnoro.Sequence.ISequence refVar_Victim_Cognition_Vision01_2;
+        public Melnoro.Sequence.ISequence refVar_Victim_Cognition_Vision02_2;
+        public Melnoro.Sequence.ISequence refVar_Victim_Cognition_Vision03_2;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Act3_Setup;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_FirstTimeInside_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Table_Look_Conversation;
@@ -236,43 +235,39 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VictimHead_ZoomIN;
         public GameObject sceneVar_VictimInteraction;
         public GameObject sceneVar_ToolsBoxInteraction;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence09;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence10;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence11;
+        public Melnoro.Sequence.ISequence refVar_PlasticWrapper_Look;
+        public Melnoro.Sequence.ISequence refVar_PlasticBagTake;
+        public Melnoro.Sequence.ISequence refVar_Toolbox_ZoomIn;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VictimHead_ZoomOUT;
         public GameObject sceneVar_BloodMarkingsFloor;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_RightChoices;
         public GameObject sceneVar_TableInteraction;
-        /// <summary>
-        /// GameObject01 to GameObject18 carry only numbers, and they are declared in three separate
-        /// runs (01–10, 11–13, 14–18). This is the same unnamed pattern as the numbered sequences.
-        /// </summary>
-        public GameObject sceneVar_GameObject01;
-        public GameObject sceneVar_GameObject02;
-        public GameObject sceneVar_GameObject03;
-        public GameObject sceneVar_GameObject04;
-        public GameObject sceneVar_GameObject05;
-        public GameObject sceneVar_GameObject06;
-        public GameObject sceneVar_GameObject07;
-        public GameObject sceneVar_GameObject08;
-        public GameObject sceneVar_GameObject09;
-        public GameObject sceneVar_GameObject10;
+        public GameObject refVar_NooseInteraction_1;
+        public GameObject refVar_PipesInteraction1;
+        public GameObject refVar_PipesInteraction2;
+        public GameObject refVar_PipesInteraction3;
+        public GameObject refVar_SprayCanZoomInteraction;
+        public GameObject refVar_BarrelInteraction;
+        public GameObject refVar_WallBloodInteraction_1;
+        public GameObject refVar_CleaningToolsInteraction;
+        public GameObject refVar_ShelfInteraction;
+        public GameObject refVar_GraffitiInteraction;
         public GameObject sceneVar_ExitCloseupButtonCans;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Spraycan_ZoomOUT;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence12;
+        public Melnoro.Sequence.ISequence refVar_VictimHead_ZoomOUT;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Panel_TakePhoto_2_Conversation;
         public GameObject sceneVar_Dr_Gallagher;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Ladder_Hand_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Ladder_Look_Conversation;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence13;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence14;
+        public Melnoro.Sequence.ISequence refVar_Victim_WallBlood_SecondTime_1;
+        public Melnoro.Sequence.ISequence refVar_Victim_WallBlood_SecondTime_2;
         public GameObject sceneVar_LadderInteraction;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence15;
+        public Melnoro.Sequence.ISequence refVar_Graffiti_Hand_Act2_1;
         public GameObject sceneVar_GoToExterior;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence16;
-        public GameObject sceneVar_GameObject11;
-        public GameObject sceneVar_GameObject12;
-        public GameObject sceneVar_GameObject13;
+        public Melnoro.Sequence.ISequence refVar_GoTo_CrimeSceneHangmanExt_2;
+        public GameObject refVar_NooseInteraction_2;
+        public GameObject refVar_TableInteraction;
+        public GameObject refVar_WallBloodInteraction_2;
         public GameObject sceneVar_ExitCloseupButtonVictim;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Act3Setup_Part2;
         /// <summary>
@@ -282,18 +277,18 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public GameObject sceneVar_WallBloodInteractionPostCog;
         public GameObject sceneVar_VictimBodyInteractionPostCog;
-        public GameObject sceneVar_GameObject14;
-        public GameObject sceneVar_GameObject15;
+        public GameObject refVar_VictimBodyInteractionPostCog;
+        public GameObject refVar_WallBloodInteractionPostCog;
         public GameObject sceneVar_GraffitiInteractionPostCog;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_WallBlood_DestroyParticle;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Table_DestroyParticle;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Victim_DestroyPostCogParticle;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence17;
-        public GameObject sceneVar_GameObject16;
-        public GameObject sceneVar_GameObject17;
+        public Melnoro.Sequence.ISequence refVar_Graffiti_Hand_Act2_2;
+        public GameObject refVar_GraffitiInteractionPostCog_1;
+        public GameObject refVar_GraffitiInteractionPostCog_2;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VisionFuture02;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VisionFuture01;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence18;
+        public Melnoro.Sequence.ISequence refVar_VisionFuture02;
         /// <summary>
         /// The spelling "Grafitti" here differs from "Graffiti" used elsewhere, so a search on one
         /// spelling will not find the other.
@@ -315,8 +310,8 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_6_FindWallPanel;
         public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_ExitToMap;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence19;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence20;
+        public Melnoro.Sequence.ISequence refVar_Act3_Setup;
+        public Melnoro.Sequence.ISequence refVar_Act3Setup_Part2;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Davies_Talk_AnswerFingerprintsAllOver_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_DaviesOfficer_TalkIdle;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_EricaJohnWalkInFirstTime;
@@ -335,15 +330,33 @@ namespace Melnoro.Script.Generated
         public bool localVar_CrimeSceneHangman_Interior_CoggedTable;
         public bool localVar_CrimeSceneHangman_Interior_CoggedVictim;
         public bool localVar_CrimeSceneHangman_Interior_CoggedWall;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence21;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence22;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence23;
+        public Melnoro.Sequence.ISequence refVar_WallBlood_DestroyParticle;
+        public Melnoro.Sequence.ISequence refVar_Victim_DestroyPostCogParticle;
+        public Melnoro.Sequence.ISequence refVar_Table_DestroyParticle;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_CognitionSound2;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_EricaPainfulFlashResetCamera;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_CameraHangmanReset;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence24;
+        public Melnoro.Sequence.ISequence refVar_CameraHangmanReset;
         public GameObject sceneVar_TableInteractionPostCog;
-        public GameObject sceneVar_GameObject18;
+        /// <summary>
+        /// The shelf, table and texture objects that carry the projection and post-cognition
+        /// listeners and the book hover.
+        /// </summary>
+        public GameObject book_jacket_front_TexInteraction;
+        public GameObject InstructionsBookClosed_tex;
+        public GameObject Shelf_tex3;
+        public GameObject Shelf_tex;
+        public GameObject Book_back;
+        public GameObject Book_cards;
+        public GameObject Book_cover;
+        public GameObject Pages_tex;
+        public GameObject InstructionsBookOpened_tex;
+        public GameObject SmallBook_tex;
+        public GameObject Table_tex;
+        public GameObject GraffitiPostCog_tex;
+        public GameObject VictimMouth_tex;
+        public GameObject CleaningTools_tex;
+        public GameObject refVar_TableInteractionPostCog;
         public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_FreddyMountToNoose;
         public GameObject sceneVar_Gareth;
@@ -362,8 +375,8 @@ namespace Melnoro.Script.Generated
         public bool localVar_CrimeScenehangman_Interior_TerenceTalkedAntique;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AfterTalkingToDavies_PreCutscene;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_PlayVisionVideo;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence25;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence26;
+        public Melnoro.Sequence.ISequence refVar_AfterTalkingToDavies_PreCutscene;
+        public Melnoro.Sequence.ISequence refVar_PlayVisionVideo;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_ReturnFromDaviesOffice;
         public Melnoro.Sequence.ISequence sceneVar_Global_LeaveBusyMode;
         public Melnoro.Sequence.ISequence sceneVar_Inventory_ZoomIntoSarahPhoto;
@@ -375,15 +388,15 @@ namespace Melnoro.Script.Generated
         public bool localVar_CrimeScenrHangman_Interior_WallWithPanelOpened;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Wall_Opened;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Panel_Photo_Delete;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence27;
+        public Melnoro.Sequence.ISequence refVar_AreaCognition_RightChoices;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_VisionsSound;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_ClickyBody;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_WallClicky;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_HideNiche;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_AreaCognition_WrongChoices_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_John_WallExamineStart;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence28;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence29;
+        public Melnoro.Sequence.ISequence refVar_Global_FadeIn_1;
+        public Melnoro.Sequence.ISequence refVar_Global_FadeIn_2;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_1_UseCognitionOnScene;
         /// <summary>
         /// This flag uses only the localVar_ prefix with no scene name, unlike the other scene
@@ -392,10 +405,10 @@ namespace Melnoro.Script.Generated
         public bool localVar_JohnScanning;
         public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_HideShelf;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence30;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence31;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence32;
-        public Melnoro.Sequence.ISequence sceneVar_Sequence33;
+        public Melnoro.Sequence.ISequence refVar_John_WallExamineStart_1;
+        public Melnoro.Sequence.ISequence refVar_John_WallExamineStart_2;
+        public Melnoro.Sequence.ISequence refVar_VisionFuture01;
+        public Melnoro.Sequence.ISequence refVar_VisionsSound;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_HideWallInteraction;
         public Melnoro.Sequence.ISequence sceneVar_CrimeSceneHangman_Interior_Act2HideExits;
         /// <summary>

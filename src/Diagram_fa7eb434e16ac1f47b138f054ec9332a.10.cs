@@ -47,7 +47,7 @@ namespace Melnoro.Script.Generated
         public void point_6d491aec_9590_4b91_95bd_6252717d4e8a_In([In] System.Object sender, [In] System.EventArgs args)
         {
             // Marked with repetition limiting, unlike most other answer lines here.
-            flow_6d491aec_9590_4b91_95bd_6252717d4e8a_.In("He met them through public transportation.", IS_SPEECH: true, LIMIT_REPETITION: true);
+            flow_6d491aec_9590_4b91_95bd_6252717d4e8a_.In("He met them through public transportation.", true, true);
         }
 
 
@@ -222,7 +222,7 @@ namespace Melnoro.Script.Generated
         {
             // Repetition limiting is off, so this question can be offered again after it was
             // asked.
-            flow_4d62dd98_4110_4152_bdee_9210c81b5c0e_.In("Why did the killer change his pattern and kill a man?", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_4d62dd98_4110_4152_bdee_9210c81b5c0e_.In("Why did the killer change his pattern and kill a man?", true, false);
         }
 
 
@@ -249,13 +249,13 @@ namespace Melnoro.Script.Generated
 
         public void point_a76c49c3_b613_4b8f_9a97_f3eb7b1c3ad8_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_a76c49c3_b613_4b8f_9a97_f3eb7b1c3ad8_.In("Sully, Antony Longmore was a killer!", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_a76c49c3_b613_4b8f_9a97_f3eb7b1c3ad8_.In("Sully, Antony Longmore was a killer!", true, false);
         }
 
 
         public void point_25a28df0_e6ca_4564_8fc5_2c11721393ef_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_25a28df0_e6ca_4564_8fc5_2c11721393ef_.In("Sully, it's Robert!", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_25a28df0_e6ca_4564_8fc5_2c11721393ef_.In("Sully, it's Robert!", true, false);
         }
 
 
@@ -263,14 +263,14 @@ namespace Melnoro.Script.Generated
         {
             // One of several identical stalling lines, each tied to its own flow. All have
             // repetition limiting on.
-            flow_0ac46910_4105_40c0_9df4_f229e787c808_.In("Give me a second.", IS_SPEECH: true, LIMIT_REPETITION: true);
+            flow_0ac46910_4105_40c0_9df4_f229e787c808_.In("Give me a second.", true, true);
         }
 
 
         public void point_b5d6f7af_a897_41bd_b5b0_3d0eff08e46d_In([In] System.Object sender, [In] System.EventArgs args)
         {
             // The trailing space is part of the spoken line as passed to the flow.
-            flow_b5d6f7af_a897_41bd_b5b0_3d0eff08e46d_.In("He was a lonely man. ", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_b5d6f7af_a897_41bd_b5b0_3d0eff08e46d_.In("He was a lonely man. ", true, false);
         }
 
 
@@ -299,7 +299,7 @@ namespace Melnoro.Script.Generated
         public void point_dca155b5_5558_4db0_bd30_6aaacbd7278c_In([In] System.Object sender, [In] System.EventArgs args)
         {
             // Trailing space kept as given. The text is passed unchanged.
-            flow_dca155b5_5558_4db0_bd30_6aaacbd7278c_.In("He kills in groups of two. ", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_dca155b5_5558_4db0_bd30_6aaacbd7278c_.In("He kills in groups of two. ", true, false);
         }
 
 
@@ -373,7 +373,7 @@ namespace Melnoro.Script.Generated
 
         public void point_e62424c9_d32d_46eb_8d42_a530eaf15699_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_e62424c9_d32d_46eb_8d42_a530eaf15699_.In("Because of Emelie Karlsson.", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_e62424c9_d32d_46eb_8d42_a530eaf15699_.In("Because of Emelie Karlsson.", true, false);
         }
 
 
@@ -436,19 +436,19 @@ namespace Melnoro.Script.Generated
 
         public void point_d66bd52f_85a0_4faa_b8a4_848dd23feee6_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_d66bd52f_85a0_4faa_b8a4_848dd23feee6_.In("He was a photographer.", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_d66bd52f_85a0_4faa_b8a4_848dd23feee6_.In("He was a photographer.", true, false);
         }
 
 
         public void point_f9e3b0a0_4daa_41ee_baf8_49c1a5d8c8f6_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_f9e3b0a0_4daa_41ee_baf8_49c1a5d8c8f6_.In("He cleaned their lawns. ", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_f9e3b0a0_4daa_41ee_baf8_49c1a5d8c8f6_.In("He cleaned their lawns. ", true, false);
         }
 
 
         public void point_014dd741_0fd3_4e47_aa15_75905c210b49_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_014dd741_0fd3_4e47_aa15_75905c210b49_.In("Give me a second.", IS_SPEECH: true, LIMIT_REPETITION: true);
+            flow_014dd741_0fd3_4e47_aa15_75905c210b49_.In("Give me a second.", true, true);
         }
 
 
@@ -530,13 +530,13 @@ namespace Melnoro.Script.Generated
 
         public void point_d881eecc_516f_4b07_9026_69f63aad84ee_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_d881eecc_516f_4b07_9026_69f63aad84ee_.In("Those women from the safe are his victims. ", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_d881eecc_516f_4b07_9026_69f63aad84ee_.In("Those women from the safe are his victims. ", true, false);
         }
 
 
         public void point_4f67601c_8109_452d_b2e8_283dbdd9a09d_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_4f67601c_8109_452d_b2e8_283dbdd9a09d_.In("Give me a second.", IS_SPEECH: true, LIMIT_REPETITION: true);
+            flow_4f67601c_8109_452d_b2e8_283dbdd9a09d_.In("Give me a second.", true, true);
         }
 
 
@@ -565,7 +565,7 @@ namespace Melnoro.Script.Generated
 
         public void point_f1ba5727_5d95_4d10_951a_bd9eb7bbdb0a_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_f1ba5727_5d95_4d10_951a_bd9eb7bbdb0a_.In("He was staying here. ", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_f1ba5727_5d95_4d10_951a_bd9eb7bbdb0a_.In("He was staying here. ", true, false);
         }
 
 
@@ -708,7 +708,7 @@ namespace Melnoro.Script.Generated
         public void point_f139db1a_32d1_4c8d_bccc_7a7eb6a1b5e4_In([In] System.Object sender, [In] System.EventArgs args)
         {
             // Trailing space kept as given in the spoken line.
-            flow_f139db1a_32d1_4c8d_bccc_7a7eb6a1b5e4_.In("He killed three victims in every state. ", IS_SPEECH: true, LIMIT_REPETITION: false);
+            flow_f139db1a_32d1_4c8d_bccc_7a7eb6a1b5e4_.In("He killed three victims in every state. ", true, false);
         }
     }
 }

@@ -2,31 +2,6 @@ namespace Melnoro.Script.Generated
 {
     public partial class Diagram_fa7eb434e16ac1f47b138f054ec9332a : Context
     {
-        public Melnoro.Script.Generated.GlobalVariableContext _GlobalVariables_;
-        public bool localVar_Hangman_Apartment_HasEnteredApartmentBefore;
-        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Documents_Look_BostonGroup_SarahGoodman_Conversation;
-        public bool localVar_Hangman_Apartment_MovedRug;
-        public bool localVar_Hangman_Apartment_SullyLookingAtTools;
-        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_SUllyKneeledDown;
-        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Rug_Moved;
-        public bool localVar_Hangman_Apartment_OpenedSafe;
-        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Table_PutFoldersOnTable;
-        public Melnoro.Sequence.ISequence ud;
-        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_TableInteractive;
-        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_DestroySafe;
-        public bool localVar_Hangman_Apartment_ComputerSitFirstTime;
-        public Melnoro.Sequence.ISequence uk;
-        public Melnoro.Sequence.ISequence un;
-        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_MovePiece;
-        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_MonitorsReser;
-        public Melnoro.Sequence.ISequence vc;
-        public bool localVar_Hangman_Apartment_SafeCloseUp;
-        public Melnoro.Sequence.ISequence vd;
-        public global::PosScriptAw_Build flow_cf86c7e3_b08b_4a68_a227_098e021110ca_;
-        public global::PosScriptAw_Propose flow_2128c5b6_8b19_4258_be82_7c6f30b5fc51_;
-        public global::PosScriptAw_Build flow_65ef5340_1b7f_407a_8ecd_a5ec9d93bec0_;
-        public global::PosScriptAw_Propose flow_cb45b5f6_6847_4917_b835_7b96e0088fc3_;
-
         /// <summary>
         /// Look prompts are only raised while in a close-up. Outside one, the event is dropped with
         /// no log.

@@ -405,8 +405,8 @@ namespace Melnoro.Script.Generated
 					// Each sequence starts here without waiting for the one before it. Only
 					// BackToDeskCamera passes a completion callback, which chains on to the
 					// follow-up sequence.
-					if(sequence_7dd39840e16b54943b61a553fb0f165c != null)
-						sequence_7dd39840e16b54943b61a553fb0f165c.Play(null);
+					if(uf != null)
+						uf.Play(null);
 					else
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -439,8 +439,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_609f8e49_bc0a_475f_ba39_4c77700b5538_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			if(sequence_edd3b31afe100ba40af67fe1b0fbbfcd != null)
-				sequence_edd3b31afe100ba40af67fe1b0fbbfcd.Play(null);
+			if(ue != null)
+				ue.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -472,8 +472,8 @@ namespace Melnoro.Script.Generated
 
 			if((bool)localVar_Hangman_Apartment_SullyLookingAtTools)
 			{
-				if(sequence_3c0df0d60ebf790428af848824700f03 != null)
-					sequence_3c0df0d60ebf790428af848824700f03.Play(null);
+				if(sceneVar_Hangman_Apartment_ExtraSullyUnclickable != null)
+					sceneVar_Hangman_Apartment_ExtraSullyUnclickable.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -561,8 +561,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_2afdf0fb_7f1d_48ca_a141_5993246a6727_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			if(sequence_5e59a1ef64cbaeb40aa3ab5ff58d4cd0 != null)
-				sequence_5e59a1ef64cbaeb40aa3ab5ff58d4cd0.Play(point_20bf5d83_c2e2_4cc0_84cb_e7abaac4d04c_After);
+			if(ug != null)
+				ug.Play(point_20bf5d83_c2e2_4cc0_84cb_e7abaac4d04c_After);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -593,8 +593,8 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if(sequence_daaca31b285b3be4fa69f16fe9abc1e0 != null)
-					sequence_daaca31b285b3be4fa69f16fe9abc1e0.Play(null);
+				if(uc != null)
+					uc.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -602,8 +602,8 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_35ad1394_c95b_4056_88f1_cb43f14d77e0_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			if(sequence_338e1c75fc09d7c43917360341831416 != null)
-				sequence_338e1c75fc09d7c43917360341831416.Play(null);
+			if(uj != null)
+				uj.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -660,8 +660,8 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if(sequence_daaca31b285b3be4fa69f16fe9abc1e0 != null)
-					sequence_daaca31b285b3be4fa69f16fe9abc1e0.Play(null);
+				if(uc != null)
+					uc.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -669,8 +669,8 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_7807303c_61e8_428a_a852_8310f0079206_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			if(sequence_3de465394cc753f4e8714cafa0d0036e != null)
-				sequence_3de465394cc753f4e8714cafa0d0036e.Play(null);
+			if(va != null)
+				va.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
