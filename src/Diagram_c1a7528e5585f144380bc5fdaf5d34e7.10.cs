@@ -134,9 +134,9 @@ namespace Melnoro.Script.Generated
                 
                 // On the first goodbye this plays straight after the conversation, without waiting
                 // for it to end.
-                if(nt  != null)
+                if(sceneVar_Sequence27  != null)
                 {
-                    nt.Play(null);
+                    sceneVar_Sequence27.Play(null);
                 }
                 else {Debug.Log("Play Sequence: null sequence");}
             }
@@ -162,19 +162,19 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.InCloseup = true;
             localVar_FBIStation_MainStation_AtJohnDesk = true;
             
-            if(mt  != null)
+            if(sceneVar_Sequence01  != null)
             {
                 // The follow-up sequence only plays after this one completes.
-                mt.Play(point_bd06c561_4434_4fa7_af38_8064ba5c93ad_After);
+                sceneVar_Sequence01.Play(point_bd06c561_4434_4fa7_af38_8064ba5c93ad_After);
             }
             else {Debug.Log("Play Sequence: null sequence");}
         }
 
         public void point_bd06c561_4434_4fa7_af38_8064ba5c93ad_After([In] object sender, [In] EventArgs args)
         {
-            if(no  != null)
+            if(sceneVar_Sequence22  != null)
             {
-                no.Play(null);
+                sceneVar_Sequence22.Play(null);
             }
             else {Debug.Log("Play Sequence: null sequence");}
         }
@@ -209,9 +209,9 @@ namespace Melnoro.Script.Generated
         
         public void point_e70278b8_dff2_4b66_b20c_6fe5ed0c0889_In([In] object sender, [In] EventArgs args)
         {
-            if(mu  != null)
+            if(sceneVar_Sequence02  != null)
             {
-                mu.Play(null);
+                sceneVar_Sequence02.Play(null);
             }
             else {Debug.Log("Play Sequence: null sequence");}
         }
@@ -511,9 +511,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_42b119f5_5672_4d7e_917a_afa898d75060_In([In] object sender, [In] EventArgs args)
         {
-            if(mv  != null)
+            if(sceneVar_Sequence03  != null)
             {
-                mv.Play(point_42b119f5_5672_4d7e_917a_afa898d75060_After);
+                sceneVar_Sequence03.Play(point_42b119f5_5672_4d7e_917a_afa898d75060_After);
             }
             else {Debug.Log("Play Sequence: null sequence");}
         }

@@ -15,8 +15,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_94c3c31a_950a_47e6_8fb5_4f23aa461fad_After([In]object sender, [In]EventArgs args)
 		{
-			if (nd != null)
-				(nd).Play(null);
+			if (sceneVar_Sequence11 != null)
+				(sceneVar_Sequence11).Play(null);
 			else
 				Debug.Log("Play Sequence: null sequence");
 			if (sceneVar_HintBook_RemovePage_FBI_Mainstation_12_AttachPhoneToComputer != null)
@@ -149,8 +149,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_In([In]object sender, [In]EventArgs args)
 		{
-			if (nc != null)
-				(nc).Play(new SequenceEnded(point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_After));
+			if (sceneVar_Sequence10 != null)
+				(sceneVar_Sequence10).Play(new SequenceEnded(point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_After));
 			else
 				Debug.Log("Play Sequence: null sequence");
 			localVar_FBIStation_MainStation_EricaDesk_GadgetPluggedIn = true;
@@ -161,8 +161,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_After([In]object sender, [In]EventArgs args)
 		{
-			if (ne != null)
-				(ne).Play(null);
+			if (sceneVar_Sequence12 != null)
+				(sceneVar_Sequence12).Play(null);
 			else
 				Debug.Log("Play Sequence: null sequence");
 		}
@@ -234,8 +234,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_ff87181d_ad0d_4975_83da_b485f8b66758_After([In]object sender, [In]EventArgs args)
 		{
-			if (nk != null)
-				(nk).Play(null);
+			if (sceneVar_Sequence18 != null)
+				(sceneVar_Sequence18).Play(null);
 			else
 				Debug.Log("Play Sequence: null sequence");
 		}

@@ -326,9 +326,9 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		var __diagram__ = this;
 		if(localVar_FBIStation_MainStation_GwenBusy)
 		{
-			if(gwenBusyAtComputerSequence != null)
+			if(sceneVar_Sequence43 != null)
 			{
-				((ISequence)gwenBusyAtComputerSequence).Play((SequenceEnded)null);
+				((ISequence)sceneVar_Sequence43).Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -381,9 +381,9 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		var __diagram__ = this;
 		if(localVar_FBIStation_MainStation_GwenBusy)
 		{
-			if(gwenBusyAtComputerSequence != null)
+			if(sceneVar_Sequence43 != null)
 			{
-				((ISequence)gwenBusyAtComputerSequence).Play((SequenceEnded)null);
+				((ISequence)sceneVar_Sequence43).Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -407,9 +407,9 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 
 	public void point_81748ece_6156_49b5_adc7_00c6d027b333_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		if(goodmanEvidenceIntroSequence != null)
+		if(sceneVar_Sequence05 != null)
 		{
-			((ISequence)goodmanEvidenceIntroSequence).Play((SequenceEnded)point_81748ece_6156_49b5_adc7_00c6d027b333_After);
+			((ISequence)sceneVar_Sequence05).Play((SequenceEnded)point_81748ece_6156_49b5_adc7_00c6d027b333_After);
 		}
 		else
 		{
@@ -522,9 +522,9 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		// Marks her as busy before the fetch sequence starts. Talk and Look then take their busy
 		// branches until the fetch's end callback clears the flag.
 		localVar_FBIStation_MainStation_GwenBusy = true;
-		if(gwenFetchEvidenceSequence != null)
+		if(sceneVar_Sequence44 != null)
 		{
-			((ISequence)gwenFetchEvidenceSequence).Play((SequenceEnded)point_01f8256b_23db_4877_9feb_049c10811ef0_After);
+			((ISequence)sceneVar_Sequence44).Play((SequenceEnded)point_01f8256b_23db_4877_9feb_049c10811ef0_After);
 		}
 		else
 		{

@@ -78,9 +78,9 @@ namespace Melnoro.Script.Generated
             {
                 case InventoryItemStatus.Contraband:
                 case InventoryItemStatus.Acquired:
-                    if (nh != null)
+                    if (sceneVar_Sequence15 != null)
                     {
-                        ((ISequence)nh).Play(null);
+                        ((ISequence)sceneVar_Sequence15).Play(null);
                     }
                     else
                     {
@@ -93,9 +93,9 @@ namespace Melnoro.Script.Generated
             {
                 case InventoryItemStatus.Contraband:
                 case InventoryItemStatus.Acquired:
-                    if (nb != null)
+                    if (sceneVar_Sequence09 != null)
                     {
-                        ((ISequence)nb).Play(null);
+                        ((ISequence)sceneVar_Sequence09).Play(null);
                     }
                     else
                     {
@@ -206,9 +206,9 @@ namespace Melnoro.Script.Generated
             // Show the printed form model if the form was printed
             if (_GlobalVariables_.FBIStation_MainStation_FormPrinted)
             {
-                if (nx != null)
+                if (sceneVar_Sequence31 != null)
                 {
-                    ((ISequence)nx).Play(null);
+                    ((ISequence)sceneVar_Sequence31).Play(null);
                 }
                 else
                 {
@@ -245,9 +245,9 @@ namespace Melnoro.Script.Generated
             {
                 case InventoryItemStatus.Contraband:
                 case InventoryItemStatus.Acquired:
-                    if (nz != null)
+                    if (sceneVar_Sequence33 != null)
                     {
-                        ((ISequence)nz).Play(null);
+                        ((ISequence)sceneVar_Sequence33).Play(null);
                     }
                     else
                     {
@@ -255,9 +255,9 @@ namespace Melnoro.Script.Generated
                     }
                     break;
                 case InventoryItemStatus.Inactive:
-                    if (nn != null)
+                    if (sceneVar_Sequence21 != null)
                     {
-                        ((ISequence)nn).Play(null);
+                        ((ISequence)sceneVar_Sequence21).Play(null);
                     }
                     else
                     {

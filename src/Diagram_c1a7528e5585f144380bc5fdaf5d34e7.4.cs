@@ -8,38 +8,8 @@ namespace Melnoro.Script.Generated
     /// Holds the progress flags for one scene as public fields so scene logic can set them
     /// directly; all start false and change only through that logic or through Load.
     /// </summary>
-    public class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
+    public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
     {
-        public bool localVar_FBIStation_MainStation_VendingMachineStuck = false;
-        public bool localVar_FBIStation_MainStation_DonutsGiven = false;
-        public bool localVar_FBIStation_MainStation_SullyCameOver = false;
-        public bool localVar_FBIStation_MainStation_EricaDrawerOpen = false;
-        public bool localVar_FBIStation_MainStation_DaviesOfficeTriedToEnter = false;
-        public bool localVar_FBIStation_MainStation_AskedJohnAboutRobert = false;
-        public bool localVar_FBIStation_MainStation_DufferCalled = false;
-        public bool localVar_FBIStation_MainStation_AskedJohnAboutDavies = false;
-        public bool localVar_FBIStation_MainStation_ReadAntonyLongmoreFileTalkedToJohn = false;
-        public bool localVar_FBIStation_MainStation_ReadAntonyLongmoreFileTalkedToSully = false;
-        public bool localVar_FBIStation_MainStation_RobertInTalkedToJohn = false;
-        public bool localVar_FBIStation_MainStation_UnlockedDaviesDoor = false;
-        public bool localVar_FBIStation_MainStation_AskedAboutLighter = false;
-        public bool localVar_FBIStation_MainStation_GwenAskedGoodmanEvidence = false;
-        public bool localVar_FBIStation_MainStation_GwenAskedAboutEvidence = false;
-        /// <summary>
-        /// The two EricaDesk flags are saved and loaded independently, so any state where both are
-        /// true or both are false can come back from a save.
-        /// </summary>
-        public bool localVar_FBIStation_MainStation_EricaDesk_CellphonePluggedIn = false;
-        public bool localVar_FBIStation_MainStation_EricaDesk_GadgetPluggedIn = false;
-        public bool localVar_FBIStation_MainStation_AtEricaDesk = false;
-        public bool localVar_FBIStation_MainStation_AtJohnDesk = false;
-        public bool localVar_FBIStation_MainStation_GwenBusy = false;
-        /// <summary>
-        /// Unlike the other fields this one carries no scene prefix, and its save key follows the
-        /// same pattern.
-        /// </summary>
-        public bool localVar_TalkedToJohnAboutAmy = false;
-        
         /// <summary>
         /// Writes each progress flag under its string key, always as bool. The order mirrors Load
         /// one to one.

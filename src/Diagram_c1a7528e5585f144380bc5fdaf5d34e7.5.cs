@@ -92,10 +92,10 @@ namespace Melnoro.Script.Generated
 			sceneVar_FBI_MainStation_JohnsDesk_Talk_SecondGreetings_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnsDesk_Talk_SecondGreetings_Conversation");
 			// Looks up the same name as sceneVar_FBI_MainStation_JohnDesk_Zoom. Renaming that
 			// sequence means updating both strings.
-			mt = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Zoom");
+			sceneVar_Sequence01 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Zoom");
 			// Same name as sceneVar_FBI_MainStation_JohnDesk_Look_Conversation, so both lookups
 			// must change together.
-			mu = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Look_Conversation");
+			sceneVar_Sequence02 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Look_Conversation");
 			sceneVar_FBI_MainStation_JohnsDesk_Talk_Grumpy_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnsDesk_Talk_Grumpy_Conversation");
 			localVar_FBIStation_MainStation_DaviesOfficeTriedToEnter = false;
 			sceneVar_FBI_MainStation_JohnsDesk_Talk_Davies_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnsDesk_Talk_Davies_Conversation");
@@ -114,7 +114,7 @@ namespace Melnoro.Script.Generated
 			localVar_FBIStation_MainStation_AskedJohnAboutRobert = false;
 			// Same name as sceneVar_FBI_MainStation_JohnsDesk_Talk_FindRobert_Conversation a few
 			// lines up.
-			mv = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnsDesk_Talk_FindRobert_Conversation");
+			sceneVar_Sequence03 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnsDesk_Talk_FindRobert_Conversation");
 			localVar_FBIStation_MainStation_DufferCalled = false;
 			sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictims_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnsDesk_Talk_OtherHangingVictims_Conversation");
 			sceneVar_FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsAnswerCaseOutOfSuicides_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnsDesk_Talk_OtherHangingVictimsAnswerCaseOutOfSuicides_Conversation");
@@ -164,7 +164,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_BeforeRobert_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Button_Push_Elevator3Floor_BeforeRobert_Conversation");
 			// Repeats the lookup of "FBI_MainStation_GoTo_FBI_InterrogationRoom" already stored in
 			// sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom.
-			mw = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_FBI_InterrogationRoom");
+			sceneVar_Sequence04 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_FBI_InterrogationRoom");
 			localVar_FBIStation_MainStation_RobertInTalkedToJohn = false;
 			sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation");
 			sceneVar_FBI_MainStation_WallofFame_Look_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_WallofFame_Look_Conversation");
@@ -199,7 +199,7 @@ namespace Melnoro.Script.Generated
 			localVar_FBIStation_MainStation_GwenAskedAboutEvidence = false;
 			// Same name as
 			// sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormNotAsked_Conversation.
-			mx = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormNotAsked_Conversation");
+			sceneVar_Sequence05 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormNotAsked_Conversation");
 			sceneVar_Gwen = FindSceneObject("Gwen");
 			sceneVar_FBI_MainStation_ReceptionArea_Gwen_GoodmanEvidencePerpetual = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ReceptionArea_Gwen_GoodmanEvidencePerpetual");
 			sceneVar_FBI_MainStation_ReceptionArea_Gwen_AskAboutEvidence = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ReceptionArea_Gwen_AskAboutEvidence");
@@ -220,12 +220,12 @@ namespace Melnoro.Script.Generated
 			sceneVar_FBI_MainStation_ElevatorButtonsZoomIn = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomIn");
 			// This line and the next repeat the lookup of "FBI_MainStation_ElevatorButtonsZoomIn".
 			// That makes three fields bound from one name.
-			my = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomIn");
-			mz = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomIn");
+			sceneVar_Sequence06 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomIn");
+			sceneVar_Sequence07 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomIn");
 			sceneVar_FBI_MainStation_ElevatorButtonsZoomOut = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomOut");
 			// Same name as sceneVar_FBI_MainStation_ElevatorButtonsZoomOut. The name is looked up
 			// once more further down, so all three strings must change together.
-			na = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomOut");
+			sceneVar_Sequence08 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomOut");
 			sceneVar_BagBrownPaperInteraction = FindSceneObject("BagBrownPaperInteraction");
 			sceneVar_FBI_MainStation_EggSandwich_Take_HaveTalkedToRobert_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EggSandwich_Take_HaveTalkedToRobert_Conversation");
 			sceneVar_FBI_MainStation_EggSandwich_Take_HaventTalkedToRobert_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EggSandwich_Take_HaventTalkedToRobert_Conversation");
@@ -236,33 +236,33 @@ namespace Melnoro.Script.Generated
 			sceneVar_FBI_MainStation_EricaDesk_DraweClose = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EricaDesk_DraweClose");
 			sceneVar_FBI_MainStation_Change_DestroyEvent = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Change_DestroyEvent");
 			// Same name as sceneVar_FBI_MainStation_Change_DestroyEvent.
-			nb = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Change_DestroyEvent");
+			sceneVar_Sequence09 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Change_DestroyEvent");
 			sceneVar_FBI_MainStation_Phone_Use_FindRobertBranchA_AfterTalkingToJohn_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Phone_Use_FindRobertBranchA_AfterTalkingToJohn_Conversation");
 			localVar_FBIStation_MainStation_EricaDesk_CellphonePluggedIn = false;
 			sceneVar_FBI_MainStation_Computer_Look_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Computer_Look_Conversation");
 			sceneVar_FBI_MainStation_Computer_Use_Phone_USBAttached_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Computer_Use_Phone_USBAttached_Conversation");
 			localVar_FBIStation_MainStation_EricaDesk_GadgetPluggedIn = false;
 			// Same name as sceneVar_FBI_MainStation_Computer_Use_Phone_USBAttached_Conversation.
-			nc = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Computer_Use_Phone_USBAttached_Conversation");
+			sceneVar_Sequence10 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Computer_Use_Phone_USBAttached_Conversation");
 			sceneVar_FBI_MainStation_GoTo_FBI_Workstation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_FBI_Workstation");
 			// This line and the next both repeat "FBI_MainStation_GoTo_FBI_Workstation". That
 			// makes three fields bound from one name.
-			nd = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_FBI_Workstation");
-			ne = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_FBI_Workstation");
+			sceneVar_Sequence11 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_FBI_Workstation");
+			sceneVar_Sequence12 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_FBI_Workstation");
 			// Same name as
 			// sceneVar_FBI_MainStation_DaviesDoor_Look_AfterFindingAboutAntiquePiece_Conversation,
 			// which is looked up earlier.
-			nf = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_DaviesDoor_Look_AfterFindingAboutAntiquePiece_Conversation");
+			sceneVar_Sequence13 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_DaviesDoor_Look_AfterFindingAboutAntiquePiece_Conversation");
 			sceneVar_Computer1Interaction = FindSceneObject("Computer1Interaction");
 			sceneVar_Computer2Interaction = FindSceneObject("Computer2Interaction");
 			// Third lookup of "FBI_MainStation_ElevatorButtonsZoomOut".
-			ng = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomOut");
+			sceneVar_Sequence14 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorButtonsZoomOut");
 			sceneVar_FBI_MainStation_Elevator_Leave = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Elevator_Leave");
 			sceneVar_FBI_MainStation_Enter_AfterBringingRobertIn_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Enter_AfterBringingRobertIn_Conversation");
 			sceneVar_FBI_MainStation_AmyLewis_Message = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_AmyLewis_Message");
 			// Same name as sceneVar_FBI_MainStation_EggSandwich_Destroy. It is looked up once more
 			// further down.
-			nh = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EggSandwich_Destroy");
+			sceneVar_Sequence15 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EggSandwich_Destroy");
 			sceneVar_FBI_MainStation_Enter_InComputer = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Enter_InComputer");
 			sceneVar_FBI_MainStation_JohnDesk_JohnTeleportOut = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_JohnTeleportOut");
 			sceneVar_FBI_MainStation_Sully_TeleportOut = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Sully_TeleportOut");
@@ -274,7 +274,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_ExitCloseupButton_MostWanted = FindSceneObject("ExitCloseupButton_MostWanted");
 			// This name has the "FBIStation" prefix and a hyphen, unlike most sequence names here.
 			// It must still match the scene exactly, character for character.
-			ni = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_Exit_WantedList-HallOfFame");
+			sceneVar_Sequence16 = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_Exit_WantedList-HallOfFame");
 			sceneVar_WantedListInteraction = FindSceneObject("WantedListInteraction");
 			sceneVar_FBI_MainStation_WantedList_Look_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_WantedList_Look_Conversation");
 			sceneVar_FBI_Mainstation_WantedList_Hand_Conversation = this.FindSceneBehaviorObject<ISequence>("FBI_Mainstation_WantedList_Hand_Conversation");
@@ -302,9 +302,9 @@ namespace Melnoro.Script.Generated
 			sceneVar_HintBook_AddPage_FBI_Mainstation_12_AttachPhoneToComputer = FindSceneObject("HintBook_AddPage_FBI_Mainstation_12_AttachPhoneToComputer");
 			sceneVar_HintBook_RemovePage_FBI_Mainstation_12_AttachPhoneToComputer = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_FBI_Mainstation_12_AttachPhoneToComputer");
 			// Same name as sceneVar_FBI_MainStation_SullyDesk_Talk_ComeWithMe_Conversation.
-			nj = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_SullyDesk_Talk_ComeWithMe_Conversation");
+			sceneVar_Sequence17 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_SullyDesk_Talk_ComeWithMe_Conversation");
 			// Same name as sceneVar_FBI_MainStation_EricaDesk_DraweClose, spelling included.
-			nk = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EricaDesk_DraweClose");
+			sceneVar_Sequence18 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EricaDesk_DraweClose");
 			// Walking control is looked up many times. "General_Walking_Disable" is bound here and
 			// in three more fields below, and "General_Walking_Enable" in four more. Renaming
 			// either sequence means changing every one of those strings.
@@ -323,97 +323,107 @@ namespace Melnoro.Script.Generated
 			sceneVar_FBIStation_MainStation_ShowJohnExit = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ShowJohnExit");
 			// Repeat of "General_Walking_Disable". See the lookup of
 			// sceneVar_General_Walking_Disable.
-			nl = this.FindSceneBehaviorObject<ISequence>("General_Walking_Disable");
+			sceneVar_Sequence19 = this.FindSceneBehaviorObject<ISequence>("General_Walking_Disable");
 			// Repeat of "General_Walking_Enable". See the lookup of
 			// sceneVar_General_Walking_Enable.
-			nm = this.FindSceneBehaviorObject<ISequence>("General_Walking_Enable");
+			sceneVar_Sequence20 = this.FindSceneBehaviorObject<ISequence>("General_Walking_Enable");
 			sceneVar_Global_FadeIn = this.FindSceneBehaviorObject<ISequence>("Global_FadeIn");
 			// Same name as sceneVar_FBI_MainStation_EggSandwichPlacement.
-			nn = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EggSandwichPlacement");
+			sceneVar_Sequence21 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EggSandwichPlacement");
 			sceneVar_FBIStation_MainStation_Enter_FromDaviesOffice = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_Enter_FromDaviesOffice");
 			sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
 			// Another repeat of "General_Walking_Disable".
-			no = this.FindSceneBehaviorObject<ISequence>("General_Walking_Disable");
+			sceneVar_Sequence22 = this.FindSceneBehaviorObject<ISequence>("General_Walking_Disable");
 			sceneVar_FBIStation_MainStation_VendingMachineUnclicky = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_VendingMachineUnclicky");
 			sceneVar_FBIStation_MainStation_VendingMachineClicky = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_VendingMachineClicky");
 			sceneVar_FBIStation_MainStation_HideEverything = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_HideEverything");
 			// This line and the next repeat "FBIStation_MainStation_HideEverything". That makes
 			// three fields bound from one name.
-			np = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_HideEverything");
-			nq = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_HideEverything");
+			sceneVar_Sequence23 = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_HideEverything");
+			sceneVar_Sequence24 = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_HideEverything");
 			sceneVar_FBIStation_MainStation_ShowEverything = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ShowEverything");
 			sceneVar_FBI_MainStation_Elevator_Call = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Elevator_Call");
 			// Same name as sceneVar_FBI_MainStation_Elevator_Call.
-			nr = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Elevator_Call");
+			sceneVar_Sequence25 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Elevator_Call");
 			sceneVar_FBIStation_MainStation_SetDeskClickies = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_SetDeskClickies");
 			// Another repeat of "General_Walking_Enable".
-			ns = this.FindSceneBehaviorObject<ISequence>("General_Walking_Enable");
+			sceneVar_Sequence26 = this.FindSceneBehaviorObject<ISequence>("General_Walking_Enable");
 			sceneVar_FBIStation_MainStation_StartMusic = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_StartMusic");
 			sceneVar_FBIStation_MainStation_ChangeMusic = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ChangeMusic");
 			// The next three lines all look up "FBIStation_MainStation_ChangeMusic". With
 			// sceneVar_FBIStation_MainStation_ChangeMusic, that makes four fields bound from one
 			// name.
-			nt = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ChangeMusic");
-			nu = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ChangeMusic");
-			nv = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ChangeMusic");
+			sceneVar_Sequence27 = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ChangeMusic");
+			sceneVar_Sequence28 = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ChangeMusic");
+			sceneVar_Sequence29 = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ChangeMusic");
 			// "FBI_MainStation_GoTo_WorldMap" is looked up here, again further down, and once
 			// earlier for sceneVar_FBI_MainStation_GoTo_WorldMap.
-			nw = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_WorldMap");
+			sceneVar_Sequence30 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_WorldMap");
 			sceneVar_FBIStation_MainStation_EricaDeskAutowalk = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_EricaDeskAutowalk");
 			sceneVar_FBIStation_MainStation_EricaToGwenAutowalk = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_EricaToGwenAutowalk");
 			sceneVar_FBIStation_MainStation_ExitDeskClicky = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ExitDeskClicky");
 			sceneVar_FBIStation_MainStation_EricaWalkToSullyDesk = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_EricaWalkToSullyDesk");
 			// Same name as sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm.
-			nx = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm");
+			sceneVar_Sequence31 = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm");
 			sceneVar_FBIStation_InterrogationRoom_Sully_Teleport = this.FindSceneBehaviorObject<ISequence>("FBIStation_InterrogationRoom_Sully_Teleport");
 			sceneVar_FBIStation_MainStation_Night_MusicTurnUp = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_Night_MusicTurnUp");
 			// Same name as sceneVar_HintBook_RemovePage_FBI_Mainstation_11_TakeChange.
-			ny = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_FBI_Mainstation_11_TakeChange");
+			sceneVar_Sequence32 = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_FBI_Mainstation_11_TakeChange");
 			// Third lookup of "FBI_MainStation_EggSandwich_Destroy".
-			nz = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EggSandwich_Destroy");
+			sceneVar_Sequence33 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_EggSandwich_Destroy");
 			// Third lookup of "FBI_MainStation_GoTo_WorldMap".
-			oa = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_WorldMap");
+			sceneVar_Sequence34 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_GoTo_WorldMap");
 			sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert");
 			// Same name as sceneVar_HintBook_RemovePage_AntiqueShop_Interior_1_TakeDonughts.
-			ob = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_AntiqueShop_Interior_1_TakeDonughts");
+			sceneVar_Sequence35 = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_AntiqueShop_Interior_1_TakeDonughts");
 			sceneVar_HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter");
 			// Same name as the sceneVar_ lookup on the line above.
-			oc = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter");
+			sceneVar_Sequence36 = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter");
 			// Another repeat of "General_Walking_Enable".
-			od = this.FindSceneBehaviorObject<ISequence>("General_Walking_Enable");
+			sceneVar_Sequence37 = this.FindSceneBehaviorObject<ISequence>("General_Walking_Enable");
 			// Same name as sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation.
-			oe = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation");
+			sceneVar_Sequence38 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation");
 			// Same name as
 			// sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation. Note
 			// the lowercase "Mainstation" in both strings.
-			of = this.FindSceneBehaviorObject<ISequence>("FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation");
+			sceneVar_Sequence39 = this.FindSceneBehaviorObject<ISequence>("FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation");
 			// Same name as sceneVar_FBI_MainStation_Enter_InComputer.
-			og = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Enter_InComputer");
+			sceneVar_Sequence40 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Enter_InComputer");
 			// Both desk-position flags are cleared together. After Reset, neither AtEricaDesk nor
 			// AtJohnDesk reads as true.
 			localVar_FBIStation_MainStation_AtEricaDesk = false;
 			localVar_FBIStation_MainStation_AtJohnDesk = false;
 			// Another lookup of "FBI_MainStation_JohnDesk_Zoom". This name is now bound to three
 			// fields.
-			oh = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Zoom");
+			sceneVar_Sequence41 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Zoom");
 			// Last repeat of "General_Walking_Disable".
-			oi = this.FindSceneBehaviorObject<ISequence>("General_Walking_Disable");
+			sceneVar_Sequence42 = this.FindSceneBehaviorObject<ISequence>("General_Walking_Disable");
 			// GwenBusy starts false. The General_SetBusy sequence is looked up just below under
 			// its own name, separately from this flag.
 			localVar_FBIStation_MainStation_GwenBusy = false;
 			sceneVar_General_SetBusy = this.FindSceneBehaviorObject<ISequence>("General_SetBusy");
 			// Same name as sceneVar_General_SetBusy.
-			oj = this.FindSceneBehaviorObject<ISequence>("General_SetBusy");
+			sceneVar_Sequence43 = this.FindSceneBehaviorObject<ISequence>("General_SetBusy");
 			sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop");
 			// Same name as sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStart.
-			ok = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStart");
+			sceneVar_Sequence44 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStart");
 			sceneVar_FBI_MainStation_JohnDesk_Donut_Eat_Goodbye = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Donut_Eat_Goodbye");
 			sceneVar_FBI_MainStation_JohnDesk_Donut_Eat = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Donut_Eat");
 			// Same name as sceneVar_FBI_MainStation_JohnDesk_Donut_Eat on the line above.
-			ol = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Donut_Eat");
+			sceneVar_Sequence45 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_JohnDesk_Donut_Eat");
 			// Last repeat of "General_Walking_Enable".
-			om = this.FindSceneBehaviorObject<ISequence>("General_Walking_Enable");
+			sceneVar_Sequence46 = this.FindSceneBehaviorObject<ISequence>("General_Walking_Enable");
 			sceneVar_FBIStation_MainStation_EricaDesk_SullyWalksAway = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_EricaDesk_SullyWalksAway");
+			sceneVar_FBIStation_MainStation_ReceptionArea_Gwen_UseCounterFiles = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ReceptionArea_Gwen_UseCounterFiles");
+			sceneVar_FBIStation_MainStation_ReceptionArea_Gwen_UseCounterFile2 = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ReceptionArea_Gwen_UseCounterFile2");
+			sceneVar_FBI_MainStation_Sully_Talk_FindRobertBranchA_ReadSarahReportConversationAndWalkAway = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Sully_Talk_FindRobertBranchA_ReadSarahReportConversationAndWalkAway");
+			sceneVar_FBI_MainStation_Sully_Talk_BeforeReadingSarahCase_ReadSarahReport2 = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Sully_Talk_BeforeReadingSarahCase_ReadSarahReport2");
+			sceneVar_FBI_MainStation_Sully_WalkToCar = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Sully_WalkToCar");
+			sceneVar_FBI_MainStation_Sully_ComeWithMe_WalkToCar = this.FindSceneBehaviorObject<ISequence>("FBI_MainStation_Sully_ComeWithMe_WalkToCar");
+			sceneVar_FBIStation_MainStation_ExitJohnWalkBackToSullyDesk = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ExitJohnWalkBackToSullyDesk");
+			sceneVar_FBIStation_MainStation_ExitCloseupWalkBackToSullyDesk = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_ExitCloseupWalkBackToSullyDesk");
+			sceneVar_FBIStation_MainStation_EricaResetStart = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_EricaResetStart");
+			sceneVar_FBIStation_MainStation_EricaResetEnd = this.FindSceneBehaviorObject<ISequence>("FBIStation_MainStation_EricaResetEnd");
 			// This flag lacks the FBIStation_MainStation_ prefix the other flags carry, but it is
 			// reset to false the same way.
 			localVar_TalkedToJohnAboutAmy = false;

@@ -503,14 +503,14 @@ namespace Melnoro.Script.Generated
             flow_9166d099_9763_4284_bcd3_6a219e3aa4ad_.Wait(0, 2, 0);
         }
         // { point_ec6b0103-6f2c-48eb-bd27-35d41ba382ab_In }
-        public void point_ec6b0103_6f2c_48eb_bd27_35d41ba382ab_In(in object sender, in EventArgs args)
+        public void point_ec6b0103_6f2c_48eb_bd27_35d41ba382ab_In(object sender, EventArgs args)
         {
             // Each sequence call below follows one pattern: play if present, else log one line and
             // carry on. A missing sequence never throws, but any callback chained to it never
             // fires.
-            if (om != null)
+            if (sceneVar_Sequence46 != null)
             {
-                om.Play((SequenceEnded)null);
+                sceneVar_Sequence46.Play((SequenceEnded)null);
             }
             else UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
@@ -520,7 +520,7 @@ namespace Melnoro.Script.Generated
             flow_5a62b077_866e_4e2c_8126_d8d1f2301ade_.In();
         }
         // { point_df5d4ebe-02ff-4760-9b66-d859010a48c1_In }
-        public void point_df5d4ebe_02ff_4760_9b66_d859010a48c1_In(in object sender, in EventArgs args)
+        public void point_df5d4ebe_02ff_4760_9b66_d859010a48c1_In(object sender, EventArgs args)
         {
             if (sceneVar_FBIStation_MainStation_FadeIn != null)
             {
@@ -529,7 +529,7 @@ namespace Melnoro.Script.Generated
             else UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
         // { point_e01a26fc-547f-4f34-a3d4-db817be4a4c8_In }
-        public void point_e01a26fc_547f_4f34_a3d4_db817be4a4c8_In(in object sender, in EventArgs args)
+        public void point_e01a26fc_547f_4f34_a3d4_db817be4a4c8_In(object sender, EventArgs args)
         {
             if (sceneVar_Global_FadeIn != null)
             {
@@ -545,7 +545,7 @@ namespace Melnoro.Script.Generated
             flow_f68aaa13_7741_48de_8fc3_5f692fc06bb2_.Wait(0, 0, 30);
         }
         // { point_7d6ee137-8cf7-420a-9068-c7bed2d3bbf6_In }
-        public void point_7d6ee137_8cf7_420a_9068_c7bed2d3bbf6_In(in object sender, in EventArgs args)
+        public void point_7d6ee137_8cf7_420a_9068_c7bed2d3bbf6_In(object sender, EventArgs args)
         {
             // Both conditions must hold: donuts given and the item held right now. A status other
             // than In_Inventory, such as having used or lost it, plays nothing.
@@ -556,16 +556,16 @@ namespace Melnoro.Script.Generated
                 var lighterStatus = _GlobalVariables_.Lighter.Status;
                 if (lighterStatus == InventoryItemStatus.In_Inventory)
                 {
-                    if (ol != null)
+                    if (sceneVar_Sequence45 != null)
                     {
-                        ol.Play((SequenceEnded)null);
+                        sceneVar_Sequence45.Play((SequenceEnded)null);
                     }
                     else UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
         }
         // { point_c9cc8cc6-eb9b-4f1f-a9ce-fef84ad5f225_In }
-        public void point_c9cc8cc6_eb9b_4f1f_a9ce_fef84ad5f225_In(in object sender, in EventArgs args)
+        public void point_c9cc8cc6_eb9b_4f1f_a9ce_fef84ad5f225_In(object sender, EventArgs args)
         {
             // Entry dispatcher. Act 3 is checked first, then the computer flag, then the previous
             // scene, so a stale computer flag from an earlier visit wins over the scene the player
@@ -623,9 +623,9 @@ namespace Melnoro.Script.Generated
                         // Cleared here as well as in the other two branches so the flag is false
                         // after any Act 3 entry, whichever way the player arrived.
                         _GlobalVariables_.FBIStation_MainStation_InComputer = false;
-                        if (ns != null)
+                        if (sceneVar_Sequence26 != null)
                         {
-                            ns.Play((SequenceEnded)null);
+                            sceneVar_Sequence26.Play((SequenceEnded)null);
                         }
                         else UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -670,7 +670,7 @@ namespace Melnoro.Script.Generated
             }
         }
         // { point_d7e97eb9_2094_428e_ad17_ae093dd9c1f4_After }
-        public void point_d7e97eb9_2094_428e_ad17_ae093dd9c1f4_After(in object sender, in EventArgs args)
+        public void point_d7e97eb9_2094_428e_ad17_ae093dd9c1f4_After(object sender, EventArgs args)
         {
             var diagram = this;
             // The two checks are independent and both may fire on one entry. The name check runs
@@ -708,7 +708,7 @@ namespace Melnoro.Script.Generated
             }
         }
         // { point_4b89cbaf_8463_466b_995c_46e7b25e053e_After }
-        public void point_4b89cbaf_8463_466b_995c_46e7b25e053e_After(in object sender, in EventArgs args)
+        public void point_4b89cbaf_8463_466b_995c_46e7b25e053e_After(object sender, EventArgs args)
         {
             if (sceneVar_FBI_MainStation_Act2Intro_Part_1B != null)
             {
@@ -729,7 +729,7 @@ namespace Melnoro.Script.Generated
             flow_25983d09_4b08_4676_a4c3_7eb418330367_.In(_GlobalVariables_.Gun);
         }
         // { point_869dbfbd_4598_444b_b21a_34fbc75c337a_In }
-        public void point_869dbfbd_4598_444b_b21a_34fbc75c337a_In(in object sender, in EventArgs args)
+        public void point_869dbfbd_4598_444b_b21a_34fbc75c337a_In(object sender, EventArgs args)
         {
             var diagram = this;
             // The wait starts only while the player is at this desk; otherwise this handler does
@@ -750,22 +750,22 @@ namespace Melnoro.Script.Generated
             flow_cdb9c122_c3fe_4211_9153_ad253e4bdbec_.In();
         }
         // { point_b9f086dd_99c8_4723_91fd_c4e24c5dd5f3_In }
-        public void point_b9f086dd_99c8_4723_91fd_c4e24c5dd5f3_In(in object sender, in EventArgs args)
+        public void point_b9f086dd_99c8_4723_91fd_c4e24c5dd5f3_In(object sender, EventArgs args)
         {
-            if (oh != null)
+            if (sceneVar_Sequence41 != null)
             {
                 // The After handler is passed as the end callback, so the second sequence starts
                 // only once this one ends. A null first sequence means neither plays.
-                oh.Play((SequenceEnded)point_b9f086dd_99c8_4723_91fd_c4e24c5dd5f3_After);
+                sceneVar_Sequence41.Play((SequenceEnded)point_b9f086dd_99c8_4723_91fd_c4e24c5dd5f3_After);
             }
             else UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
         // { point_b9f086dd_99c8_4723_91fd_c4e24c5dd5f3_After }
-        public void point_b9f086dd_99c8_4723_91fd_c4e24c5dd5f3_After(in object sender, in EventArgs args)
+        public void point_b9f086dd_99c8_4723_91fd_c4e24c5dd5f3_After(object sender, EventArgs args)
         {
-            if (oi != null)
+            if (sceneVar_Sequence42 != null)
             {
-                oi.Play((SequenceEnded)null);
+                sceneVar_Sequence42.Play((SequenceEnded)null);
             }
             else UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
@@ -791,9 +791,9 @@ namespace Melnoro.Script.Generated
                 // for it to end, so other scenes may see it as true while the message is still
                 // playing.
                 _GlobalVariables_.FBIStation_MainStation_ReceivedMessageAmyLewis = true;
-                if (od != null)
+                if (sceneVar_Sequence37 != null)
                 {
-                    od.Play((SequenceEnded)null);
+                    sceneVar_Sequence37.Play((SequenceEnded)null);
                 }
                 else UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
@@ -804,7 +804,7 @@ namespace Melnoro.Script.Generated
             flow_7b97e182_5ec7_459e_a59f_a7d18bc2b33f_.In(_GlobalVariables_.Cellphone);
         }
         // { point_49a7b32b-f204-4779-aa4d-35ff5e164576_In }
-        public void point_49a7b32b_f204_4779_aa4d_35ff5e164576_In(in object sender, in EventArgs args)
+        public void point_49a7b32b_f204_4779_aa4d_35ff5e164576_In(object sender, EventArgs args)
         {
             var diagram = this;
             // Runs in a fixed order: this flow's In(false), then the "Look" node, then either

@@ -105,9 +105,9 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			if ((object)this.ny != null)
+			if ((object)this.sceneVar_Sequence32 != null)
 			{
-				((Melnoro.Sequence.ISequence)this.ny).Play(null);
+				((Melnoro.Sequence.ISequence)this.sceneVar_Sequence32).Play(null);
 			}
 			else
 			{
@@ -265,17 +265,17 @@ namespace Melnoro.Script.Generated
 												// The my/mz/np/nq sequences are played as given.
 												// mz's callback disables walking. nq's callback
 												// feeds the d60b1fd7 node with false.
-												if ((object)this.mz != null)
+												if ((object)this.sceneVar_Sequence07 != null)
 												{
-													((Melnoro.Sequence.ISequence)this.mz).Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
+													((Melnoro.Sequence.ISequence)this.sceneVar_Sequence07).Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
 												}
 												else
 												{
 													UnityEngine.Debug.Log("Play Sequence: null sequence");
 												}
-												if ((object)this.nq != null)
+												if ((object)this.sceneVar_Sequence24 != null)
 												{
-													((Melnoro.Sequence.ISequence)this.nq).Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
+													((Melnoro.Sequence.ISequence)this.sceneVar_Sequence24).Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
 												}
 												else
 												{
@@ -324,17 +324,17 @@ namespace Melnoro.Script.Generated
 									{
 										if (this.localVar_FBIStation_MainStation_ReadAntonyLongmoreFileTalkedToSully)
 										{
-											if ((object)this.mz != null)
+											if ((object)this.sceneVar_Sequence07 != null)
 											{
-												((Melnoro.Sequence.ISequence)this.mz).Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
+												((Melnoro.Sequence.ISequence)this.sceneVar_Sequence07).Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
 											}
 											else
 											{
 												UnityEngine.Debug.Log("Play Sequence: null sequence");
 											}
-											if ((object)this.nq != null)
+											if ((object)this.sceneVar_Sequence24 != null)
 											{
-												((Melnoro.Sequence.ISequence)this.nq).Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
+												((Melnoro.Sequence.ISequence)this.sceneVar_Sequence24).Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
 											}
 											else
 											{
@@ -383,17 +383,17 @@ namespace Melnoro.Script.Generated
 							// Antony's name has not been learned yet. my plays with a callback
 							// that disables walking, np plays right after, and the 2f95c84c node
 							// is fed false without waiting for either one.
-							if ((object)this.my != null)
+							if ((object)this.sceneVar_Sequence06 != null)
 							{
-								((Melnoro.Sequence.ISequence)this.my).Play(point_fd0af865_0909_4457_bad1_15db11c022f6_After);
+								((Melnoro.Sequence.ISequence)this.sceneVar_Sequence06).Play(point_fd0af865_0909_4457_bad1_15db11c022f6_After);
 							}
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
-							if ((object)this.np != null)
+							if ((object)this.sceneVar_Sequence23 != null)
 							{
-								((Melnoro.Sequence.ISequence)this.np).Play(null);
+								((Melnoro.Sequence.ISequence)this.sceneVar_Sequence23).Play(null);
 							}
 							else
 							{

@@ -451,13 +451,13 @@ namespace Melnoro.Script.Generated {
 				Debug.Log("Play Sequence: null sequence");
 			}
 			@this.point_6fc104af_8bc0_4fc8_9fde_ce3e47b9c8cb_In(sender, null);
-			if ((oc != null)) {
-				((ISequence)oc).Play(null);
+			if ((sceneVar_Sequence36 != null)) {
+				((ISequence)sceneVar_Sequence36).Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
-			if ((ob != null)) {
-				((ISequence)ob).Play(null);
+			if ((sceneVar_Sequence35 != null)) {
+				((ISequence)sceneVar_Sequence35).Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}

@@ -246,8 +246,8 @@ namespace Melnoro.Script.Generated
 			}
 			// nu is started right after the Antique conversation with no completion callback. The
 			// two run side by side, and only the Antique conversation drives what happens next.
-			if (nu != null) {
-				nu.Play(null);
+			if (sceneVar_Sequence28 != null) {
+				sceneVar_Sequence28.Play(null);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -318,8 +318,8 @@ namespace Melnoro.Script.Generated
 			}
 			// As with the Antique topic, nu starts alongside the Sully conversation with no
 			// callback. Only the Sully conversation continues the chain.
-			if (nu != null) {
-				nu.Play(null);
+			if (sceneVar_Sequence28 != null) {
+				sceneVar_Sequence28.Play(null);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}

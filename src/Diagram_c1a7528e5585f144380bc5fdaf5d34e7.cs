@@ -373,6 +373,16 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_Sequence45;
         public Melnoro.Sequence.ISequence sceneVar_Sequence46;
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_EricaDesk_SullyWalksAway;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_ReceptionArea_Gwen_UseCounterFiles;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_ReceptionArea_Gwen_UseCounterFile2;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Sully_Talk_FindRobertBranchA_ReadSarahReportConversationAndWalkAway;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Sully_Talk_BeforeReadingSarahCase_ReadSarahReport2;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Sully_WalkToCar;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_Sully_ComeWithMe_WalkToCar;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_ExitJohnWalkBackToSullyDesk;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_ExitCloseupWalkBackToSullyDesk;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_EricaResetStart;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_MainStation_EricaResetEnd;
 
         /// <summary>
         /// Scene-local story flags. C# zero-initialises bool fields and none of these has an

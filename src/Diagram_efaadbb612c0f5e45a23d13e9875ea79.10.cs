@@ -54,10 +54,10 @@ namespace Melnoro.Script.Generated
             flow_ee42dc1c_c1ae_43b1_8633_79754c821597_.In(true,1,true);
             // The four calls before the first explosives line target nodes not listed among the
             // type entries here. They still run before any type is pushed.
-            point_23e10671_5fd9_47bd_918b_e8125fc2baa0_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_);
-            point_29c50d06_16a2_427e_a302_13b35b268ad7_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_);
-            point_3bfbc42f_caac_428d_8055_5483ac59e091_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_);
-            point_3ef6acc9_20e6_4046_8949_8ff9a951cb6f_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_);
+            point_23e10671_5fd9_47bd_918b_e8125fc2baa0_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_, null);
+            point_29c50d06_16a2_427e_a302_13b35b268ad7_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_, null);
+            point_3bfbc42f_caac_428d_8055_5483ac59e091_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_, null);
+            point_3ef6acc9_20e6_4046_8949_8ff9a951cb6f_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_, null);
             // From here on, each line passes one felony type with the same true/false pair. Keep
             // new types in this sequence so that each of them is registered.
             point_9d476c6e_fa1d_4069_8ee6_33fe95dbe369_In(flow_ee42dc1c_c1ae_43b1_8633_79754c821597_);

@@ -1036,7 +1036,7 @@ namespace Melnoro.Script.Generated
         /// Chooses the exit dialogue by login identity. Logged in as Erica plays the main station
         /// exit; any other state plays the Davies office exit.
         /// </summary>
-        public void point_26e4ec87_91e6_46a0_8744_f7cb28348ec3_In(in object sender, in EventArgs args)
+        public void point_26e4ec87_91e6_46a0_8744_f7cb28348ec3_In(object sender, EventArgs args)
         {
             if (_GlobalVariables_.FBI_Workstation_LoggedInAsErica)
             {
@@ -1097,7 +1097,7 @@ namespace Melnoro.Script.Generated
         /// morgue reception, both lead to the same status test on AntiquePiece3. Without either
         /// flag, the won't-compose dialogue always plays.
         /// </summary>
-        public void point_a8e765db_7d2e_4f5a_8ae2_b51d4d378662_In(in object sender, in EventArgs args)
+        public void point_a8e765db_7d2e_4f5a_8ae2_b51d4d378662_In(object sender, EventArgs args)
         {
             if (_GlobalVariables_.FBIStation_DaviesOffice_SentDaviesEmail)
             {
@@ -1175,7 +1175,7 @@ namespace Melnoro.Script.Generated
                 }
             }
         }
-        public void point_7a9771eb_6270_4fa9_a5aa_6e48f7eb446d_In(in object sender, in EventArgs args)
+        public void point_7a9771eb_6270_4fa9_a5aa_6e48f7eb446d_In(object sender, EventArgs args)
         {
             // The flow target is named by this string. It must match a flow target that the flow
             // can resolve.

@@ -47,8 +47,8 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public void point_9f1d8fde_14df_48c3_96ed_5703781dcf28_In([In] object sender, [In] EventArgs args) {
             Diagram_c1a7528e5585f144380bc5fdaf5d34e7 self = this;
-            if ((ng != null)) {
-                ng.Play(point_9f1d8fde_14df_48c3_96ed_5703781dcf28_After);
+            if ((sceneVar_Sequence14 != null)) {
+                sceneVar_Sequence14.Play(point_9f1d8fde_14df_48c3_96ed_5703781dcf28_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -122,8 +122,8 @@ namespace Melnoro.Script.Generated {
                     }
                 }
                 else {
-                    if ((na != null)) {
-                        na.Play(point_ee30b9d9_2b30_45c4_92c2_16c24d3640e8_After);
+                    if ((sceneVar_Sequence08 != null)) {
+                        sceneVar_Sequence08.Play(point_ee30b9d9_2b30_45c4_92c2_16c24d3640e8_After);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -151,14 +151,14 @@ namespace Melnoro.Script.Generated {
         /// Runs once na completes and starts nr and mw together with no ordering between them.
         /// </summary>
         public void point_ee30b9d9_2b30_45c4_92c2_16c24d3640e8_After([In] object sender, [In] EventArgs args) {
-            if ((nr != null)) {
-                nr.Play(null);
+            if ((sceneVar_Sequence25 != null)) {
+                sceneVar_Sequence25.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
-            if ((mw != null)) {
-                mw.Play(null);
+            if ((sceneVar_Sequence04 != null)) {
+                sceneVar_Sequence04.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -473,8 +473,8 @@ namespace Melnoro.Script.Generated {
         /// nf plays without waiting, and the lockpick state starts at once.
         /// </summary>
         public void point_efaf1cc4_1775_441e_91bb_1e6c2acc10f7_In([In] object sender, [In] EventArgs args) {
-            if ((nf != null)) {
-                nf.Play(null);
+            if ((sceneVar_Sequence13 != null)) {
+                sceneVar_Sequence13.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -577,8 +577,8 @@ namespace Melnoro.Script.Generated {
         /// Runs only after the zoom completes, so nl starts once the camera has reached the desk.
         /// </summary>
         public void point_0197d039_a449_43b2_97e0_8f9ec448a858_After([In] object sender, [In] EventArgs args) {
-            if ((nl != null)) {
-                nl.Play(null);
+            if ((sceneVar_Sequence19 != null)) {
+                sceneVar_Sequence19.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");

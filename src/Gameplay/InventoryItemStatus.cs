@@ -13,5 +13,6 @@ namespace Melnoro.Gameplay
 		NotObtained, NotOwned, Not_Acquired_Yet, ObtainedAndInInventory, ObtainedMultipleTimes, Owned,
 		OwnedEvenIfNotHalf, Removed, Selected, Stolen, Stored, Unavailable, Unknown, Unlocked,
 		Unobtained, Untouched, Used, Virgin, handled, holding, pocket, simpleExamined,
+		Nil, OpenedNew,
 	}
 }
