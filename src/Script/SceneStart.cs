@@ -19,10 +19,16 @@ namespace Melnoro.Script
 		/// <summary>The saved game being loaded while its scene starts again; null on a fresh entry.</summary>
 		public static SaveFile Loading;
 
+		/// <summary>The file the game's autosave is written to and read from.</summary>
+		public static string AutoSavePath = "autosave.save";
+
 		/// <summary>The class name of the scene's graph, as the scene names it.</summary>
 		public string Diagram;
 
 		public Context Graph;
+
+		/// <summary>Raised at each frame while the scene runs: the graphs' timers count on it.</summary>
+		public event Action Updated;
 
 		/// <summary>Every context that runs now, in the order they are saved and loaded.</summary>
 		public static IEnumerable<Context> Running()
@@ -41,7 +47,7 @@ namespace Melnoro.Script
 			Melnoro.LogicManager.LogicManager.InterfaceManager = new Melnoro.LogicManager.InterfaceManager();
 		}
 
-		/// <summary>Writes the game (its scene and every running context) to the save file.</summary>
+		/// <summary>Writes the game (its scene, every running context, the topics used) to the save file.</summary>
 		public static void SaveGame(string path)
 		{
 			SaveFile file = new SaveFile(path);
@@ -50,15 +56,17 @@ namespace Melnoro.Script
 			{
 				context.Save(file);
 			}
+			Melnoro.LogicManager.LogicManager.InterfaceManager.SaveTopics(file);
 			file.Write();
 		}
 
-		/// <summary>Reads the game back: the story now, the saved scene as it starts again.</summary>
+		/// <summary>Reads the game back: the story and the topics used now, the saved scene as it starts again.</summary>
 		public static void LoadGame(string path)
 		{
 			Loading = new SaveFile(path);
 			Loading.Read();
 			GlobalVariables.Load(Loading);
+			Melnoro.LogicManager.LogicManager.InterfaceManager.LoadTopics(Loading);
 			SceneManager.LoadScene((string)Loading.Load(typeof(string), "Scene", true, Current.Diagram));
 		}
 
@@ -77,6 +85,14 @@ namespace Melnoro.Script
 			}
 			Graph.Init(gameObject);
 			Loading = null;
+		}
+
+		void Update()
+		{
+			if (Updated != null)
+			{
+				Updated();
+			}
 		}
 	}
 }
