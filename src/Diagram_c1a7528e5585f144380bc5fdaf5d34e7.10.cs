@@ -492,10 +492,6 @@ namespace Melnoro.Script.Generated
         }
         
 
-        /// <summary>
-        /// The second log line is written on every call, even when the conversation exists and
-        /// plays.
-        /// </summary>
         public void point_b8ab4f72_c488_4433_ba29_88a61c7a3666_In([In] object sender, [In] EventArgs args)
         {
             if(sceneVar_FBI_MainStation_Computer_Look_Conversation  != null)
@@ -503,7 +499,6 @@ namespace Melnoro.Script.Generated
                 sceneVar_FBI_MainStation_Computer_Look_Conversation.Play(null);
             }
             else {Debug.Log("Play Sequence: null sequence");}
-            Debug.Log("Play Sequence: null sequence");
         }
 
         /// <summary>
