@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro;
 using Melnoro.Gameplay;
 using Melnoro.Sequence;
 using UnityEngine;

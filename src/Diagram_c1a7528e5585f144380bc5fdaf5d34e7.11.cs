@@ -1,4 +1,3 @@
-using Melnoro.Script;
 using Melnoro.Script.Generated;
 using UnityEngine;
 using Melnoro.Sequence;

@@ -1,7 +1,6 @@
 using System;
 using Melnoro.Sequence;
 using UnityEngine;
-using Melnoro.Script;
 
 namespace Melnoro.Script.Generated
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro;
 using Melnoro.Script;
 using Melnoro.Sequence;
 

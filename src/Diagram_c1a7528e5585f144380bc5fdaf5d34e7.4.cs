@@ -1,6 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using UnityObj = UnityEngine.Object;
 
 namespace Melnoro.Script.Generated
 {

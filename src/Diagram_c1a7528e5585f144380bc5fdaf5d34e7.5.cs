@@ -1,4 +1,3 @@
-using UnityEngine;
 using Melnoro;
 using Melnoro.Sequence;
 

@@ -1,9 +1,6 @@
-using Melnoro;
 using Melnoro.Sequence;
 using Melnoro.Gameplay;
-using Melnoro.Script;
 using System;
-using System.Runtime.InteropServices;
 namespace Melnoro.Script.Generated
 {
     public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context

@@ -1,10 +1,7 @@
 namespace Melnoro.Script.Generated {
-	using System;
 	using System.Runtime.InteropServices;
 	using UnityEngine;
-	using Melnoro;
 	using Melnoro.Script;
-	using Melnoro.Script.Generated;
 	using Melnoro.Sequence;
 
 

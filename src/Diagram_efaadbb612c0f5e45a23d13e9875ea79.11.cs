@@ -1,4 +1,3 @@
-using Melnoro;
 using Melnoro.Sequence;
 using System.Runtime.InteropServices;
 

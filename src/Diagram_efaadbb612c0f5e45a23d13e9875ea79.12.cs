@@ -1,7 +1,5 @@
-using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro;
 using Melnoro.Script;
 
 namespace Melnoro.Script.Generated

@@ -1,4 +1,3 @@
-using Melnoro;
 using Melnoro.Script;
 
 using UnityEngine;

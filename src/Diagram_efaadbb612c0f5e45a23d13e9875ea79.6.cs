@@ -2,7 +2,6 @@ namespace Melnoro.Script.Generated
 {
    using System;
    using UnityEngine;
-   using Melnoro.Sequence;
    using Melnoro.Script;
    using Melnoro.Gameplay;
    

@@ -1,8 +1,6 @@
 namespace Melnoro.Script.Generated
 {
-	using System ;
 	using System.Runtime.InteropServices ;
-	using UnityEngine;
 	using Melnoro;
 	using Melnoro.Sequence ;
 	using Melnoro.Gameplay;

@@ -1,7 +1,5 @@
 using System;
-using System.Linq;
 using System.Runtime.InteropServices;
-using Melnoro;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated

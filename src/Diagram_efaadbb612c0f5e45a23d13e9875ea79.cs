@@ -1,5 +1,4 @@
 using UnityEngine;
-using Melnoro;
 using Melnoro.Script;
 
 namespace Melnoro.Script.Generated

@@ -1,10 +1,8 @@
 namespace Melnoro.Script.Generated {
     using System;
     using System.Runtime.InteropServices;
-    using UnityEngine;
     using Melnoro;
     using Melnoro.Script;
-    using Melnoro.Sequence;
     
     
     public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context {
