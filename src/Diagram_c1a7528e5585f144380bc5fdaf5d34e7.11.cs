@@ -144,7 +144,7 @@ namespace Melnoro.Script.Generated
 
 		/// <summary>
 		/// The plugged-in flag is set right after Play is called, not in the end callback. So it
-		/// becomes true even while nc is still playing, and also when nc is null.
+		/// becomes true even while sceneVar_Sequence10 is still playing, and also when sceneVar_Sequence10 is null.
 		/// </summary>
 		public void point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_In([In]object sender, [In]EventArgs args)
 		{
@@ -156,7 +156,7 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// ne plays only when nc ends, so a null nc means ne never plays.
+		/// sceneVar_Sequence12 plays only when sceneVar_Sequence10 ends, so a null sceneVar_Sequence10 means sceneVar_Sequence12 never plays.
 		/// </summary>
 		public void point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_After([In]object sender, [In]EventArgs args)
 		{
@@ -218,7 +218,7 @@ namespace Melnoro.Script.Generated
 
 		/// <summary>
 		/// The destroy sequence starts first, but the change is added and the hint page removed
-		/// right away, without waiting for it to finish. nk plays only after the destroy sequence
+		/// right away, without waiting for it to finish. sceneVar_Sequence18 plays only after the destroy sequence
 		/// ends.
 		/// </summary>
 		public void point_ff87181d_ad0d_4975_83da_b485f8b66758_In([In]object sender, [In]EventArgs args)

@@ -262,8 +262,8 @@ namespace Melnoro.Script.Generated
 										{
 											if (this.localVar_FBIStation_MainStation_ReadAntonyLongmoreFileTalkedToSully)
 											{
-												// The my/mz/np/nq sequences are played as given.
-												// mz's callback disables walking. nq's callback
+												// The sceneVar_Sequence06/sceneVar_Sequence07/sceneVar_Sequence23/sceneVar_Sequence24 sequences are played as given.
+												// sceneVar_Sequence07's callback disables walking. sceneVar_Sequence24's callback
 												// feeds the d60b1fd7 node with false.
 												if ((object)this.sceneVar_Sequence07 != null)
 												{
@@ -380,8 +380,8 @@ namespace Melnoro.Script.Generated
 						}
 						else
 						{
-							// Antony's name has not been learned yet. my plays with a callback
-							// that disables walking, np plays right after, and the 2f95c84c node
+							// Antony's name has not been learned yet. sceneVar_Sequence06 plays with a callback
+							// that disables walking, sceneVar_Sequence23 plays right after, and the 2f95c84c node
 							// is fed false without waiting for either one.
 							if ((object)this.sceneVar_Sequence06 != null)
 							{

@@ -244,7 +244,7 @@ namespace Melnoro.Script.Generated
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			// nu is started right after the Antique conversation with no completion callback. The
+			// sceneVar_Sequence28 is started right after the Antique conversation with no completion callback. The
 			// two run side by side, and only the Antique conversation drives what happens next.
 			if (sceneVar_Sequence28 != null) {
 				sceneVar_Sequence28.Play(null);
@@ -316,7 +316,7 @@ namespace Melnoro.Script.Generated
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			// As with the Antique topic, nu starts alongside the Sully conversation with no
+			// As with the Antique topic, sceneVar_Sequence28 starts alongside the Sully conversation with no
 			// callback. Only the Sully conversation continues the chain.
 			if (sceneVar_Sequence28 != null) {
 				sceneVar_Sequence28.Play(null);
