@@ -244,10 +244,10 @@ namespace Melnoro.Script.Generated
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			// nu is started right after the Antique conversation with no completion callback. The
+			// sceneVar_Sequence28 is started right after the Antique conversation with no completion callback. The
 			// two run side by side, and only the Antique conversation drives what happens next.
-			if (nu != null) {
-				nu.Play(null);
+			if (sceneVar_Sequence28 != null) {
+				sceneVar_Sequence28.Play(null);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -316,10 +316,10 @@ namespace Melnoro.Script.Generated
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			// As with the Antique topic, nu starts alongside the Sully conversation with no
+			// As with the Antique topic, sceneVar_Sequence28 starts alongside the Sully conversation with no
 			// callback. Only the Sully conversation continues the chain.
-			if (nu != null) {
-				nu.Play(null);
+			if (sceneVar_Sequence28 != null) {
+				sceneVar_Sequence28.Play(null);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
