@@ -46,10 +46,18 @@ namespace Melnoro.LogicManager
 			return Pick(wheelActions, action, "action");
 		}
 
-		/// <summary>The player picks an item on the wheel; one that was not offered is refused.</summary>
+		/// <summary>
+		/// The player picks an item on the wheel; one that was not offered is refused with one of
+		/// the game's "can't use" lines (the global graph's Inventory_CantUseItem).
+		/// </summary>
 		public bool PickItem(string item)
 		{
-			return Pick(wheelItems, item, "item");
+			if (Pick(wheelItems, item, "item"))
+			{
+				return true;
+			}
+			CallSubroutine("Inventory_CantUseItem", () => { });
+			return false;
 		}
 
 		bool Pick(Dictionary<string, Action> offers, string name, string kind)

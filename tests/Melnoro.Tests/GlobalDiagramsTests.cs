@@ -28,6 +28,17 @@ namespace Melnoro.Tests
 		}
 
 		[Fact]
+		public void AnItemTheWheelDoesNotOfferGetsACantUseLine()
+		{
+			SceneStart.NewGame();
+			Game.Open("Diagram_b16dec269d150e64f92c68a74910a7f5");
+			Game.Settle();
+			Game.Input("click Postman");
+
+			Assert.Matches("Play Sequence: General_Inventory_[1-4]", Game.Input("use Donut"));
+		}
+
+		[Fact]
 		public void TheGlobalSequencesAreLookedUpAgainInEachScene()
 		{
 			SceneStart.NewGame();
