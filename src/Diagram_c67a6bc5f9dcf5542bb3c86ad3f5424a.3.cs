@@ -8,28 +8,8 @@ namespace Melnoro.Script.Generated
 /// Holds one scene's progress flags as public fields so scene logic can set them directly. Only
 /// fields listed in Save and Load persist across a save and reload.
 /// </summary>
-public class Diagram_c67a6bc5f9dcf5542bb3c86ad3f5424a : Context
+public partial class Diagram_c67a6bc5f9dcf5542bb3c86ad3f5424a : Context
 {
-    /// <summary>
-    /// Every flag defaults to false until it is set or loaded.
-    /// </summary>
-    public bool localVar_Morgue_ExaminationRoom_EnterFirstTime;
-    public bool localVar_Morgue_ExaminationaRoom_TerrenceFirstTimeDown;
-    public bool localVar_Morgue_ExaminationRoom_Phone_Look_BeforeGettingNumber_Conversation;
-    public bool localVar_Morgue_ExaminationRoom_GallagherDistracted;
-    public bool localVar_Morgue_ExaminationaRoom_TerrenceSecondTimeDown;
-    public bool localVar_Morgue_ExaminationRoom_CalledGallagher;
-    public bool localVar_Morgue_ExaminationRoom_CalledGallagherTwice;
-    public bool localVar_Morgue_ExaminationRoom_ProtuberanceLook;
-    public bool localVar_Morgue_ExaminationRoom_Tattoo_Look;
-    public bool localVar_Morgue_ExaminationRoom_TerrenceThirdTimeDown;
-    public bool localVar_Morgue_ExaminationRoom_Antique_Extracted;
-    public bool localVar_Morgue_ExaminationRoom_GallagherDistractedPhone;
-    public bool localVar_Morgue_ExaminationRoom_InAreaCloseup;
-    public bool localVar_Morgue_ExaminationRoom_InDistractedCloseup;
-    public bool localVar_Morgue_ExaminationRoom_ProtuberanceZoom;
-    public bool localVar_Morgue_ExaminationRoom_PhoneZoomIn;
-
     /// <summary>
     /// Writes each flag under a fixed string key. Keys are matched by name, so renaming a key cuts
     /// it off from existing saves. A new field needs a Save call and a Load call that use the same

@@ -393,7 +393,7 @@ namespace Melnoro.Script.Generated {
 
 		public void point_14051506_f6eb_44bb_a634_f4213371c0c0_Wait( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
 			// The arguments are passed exactly as given: time 0, delay 10, speed multiplier 0.
-			flow_14051506_f6eb_44bb_a634_f4213371c0c0_.Wait( time:0.000000f, delay:10.000000f, speedMultiplier:0.000000f );
+			flow_14051506_f6eb_44bb_a634_f4213371c0c0_.Wait( 0.000000f, 10.000000f, 0.000000f );
 		}
 
 
