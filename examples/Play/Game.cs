@@ -23,6 +23,9 @@ namespace Play
 		{
 			["click"] = name => Find(name).SendMessage("OnMouseDown"),
 			["leave"] = name => Find(name).SendMessage("OnMouseExit"),
+			["search"] = name => Find(name).SendMessage("OnSearch"),
+			["pick"] = action => LogicManager.InterfaceManager.PickAction(action),
+			["use"] = item => LogicManager.InterfaceManager.PickItem(item),
 			["wait"] = seconds => { for (float t = 0; t < float.Parse(seconds); t += 0.1f) Engine.Frame(0.1f); },
 			["save"] = _ => LogicManager.InterfaceManager.SaveGame(SavePath),
 			["load"] = _ => SceneStart.LoadGame(SavePath),
@@ -35,6 +38,7 @@ namespace Play
 			["power"] = use => { string[] power = use.Split(new[] { ' ' }, 2); LogicManager.InterfaceManager.UsePower(power[0], Find(power.Length > 1 ? power[1].Trim() : "")); },
 			["finish"] = _ => LogicManager.InterfaceManager.FinishRegression(),
 			["cancel"] = _ => LogicManager.InterfaceManager.CloseCognition(),
+			["topic"] = text => { if (!LogicManager.InterfaceManager.PickTopic(text)) throw new ArgumentException("No topic " + text + " on the menu"); },
 		};
 
 		/// <summary>The scenes the game loads by their own name (the main menu's), and the graph class of each.</summary>
