@@ -80,9 +80,9 @@ namespace Melnoro.Script.Generated
             // field name by hand.
             this.flow_80a97d54_643d_42df_a84c_62a5b1890cff_ = new global::PosScriptTopic_FirstHello(this, "Cemetery_SquareNight", "80a97d54-643d-42df-a84c-62a5b1890cff");
             this.flow_0c4a4c5f_6af8_41ed_87b5_f8343e9d995e_ = new global::PosScriptCognition_SetPostCognition();
-            // The listener is attached to ex rather than to a named scene object. Like the hover
+            // The listener is attached to the object StatueInteraction (a second field). Like the hover
             // nodes, it is tagged with the scene name and left out of the Loaded sequence.
-            this.flow_edd31431_7de5_4206_a5a0_472c8084d6ae_ = ((global::PosScriptCognition_PostCognitionListener) this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, this.ex));
+            this.flow_edd31431_7de5_4206_a5a0_472c8084d6ae_ = ((global::PosScriptCognition_PostCognitionListener) this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, this.sceneVar_StatueInteraction2));
             ((global::PosClickableObject) this.flow_edd31431_7de5_4206_a5a0_472c8084d6ae_).SetDiagramName("Cemetery_SquareNight");
             this.flow_3b1adfc9_b43e_4fa8_a9b2_53daf2a2e14f_ = new global::PosScriptSeq_Wait();
             this.flow_c0856ac5_759b_4adf_8e74_5dc8047a103f_ = new global::PosScriptCognition_SetEffects();
@@ -140,9 +140,9 @@ namespace Melnoro.Script.Generated
             this.flow_344a3dd1_ef3e_4ae7_8802_c93740d3584e_ = new global::PosScriptAw_ProposeUseItem();
             this.flow_f1ac5204_20e2_492d_9e6a_74515cbdb261_ = new global::PosScriptInv_RemoveItem();
             this.flow_edb70a98_00fa_467d_91a2_f3bc308b2bc5_ = new global::PosScriptMainMenu_SetSaveEnabled();
-            // This hover node watches es instead of a named scene object. Otherwise it is set up
+            // This hover node watches the object Plate:Plate_mesh. Otherwise it is set up
             // like the others.
-            this.flow_51b58491_e223_4008_a380_7d59a69c0d30_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.es));
+            this.flow_51b58491_e223_4008_a380_7d59a69c0d30_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Plate_Plate_mesh));
             ((global::PosClickableObject) this.flow_51b58491_e223_4008_a380_7d59a69c0d30_).SetDiagramName("Cemetery_SquareNight");
             this.flow_da18bd70_ad9b_427a_9029_6637c373bbb9_ = new global::PosScriptAw_Build();
             this.flow_c7716d4f_a2cd_4efa_bf06_c6d065ddfc52_ = new global::PosScriptAw_Propose();
@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated
             this.flow_df914650_90e0_456a_83bd_689d2f458b0c_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_ExitToGate));
             ((global::PosClickableObject) this.flow_df914650_90e0_456a_83bd_689d2f458b0c_).SetDiagramName("Cemetery_SquareNight");
             this.flow_693fbbd3_64ba_4ead_8c66_74441cf2f790_ = new global::PosScriptCognition_SetPostCognition();
-            this.flow_76c39645_f915_4e0e_9046_8506bd39dcb3_ = ((global::PosScriptCognition_PostCognitionListener) this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, this.ev));
+            this.flow_76c39645_f915_4e0e_9046_8506bd39dcb3_ = ((global::PosScriptCognition_PostCognitionListener) this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, this.sceneVar_FootprintInteraction2));
             ((global::PosClickableObject) this.flow_76c39645_f915_4e0e_9046_8506bd39dcb3_).SetDiagramName("Cemetery_SquareNight");
             // This load check is subscribed only on False. The two checks at 146 and 160 are
             // subscribed only on True. So each check drives a path for one outcome only, and the

@@ -371,7 +371,7 @@ namespace Melnoro.Script.Generated
     {
       // Like every play call here, a null sequence field is logged and skipped instead of
       // throwing, so the scene keeps running with that beat left out.
-      if (en != null) ((Melnoro.Sequence.ISequence)en).Play(null);
+      if (sceneVar_Look_Other_Mausoleum2 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum2).Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -392,7 +392,7 @@ namespace Melnoro.Script.Generated
 
     public void point_5e395597_d7d9_413c_8abf_ac1ffd66ab40_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (fd != null) ((Melnoro.Sequence.ISequence)fd).Play(null);
+      if (sceneVar_FlashLight_Mount_to_John2 != null) ((Melnoro.Sequence.ISequence)sceneVar_FlashLight_Mount_to_John2).Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -434,7 +434,7 @@ namespace Melnoro.Script.Generated
 
     public void point_a55dc3fb_dbe3_4c7d_889f_e582ad4b5590_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (eo != null) ((Melnoro.Sequence.ISequence)eo).Play(null);
+      if (sceneVar_Look_Other_Mausoleum3 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum3).Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -523,7 +523,7 @@ namespace Melnoro.Script.Generated
 
     public void point_844703ed_f781_44a1_bade_3425d68da9aa_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (ep != null) ((Melnoro.Sequence.ISequence)ep).Play(null);
+      if (sceneVar_Look_Other_Mausoleum4 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum4).Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -578,7 +578,7 @@ namespace Melnoro.Script.Generated
 
     public void point_8b3a4791_d0f4_4b46_803d_a5243f1e5d2b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (eq != null) ((Melnoro.Sequence.ISequence)eq).Play(null);
+      if (sceneVar_Look_Other_Mausoleum5 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum5).Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -599,7 +599,7 @@ namespace Melnoro.Script.Generated
 
     public void point_4db8d5cd_aaae_4fc3_b20a_1d3626b3177a_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (er != null) ((Melnoro.Sequence.ISequence)er).Play(null);
+      if (sceneVar_Look_Other_Mausoleum6 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum6).Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
 

@@ -44,11 +44,11 @@ namespace Melnoro.Script.Generated {
             }
         }
         public void point_e775d3ab_4778_4624_9dcb_6e84e5904793_After([In]object sender,[In]EventArgs args)  {
-            // The sequence ew and the hint-page removal start together, one after the other
+            // The sequence sceneVar_Cemetery_SquareNight_ExitToBack2 and the hint-page removal start together, one after the other
             // without waiting, because neither passes an ended callback.
-            if (((ew as object) != null))
+            if (((sceneVar_Cemetery_SquareNight_ExitToBack2 as object) != null))
             {
-                ((ISequence)ew).Play(null);
+                ((ISequence)sceneVar_Cemetery_SquareNight_ExitToBack2).Play(null);
             }
             else
             {
@@ -109,24 +109,24 @@ namespace Melnoro.Script.Generated {
             }
         }
         /// <summary>
-        /// Statue cognition chain: ez starts, the auto-walk marker is set, then fg, statue touch
+        /// Statue cognition chain: sceneVar_General_Subtitles_Clear2 starts, the auto-walk marker is set, then sceneVar_Global_AutoWalkOnly3, statue touch
         /// and statue cognition play in order, each started by the previous one's ended callback.
         /// </summary>
         public void point_85b6fa41_dd49_4e99_9e6f_48c0854e4805_In([In]object sender,[In]EventArgs args)  {
-            if (((ez as object) != null))
+            if (((sceneVar_General_Subtitles_Clear2 as object) != null))
             {
-                ((ISequence)ez).Play(null);
+                ((ISequence)sceneVar_General_Subtitles_Clear2).Play(null);
             }
             else
             {
                 Debug.Log("Play Sequence: null sequence");
             }
-            // The marker is assigned before fg starts, so fg's walk can read it; moving this line
-            // below the Play call would start fg with the previous marker.
+            // The marker is assigned before sceneVar_Global_AutoWalkOnly3 starts, so sceneVar_Global_AutoWalkOnly3's walk can read it; moving this line
+            // below the Play call would start sceneVar_Global_AutoWalkOnly3 with the previous marker.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaStatueCognition";
-            if (((fg as object) != null))
+            if (((sceneVar_Global_AutoWalkOnly3 as object) != null))
             {
-                ((ISequence)fg).Play(new SequenceEnded(point_26f9cc28_2d95_4ea8_bbfa_6bda34ad8b3c_After));
+                ((ISequence)sceneVar_Global_AutoWalkOnly3).Play(new SequenceEnded(point_26f9cc28_2d95_4ea8_bbfa_6bda34ad8b3c_After));
             }
             else
             {
@@ -160,7 +160,7 @@ namespace Melnoro.Script.Generated {
             _GlobalVariables_.InCloseup = false;
         }
         public void point_0c4a4c5f_6af8_41ed_87b5_f8343e9d995e_In([In]object sender,[In]EventArgs args) {
-            flow_0c4a4c5f_6af8_41ed_87b5_f8343e9d995e_.In(ex);
+            flow_0c4a4c5f_6af8_41ed_87b5_f8343e9d995e_.In(sceneVar_StatueInteraction2);
         }
         public void point_bf1b0be1_d65d_45d1_8404_ff8886ab62d3_In([In]object sender,[In]EventArgs args) {
             // Once statue cognition has been done, the tutorial wait is skipped entirely.
@@ -341,7 +341,7 @@ namespace Melnoro.Script.Generated {
             }
         }
         public void point_c5b1d7d2_4282_4b96_a66e_d55a5e20998a_In([In]object sender,[In]EventArgs args) {
-            flow_c5b1d7d2_4282_4b96_a66e_d55a5e20998a_.In(ey);
+            flow_c5b1d7d2_4282_4b96_a66e_d55a5e20998a_.In(sceneVar_StatueInteraction3);
         }
         public void point_3085c359_2965_4f76_b251_9794184b6501_Set([In]object sender,[In]EventArgs args)  {
             // The marker must be set before AutoWalkOnly plays, because the hammer cutscene is
@@ -378,12 +378,12 @@ namespace Melnoro.Script.Generated {
             point_288d807e_583c_419f_9830_4dad419f61dc_In(sender,null);
         }
         public void point_c824fdf1_4422_4c29_bedb_fa29f6cd4266_After([In]object sender,[In]EventArgs args)  {
-            // The node is fed ey before fc starts; the after-drag sequence plays only once fc
+            // The node is fed sceneVar_StatueInteraction3 before sceneVar_Cemetery_Square_ScottDraggedVideo2 starts; the after-drag sequence plays only once sceneVar_Cemetery_Square_ScottDraggedVideo2
             // ends.
             point_c5b1d7d2_4282_4b96_a66e_d55a5e20998a_In(sender,null);
-            if (((fc as object) != null))
+            if (((sceneVar_Cemetery_Square_ScottDraggedVideo2 as object) != null))
             {
-                ((ISequence)fc).Play(new SequenceEnded(point_bf43d80e_ac8d_4aea_96a8_08564bc618db_After));
+                ((ISequence)sceneVar_Cemetery_Square_ScottDraggedVideo2).Play(new SequenceEnded(point_bf43d80e_ac8d_4aea_96a8_08564bc618db_After));
             }
             else
             {

@@ -280,15 +280,15 @@ public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context
     }
 
     /// <summary>
-    /// The auto-walk marker must be set before the fe sequence plays, because the walk happens
+    /// The auto-walk marker must be set before the sceneVar_Global_AutoWalkOnly2 sequence plays, because the walk happens
     /// during it.
     /// </summary>
     public void point_78feaf85_f6d2_4fa1_a140_276b119d44f6_Set([In] object? sender, [In] EventArgs args)
     {
         _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaStatueHammer2";
-        if (fe is not null)
+        if (sceneVar_Global_AutoWalkOnly2 is not null)
         {
-            fe!.Play(point_865443d5_f530_4478_93af_99df106001a4_After);
+            sceneVar_Global_AutoWalkOnly2!.Play(point_865443d5_f530_4478_93af_99df106001a4_After);
         }
         else
         {
@@ -297,15 +297,15 @@ public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context
     }
 
     /// <summary>
-    /// Here eu starts a separate chain that ends in the dragged video and then ff. Meanwhile the
-    /// hammer and the shovel are fed to their flows, and fi plays right away without waiting for
-    /// eu.
+    /// Here sceneVar_Hammer_Statue2 starts a separate chain that ends in the dragged video and then sceneVar_Cemetery_Square_AfterScottDragged2. Meanwhile the
+    /// hammer and the shovel are fed to their flows, and sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox2 plays right away without waiting for
+    /// sceneVar_Hammer_Statue2.
     /// </summary>
     public void point_865443d5_f530_4478_93af_99df106001a4_After([In] object? sender, [In] EventArgs args)
     {
-        if (eu is not null)
+        if (sceneVar_Hammer_Statue2 is not null)
         {
-            eu!.Play(point_9d9e6cc4_8a39_4922_97d8_f109d52f49a6_After);
+            sceneVar_Hammer_Statue2!.Play(point_9d9e6cc4_8a39_4922_97d8_f109d52f49a6_After);
         }
         else
         {
@@ -313,9 +313,9 @@ public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context
         }
         point_0c60a8e5_b786_4568_b45c_3018b0c58c47_In(sender, null);
         point_3b1fc622_6032_449c_be0e_6c70668183f9_In(sender, null);
-        if (fi is not null)
+        if (sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox2 is not null)
         {
-            fi!.Play(null);
+            sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox2!.Play(null);
         }
         else
         {
@@ -337,9 +337,9 @@ public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context
 
     public void point_02e3cb7f_91c4_4840_829e_865b4426d309_After([In] object? sender, [In] EventArgs args)
     {
-        if (ff is not null)
+        if (sceneVar_Cemetery_Square_AfterScottDragged2 is not null)
         {
-            ff!.Play(null);
+            sceneVar_Cemetery_Square_AfterScottDragged2!.Play(null);
         }
         else
         {
@@ -348,15 +348,15 @@ public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context
     }
 
     /// <summary>
-    /// Closeup mode is set before et plays. The shovel handler reads InCloseup to decide which
+    /// Closeup mode is set before sceneVar_Cemetery_Square_ZoomStatue2 plays. The shovel handler reads InCloseup to decide which
     /// actions to offer.
     /// </summary>
     public void point_c3f827dd_6b39_4c72_be87_97b69d2dbfda_Set([In] object? sender, [In] EventArgs args)
     {
         _GlobalVariables_.InCloseup = true;
-        if (et is not null)
+        if (sceneVar_Cemetery_Square_ZoomStatue2 is not null)
         {
-            et!.Play(null);
+            sceneVar_Cemetery_Square_ZoomStatue2!.Play(null);
         }
         else
         {
@@ -640,7 +640,7 @@ public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context
     /// <summary>
     /// The talk reply depends on hole progress. If the hole is not found, the generic line plays.
     /// If it is found but not dug, CalledJohn is recorded and the line after trying to dig plays.
-    /// If it is dug, fb plays.
+    /// If it is dug, sceneVar_John_Talk_Anytime2 plays.
     /// </summary>
     public void point_91a09b5a_7fa0_4bde_87b0_df1fbdbaa4d1_In([In] object? sender, [In] EventArgs args)
     {
@@ -648,9 +648,9 @@ public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context
         {
             if (_GlobalVariables_.Cemetery_SquareTombBack_HoleDug)
             {
-                if (fb is not null)
+                if (sceneVar_John_Talk_Anytime2 is not null)
                 {
-                    fb!.Play(null);
+                    sceneVar_John_Talk_Anytime2!.Play(null);
                 }
                 else
                 {

@@ -72,9 +72,9 @@ namespace Melnoro.Script.Generated
       [In] object sender,
       [In] EventArgs args)
     {
-      if (fa != null)
+      if (sceneVar_General_Subtitles_Clear3 != null)
       {
-        fa.Play();
+        sceneVar_General_Subtitles_Clear3.Play();
       }
       else
       {
@@ -140,8 +140,8 @@ namespace Melnoro.Script.Generated
       [In] object sender,
       [In] EventArgs args)
     {
-      // Passes the field ev, not the incoming args.
-      flow_693fbbd3_64ba_4ead_8c66_74441cf2f790_.In(ev);
+      // Passes the field sceneVar_FootprintInteraction2, not the incoming args.
+      flow_693fbbd3_64ba_4ead_8c66_74441cf2f790_.In(sceneVar_FootprintInteraction2);
     }
 
     public void point_e3715522_255c_4f26_8ce2_cd31c940976c_Out(
@@ -196,12 +196,12 @@ namespace Melnoro.Script.Generated
       // matches no case.
       switch(_GlobalVariables_.PreviousScene == null ? "" : _GlobalVariables_.PreviousScene)
       {
-        // Only arriving from the tomb back plays fd; every other origin gets just the fade-in.
+        // Only arriving from the tomb back plays sceneVar_FlashLight_Mount_to_John2; every other origin gets just the fade-in.
         case "Cemetery_SquareTombBack":
         {
-          if (fd != null)
+          if (sceneVar_FlashLight_Mount_to_John2 != null)
           {
-            fd.Play();
+            sceneVar_FlashLight_Mount_to_John2.Play();
           }
           else
           {
@@ -267,12 +267,12 @@ namespace Melnoro.Script.Generated
       [In] object sender,
       [In] EventArgs args)
     {
-      // After the vision, fh plays; before it, the teleport-away sequence plays instead.
+      // After the vision, sceneVar_Cemetery_SquareNight_PlaceTombBackExit2 plays; before it, the teleport-away sequence plays instead.
       if (localVar_Cemetery_SquareNight_UsedCognitionFootsteps)
       {
-        if (fh != null)
+        if (sceneVar_Cemetery_SquareNight_PlaceTombBackExit2 != null)
         {
-          fh.Play();
+          sceneVar_Cemetery_SquareNight_PlaceTombBackExit2.Play();
         }
         else
         {

@@ -18,33 +18,33 @@ namespace Melnoro.Script.Generated {
 		/// assigned throws a NullReferenceException, so assignment has to come before any flow that
 		/// plays or inspects it.
 		/// </summary>
-		public Melnoro.Sequence.ISequence sceneVar_Opening_Cinematic_First_Time_Square = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Opening_Cinematic_First_Time_Square = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_TrappedCryptInteraction = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Look_Trapped_Mausoleum = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Look_Other_Mausoleum = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Trapped_Mausoleum = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Other_Mausoleum = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_StatueBody_mesh = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Look_Winged_Statue = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Winged_Statue = (Melnoro.Sequence.ISequence)null;
 		/// <summary>
 		/// Line 104 holds a second flag whose name differs from this one in spelling only. They are
 		/// separate fields with separate values, so setting one never changes the other.
 		/// </summary>
 		public bool localVar_Cemetery_SquareNight_UsedCognitionFootsetps = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Erica_Before_Cogniton_Footsteps = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Erica_Before_Cogniton_Footsteps = (Melnoro.Sequence.ISequence)null;
 		public bool localVar_Cemetery_SquareNight_FollowedFootsteps = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_StatueInteraction = (UnityEngine.GameObject)null;
 		public bool localVar_Cemetery_SquareNight_LookedStatueOnce = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Look_Shovel_Statue = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_StatueSecondLook = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Shovel_Statue = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_StatueSecondLook = (Melnoro.Sequence.ISequence)null;
 		/// <summary>
 		/// The numbered Sequence fields carry no meaning in their names. Tell them apart by the
 		/// references made to them, not by their numbers.
 		/// </summary>
-		public Melnoro.Sequence.ISequence sceneVar_Sequence01 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence02 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence03 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence04 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence05 = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence01 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence02 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence03 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence04 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence05 = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_Crypt01_mesh = (UnityEngine.GameObject)null;
 		public UnityEngine.GameObject sceneVar_Crypt03_mesh = (UnityEngine.GameObject)null;
 		public UnityEngine.GameObject sceneVar_Crypt04_mesh = (UnityEngine.GameObject)null;
@@ -54,20 +54,20 @@ namespace Melnoro.Script.Generated {
 		public UnityEngine.GameObject sceneVar_FootprintInteraction = (UnityEngine.GameObject)null;
 		public UnityEngine.GameObject sceneVar_ReedBloodInteraction = (UnityEngine.GameObject)null;
 		public UnityEngine.GameObject sceneVar_SpikesInteraction = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_SpearsLook = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_SpearsLook = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_CameraInteraction = (UnityEngine.GameObject)null;
 		public bool localVar_Cemetery_SquareNight_CameraLookedOnce = (bool)false;
 		public bool localVar_Cemetery_SquareNight_CameraTalkedOnce = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CameraLookFirst = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CameraLookSecond = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CameraTalkSecond = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_SignLook = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CameraLookFirst = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CameraLookSecond = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CameraTalkSecond = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_SignLook = (Melnoro.Sequence.ISequence)null;
 		public bool localVar_Cemetery_SquareNight_SignTouchedOnce = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_SignHandFirst = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_SignHandSecond = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_PlateLook = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_PlateStepEarly = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Hammer_Statue = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_SignHandFirst = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_SignHandSecond = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_PlateLook = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_PlateStepEarly = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Hammer_Statue = (Melnoro.Sequence.ISequence)null;
 		/// <summary>
 		/// This flag and the three TurnedWheel flags below are independent bools. Nothing here ties
 		/// Once, Twice and Thrice together, so a count built from them depends on the code that
@@ -76,10 +76,10 @@ namespace Melnoro.Script.Generated {
 		public bool localVar_Cemetery_SquareNight_TurningWheel = (bool)false;
 		public bool localVar_Cemetery_SquareNight_DoorCloseupBottom = (bool)false;
 		public UnityEngine.GameObject sceneVar_DoorInteraction = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorLook = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorLook = (Melnoro.Sequence.ISequence)null;
 		public bool localVar_Cemetery_SquareNight_HandOnDoorOnce = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorOpenFirst = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorOpenSecond = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorOpenFirst = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorOpenSecond = (Melnoro.Sequence.ISequence)null;
 		public bool localVar_Cemetery_SquareNight_SteppedOnPlate = (bool)false;
 		/// <summary>
 		/// The numbered GameObject fields, like the numbered Sequences, are told apart only by how
@@ -93,102 +93,124 @@ namespace Melnoro.Script.Generated {
 		public bool localVar_Cemetery_SquareNight_TurnedWheelTwice = (bool)false;
 		public bool localVar_Cemetery_SquareNight_TurnedWheelOnce = (bool)false;
 		public bool localVar_Cemetery_SquareNight_TurnedWheelThrice = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorLookDownStart = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorLookDownStop = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_CryptDoor1 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorTurnFail = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_CryptDoorTurn1 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_CryptDoorTurn2 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_CryptDoorTurn3 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_CryptDoorOpen = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_TombZoomIn = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorLookDownMoveFeet = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_John_Talk_Anytime = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_John_Talk_AfterTryingtoDig = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_StatueBroken = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_FootstepsFirstLook = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorLookDownStart = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorLookDownStop = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_CryptDoor1 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorTurnFail = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_CryptDoorTurn1 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_CryptDoorTurn2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_CryptDoorTurn3 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_CryptDoorOpen = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_TombZoomIn = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorLookDownMoveFeet = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_John_Talk_Anytime = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_John_Talk_AfterTryingtoDig = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_StatueBroken = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_FootstepsFirstLook = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_ShovelInteraction = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_ShovelHand = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_ShovelLook = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_ZoomStatue = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence06 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CognitionStatue = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorCloseUp_EnterFirstTime_Conversation = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_ShovelHand = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_ShovelLook = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_ZoomStatue = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence06 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CognitionStatue = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorCloseUp_EnterFirstTime_Conversation = (Melnoro.Sequence.ISequence)null;
 		/// <summary>
 		/// This flag breaks the localVar_Cemetery_SquareNight_ prefix used by most other flags.
 		/// Code that finds flags by that prefix will not match it.
 		/// </summary>
 		public bool localVar_CryptDoorZoomFirst = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CameraTalkFirst = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorCloseUp_Hole_Look_DoesntHaveWheel_Conversation = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorCloseUp_Hole_Look_HasWheel_Conversation = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorCloseUp_Hole_Hand_Conversation = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorZoomLookDownStart = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorZoomLookDownStop = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_PlayMusic = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CameraTalkFirst = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorCloseUp_Hole_Look_DoesntHaveWheel_Conversation = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorCloseUp_Hole_Look_HasWheel_Conversation = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_DoorCloseUp_Hole_Hand_Conversation = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorZoomLookDownStart = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorZoomLookDownStop = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_PlayMusic = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_FootplateInteraction = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence07 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence07 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_JohnWithLocomotion = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_EricaWalksAlone = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_EricaWalksAlone = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_DoorHoleInteraction = (UnityEngine.GameObject)null;
 		public UnityEngine.GameObject sceneVar_ExitCloseupButton = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_ZoomOut = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_ZoomOut = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_GameObject02 = (UnityEngine.GameObject)null;
 		public bool localVar_Cemetery_SquareNight_UsedCognitionFootsteps = (bool)false;
-		public Melnoro.Sequence.ISequence sceneVar_Erica_Cognition_Footsteps = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Erica_Cognition_Footsteps = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_ExitToTombBack = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_ExitToBack = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_ExitToBack = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_ExitToGate = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_BackToGate = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_PlaceTombBackExit = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence08 = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_BackToGate = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_PlaceTombBackExit = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence08 = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_GameObject03 = (UnityEngine.GameObject)null;
 		public UnityEngine.GameObject sceneVar_GameObject04 = (UnityEngine.GameObject)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_Tutorial_Cogntition_Part1 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_General_Subtitles_Clear = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence09 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_Tutorial_Cognition_Part2 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_Tutorial_Cognition_Part3 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence10 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence11 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorCamerasStart = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorEricaEnters = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_ScottDraggedVideo = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence12 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_EricaAndJohnReturn = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_Tutorial_Cogntition_Part1 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_General_Subtitles_Clear = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence09 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_Tutorial_Cognition_Part2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_Tutorial_Cognition_Part3 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence10 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence11 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorCamerasStart = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_CryptDoorEricaEnters = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_ScottDraggedVideo = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence12 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_EricaAndJohnReturn = (Melnoro.Sequence.ISequence)null;
 		/// <summary>
 		/// Hint book add and remove pages come in pairs of Sequence fields. Each pair is two
 		/// separate references, and either one can be null while the other is assigned.
 		/// </summary>
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_1_FollowTrailBeforeCogntion = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_1_FollowTrailBeforeCogntion = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_2_FollowTrailAfterCogntion = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_2_FollowTrailAfterCogntion = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_4_UseWheelInHole = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_6_TurnWhellHasSteppedPlate = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_TeleportExitToBackAway = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_6_TurnWhellHasSteppedPlate = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_3_TakeToolbox = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_JohnChecksTombs = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_JohnChecksTombsFromSave = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_7_HasntSteppedPlate = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_7_HasntSteppedPlate = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence13 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence14 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_DestroyHoleInteraction = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_AfterScottDragged = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence15 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence16 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_StatueTouch = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence17 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Sequence18 = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_Tutorial_Walk = (Sequence)null;
-		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_DestroyDoorAndMessage = (Sequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_1_FollowTrailBeforeCogntion = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_1_FollowTrailBeforeCogntion = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_2_FollowTrailAfterCogntion = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_2_FollowTrailAfterCogntion = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_4_UseWheelInHole = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_6_TurnWhellHasSteppedPlate = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_TeleportExitToBackAway = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_6_TurnWhellHasSteppedPlate = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_3_TakeToolbox = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_JohnChecksTombs = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_JohnChecksTombsFromSave = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_Square_7_HasntSteppedPlate = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_Square_7_HasntSteppedPlate = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence13 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence14 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_DestroyHoleInteraction = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_AfterScottDragged = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence15 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence16 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_StatueTouch = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence17 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Sequence18 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_GateNight_Tutorial_Walk = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_DestroyDoorAndMessage = (Melnoro.Sequence.ISequence)null;
+		public UnityEngine.GameObject sceneVar_Plate_Plate_mesh = (UnityEngine.GameObject)null;
+		public UnityEngine.GameObject sceneVar_FootprintInteraction2 = (UnityEngine.GameObject)null;
+		public UnityEngine.GameObject sceneVar_StatueInteraction2 = (UnityEngine.GameObject)null;
+		public UnityEngine.GameObject sceneVar_StatueInteraction3 = (UnityEngine.GameObject)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Other_Mausoleum2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Other_Mausoleum3 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Other_Mausoleum4 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Other_Mausoleum5 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Look_Other_Mausoleum6 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_ZoomStatue2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Hammer_Statue2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_ExitToBack2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_General_Subtitles_Clear2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_General_Subtitles_Clear3 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_John_Talk_Anytime2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_ScottDraggedVideo2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_FlashLight_Mount_to_John2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_Square_AfterScottDragged2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnly3 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_PlaceTombBackExit2 = (Melnoro.Sequence.ISequence)null;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox2 = (Melnoro.Sequence.ISequence)null;
 		/// <summary>
 		/// Flow node fields are named by a GUID with the dashes turned into underscores. The name
 		/// does not say what the node does, so find a node by its GUID and its type. Renaming a
