@@ -177,9 +177,9 @@ namespace Melnoro.Script.Generated
             flow_203e4b42_ec0b_43ad_97fe_b48d1ae99111_.SetDiagramName("Morgue_ExaminationRoom");
             // The post-cognition setter raises Triggered when a vision event is applied.
             flow_6a413352_3658_410f_84c2_919e5a00147c_ = new PosScriptCognition_SetPostCognition();
-            // This listener is bound to xb, not to a sceneVar field like the hover components. It
+            // This listener is bound to the object GallagherAreaInteraction (a second field). It
             // reacts to vision events raised in the scene.
-            flow_696147d9_48a9_4dfb_9758_96d34f24f9ad_ = AddComponent<PosScriptCognition_PostCognitionListener>(go, xb);
+            flow_696147d9_48a9_4dfb_9758_96d34f24f9ad_ = AddComponent<PosScriptCognition_PostCognitionListener>(go, sceneVar_GallagherAreaInteraction_2);
             flow_696147d9_48a9_4dfb_9758_96d34f24f9ad_.SetDiagramName("Morgue_ExaminationRoom");
             flow_716956e5_b03d_42aa_b249_53c7aa3f4b70_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitCloseupButtonBodyWound);
             flow_716956e5_b03d_42aa_b249_53c7aa3f4b70_.SetDiagramName("Morgue_ExaminationRoom");

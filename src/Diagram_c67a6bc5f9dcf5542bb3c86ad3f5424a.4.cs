@@ -237,6 +237,9 @@ namespace Melnoro.Script.Generated
 			localVar_Morgue_ExaminationRoom_PhoneZoomIn = false;
 			// This repeats the PhonePicZoomOut lookup from line 77.
 			sceneVar_Morgue_ExaminationRoom_PhonePicZoomOut_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Morgue_ExaminationRoom_PhonePicZoomOut");
+			sceneVar_Morgue_ExaminationRoom_EnterAgain = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Morgue_ExaminationRoom_EnterAgain");
+			sceneVar_General_Closeup_Exit = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Closeup_Exit");
+			sceneVar_General_Closeup_Restore = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Closeup_Restore");
 		}
 	}
 }

@@ -106,17 +106,17 @@ namespace Melnoro.Script.Generated
             [In]System.EventArgs args)
         {
             // The auto-walk marker is assigned before the sequence starts; the elevator logic in
-            // point_417e6294 only runs as the completion callback of ww, so when ww is null just
+            // point_417e6294 only runs as the completion callback of sceneVar_Global_AutoWalkOnly_2, so when sceneVar_Global_AutoWalkOnly_2 is null just
             // the log line is written and the three flags are left unchanged.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaElevatorCall";
-            if (ww != null)
-                ww.Play(point_417e6294_81ba_4e42_9935_bf697bc86e23_After);
+            if (sceneVar_Global_AutoWalkOnly_2 != null)
+                sceneVar_Global_AutoWalkOnly_2.Play(point_417e6294_81ba_4e42_9935_bf697bc86e23_After);
             else
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
         
         /// <summary>
-        /// Completion callback of ww; it forwards the same sender into the first-or-later elevator
+        /// Completion callback of sceneVar_Global_AutoWalkOnly_2; it forwards the same sender into the first-or-later elevator
         /// call logic.
         /// </summary>
         public void point_417e6294_81ba_4e42_9935_bf697bc86e23_After(
@@ -420,8 +420,8 @@ namespace Melnoro.Script.Generated
             else
             {
                 // Diag:Chapter3.Morgue.ExaminationRoom.Pickup.Cellphone - Frame:798d046a-cadd-48d3-a2f1-5f61bed61d10 - PlaySequence
-                if (wr != null)
-                    wr.Play();
+                if (sceneVar_Morgue_ExaminationRoom_Phone_Look_BeforeGettingNumber_Conversation_2 != null)
+                    sceneVar_Morgue_ExaminationRoom_Phone_Look_BeforeGettingNumber_Conversation_2.Play();
                 else
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
             }

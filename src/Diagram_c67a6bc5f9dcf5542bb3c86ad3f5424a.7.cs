@@ -143,9 +143,9 @@ namespace Melnoro.Script.Generated
 
             if (verTest1)
             {
-                if (wu != null)
+                if (sceneVar_Morgue_ExaminationRoom_Tattoo_Hasn_tTakenPicture_Conversation_2 != null)
                 {
-                    wu.Play(null);
+                    sceneVar_Morgue_ExaminationRoom_Tattoo_Hasn_tTakenPicture_Conversation_2.Play(null);
                 }
                 else
                 {
@@ -208,11 +208,11 @@ namespace Melnoro.Script.Generated
         public void point_36c5d23c_a73a_4667_8667_d57c1bf2dd62_In([In] object sender, [In] EventArgs args)
         {
             flow_36c5d23c_a73a_4667_8667_d57c1bf2dd62_.In(_GlobalVariables_.VictimPhotoHangman);
-            // xl plays right after the VictimPhotoHangman hand-off and does not wait for it to
+            // sceneVar_Morgue_ExaminationRoom_DestroyFace_2 plays right after the VictimPhotoHangman hand-off and does not wait for it to
             // finish.
-            if (xl != null)
+            if (sceneVar_Morgue_ExaminationRoom_DestroyFace_2 != null)
             {
-                xl.Play(null);
+                sceneVar_Morgue_ExaminationRoom_DestroyFace_2.Play(null);
             }
             else
             {
@@ -233,7 +233,7 @@ namespace Melnoro.Script.Generated
             {
                 Debug.Log("Play Sequence: null sequence");
             }
-            // VictimPhotoHangman goes to its flow and xl plays in that step, before the hint page
+            // VictimPhotoHangman goes to its flow and sceneVar_Morgue_ExaminationRoom_DestroyFace_2 plays in that step, before the hint page
             // is removed.
             self.point_36c5d23c_a73a_4667_8667_d57c1bf2dd62_In(sender, null);
             // The face hint page is removed right after the photo is taken. This does not depend
@@ -484,12 +484,12 @@ namespace Melnoro.Script.Generated
         public void point_0d5d2293_fbf6_4ce3_8921_147241ba3f46_After([In] object sender, [In] EventArgs args)
         {
             Diagram_c67a6bc5f9dcf5542bb3c86ad3f5424a self = this;
-            // This is set first, before wu, wv, wy and the hint page removal play. The menu is
+            // This is set first, before sceneVar_Morgue_ExaminationRoom_Tattoo_Hasn_tTakenPicture_Conversation_2, sceneVar_Morgue_ExaminationRoom_Antique_Add_2, sceneVar_Morgue_ExaminationRoom_DestroyProtuberance_2 and the hint page removal play. The menu is
             // rebuilt only at the very end, after all of these have started.
             localVar_Morgue_ExaminationRoom_Antique_Extracted = true;
-            if (xn != null)
+            if (sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomIn_3 != null)
             {
-                xn.Play(null);
+                sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomIn_3.Play(null);
             }
             else
             {
@@ -505,17 +505,17 @@ namespace Melnoro.Script.Generated
             {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if (wv != null)
+            if (sceneVar_Morgue_ExaminationRoom_Antique_Add_2 != null)
             {
-                wv.Play(null);
+                sceneVar_Morgue_ExaminationRoom_Antique_Add_2.Play(null);
             }
             else
             {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if (wy != null)
+            if (sceneVar_Morgue_ExaminationRoom_DestroyProtuberance_2 != null)
             {
-                wy.Play(null);
+                sceneVar_Morgue_ExaminationRoom_DestroyProtuberance_2.Play(null);
             }
             else
             {

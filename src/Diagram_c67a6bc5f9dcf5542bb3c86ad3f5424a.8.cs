@@ -247,7 +247,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// This is the new-number call. If HelpTerenceBranchB is set, only wt plays, and then the
+        /// This is the new-number call. If HelpTerenceBranchB is set, only sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneHelpTerenceBranchB_Conversation_2 plays, and then the
         /// subroutine returns. Otherwise the room leaves every close-up before the call plays.
         /// </summary>
         public void point_7cf8becd_d285_41b3_b1d6_a927e24a711f_In([In] object sender, [In] System.EventArgs args)
@@ -255,9 +255,9 @@ namespace Melnoro.Script.Generated
             this.flow_7cf8becd_d285_41b3_b1d6_a927e24a711f_.In(false);
             if (this._GlobalVariables_.Morgue_Reception_HelpTerenceBranchB)
             {
-                if ((this.wt != null))
+                if ((this.sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneHelpTerenceBranchB_Conversation_2 != null))
                 {
-                    Melnoro.Sequence.ISequence sequence = this.wt;
+                    Melnoro.Sequence.ISequence sequence = this.sceneVar_Morgue_ExaminationRoom_Cellphone_UseOnGallagersPhoneHelpTerenceBranchB_Conversation_2;
                     sequence.Play(new Melnoro.Sequence.SequenceEnded(this.point_e7b2e074_2b63_4914_b794_9cd24f5d5955_After));
                 }
 
@@ -271,13 +271,13 @@ namespace Melnoro.Script.Generated
             {
                 // Both close-up flags are cleared before any zoom-out starts. Logic run from the
                 // sequences' callbacks then sees the room out of close-up. Later, 396 relies on
-                // InCloseup being false here to choose the xk path.
+                // InCloseup being false here to choose the sceneVar_General_Walking_Enable_5 path.
                 this._GlobalVariables_.InCloseup = false;
                 this.localVar_Morgue_ExaminationRoom_InAreaCloseup = false;
-                if ((this.xj != null))
+                if ((this.sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomOut_2 != null))
                 {
-                    Melnoro.Sequence.ISequence sequence = this.xj;
-                    // Only xj chains onward, to f4f265c0. The zoom-outs that follow are
+                    Melnoro.Sequence.ISequence sequence = this.sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomOut_2;
+                    // Only sceneVar_Morgue_ExaminationRoom_GallagherArea_ZoomOut_2 chains onward, to f4f265c0. The zoom-outs that follow are
                     // fire-and-forget, so they start at once alongside it.
                     sequence.Play(new Melnoro.Sequence.SequenceEnded(this.point_f4f265c0_81eb_45ff_a8ea_3f2dfc81e700_After));
                 }
@@ -299,9 +299,9 @@ namespace Melnoro.Script.Generated
                 }
 
                 this.localVar_Morgue_ExaminationRoom_ProtuberanceZoom = false;
-                if ((this.xo != null))
+                if ((this.sceneVar_Morgue_ExaminationRoom_MakeRecorderNonInteractive_2 != null))
                 {
-                    Melnoro.Sequence.ISequence sequence = this.xo;
+                    Melnoro.Sequence.ISequence sequence = this.sceneVar_Morgue_ExaminationRoom_MakeRecorderNonInteractive_2;
                     sequence.Play(null);
                 }
 
@@ -315,9 +315,9 @@ namespace Melnoro.Script.Generated
                 if (this.localVar_Morgue_ExaminationRoom_PhoneZoomIn)
                 {
                     this.localVar_Morgue_ExaminationRoom_PhoneZoomIn = false;
-                    if ((this.xp != null))
+                    if ((this.sceneVar_Morgue_ExaminationRoom_PhonePicZoomOut_2 != null))
                     {
-                        Melnoro.Sequence.ISequence sequence = this.xp;
+                        Melnoro.Sequence.ISequence sequence = this.sceneVar_Morgue_ExaminationRoom_PhonePicZoomOut_2;
                         sequence.Play(null);
                     }
 
@@ -344,12 +344,12 @@ namespace Melnoro.Script.Generated
 
         public void point_f4f265c0_81eb_45ff_a8ea_3f2dfc81e700_After([In] object sender, [In] System.EventArgs args)
         {
-            // The distracted state is set before xg plays. It is cleared again in each of the
+            // The distracted state is set before sceneVar_Morgue_ExaminationRoom_SetDistractedClicks_2 plays. It is cleared again in each of the
             // three call-count callbacks after the conversation.
             this.localVar_Morgue_ExaminationRoom_GallagherDistractedPhone = true;
-            if ((this.xg != null))
+            if ((this.sceneVar_Morgue_ExaminationRoom_SetDistractedClicks_2 != null))
             {
-                Melnoro.Sequence.ISequence sequence = this.xg;
+                Melnoro.Sequence.ISequence sequence = this.sceneVar_Morgue_ExaminationRoom_SetDistractedClicks_2;
                 sequence.Play(new Melnoro.Sequence.SequenceEnded(this.point_c8900d04_28a7_4843_8a68_a9fb79d843c9_After));
             }
 
@@ -419,14 +419,14 @@ namespace Melnoro.Script.Generated
 
         /// <summary>
         /// All three attempt callbacks are identical. Each clears the distraction flag and plays
-        /// xh, which leads to c7cc76d2.
+        /// sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable_2, which leads to c7cc76d2.
         /// </summary>
         public void point_148decda_f385_49da_bbef_518bd198f443_After([In] object sender, [In] System.EventArgs args)
         {
             this.localVar_Morgue_ExaminationRoom_GallagherDistractedPhone = false;
-            if ((this.xh != null))
+            if ((this.sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable_2 != null))
             {
-                Melnoro.Sequence.ISequence sequence = this.xh;
+                Melnoro.Sequence.ISequence sequence = this.sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable_2;
                 sequence.Play(new Melnoro.Sequence.SequenceEnded(this.point_78d58235_2584_4d4a_841f_b42936d4d14f_After));
             }
 
@@ -443,8 +443,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// If still in a close-up, the subroutine returns at once. Otherwise xk plays first and the
-        /// return waits for its end. A null xk only logs, and the subroutine is then never returned
+        /// If still in a close-up, the subroutine returns at once. Otherwise sceneVar_General_Walking_Enable_5 plays first and the
+        /// return waits for its end. A null sceneVar_General_Walking_Enable_5 only logs, and the subroutine is then never returned
         /// from.
         /// </summary>
         public void point_c7cc76d2_7090_4ce4_b8bf_fca4b25f7966_In([In] object sender, [In] System.EventArgs args)
@@ -464,9 +464,9 @@ namespace Melnoro.Script.Generated
                 }
             }
 
-            else if ((this.xk != null))
+            else if ((this.sceneVar_General_Walking_Enable_5 != null))
             {
-                Melnoro.Sequence.ISequence sequence = this.xk;
+                Melnoro.Sequence.ISequence sequence = this.sceneVar_General_Walking_Enable_5;
                 sequence.Play(new Melnoro.Sequence.SequenceEnded(this.point_0e41c7ae_8fe7_4d22_a40f_9b492c8202ae_After));
             }
 
@@ -479,9 +479,9 @@ namespace Melnoro.Script.Generated
         public void point_b408811a_9412_4026_b604_f6438b26d304_After([In] object sender, [In] System.EventArgs args)
         {
             this.localVar_Morgue_ExaminationRoom_GallagherDistractedPhone = false;
-            if ((this.xh != null))
+            if ((this.sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable_2 != null))
             {
-                Melnoro.Sequence.ISequence sequence = this.xh;
+                Melnoro.Sequence.ISequence sequence = this.sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable_2;
                 sequence.Play(new Melnoro.Sequence.SequenceEnded(this.point_78d58235_2584_4d4a_841f_b42936d4d14f_After));
             }
 
@@ -494,9 +494,9 @@ namespace Melnoro.Script.Generated
         public void point_7a1896f1_6bd8_4e45_8c21_2f0028a6a49f_After([In] object sender, [In] System.EventArgs args)
         {
             this.localVar_Morgue_ExaminationRoom_GallagherDistractedPhone = false;
-            if ((this.xh != null))
+            if ((this.sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable_2 != null))
             {
-                Melnoro.Sequence.ISequence sequence = this.xh;
+                Melnoro.Sequence.ISequence sequence = this.sceneVar_Morgue_ExaminationRoom_SetDocAreaClickable_2;
                 sequence.Play(new Melnoro.Sequence.SequenceEnded(this.point_78d58235_2584_4d4a_841f_b42936d4d14f_After));
             }
 
@@ -691,9 +691,9 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
 
-            if ((this.xd != null))
+            if ((this.sceneVar_General_Walking_Disable_2 != null))
             {
-                Melnoro.Sequence.ISequence sequence = this.xd;
+                Melnoro.Sequence.ISequence sequence = this.sceneVar_General_Walking_Disable_2;
                 sequence.Play(null);
             }
 
@@ -744,9 +744,9 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
 
-            if ((this.wz != null))
+            if ((this.sceneVar_General_Walking_Enable_2 != null))
             {
-                Melnoro.Sequence.ISequence sequence = this.wz;
+                Melnoro.Sequence.ISequence sequence = this.sceneVar_General_Walking_Enable_2;
                 sequence.Play(null);
             }
 

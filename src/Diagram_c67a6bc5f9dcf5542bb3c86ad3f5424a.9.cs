@@ -13,9 +13,9 @@ namespace Melnoro.Script.Generated {
     public partial class Diagram_c67a6bc5f9dcf5542bb3c86ad3f5424a : Context {
 
         /// <summary>
-        /// Handles a change of the close-up flag. Entering plays wx and marks the antique and
+        /// Handles a change of the close-up flag. Entering plays sceneVar_Morgue_ExaminationRoom_BodyCU_ZoomOut_2 and marks the antique and
         /// recorder non-interactive when they are not in inventory. Leaving clears InCloseup, zooms
-        /// out, and applies the same item checks between xc and xa.
+        /// out, and applies the same item checks between sceneVar_General_Walking_Enable_4 and sceneVar_General_Walking_Enable_3.
         /// </summary>
         public void point_ff91a5ad_ed4e_48d2_871e_6868bb4ed2e1_In([In] object sender, [In] EventArgs args) {
             Diagram_c67a6bc5f9dcf5542bb3c86ad3f5424a by = this;
@@ -25,11 +25,11 @@ namespace Melnoro.Script.Generated {
                 if (localVar_Morgue_ExaminationRoom_InAreaCloseup) {
 
                     /*219,954 [0]*/
-                    if (wx != null) {
+                    if (sceneVar_Morgue_ExaminationRoom_BodyCU_ZoomOut_2 != null) {
                         // Every sequence call in this class follows the same rule: a null sequence
                         // is logged and skipped instead of throwing, so the steps after it still
                         // run.
-                        wx.Play(null);
+                        sceneVar_Morgue_ExaminationRoom_BodyCU_ZoomOut_2.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
@@ -77,10 +77,10 @@ namespace Melnoro.Script.Generated {
                     }
 
                     /*23,096 [2]*/
-                    if (xc != null) {
-                        // xc plays before the item checks, and xa plays after them. Moving the
+                    if (sceneVar_General_Walking_Enable_4 != null) {
+                        // sceneVar_General_Walking_Enable_4 plays before the item checks, and sceneVar_General_Walking_Enable_3 plays after them. Moving the
                         // checks changes which state each of those sequences starts from.
-                        xc.Play(null);
+                        sceneVar_General_Walking_Enable_4.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
@@ -112,9 +112,9 @@ namespace Melnoro.Script.Generated {
                     }
 
                     /*20,510 [1]*/
-                    if (xa != null) {
-                        // xa runs last in the leave branch, after both item checks.
-                        xa.Play(null);
+                    if (sceneVar_General_Walking_Enable_3 != null) {
+                        // sceneVar_General_Walking_Enable_3 runs last in the leave branch, after both item checks.
+                        sceneVar_General_Walking_Enable_3.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
@@ -159,7 +159,7 @@ namespace Melnoro.Script.Generated {
 
 
                 /*[0]*/
-                flow_6a413352_3658_410f_84c2_919e5a00147c_.In(xb);
+                flow_6a413352_3658_410f_84c2_919e5a00147c_.In(sceneVar_GallagherAreaInteraction_2);
         }
 
         public void point_7bfe2a2e_4fdb_445d_b682_db072d15c76c_In([In] object sender, [In] EventArgs args) {
@@ -167,10 +167,10 @@ namespace Melnoro.Script.Generated {
 
 
                 /*1,788,970 [0]*/
-                if (xe != null) {
-                    // ProtuberanceZoom is reset only after xe has been started. A sequence that
+                if (sceneVar_Morgue_ExaminationRoom_Body_Zoom_2 != null) {
+                    // ProtuberanceZoom is reset only after sceneVar_Morgue_ExaminationRoom_Body_Zoom_2 has been started. A sequence that
                     // reads the flag as it starts still sees the old value.
-                    xe.Play(null);
+                    sceneVar_Morgue_ExaminationRoom_Body_Zoom_2.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
