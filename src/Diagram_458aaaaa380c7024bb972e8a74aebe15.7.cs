@@ -10,13 +10,8 @@ namespace Melnoro.Script.Generated
     /// Get&lt;T&gt; links the two. When adding a variable, add both the field and a matching branch
     /// in Get&lt;T&gt;, or reads of that name will fall through to VariableNotFound.
     /// </summary>
-    public class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Melnoro.Script.Context
+    public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Melnoro.Script.Context
     {
-        /// <summary>
-        /// Set only through SetGlobalVariables. It stays null until the runtime calls that method,
-        /// so anything reading it must run after that call.
-        /// </summary>
-        public Melnoro.Script.Generated.GlobalVariableContext _GlobalVariables_;
         public override void SetGlobalVariables(Melnoro.Script.Context context)
         {
             // A direct cast, so a context of any other type throws InvalidCastException here
@@ -24,106 +19,6 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_ = (Melnoro.Script.Generated.GlobalVariableContext)context;
         }
 
-        /// <summary>
-        /// Fields start at their C# defaults: false for bool, 0 for int and null for string. Until
-        /// the flowchart assigns a value, Get&lt;T&gt; returns those defaults, and a string read
-        /// can return null.
-        /// </summary>
-        public bool localVar_FBIStation_InterrogationRoom_CurrentlySitting;
-        public bool localVar_FBIStation_InterrogationRoom_InsideRoom;
-        public bool localVar_FBIStation_InterrogationRoom_RobertTalkFirstTime;
-        public bool localVar_FBIStation_InterrogationRoom_RobertSandwhichReceived;
-        public bool localVar_FBIStation_InterrogationRoom_RobertChipsReceived;
-        public bool localVar_FBIStation_InterrogationRoom_RobertDetailsNotAsked;
-        public bool localVar_FBIStation_InterrogationRoom_RobertVictimPhotoNotShown;
-        public bool localVar_FBIStation_InterrogationRoom_RobertNotCooperating;
-        public bool localVar_FBIStation_InterrogationRoom_RobertVictimPictureShowFirstTime;
-        public bool localVar_FBIStation_InterrogationRoom_RobertNecklaceNotGiven;
-        public bool localVar_FBIStation_InterrogationRoom_SarahDressLookedAt;
-        public bool localVar_FBIStation_InterrogationRoom_Panel2Opened;
-        public bool localVar_FBIStation_InterrogationRoom_Panel1Opened;
-        public bool localVar_FBIStation_InterrogationRoom_TimeLookedAt;
-        public bool localVar_FBIStation_InterrogationRoom_Panel3Opened;
-        public bool localVar_FBIStation_InterrogationRoom_StationNameLookedAt;
-        public bool localVar_FBIStation_InterrogationRoom_Panel4Opened;
-        /// <summary>
-        /// Strings are returned as they are stored, so callers must handle null here and in the
-        /// tempString fields.
-        /// </summary>
-        public string localVar_FBIStation_InterrogationRoom_CognitionRegressionCurrentPanelName;
-        public string localVar_tempString1;
-        public bool localVar_FBIStation_InterrogationRoom_Panel5Opened;
-        public bool localVar_FBIStation_InterrogationRoom_CellPhoneRestaurantNameFound;
-        /// <summary>
-        /// An int with no bound checks in this class. Get&lt;T&gt; returns whatever value was last
-        /// stored, including negative or very large values.
-        /// </summary>
-        public int localVar_FBIStation_InterrogationRoom_CellPhoneRestaurantNameWrongCounter;
-        public bool localVar_FBIStation_InterrogationRoom_NapkinLookedAt;
-        public bool localVar_FBIStation_InterrogationRoom_RobertSongHeard;
-        public bool localVar_FBIStation_InterrogationRoom_Panel3Unlocked;
-        public bool localVar_FBIStation_InterrogationRoom_Panel5Unlocked;
-        public bool localVar_FBIStation_InterrogationRoom_RobertDonutsReceived;
-        public bool localVar_FBIStation_InterrogationRoom_RobertCognitionAlreadyUsed;
-        public bool localVar_FBIStation_InterrogationRoom_ExitAlreadyClicked;
-        public int localVar_FBIStation_InterrogationRoom_SarahDressColor;
-        /// <summary>
-        /// The digit, date, month and AM fields are plain ints with no range check here. Any limit
-        /// on their values has to be enforced where they are written.
-        /// </summary>
-        public int localVar_FBIStation_InterrogationRoom_TimeDigit1;
-        public int localVar_FBIStation_InterrogationRoom_TimeDigit2;
-        public int localVar_FBIStation_InterrogationRoom_TimeDigit3;
-        public int localVar_FBIStation_InterrogationRoom_TimeDigit4;
-        public int localVar_FBIStation_InterrogationRoom_DateDigit1;
-        public int localVar_FBIStation_InterrogationRoom_DateDigit2;
-        public int localVar_FBIStation_InterrogationRoom_DateDigit3;
-        public int localVar_FBIStation_InterrogationRoom_DateDigit4;
-        public int localVar_FBIStation_InterrogationRoom_DateDigit5;
-        public int localVar_FBIStation_InterrogationRoom_DateDigit6;
-        public int localVar_FBIStation_InterrogationRoom_DateMonth;
-        public int localVar_FBIStation_InterrogationRoom_StationName;
-        public int localVar_FBIStation_InterrogationRoom_NapkinNote;
-        public int localVar_FBIStation_InterrogationRoom_TimeDigitAM;
-        public bool localVar_FBIStation_InterrogationRoom_PanelsZoomed;
-        public bool localVar_FBIStation_InterrogationRoom_TopicSarahDressVisible;
-        public bool localVar_FBIStation_InterrogationRoom_TopicSarahDressFirstTime;
-        public bool localVar_FBIStation_InterrogationRoom_Panel1Commented;
-        public bool localVar_FBIStation_InterrogationRoom_Panel2Commented;
-        public bool localVar_FBIStation_InterrogationRoom_Panel3Commented;
-        public bool localVar_FBIStation_InterrogationRoom_Panel4Commented;
-        public bool localVar_FBIStation_InterrogationRoom_TimeKnown;
-        public bool localVar_FBIStation_InterrogationRoom_Panel5Commented;
-        public bool localVar_FBIStation_InterrogationRoom_NapkinCloseupLookedAt;
-        public string localVar_tempString2;
-        public string localVar_tempString1a;
-        public string localVar_tempString3;
-        public bool localVar_FBIStation_InterrogationRoom_TimeChanged;
-        public bool localVar_FBIStation_InterrogationRoom_DateChanged;
-        public bool localVar_FBIStation_InterrogationRoom_StationChanged;
-        public bool localVar_FBIStation_InterrogationRoom_NapkinCloseupUnlocked;
-        public bool localVar_FBIStation_InterrogationRoom_SarahDressChanged;
-        public bool localVar_FBIStation_InterrogationRoom_NapkinCloseupChanged;
-        public bool localVar_FBIStation_InterrogationRoom_JohnRestaurantKnown;
-        public bool localVar_FBIStation_MainStation_EntranceFirstTimePlayed;
-        /// <summary>
-        /// The lowercase "station" and "interrogation" in this name must match the flowchart's
-        /// variable name exactly, because Get&lt;T&gt; compares names case-sensitively.
-        /// </summary>
-        public bool localVar_FBIstation_interrogationRoom_CanAskNotOpeningUp;
-        /// <summary>
-        /// The triple "r" in "Interrrogation" is part of the lookup key. Changing the spelling here
-        /// without changing the Get&lt;T&gt; branch and the flowchart would break the lookup.
-        /// </summary>
-        public bool localVar_FBI_InterrrogationRoom_CanPlayTape;
-        public bool localVar_FBIStation_InterrogationRoom_Mug_Placed;
-        public bool localVar_FBIStation_InterrogationRoom_CongratulatedOnce;
-        public bool localVar_FBIStation_InterrogationRoom_EnteredRobertConvoFrom3D;
-        public bool localVar_FBIStation_InterrogationRoom_RobertStartedRegression;
-        public bool localVar_FBIStation_InterrogationRoom_CanAskSullyForHelp;
-        public bool localVar_FBIStation_InterrogationRoom_RobertGivenPhoto;
-        public string localVar_tempString4;
-        public bool localVar_FBIStation_InterrogationRoom_NotebookOn;
         /// <summary>
         /// Returns the variable whose flowchart name equals name exactly. The comparison is ordinal
         /// and case-sensitive, and does no trimming. The names are tested one after another and the
