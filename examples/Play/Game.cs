@@ -31,6 +31,10 @@ namespace Play
 			["combine"] = items => LogicManager.InterfaceManager.Combine(items.Split(' ')[0], items.Split(' ').Last()),
 			["key"] = key => LogicManager.InterfaceManager.EnterSerialKey(key),
 			["newgame"] = _ => LogicManager.InterfaceManager.StartNewGame(),
+			["cognition"] = _ => LogicManager.InterfaceManager.OpenCognition(),
+			["power"] = use => { string[] power = use.Split(new[] { ' ' }, 2); LogicManager.InterfaceManager.UsePower(power[0], Find(power.Length > 1 ? power[1].Trim() : "")); },
+			["finish"] = _ => LogicManager.InterfaceManager.FinishRegression(),
+			["cancel"] = _ => LogicManager.InterfaceManager.CloseCognition(),
 		};
 
 		/// <summary>The scenes the game loads by their own name (the main menu's), and the graph class of each.</summary>
