@@ -9,31 +9,31 @@ namespace Melnoro.Script.Generated
             /// shows the value's default string form, for example 7 becomes "7" with no leading
             /// zero.
             /// </summary>
-            public void point_4b04ff05_8146_414b_a909_e903eb8134e3_Set(in System.Object sender, in System.EventArgs args)
+            public void point_4b04ff05_8146_414b_a909_e903eb8134e3_Set(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_tempString1a = ((System.String)("Geo_RobertRemembers_Panel2_Digit_Date4"));
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_tempString2 = ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_FBIStation_InterrogationRoom_DateDigit4.ToString();
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@point_e36c4a1f_373d_4776_a23c_41027b2323d1_In(sender, null);
             }
 
-            public void point_259cb92c_6b06_40f5_9c76_2b90ec637193_In(in System.Object sender, in System.EventArgs args)
+            public void point_259cb92c_6b06_40f5_9c76_2b90ec637193_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_259cb92c_6b06_40f5_9c76_2b90ec637193_.In("SetTimeDigit");
             }
 
-            public void point_61d511ca_cb74_4ed7_90d3_d3bc76a98024_Set(in System.Object sender, in System.EventArgs args)
+            public void point_61d511ca_cb74_4ed7_90d3_d3bc76a98024_Set(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_tempString1a = ((System.String)("Geo_RobertRemembers_Panel2_Digit_Date3"));
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_tempString2 = ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_FBIStation_InterrogationRoom_DateDigit3.ToString();
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@point_259cb92c_6b06_40f5_9c76_2b90ec637193_In(sender, null);
             }
 
-            public void point_cbeabeaf_0c00_4f03_9f47_c8bb80bef229_In(in System.Object sender, in System.EventArgs args)
+            public void point_cbeabeaf_0c00_4f03_9f47_c8bb80bef229_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_cbeabeaf_0c00_4f03_9f47_c8bb80bef229_.In("SetTimeDigit");
             }
 
-            public void point_5a1b66a5_d8a5_48ca_ab06_539a97f4933c_In(in System.Object sender, in System.EventArgs args)
+            public void point_5a1b66a5_d8a5_48ca_ab06_539a97f4933c_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_5a1b66a5_d8a5_48ca_ab06_539a97f4933c_.In("SetTimeDigit");
             }
@@ -43,7 +43,7 @@ namespace Melnoro.Script.Generated
             /// reads, it must read them before the next digit step runs, or it will see the next
             /// digit's values.
             /// </summary>
-            public void point_93e9ef12_ab9c_422a_8f5e_9c148034af83_Set(in System.Object sender, in System.EventArgs args)
+            public void point_93e9ef12_ab9c_422a_8f5e_9c148034af83_Set(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_tempString1a = ((System.String)("Geo_RobertRemembers_Panel2_Digit_Date2"));
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_tempString2 = ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_FBIStation_InterrogationRoom_DateDigit2.ToString();
@@ -57,7 +57,7 @@ namespace Melnoro.Script.Generated
             /// "SetTimeDigit" flow. Date1 runs first; its flow presumably leads to Date2, which
             /// sets up and fires for the next digit.
             /// </summary>
-            public void point_093d4424_70e2_4432_8369_2e1139e8929b_Set(in System.Object sender, in System.EventArgs args)
+            public void point_093d4424_70e2_4432_8369_2e1139e8929b_Set(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_tempString3 = ((System.String)("TimeDigit"));
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_tempString1a = ((System.String)("Geo_RobertRemembers_Panel2_Digit_Date1"));
@@ -72,7 +72,7 @@ namespace Melnoro.Script.Generated
             /// always in the order napkin, panel 3, panel 5. With none of them unlocked, nothing
             /// plays.
             /// </summary>
-            public void point_26a478e5_b6b6_4677_87bd_02aeb0a6105b_In(in System.Object sender, in System.EventArgs args)
+            public void point_26a478e5_b6b6_4677_87bd_02aeb0a6105b_In(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_FBIStation_InterrogationRoom_NapkinCloseupUnlocked == true)
                 {
@@ -166,7 +166,7 @@ namespace Melnoro.Script.Generated
             /// Passes the global TapeRecordWithTape item into the flow, which likely checks whether
             /// the player is using that item.
             /// </summary>
-            public void point_d7163da3_ca66_43d8_8572_087eab28d04d_In(in System.Object sender, in System.EventArgs args)
+            public void point_d7163da3_ca66_43d8_8572_087eab28d04d_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_d7163da3_ca66_43d8_8572_087eab28d04d_.In(((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@_GlobalVariables_.TapeRecordWithTape);
             }
@@ -176,7 +176,7 @@ namespace Melnoro.Script.Generated
             /// completion callback, so a missing sequence or an interrupted one leaves the flag
             /// false.
             /// </summary>
-            public void point_70a32731_ed75_4c96_aec4_fe1b1d0b54eb_In(in System.Object sender, in System.EventArgs args)
+            public void point_70a32731_ed75_4c96_aec4_fe1b1d0b54eb_In(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_Inventory_TapeRecorder_RobertRecording != null)
                 {
@@ -193,18 +193,18 @@ namespace Melnoro.Script.Generated
             /// Marks the tape as heard once the recording finishes. The log line after it runs even
             /// though a sequence did play.
             /// </summary>
-            public void point_70a32731_ed75_4c96_aec4_fe1b1d0b54eb_After(in System.Object sender, in System.EventArgs args)
+            public void point_70a32731_ed75_4c96_aec4_fe1b1d0b54eb_After(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@_GlobalVariables_.FBIStation_interrogationRoom_ListenedToTape = ((System.Boolean)(true));
                 UnityEngine.Debug.Log( (System.Object)( $"Play Sequence: null sequence" ));
             }
 
-            public void point_91b324e5_584b_4644_ab4d_4d2efdb79fae_In(in System.Object sender, in System.EventArgs args)
+            public void point_91b324e5_584b_4644_ab4d_4d2efdb79fae_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_91b324e5_584b_4644_ab4d_4d2efdb79fae_.In("Hand");
             }
 
-            public void point_e7aaabd1_4612_46e9_aeab_c97835a2dd4e_In(in System.Object sender, in System.EventArgs args)
+            public void point_e7aaabd1_4612_46e9_aeab_c97835a2dd4e_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_e7aaabd1_4612_46e9_aeab_c97835a2dd4e_.In("Look");
             }
@@ -213,7 +213,7 @@ namespace Melnoro.Script.Generated
             /// Without TimeKnown, looking at the table gives the table conversation. Once the time
             /// is known, it shows the tape recorder look instead.
             /// </summary>
-            public void point_854b6387_6897_485f_a2a9_a9c8ee2e3dd3_In(in System.Object sender, in System.EventArgs args)
+            public void point_854b6387_6897_485f_a2a9_a9c8ee2e3dd3_In(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_FBIStation_InterrogationRoom_TimeKnown == true)
                 {
@@ -247,7 +247,7 @@ namespace Melnoro.Script.Generated
             /// when TimeKnown is true, and "Look" is always requested afterwards. Because of that
             /// order, where both apply, "Look" is the last one applied.
             /// </summary>
-            public void point_8d0a080a_836d_4c42_85a9_b4c18528d6d3_In(in System.Object sender, in System.EventArgs args)
+            public void point_8d0a080a_836d_4c42_85a9_b4c18528d6d3_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_8d0a080a_836d_4c42_85a9_b4c18528d6d3_.In(false);
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_FBIStation_InterrogationRoom_TimeKnown == true)
@@ -264,7 +264,7 @@ namespace Melnoro.Script.Generated
             /// stand-up follows when it completes, so a missing goodbye sequence means Erica never
             /// stands.
             /// </summary>
-            public void point_e9d2db9d_4dd6_467d_8492_f51983313a61_In(in System.Object sender, in System.EventArgs args)
+            public void point_e9d2db9d_4dd6_467d_8492_f51983313a61_In(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_FBIStation_InterrogationRoom_CurrentlySitting == true)
                 {
@@ -312,7 +312,7 @@ namespace Melnoro.Script.Generated
             /// Runs after the goodbye conversation ends. It plays the same stand-up and chair-show
             /// pair as the direct path for a successful regression.
             /// </summary>
-            public void point_b3e9633a_630e_4868_a777_eafd7ce5ae4c_After(in System.Object sender, in System.EventArgs args)
+            public void point_b3e9633a_630e_4868_a777_eafd7ce5ae4c_After(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Erica_StandUp != null)
                 {
@@ -338,7 +338,7 @@ namespace Melnoro.Script.Generated
             /// <summary>
             /// Always plays the table look conversation, whatever TimeKnown says.
             /// </summary>
-            public void point_0ea88c16_1992_4ddd_a9b0_6bc438140cb9_In(in System.Object sender, in System.EventArgs args)
+            public void point_0ea88c16_1992_4ddd_a9b0_6bc438140cb9_In(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Table_Look_Conversation != null)
                 {
@@ -351,7 +351,7 @@ namespace Melnoro.Script.Generated
                 }
             }
 
-            public void point_456f8207_1908_49fa_9d30_97844088bae5_In(in System.Object sender, in System.EventArgs args)
+            public void point_456f8207_1908_49fa_9d30_97844088bae5_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_456f8207_1908_49fa_9d30_97844088bae5_.In("Look");
             }
@@ -360,7 +360,7 @@ namespace Melnoro.Script.Generated
             /// The flow receives false and "Look" is requested. Only a seated player then also gets
             /// the Mug item passed to the use flow, so the mug can be placed from the chair only.
             /// </summary>
-            public void point_39fdc017_59e8_4d9f_8832_8119d7f38878_In(in System.Object sender, in System.EventArgs args)
+            public void point_39fdc017_59e8_4d9f_8832_8119d7f38878_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_39fdc017_59e8_4d9f_8832_8119d7f38878_.In(false);
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@point_456f8207_1908_49fa_9d30_97844088bae5_In(flow_39fdc017_59e8_4d9f_8832_8119d7f38878_, null);
@@ -370,12 +370,12 @@ namespace Melnoro.Script.Generated
                 }
             }
 
-            public void point_867d27c1_4d4f_439b_975a_5d4cf6622bc2_In(in System.Object sender, in System.EventArgs args)
+            public void point_867d27c1_4d4f_439b_975a_5d4cf6622bc2_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_867d27c1_4d4f_439b_975a_5d4cf6622bc2_.In(((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@_GlobalVariables_.Mug);
             }
 
-            public void point_31a8750b_618c_44fd_9df2_be923cbbf238_In(in System.Object sender, in System.EventArgs args)
+            public void point_31a8750b_618c_44fd_9df2_be923cbbf238_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_31a8750b_618c_44fd_9df2_be923cbbf238_.In(((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@_GlobalVariables_.Mug);
             }
@@ -385,7 +385,7 @@ namespace Melnoro.Script.Generated
             /// the Davies office take-mug page is removed from the hint book. Mug_Placed is set
             /// even if the conversation sequence is null.
             /// </summary>
-            public void point_7e03d309_cc1c_4bb2_a4fb_60cb92a129f5_In(in System.Object sender, in System.EventArgs args)
+            public void point_7e03d309_cc1c_4bb2_a4fb_60cb92a129f5_In(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Table_UseDaviesMug_Conversation != null)
                 {
@@ -413,13 +413,13 @@ namespace Melnoro.Script.Generated
             /// <summary>
             /// The flow receives false first, then the "Hand" cursor is requested.
             /// </summary>
-            public void point_9fe4aaf8_1a16_4e22_b0f4_6e7bb24b8603_In(in System.Object sender, in System.EventArgs args)
+            public void point_9fe4aaf8_1a16_4e22_b0f4_6e7bb24b8603_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_9fe4aaf8_1a16_4e22_b0f4_6e7bb24b8603_.In(false);
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@point_b42161d2_d460_44e5_b5c6_d14ee6f3fe71_In(flow_9fe4aaf8_1a16_4e22_b0f4_6e7bb24b8603_, null);
             }
 
-            public void point_b42161d2_d460_44e5_b5c6_d14ee6f3fe71_In(in System.Object sender, in System.EventArgs args)
+            public void point_b42161d2_d460_44e5_b5c6_d14ee6f3fe71_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_b42161d2_d460_44e5_b5c6_d14ee6f3fe71_.In("Hand");
             }
@@ -431,7 +431,7 @@ namespace Melnoro.Script.Generated
             /// exit conversation wait for the leave sequence to finish. When it was false, entering
             /// plays the turn towards Robert at once, without waiting.
             /// </summary>
-            public void point_2688691c_8f6f_49b1_8ad1_cf8a6b4c795a_In(in System.Object sender, in System.EventArgs args)
+            public void point_2688691c_8f6f_49b1_8ad1_cf8a6b4c795a_In(System.Object sender, System.EventArgs args)
             {
 
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@localVar_FBIStation_InterrogationRoom_InsideRoom == true)
@@ -485,7 +485,7 @@ namespace Melnoro.Script.Generated
 
             }
 
-            public void point_436dd364_a8bc_4486_83bc_6ebf5685c588_After(in System.Object sender, in System.EventArgs args)
+            public void point_436dd364_a8bc_4486_83bc_6ebf5685c588_After(System.Object sender, System.EventArgs args)
             {
                 // JohnJoiningInterrogation is read again at completion time rather than at the
                 // moment of leaving, so a change made while the leave sequence plays picks the
@@ -589,7 +589,7 @@ namespace Melnoro.Script.Generated
             /// plays. All four exit callbacks pass the same completion handler to lx, so ly follows
             /// whichever branch ran.
             /// </summary>
-            public void point_becb8d00_9172_4bd6_abb2_ce660e2340f4_After(in System.Object sender, in System.EventArgs args)
+            public void point_becb8d00_9172_4bd6_abb2_ce660e2340f4_After(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx != null)
                 {
@@ -606,7 +606,7 @@ namespace Melnoro.Script.Generated
             /// Runs when lx completes and ends the exit chain by playing ly with no completion
             /// callback.
             /// </summary>
-            public void point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After(in System.Object sender, in System.EventArgs args)
+            public void point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@ly != null)
                 {
@@ -619,7 +619,7 @@ namespace Melnoro.Script.Generated
                 }
             }
 
-            public void point_af11a1d7_16a6_440d_a1ab_370df332c401_After(in System.Object sender, in System.EventArgs args)
+            public void point_af11a1d7_16a6_440d_a1ab_370df332c401_After(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx != null)
                 {
@@ -632,7 +632,7 @@ namespace Melnoro.Script.Generated
                 }
             }
 
-            public void point_9bcdf784_f58b_4139_a8e3_767a475ac71d_After(in System.Object sender, in System.EventArgs args)
+            public void point_9bcdf784_f58b_4139_a8e3_767a475ac71d_After(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx != null)
                 {
@@ -645,7 +645,7 @@ namespace Melnoro.Script.Generated
                 }
             }
 
-            public void point_f77570b4_ffc9_443c_88a5_f48a5bb4fe17_After(in System.Object sender, in System.EventArgs args)
+            public void point_f77570b4_ffc9_443c_88a5_f48a5bb4fe17_After(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx != null)
                 {
@@ -661,7 +661,7 @@ namespace Melnoro.Script.Generated
             /// <summary>
             /// Stops the regression by playing its stop sequence with no follow-up.
             /// </summary>
-            public void point_2c672b1d_ef32_4096_8b07_26c523757d12_In(in System.Object sender, in System.EventArgs args)
+            public void point_2c672b1d_ef32_4096_8b07_26c523757d12_In(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStop != null)
                 {
@@ -677,7 +677,7 @@ namespace Melnoro.Script.Generated
             /// <summary>
             /// Passes the "Interrogation_Regr_Check" key into the flow.
             /// </summary>
-            public void point_5fa85411_a8c1_4986_a106_ad6fa86a0806_In(in System.Object sender, in System.EventArgs args)
+            public void point_5fa85411_a8c1_4986_a106_ad6fa86a0806_In(System.Object sender, System.EventArgs args)
             {
                 ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@flow_5fa85411_a8c1_4986_a106_ad6fa86a0806_.In("Interrogation_Regr_Check");
             }
@@ -686,7 +686,7 @@ namespace Melnoro.Script.Generated
             /// Plays free-Robert branch A without a completion callback, so nothing is chained
             /// after it.
             /// </summary>
-            public void point_c9c55935_8a4d_46c7_8fc1_094e3add86c0_In(in System.Object sender, in System.EventArgs args)
+            public void point_c9c55935_8a4d_46c7_8fc1_094e3add86c0_In(System.Object sender, System.EventArgs args)
             {
                 if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_FreeRobertBranchA_Conversation != null)
                 {

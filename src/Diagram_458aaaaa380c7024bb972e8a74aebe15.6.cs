@@ -570,6 +570,30 @@ namespace Melnoro.Script.Generated
             // This is the last HidePowers lookup. Nothing after it in this method reads any of the
             // fields set above.
             sceneVar_FBIStation_InterrogationRoom_HidePowers_6 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_HidePowers");
+            sceneVar_Erica_EyesHurt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Erica_EyesHurt");
+            sceneVar_Erica_LootChairFull = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Erica_LootChairFull");
+            sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_Panel5Locked = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Robert_Cognition_Panel5Locked");
+            sceneVar_FBIStation_InterrogationRoom_Robert_Told_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Robert_Told_Conversation");
+            sceneVar_FBI_InterrogationRoom_Erica_LootSandwich = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Erica_LootSandwich");
+            sceneVar_FBI_InterrogationRoom_Robert_CantPlayTape = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_CantPlayTape");
+            sceneVar_FBI_InterrogationRoom_Robert_CantPlayTape_Lean = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_CantPlayTape_Lean");
+            sceneVar_FBI_InterrogationRoom_Robert_Show_Backstory_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_Show_Backstory_4");
+            sceneVar_FBI_InterrogationRoom_Robert_Show_Backstory_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_Show_Backstory_5");
+            sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterRegression2_HalfwayThere_BringRobert = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_Talk_AfterRegression2_HalfwayThere_BringRobert");
+            sceneVar_FBI_InterrogationRoom_Robert_Talk_IntroLean = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_Talk_IntroLean");
+            sceneVar_FBI_InterrogationRoom_Robert_Talk_IntroRepeat = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_Talk_IntroRepeat");
+            sceneVar_FBI_InterrogationRoom_Robert_Talk_NameNotLearned_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_Talk_NameNotLearned_Conversation");
+            sceneVar_FBI_InterrogationRoom_Robert_Talk_Repeat = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_Talk_Repeat");
+            sceneVar_FBI_InterrogationRoom_Robert_UseTape_ThirdTime_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_Robert_UseTape_ThirdTime_Conversation");
+            sceneVar_Sully_TurnFlashlightOff = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Sully_TurnFlashlightOff");
+            sequenceVar_FBIStation_InterrogationRoom_CognitionRobertBranch_DiscoverTheAnswerIs_Sequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_CognitionRobertBranch_DiscoverTheAnswerIs_Sequence");
+            sequenceVar_FBIStation_InterrogationRoom_HidePointAndNotebook_Sequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_HidePointAndNotebook_Sequence");
+            sequenceVar_FBIStation_InterrogationRoom_PointWhilstSitting_Sequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_PointWhilstSitting_Sequence");
+            sequenceVar_FBIStation_InterrogationRoom_RobertInterrogationBranchB_RespondInNaturalStyle_Sequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_RobertInterrogationBranchB_RespondInNaturalStyle_Sequence");
+            sequenceVar_FBIStation_InterrogationRoom_RobertInterrogationBranchB_Talk_AfterRobertTold_EndBranchB_Sequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_RobertInterrogationBranchB_Talk_AfterRobertTold_EndBranchB_Sequence");
+            sequenceVar_FBIStation_InterrogationRoom_RobertInterrogationBranchB_Talk_AfterRobertTold_Sequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_RobertInterrogationBranchB_Talk_AfterRobertTold_Sequence");
+            sequenceVar_FBI_InterrogationRoom_RobertInterrogationBranchA_Sully_Talk_UseFriendlyFace_Sequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBI_InterrogationRoom_RobertInterrogationBranchA_Sully_Talk_UseFriendlyFace_Sequence");
+            soundVar_FBIStation_InterrogationRoom_RedNotice = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_RedNotice");
         }
     }
 }
