@@ -33,12 +33,17 @@ namespace Melnoro.LogicManager
 			Debug.Log("Wheel offers: " + action);
 		}
 
-		/// <summary>Offers using an inventory item on the wheel's object.</summary>
+		/// <summary>
+		/// Offers using an inventory item on the wheel's object; a null item offers the use of any
+		/// item that is not offered by name.
+		/// </summary>
 		public void ProposeItem(string item, Action picked)
 		{
-			wheelItems[item] = picked;
-			Debug.Log("Wheel offers item: " + item);
+			wheelItems[item ?? AnyItem] = picked;
+			Debug.Log("Wheel offers item: " + (item ?? "any other"));
 		}
+
+		const string AnyItem = "";
 
 		/// <summary>The player picks an action on the wheel; one that was not offered is refused.</summary>
 		public bool PickAction(string action)
@@ -46,10 +51,10 @@ namespace Melnoro.LogicManager
 			return Pick(wheelActions, action, "action");
 		}
 
-		/// <summary>The player picks an item on the wheel; one that was not offered is refused.</summary>
+		/// <summary>The player picks an item on the wheel; one that was not offered, where no other item is, is refused.</summary>
 		public bool PickItem(string item)
 		{
-			return Pick(wheelItems, item, "item");
+			return Pick(wheelItems, wheelItems.ContainsKey(item) || !wheelItems.ContainsKey(AnyItem) ? item : AnyItem, "item");
 		}
 
 		bool Pick(Dictionary<string, Action> offers, string name, string kind)

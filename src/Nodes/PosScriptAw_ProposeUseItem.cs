@@ -12,7 +12,7 @@ public class PosScriptAw_ProposeUseItem : PosScriptLogic
 
 	public void In(InventoryItem item)
 	{
-		LogicManager.InterfaceManager.ProposeItem(item.Name, () =>
+		LogicManager.InterfaceManager.ProposeItem(item == null ? null : item.Name, () =>
 		{
 			if (Triggered != null)
 			{
