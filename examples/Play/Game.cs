@@ -38,6 +38,7 @@ namespace Play
 			["power"] = use => { string[] power = use.Split(new[] { ' ' }, 2); LogicManager.InterfaceManager.UsePower(power[0], Find(power.Length > 1 ? power[1].Trim() : "")); },
 			["finish"] = _ => LogicManager.InterfaceManager.FinishRegression(),
 			["cancel"] = _ => LogicManager.InterfaceManager.CloseCognition(),
+			["press"] = button => LogicManager.InterfaceManager.CallSubroutine(button, () => { }),
 			["topic"] = text => { if (!LogicManager.InterfaceManager.PickTopic(text)) throw new ArgumentException("No topic " + text + " on the menu"); },
 		};
 
@@ -65,7 +66,7 @@ namespace Play
 		{
 			diagram = scenes.ContainsKey(diagram) ? scenes[diagram] : diagram;
 			Type type = typeof(Context).Assembly.GetType("Melnoro.Script.Generated." + diagram, true);
-			foreach (KeyValuePair<string, bool> lookup in Lookups(type))
+			foreach (KeyValuePair<string, bool> lookup in Lookups(type).Concat(Lookups(typeof(Melnoro.Script.Generated.GlobalDiagrams))))
 			{
 				GameObject placeholder = GameObject.Find(lookup.Key) ?? new GameObject(lookup.Key);
 				if (lookup.Value && placeholder.GetComponent<ISequence>() == null)

@@ -8,11 +8,15 @@ namespace Melnoro.Script
 {
 	/// <summary>
 	/// The start of a scene: the engine calls it on the scene's object. It makes the story
-	/// variables once per game, makes the scene's graph, hands it the story variables and runs it.
+	/// variables and the global graph once per game, makes the scene's graph, hands it the story
+	/// variables and runs it.
 	/// </summary>
 	public class SceneStart : MonoBehaviour
 	{
 		public static GlobalVariableContext GlobalVariables;
+
+		/// <summary>The graph that runs in every scene: inventory items, contacts, phone, shared subroutines.</summary>
+		public static GlobalDiagrams Global;
 
 		public static SceneStart Current;
 
@@ -34,17 +38,21 @@ namespace Melnoro.Script
 		public static IEnumerable<Context> Running()
 		{
 			yield return GlobalVariables;
+			yield return Global;
 			if (Current != null)
 			{
 				yield return Current.Graph;
 			}
 		}
 
-		/// <summary>A new game: the story variables and the interface from their start.</summary>
+		/// <summary>A new game: the story variables, the interface and the global graph from their start.</summary>
 		public static void NewGame()
 		{
 			GlobalVariables = new GlobalVariableContext();
 			Melnoro.LogicManager.LogicManager.InterfaceManager = new Melnoro.LogicManager.InterfaceManager();
+			Global = new GlobalDiagrams();
+			Global.SetGlobalVariables(GlobalVariables);
+			Global.Init(null);
 		}
 
 		/// <summary>Writes the game (its scene, every running context, the topics used) to the save file.</summary>
@@ -63,8 +71,9 @@ namespace Melnoro.Script
 		/// <summary>Reads the game back: the story and the topics used now, the saved scene as it starts again.</summary>
 		public static void LoadGame(string path)
 		{
-			Loading = new SaveFile(path);
-			Loading.Read();
+			SaveFile file = new SaveFile(path);
+			file.Read();
+			Loading = file;
 			GlobalVariables.Load(Loading);
 			Melnoro.LogicManager.LogicManager.InterfaceManager.LoadTopics(Loading);
 			SceneManager.LoadScene((string)Loading.Load(typeof(string), "Scene", true, Current.Diagram));
@@ -77,6 +86,8 @@ namespace Melnoro.Script
 				NewGame();
 			}
 			Current = this;
+			// The old scene's sequences are gone: the global graph looks them up again in this one.
+			Global.Reset();
 			Graph = (Context)Activator.CreateInstance(GetType().Assembly.GetType("Melnoro.Script.Generated." + Diagram, true));
 			Graph.SetGlobalVariables(GlobalVariables);
 			if (Loading != null)
