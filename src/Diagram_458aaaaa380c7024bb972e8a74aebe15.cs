@@ -8,8 +8,8 @@ namespace Melnoro.Script.Generated
     public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Context
     {
         /// <summary>
-        /// Shared state that lives outside this scene. Nothing in this class assigns it, so it
-        /// stays null until it is set from outside.
+        /// Shared state that lives outside this scene. Only SetGlobalVariables assigns it, so it
+        /// stays null until the runtime calls that method.
         /// </summary>
         public GlobalVariableContext _GlobalVariables_;
 
