@@ -45,6 +45,24 @@ namespace Melnoro.Tests
 		}
 
 		[Fact]
+		public void OnceSullyHelpedRobertTalksThroughHisTopicsUntilGoodbye()
+		{
+			SceneStart.NewGame();
+			SceneStart.GlobalVariables.FBIStation_InterrogationRoom_SullyHelped = true;
+			Game.Open(Room);
+			SitDown();
+
+			Game.Input("click RobertGoodmanInteraction");
+			string talk = Game.Input("pick Talk");
+			Assert.Contains("Topic: Sarah", talk);
+			Assert.Contains("Topic: Goodbye", talk);
+			string sarah = Game.Input("topic Sarah");
+			Assert.Contains("Play Sequence: FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_Sarah_Conversation", sarah);
+			Assert.Contains("Topic: Sarah's enemies", sarah);
+			Assert.Contains("Play Sequence: FBI_InterrogationRoom_Robert_Talk_IntroLean", Game.Input("topic Goodbye"));
+		}
+
+		[Fact]
 		public void RobertTakesBothFoodsAndTheyOutliveASaveAndLoad()
 		{
 			SceneStart.NewGame();
