@@ -1,4 +1,3 @@
-using Melnoro.Script;
 using Melnoro.Script.Generated;
 using UnityEngine;
 using Melnoro.Sequence;
@@ -15,8 +14,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_94c3c31a_950a_47e6_8fb5_4f23aa461fad_After([In]object sender, [In]EventArgs args)
 		{
-			if (nd != null)
-				(nd).Play(null);
+			if (sceneVar_Sequence11 != null)
+				(sceneVar_Sequence11).Play(null);
 			else
 				Debug.Log("Play Sequence: null sequence");
 			if (sceneVar_HintBook_RemovePage_FBI_Mainstation_12_AttachPhoneToComputer != null)
@@ -145,24 +144,24 @@ namespace Melnoro.Script.Generated
 
 		/// <summary>
 		/// The plugged-in flag is set right after Play is called, not in the end callback. So it
-		/// becomes true even while nc is still playing, and also when nc is null.
+		/// becomes true even while sceneVar_Sequence10 is still playing, and also when sceneVar_Sequence10 is null.
 		/// </summary>
 		public void point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_In([In]object sender, [In]EventArgs args)
 		{
-			if (nc != null)
-				(nc).Play(new SequenceEnded(point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_After));
+			if (sceneVar_Sequence10 != null)
+				(sceneVar_Sequence10).Play(new SequenceEnded(point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_After));
 			else
 				Debug.Log("Play Sequence: null sequence");
 			localVar_FBIStation_MainStation_EricaDesk_GadgetPluggedIn = true;
 		}
 
 		/// <summary>
-		/// ne plays only when nc ends, so a null nc means ne never plays.
+		/// sceneVar_Sequence12 plays only when sceneVar_Sequence10 ends, so a null sceneVar_Sequence10 means sceneVar_Sequence12 never plays.
 		/// </summary>
 		public void point_430e9b3d_3414_4a8e_bd38_5c14a09fb32b_After([In]object sender, [In]EventArgs args)
 		{
-			if (ne != null)
-				(ne).Play(null);
+			if (sceneVar_Sequence12 != null)
+				(sceneVar_Sequence12).Play(null);
 			else
 				Debug.Log("Play Sequence: null sequence");
 		}
@@ -219,7 +218,7 @@ namespace Melnoro.Script.Generated
 
 		/// <summary>
 		/// The destroy sequence starts first, but the change is added and the hint page removed
-		/// right away, without waiting for it to finish. nk plays only after the destroy sequence
+		/// right away, without waiting for it to finish. sceneVar_Sequence18 plays only after the destroy sequence
 		/// ends.
 		/// </summary>
 		public void point_ff87181d_ad0d_4975_83da_b485f8b66758_In([In]object sender, [In]EventArgs args)
@@ -234,8 +233,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_ff87181d_ad0d_4975_83da_b485f8b66758_After([In]object sender, [In]EventArgs args)
 		{
-			if (nk != null)
-				(nk).Play(null);
+			if (sceneVar_Sequence18 != null)
+				(sceneVar_Sequence18).Play(null);
 			else
 				Debug.Log("Play Sequence: null sequence");
 		}

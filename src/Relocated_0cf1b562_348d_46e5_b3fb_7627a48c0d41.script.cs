@@ -1,10 +1,8 @@
 namespace Melnoro.Script.Generated {
     using System;
     using System.Runtime.InteropServices;
-    using UnityEngine;
     using Melnoro;
     using Melnoro.Script;
-    using Melnoro.Sequence;
     
     
     public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context {
@@ -42,13 +40,13 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// ng plays with a completion callback while walking is re-enabled right away, so the
+        /// sceneVar_Sequence14 plays with a completion callback while walking is re-enabled right away, so the
         /// player may walk before the completion steps run.
         /// </summary>
         public void point_9f1d8fde_14df_48c3_96ed_5703781dcf28_In([In] object sender, [In] EventArgs args) {
             Diagram_c1a7528e5585f144380bc5fdaf5d34e7 self = this;
-            if ((ng != null)) {
-                ng.Play(point_9f1d8fde_14df_48c3_96ed_5703781dcf28_After);
+            if ((sceneVar_Sequence14 != null)) {
+                sceneVar_Sequence14.Play(point_9f1d8fde_14df_48c3_96ed_5703781dcf28_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -63,7 +61,7 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// The two sequences here run only after ng completes; both start in the same frame without
+        /// The two sequences here run only after sceneVar_Sequence14 completes; both start in the same frame without
         /// waiting for each other.
         /// </summary>
         public void point_9f1d8fde_14df_48c3_96ed_5703781dcf28_After([In] object sender, [In] EventArgs args) {
@@ -107,7 +105,7 @@ namespace Melnoro.Script.Generated {
         
         /// <summary>
         /// With Robert brought in and the Longmore name learned, or with Robert not yet brought in,
-        /// the same conversation plays. Only the middle case runs na, re-enables walking and
+        /// the same conversation plays. Only the middle case runs sceneVar_Sequence08, re-enables walking and
         /// continues to the shared follow-up.
         /// </summary>
         public void point_c2c0169f_0b33_4f68_8175_0a3dc4b91b56_In([In] object sender, [In] EventArgs args) {
@@ -122,8 +120,8 @@ namespace Melnoro.Script.Generated {
                     }
                 }
                 else {
-                    if ((na != null)) {
-                        na.Play(point_ee30b9d9_2b30_45c4_92c2_16c24d3640e8_After);
+                    if ((sceneVar_Sequence08 != null)) {
+                        sceneVar_Sequence08.Play(point_ee30b9d9_2b30_45c4_92c2_16c24d3640e8_After);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -148,17 +146,17 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// Runs once na completes and starts nr and mw together with no ordering between them.
+        /// Runs once sceneVar_Sequence08 completes and starts sceneVar_Sequence25 and sceneVar_Sequence04 together with no ordering between them.
         /// </summary>
         public void point_ee30b9d9_2b30_45c4_92c2_16c24d3640e8_After([In] object sender, [In] EventArgs args) {
-            if ((nr != null)) {
-                nr.Play(null);
+            if ((sceneVar_Sequence25 != null)) {
+                sceneVar_Sequence25.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
-            if ((mw != null)) {
-                mw.Play(null);
+            if ((sceneVar_Sequence04 != null)) {
+                sceneVar_Sequence04.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -470,11 +468,11 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// nf plays without waiting, and the lockpick state starts at once.
+        /// sceneVar_Sequence13 plays without waiting, and the lockpick state starts at once.
         /// </summary>
         public void point_efaf1cc4_1775_441e_91bb_1e6c2acc10f7_In([In] object sender, [In] EventArgs args) {
-            if ((nf != null)) {
-                nf.Play(null);
+            if ((sceneVar_Sequence13 != null)) {
+                sceneVar_Sequence13.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -574,11 +572,11 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// Runs only after the zoom completes, so nl starts once the camera has reached the desk.
+        /// Runs only after the zoom completes, so sceneVar_Sequence19 starts once the camera has reached the desk.
         /// </summary>
         public void point_0197d039_a449_43b2_97e0_8f9ec448a858_After([In] object sender, [In] EventArgs args) {
-            if ((nl != null)) {
-                nl.Play(null);
+            if ((sceneVar_Sequence19 != null)) {
+                sceneVar_Sequence19.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
