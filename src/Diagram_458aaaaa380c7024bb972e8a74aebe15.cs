@@ -8,8 +8,8 @@ namespace Melnoro.Script.Generated
     public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Context
     {
         /// <summary>
-        /// Shared state that lives outside this scene. Nothing in this class assigns it, so it
-        /// stays null until it is set from outside.
+        /// Shared state that lives outside this scene. Only SetGlobalVariables assigns it, so it
+        /// stays null until the runtime calls that method.
         /// </summary>
         public GlobalVariableContext _GlobalVariables_;
 
@@ -2407,5 +2407,117 @@ namespace Melnoro.Script.Generated
         /// Sets the default projection action for this room.
         /// </summary>
         public PosScriptCognition_SetDefaultProjectionAction flow_2b8e30fe_aa95_4aa7_8927_53a29b00074d_;
+
+        /// <summary>
+        /// The further fields that Reset looks up (a second name for an object or sequence found
+        /// above) and the sequences that the handlers play.
+        /// </summary>
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_RobertInterrogationBranchB_John_Talk_AfterRobertNotCooperating_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseChips_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStop_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_2;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_2;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Erica_SitsDownConclusion_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_4;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionDateStop_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNames_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_1;
+        public UnityEngine.GameObject sceneVar_TapeInteraction_1;
+        public UnityEngine.GameObject sceneVar_Sully_1;
+        public UnityEngine.GameObject sceneVar_MugInteraction_1;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Cognition_Exit_1;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionCognition_1;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_1;
+        public UnityEngine.GameObject sceneVar_Sully_2;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_2;
+        public UnityEngine.GameObject sceneVar_TapeInteraction_2;
+        public UnityEngine.GameObject sceneVar_MugInteraction_2;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_3;
+        public UnityEngine.GameObject sceneVar_TapeInteraction_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_2;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionRegression_1;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert_1;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Phone_2_FindSong_1;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStart_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Cognition_Exit_2;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Projection_Image_SullyDavies_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_1;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_2;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy_1;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_7_AreaCognition_1;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_2;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_GoTo_MainStation_1;
+        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_2;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorWalkBack_1;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_1_TakeMug_1;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
+        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_1;
+        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_2;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Projection_Image_Cancel_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetProjectionBack_1;
+        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_2;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_4;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_DestroyRegression_1;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_DestroyRegression_2;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_5;
+        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_3;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_6;
+        public Melnoro.Sequence.ISequence sceneVar_Erica_EyesHurt;
+        public Melnoro.Sequence.ISequence sceneVar_Erica_LootChairFull;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_Panel5Locked;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Told_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Erica_LootSandwich;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_CantPlayTape;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_CantPlayTape_Lean;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Show_Backstory_4;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Show_Backstory_5;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterRegression2_HalfwayThere_BringRobert;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_IntroLean;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_IntroRepeat;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_NameNotLearned_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_Repeat;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseTape_ThirdTime_Conversation;
+        public Melnoro.Sequence.ISequence sceneVar_Sully_TurnFlashlightOff;
+        public Melnoro.Sequence.ISequence sequenceVar_FBIStation_InterrogationRoom_CognitionRobertBranch_DiscoverTheAnswerIs_Sequence;
+        public Melnoro.Sequence.ISequence sequenceVar_FBIStation_InterrogationRoom_HidePointAndNotebook_Sequence;
+        public Melnoro.Sequence.ISequence sequenceVar_FBIStation_InterrogationRoom_PointWhilstSitting_Sequence;
+        public Melnoro.Sequence.ISequence sequenceVar_FBIStation_InterrogationRoom_RobertInterrogationBranchB_RespondInNaturalStyle_Sequence;
+        public Melnoro.Sequence.ISequence sequenceVar_FBIStation_InterrogationRoom_RobertInterrogationBranchB_Talk_AfterRobertTold_EndBranchB_Sequence;
+        public Melnoro.Sequence.ISequence sequenceVar_FBIStation_InterrogationRoom_RobertInterrogationBranchB_Talk_AfterRobertTold_Sequence;
+        public Melnoro.Sequence.ISequence sequenceVar_FBI_InterrogationRoom_RobertInterrogationBranchA_Sully_Talk_UseFriendlyFace_Sequence;
+        public Melnoro.Sequence.ISequence soundVar_FBIStation_InterrogationRoom_RedNotice;
+        public Melnoro.Sequence.ISequence scene_c664e948_8f57_4afc_9b96_275394266b69;
+        public UnityEngine.GameObject localVar_FBIStation_InterrogationRoom_CommentForRoom;
+        public UnityEngine.GameObject localVar_FBIStation_InterrogationRoom_DesireForRoom;
+        public UnityEngine.GameObject localVar_FBIStation_InterrogationRoom_ReasonForFileEmpty;
+        public UnityEngine.GameObject localVar_FBIStation_InterrogationRoom_SecondCommentForRoom;
+        public UnityEngine.GameObject localVar_FBIStation_InterrogationRoom_SecondDesireForRoom;
+        public UnityEngine.GameObject localVar_FBIStation_InterrogationRoom_SecondReasonForFileEmpty;
     }
 }

@@ -33,12 +33,17 @@ namespace Melnoro.LogicManager
 			Debug.Log("Wheel offers: " + action);
 		}
 
-		/// <summary>Offers using an inventory item on the wheel's object.</summary>
+		/// <summary>
+		/// Offers using an inventory item on the wheel's object; a null item offers the use of any
+		/// item that is not offered by name.
+		/// </summary>
 		public void ProposeItem(string item, Action picked)
 		{
-			wheelItems[item] = picked;
-			Debug.Log("Wheel offers item: " + item);
+			wheelItems[item ?? AnyItem] = picked;
+			Debug.Log("Wheel offers item: " + (item ?? "any other"));
 		}
+
+		const string AnyItem = "";
 
 		/// <summary>The player picks an action on the wheel; one that was not offered is refused.</summary>
 		public bool PickAction(string action)
@@ -47,12 +52,13 @@ namespace Melnoro.LogicManager
 		}
 
 		/// <summary>
-		/// The player picks an item on the wheel; one that was not offered is refused with one of
-		/// the game's "can't use" lines (the global graph's Inventory_CantUseItem).
+		/// The player picks an item on the wheel. One that was not offered goes to the offer of any
+		/// other item where there is one, else it is refused with one of the game's "can't use"
+		/// lines (the global graph's Inventory_CantUseItem).
 		/// </summary>
 		public bool PickItem(string item)
 		{
-			if (Pick(wheelItems, item, "item"))
+			if (Pick(wheelItems, wheelItems.ContainsKey(item) || !wheelItems.ContainsKey(AnyItem) ? item : AnyItem, "item"))
 			{
 				return true;
 			}
