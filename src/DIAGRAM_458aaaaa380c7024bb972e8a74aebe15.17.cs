@@ -123,9 +123,9 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                if ((object)ls != null)
+                if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
                 {
-                    ((ISequence)ls).Play(null);
+                    ((ISequence)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1).Play(null);
                 }
                 else
                 {
@@ -160,9 +160,9 @@ namespace Melnoro.Script.Generated
                 {
                     if (!_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned)
                     {
-                        if ((object)kp != null)
+                        if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
                         {
-                            ((ISequence)kp).Play(null);
+                            ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1).Play(null);
                         }
                         else
                         {
@@ -333,9 +333,9 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                if ((object)ls != null)
+                if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
                 {
-                    ((ISequence)ls).Play(null);
+                    ((ISequence)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1).Play(null);
                 }
                 else
                 {
@@ -367,9 +367,9 @@ namespace Melnoro.Script.Generated
                 {
                     if (!_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned)
                     {
-                        if ((object)kp != null)
+                        if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
                         {
-                            ((ISequence)kp).Play(null);
+                            ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1).Play(null);
                         }
                         else
                         {
@@ -480,9 +480,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_f39778a8_b88b_4ab1_a677_dce60bc48897_After([In] object sender, [In] EventArgs args)
         {
-            if ((object)ko != null)
+            if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1 != null)
             {
-                ((ISequence)ko).Play(null);
+                ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1).Play(null);
             }
             else
             {
@@ -500,9 +500,9 @@ namespace Melnoro.Script.Generated
             {
                 // kn is followed by the not-fed-yet necklace dialogue through
                 // point_59479c6c_..._After.
-                if ((object)kn != null)
+                if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1 != null)
                 {
-                    ((ISequence)kn).Play(point_59479c6c_212b_4ddb_99e8_e0011b70471b_After);
+                    ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1).Play(point_59479c6c_212b_4ddb_99e8_e0011b70471b_After);
                 }
                 else
                 {

@@ -591,9 +591,9 @@ namespace Melnoro.Script.Generated
             /// </summary>
             public void point_becb8d00_9172_4bd6_abb2_ce660e2340f4_After(System.Object sender, System.EventArgs args)
             {
-                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx != null)
+                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1 != null)
                 {
-                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx.Play(point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After);
+                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1.Play(point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After);
 
                 }
                 else
@@ -608,9 +608,9 @@ namespace Melnoro.Script.Generated
             /// </summary>
             public void point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After(System.Object sender, System.EventArgs args)
             {
-                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@ly != null)
+                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_GoTo_MainStation_1 != null)
                 {
-                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@ly.Play(null);
+                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_GoTo_MainStation_1.Play(null);
 
                 }
                 else
@@ -621,9 +621,9 @@ namespace Melnoro.Script.Generated
 
             public void point_af11a1d7_16a6_440d_a1ab_370df332c401_After(System.Object sender, System.EventArgs args)
             {
-                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx != null)
+                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1 != null)
                 {
-                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx.Play(point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After);
+                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1.Play(point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After);
 
                 }
                 else
@@ -634,9 +634,9 @@ namespace Melnoro.Script.Generated
 
             public void point_9bcdf784_f58b_4139_a8e3_767a475ac71d_After(System.Object sender, System.EventArgs args)
             {
-                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx != null)
+                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1 != null)
                 {
-                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx.Play(point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After);
+                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1.Play(point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After);
 
                 }
                 else
@@ -647,9 +647,9 @@ namespace Melnoro.Script.Generated
 
             public void point_f77570b4_ffc9_443c_88a5_f48a5bb4fe17_After(System.Object sender, System.EventArgs args)
             {
-                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx != null)
+                if (((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1 != null)
                 {
-                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@lx.Play(point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After);
+                    ((Melnoro.Script.Generated.Diagram_458aaaaa380c7024bb972e8a74aebe15)this).@sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1.Play(point_ac7858e8_8053_407c_b9be_0ebd64def3e8_After);
 
                 }
                 else

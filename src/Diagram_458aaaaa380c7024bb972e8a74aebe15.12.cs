@@ -502,7 +502,7 @@ namespace Melnoro.Script.Generated
 				// Block: 508e15dc_7e43_4010_8897_21716e6808b7
 				// Sequence Call
 				// Sequence
-				if(ke != null) { ke.Play(point_bd3ce545_356d_492f_9922_c037fc48f25a_After); }
+				if(sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_1 != null) { sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_1.Play(point_bd3ce545_356d_492f_9922_c037fc48f25a_After); }
 				else { Debug.Log("Play Sequence: null sequence"); }
 				// End Sequence
 
@@ -515,7 +515,7 @@ namespace Melnoro.Script.Generated
 				// End
 				// Sequence Call
 				// Sequence
-				if(kj != null) { kj.Play(point_3fdb00f1_a2d9_4b15_9a60_8ab5cab5470c_After); }
+				if(sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionDateStop_1 != null) { sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionDateStop_1.Play(point_3fdb00f1_a2d9_4b15_9a60_8ab5cab5470c_After); }
 				else { Debug.Log("Play Sequence: null sequence"); }
 				// End Sequence
 
@@ -554,7 +554,7 @@ namespace Melnoro.Script.Generated
 			// Block: 4970c155_bf94_4e78_8f80_642cd52ce91e
 			// Sequence Call
 			// Sequence
-			if(ke != null) { ke.Play(point_bd3ce545_356d_492f_9922_c037fc48f25a_After); }
+			if(sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_1 != null) { sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_1.Play(point_bd3ce545_356d_492f_9922_c037fc48f25a_After); }
 			else { Debug.Log("Play Sequence: null sequence"); }
 			// End Sequence
 
@@ -591,7 +591,7 @@ namespace Melnoro.Script.Generated
 			// End
 			// Sequence Call
 			// Sequence
-			if(kd != null) { kd.Play(point_7b4c9df1_c04e_4587_96ac_5a6d342b0152_After); }
+			if(sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_1 != null) { sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_1.Play(point_7b4c9df1_c04e_4587_96ac_5a6d342b0152_After); }
 			else { Debug.Log("Play Sequence: null sequence"); }
 			// End Sequence
 
@@ -719,7 +719,7 @@ namespace Melnoro.Script.Generated
 				// Block: c49da571_8c06_4ce6_90ca_2a39d37aeabf
 				// Sequence Call
 				// Sequence
-				if(kf != null) { kf.Play(point_60dcbc0b_b650_405c_91d2_4c3f33d7059b_After); }
+				if(sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_2 != null) { sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_2.Play(point_60dcbc0b_b650_405c_91d2_4c3f33d7059b_After); }
 				else { Debug.Log("Play Sequence: null sequence"); }
 				// End Sequence
 
@@ -761,7 +761,7 @@ namespace Melnoro.Script.Generated
 			// Block: 107e34d4_b51a_4726_b6e8_dfff7b222f1a
 			// Sequence Call
 			// Sequence
-			if(kf != null) { kf.Play(point_60dcbc0b_b650_405c_91d2_4c3f33d7059b_After); }
+			if(sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_2 != null) { sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_2.Play(point_60dcbc0b_b650_405c_91d2_4c3f33d7059b_After); }
 			else { Debug.Log("Play Sequence: null sequence"); }
 			// End Sequence
 
@@ -848,7 +848,7 @@ namespace Melnoro.Script.Generated
 				// Block: 94e91fb1_f4eb_46f1_9452_94c8f195f4a7
 				// Sequence Call
 				// Sequence
-				if(ki != null) { ki.Play(point_143d070a_dcee_4870_a645_b4b85643b7a0_After); }
+				if(sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_4 != null) { sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_4.Play(point_143d070a_dcee_4870_a645_b4b85643b7a0_After); }
 				else { Debug.Log("Play Sequence: null sequence"); }
 				// End Sequence
 
@@ -890,7 +890,7 @@ namespace Melnoro.Script.Generated
 			// Block: b48fd2e1_2e36_4692_809b_2b82a5fc77ed
 			// Sequence Call
 			// Sequence
-			if(ki != null) { ki.Play(point_143d070a_dcee_4870_a645_b4b85643b7a0_After); }
+			if(sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_4 != null) { sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_4.Play(point_143d070a_dcee_4870_a645_b4b85643b7a0_After); }
 			else { Debug.Log("Play Sequence: null sequence"); }
 			// End Sequence
 
@@ -924,7 +924,7 @@ namespace Melnoro.Script.Generated
 			// Block: 39ec10fe_f5fb_4a5d_b455_dc3bf1c91d28
 			// Sequence Call
 			// Sequence
-			if(ln != null) { ln.Play(point_aa85c22f_b833_4de0_8363_3030223fcfab_After); }
+			if(sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_3 != null) { sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_3.Play(point_aa85c22f_b833_4de0_8363_3030223fcfab_After); }
 			else { Debug.Log("Play Sequence: null sequence"); }
 			// End Sequence
 

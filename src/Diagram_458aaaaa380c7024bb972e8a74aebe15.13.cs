@@ -58,8 +58,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_d7929b42_f81a_4403_acd5_ebde4c659e03_In ([  In ] object sender, [  In ] EventArgs args)
 		{
-			if (kk != null) {
-				kk.Play (new Melnoro.Sequence.SequenceEnded (point_d7929b42_f81a_4403_acd5_ebde4c659e03_After));
+			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNames_Conversation_1 != null) {
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNames_Conversation_1.Play (new Melnoro.Sequence.SequenceEnded (point_d7929b42_f81a_4403_acd5_ebde4c659e03_After));
 			} else {
 				Debug.Log ("Play Sequence: null sequence");
 			}
@@ -160,8 +160,8 @@ namespace Melnoro.Script.Generated
 			// EventArg1 is a shared global, so it has to be set before jz.Play for the sequence to
 			// read this panel name. Any later write to EventArg1 replaces it.
 			_GlobalVariables_.EventArg1 = "Geo_RobertRemembers_PanelMemoryLocked_Panel5Lineup";
-			if (jz != null) {
-				jz.Play (( SequenceEnded )null);
+			if (sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock_1 != null) {
+				sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock_1.Play (( SequenceEnded )null);
 			} else {
 				Debug.Log ("Play Sequence: null sequence");
 			}
@@ -178,8 +178,8 @@ namespace Melnoro.Script.Generated
 			Diagram_458aaaaa380c7024bb972e8a74aebe15 self = this;
 			localVar_FBIStation_InterrogationRoom_Panel5Unlocked = true;
 			_GlobalVariables_.EventArg1 = "Geo_RobertRemembers_PanelMemoryLocked_Panel5Lineup";
-			if (jz != null) {
-				jz.Play (( SequenceEnded )null);
+			if (sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock_1 != null) {
+				sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock_1.Play (( SequenceEnded )null);
 			} else {
 				Debug.Log ("Play Sequence: null sequence");
 			}
@@ -281,8 +281,8 @@ namespace Melnoro.Script.Generated
 			// only once for each entry from the 3D scene.
 			if (localVar_FBIStation_InterrogationRoom_EnteredRobertConvoFrom3D) {
 				localVar_FBIStation_InterrogationRoom_EnteredRobertConvoFrom3D = false;
-				if (lm != null) {
-					lm.Play (( SequenceEnded )null);
+				if (sceneVar_FBIStation_InterrogationRoom_Cognition_Exit_2 != null) {
+					sceneVar_FBIStation_InterrogationRoom_Cognition_Exit_2.Play (( SequenceEnded )null);
 				} else {
 					Debug.Log ("Play Sequence: null sequence");
 				}

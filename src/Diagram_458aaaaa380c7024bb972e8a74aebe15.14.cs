@@ -237,8 +237,8 @@ namespace Melnoro.Script.Generated
 			{
 			// This plays when panel 3 is still locked. The current panel name and EventArg1 stay
 			// unchanged, so the previous panel remains current.
-			if (this.lf != null)
-				this.lf.Play();
+			if (this.sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_2 != null)
+				this.sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_2.Play();
 			else
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -321,8 +321,8 @@ namespace Melnoro.Script.Generated
 			else
 			{
 			// Same locked-panel feedback as panel 3. Nothing is changed in state.
-			if (this.lf != null)
-				this.lf.Play();
+			if (this.sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_2 != null)
+				this.sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_2.Play();
 			else
 				Debug.Log("Play Sequence: null sequence");
 			}

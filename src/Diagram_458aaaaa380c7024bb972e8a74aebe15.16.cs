@@ -48,9 +48,9 @@ namespace Melnoro.Script.Generated
 
          if (flow_6cd348bb_d3e0_4b37_98c2_d809ee48e43b_.FirstTime)
          {
-            if (lv != null)
+            if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_2 != null)
             {
-               lv.Play(null);
+               sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_2.Play(null);
             }
             else
             {
@@ -215,9 +215,9 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-               if (ls != null)
+               if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
                {
-                  ls.Play(null);
+                  sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1.Play(null);
                }
                else
                {
@@ -250,9 +250,9 @@ namespace Melnoro.Script.Generated
                }
                else if (!(_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned))
                {
-                  if (kp != null)
+                  if (sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
                   {
-                     kp.Play(null);
+                     sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1.Play(null);
                   }
                   else
                   {
@@ -532,9 +532,9 @@ namespace Melnoro.Script.Generated
          {
             // Non-forced chips go through jw, whose completion is point_b04dfdb9. The forced
             // completion point_1a6f25ca is not reached on this path.
-            if (jw != null)
+            if (sceneVar_FBI_InterrogationRoom_Robert_UseChips_Conversation_1 != null)
             {
-               jw.Play(point_b04dfdb9_9227_4969_9274_6ab43d3a3e14_After);
+               sceneVar_FBI_InterrogationRoom_Robert_UseChips_Conversation_1.Play(point_b04dfdb9_9227_4969_9274_6ab43d3a3e14_After);
             }
             else
             {
@@ -552,9 +552,9 @@ namespace Melnoro.Script.Generated
          // depend on which item was handed over last.
          if (localVar_FBIStation_InterrogationRoom_RobertSandwhichReceived)
          {
-            if (lw != null)
+            if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_3 != null)
             {
-               lw.Play(null);
+               sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_3.Play(null);
             }
             else
             {
@@ -651,9 +651,9 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-               if (ls != null)
+               if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
                {
-                  ls.Play(null);
+                  sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1.Play(null);
                }
                else
                {
@@ -684,9 +684,9 @@ namespace Melnoro.Script.Generated
                }
                else if (!(_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned))
                {
-                  if (kp != null)
+                  if (sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
                   {
-                     kp.Play(null);
+                     sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1.Play(null);
                   }
                   else
                   {

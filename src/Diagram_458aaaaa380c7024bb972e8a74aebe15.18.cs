@@ -47,7 +47,7 @@ namespace Melnoro.Script.Generated
 							// harmless.
 							if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert != null) sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert.Play();
 							else UnityEngine.Debug.Log ("Play Sequence: null sequence");
-							if (ms != null) ms.Play();
+							if (sceneVar_FBIStation_InterrogationRoom_HidePowers_6 != null) sceneVar_FBIStation_InterrogationRoom_HidePowers_6.Play();
 							else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 							// The panel 5 and napkin steps only advance once the song has been
 							// heard. Without it, regression starts with no panel progress.
@@ -139,7 +139,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_f3129d6c_e44d_42af_b5af_746f1f35958d_After([In] object sender, [In] EventArgs args)
 		{
-			if (mq != null) mq.Play();
+			if (sceneVar_FBIStation_InterrogationRoom_HidePowers_5 != null) sceneVar_FBIStation_InterrogationRoom_HidePowers_5.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 		}
 
@@ -155,7 +155,7 @@ namespace Melnoro.Script.Generated
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 			if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert != null) sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
-			if (ms != null) ms.Play();
+			if (sceneVar_FBIStation_InterrogationRoom_HidePowers_6 != null) sceneVar_FBIStation_InterrogationRoom_HidePowers_6.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 		}
 
@@ -239,7 +239,7 @@ namespace Melnoro.Script.Generated
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 			if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert != null) sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
-			if (ms != null) ms.Play();
+			if (sceneVar_FBIStation_InterrogationRoom_HidePowers_6 != null) sceneVar_FBIStation_InterrogationRoom_HidePowers_6.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 			if (localVar_FBIStation_InterrogationRoom_RobertSongHeard)
 			{
@@ -283,7 +283,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_462459da_2e12_4c4d_91ae_feb0dabb7a61_After([In] object sender, [In] EventArgs args)
 		{
-			if (mq != null) mq.Play();
+			if (sceneVar_FBIStation_InterrogationRoom_HidePowers_5 != null) sceneVar_FBIStation_InterrogationRoom_HidePowers_5.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 		}
 
@@ -304,7 +304,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned)
 			{
-				if (mf != null) mf.Play();
+				if (sceneVar_General_NoReasonToDoThatNow_1 != null) sceneVar_General_NoReasonToDoThatNow_1.Play();
 				else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 			}
 			else
@@ -322,7 +322,7 @@ namespace Melnoro.Script.Generated
 						else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 						if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert != null) sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert.Play();
 						else UnityEngine.Debug.Log ("Play Sequence: null sequence");
-						if (ms != null) ms.Play();
+						if (sceneVar_FBIStation_InterrogationRoom_HidePowers_6 != null) sceneVar_FBIStation_InterrogationRoom_HidePowers_6.Play();
 						else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 						if (localVar_FBIStation_InterrogationRoom_RobertSongHeard)
 						{
@@ -403,7 +403,7 @@ namespace Melnoro.Script.Generated
 			// handler.
 			if (sceneVar_FBIStation_InterrogationRoom_HideExits != null) sceneVar_FBIStation_InterrogationRoom_HideExits.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
-			if (lp != null) lp.Play(point_94f4a064_25e9_4b1d_8879_721ba37be7bc_After);
+			if (sceneVar_FBIStation_InterrogationRoom_HidePowers_1 != null) sceneVar_FBIStation_InterrogationRoom_HidePowers_1.Play(point_94f4a064_25e9_4b1d_8879_721ba37be7bc_After);
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 		}
 
@@ -413,7 +413,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_8793890c_171a_40dd_b70e_77ee18bed581_After([In] object sender, [In] EventArgs args)
 		{
-			if (jy != null) jy.Play(point_8a2ae9ff_fc22_4d48_9082_f3fa72059eca_After);
+			if (sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStop_1 != null) sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStop_1.Play(point_8a2ae9ff_fc22_4d48_9082_f3fa72059eca_After);
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 			if (sceneVar_FBIStation_InterrogationRoom_ShowExits != null) sceneVar_FBIStation_InterrogationRoom_ShowExits.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
@@ -429,7 +429,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_94f4a064_25e9_4b1d_8879_721ba37be7bc_After([In] object sender, [In] EventArgs args)
 		{
-			if (mo != null) mo.Play();
+			if (sceneVar_FBIStation_InterrogationRoom_DestroyRegression_1 != null) sceneVar_FBIStation_InterrogationRoom_DestroyRegression_1.Play();
 			else UnityEngine.Debug.Log ("Play Sequence: null sequence");
 		}
 

@@ -110,9 +110,9 @@ namespace Melnoro.Script.Generated
 		public void point_fcc59967_f25a_4323_9334_16b1aa47b790_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			// When jv is null only a log line is written and the following flow is never entered.
-			if (jv != null)
+			if (sceneVar_FBI_InterrogationRoom_RobertInterrogationBranchB_John_Talk_AfterRobertNotCooperating_Conversation != null)
 			{
-				jv.Play(point_fcc59967_f25a_4323_9334_16b1aa47b790_After);
+				sceneVar_FBI_InterrogationRoom_RobertInterrogationBranchB_John_Talk_AfterRobertNotCooperating_Conversation.Play(point_fcc59967_f25a_4323_9334_16b1aa47b790_After);
 			}
 			else
 			{
@@ -230,9 +230,9 @@ namespace Melnoro.Script.Generated
 			// run the flow but skip the sequence.
 			if(flow_af2603e9_8293_45d6_bd28_877ebc15bd05_.FirstTime)
 			{
-				if (lj != null)
+				if (sceneVar_HintBook_AddPage_Inventory_Phone_2_FindSong_1 != null)
 				{
-					lj.Play(null);
+					sceneVar_HintBook_AddPage_Inventory_Phone_2_FindSong_1.Play(null);
 				}
 				else
 				{
@@ -302,9 +302,9 @@ namespace Melnoro.Script.Generated
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			if (lk != null)
+			if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant_1 != null)
 			{
-				lk.Play(null);
+				sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant_1.Play(null);
 			}
 			else
 			{
@@ -392,9 +392,9 @@ namespace Melnoro.Script.Generated
 		public void point_9a479a25_2194_4f96_a829_c255fd85cc14_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			var _ = this;
-			if (kb != null)
+			if (sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_2 != null)
 			{
-				kb.Play(point_9a479a25_2194_4f96_a829_c255fd85cc14_After);
+				sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_2.Play(point_9a479a25_2194_4f96_a829_c255fd85cc14_After);
 			}
 			else
 			{
@@ -421,9 +421,9 @@ namespace Melnoro.Script.Generated
 		{
 			// After the unlock, kv plays and then moves the player to the world map.
 			flow_07043e14_c994_4656_b8cd_44a240bb151b_.In(true);
-			if (kv != null)
+			if (sceneVar_General_Walking_Enable_1 != null)
 			{
-				kv.Play(point_79afb37b_d2e4_4392_9c8c_345e5da67b5c_After);
+				sceneVar_General_Walking_Enable_1.Play(point_79afb37b_d2e4_4392_9c8c_345e5da67b5c_After);
 			}
 			else
 			{
@@ -492,9 +492,9 @@ namespace Melnoro.Script.Generated
 		public void point_769ce063_0922_43b7_bd16_6da2c930303b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			var _ = this;
-			if (ka != null)
+			if (sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_1 != null)
 			{
-				ka.Play(point_769ce063_0922_43b7_bd16_6da2c930303b_After);
+				sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_1.Play(point_769ce063_0922_43b7_bd16_6da2c930303b_After);
 			}
 			else
 			{
@@ -651,9 +651,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_f2f187a1_e42f_410c_a5b1_3d3a27e9025f_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if (kc != null)
+			if (sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_3 != null)
 			{
-				kc.Play(point_f2f187a1_e42f_410c_a5b1_3d3a27e9025f_After);
+				sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_3.Play(point_f2f187a1_e42f_410c_a5b1_3d3a27e9025f_After);
 			}
 			else
 			{
@@ -663,9 +663,9 @@ namespace Melnoro.Script.Generated
 
 		public void point_f2f187a1_e42f_410c_a5b1_3d3a27e9025f_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if (mc != null)
+			if (sceneVar_FBI_InterrogationRoom_ElevatorWalkBack_1 != null)
 			{
-				mc.Play(point_267916c4_1498_4591_8c5d_52088caa704d_After);
+				sceneVar_FBI_InterrogationRoom_ElevatorWalkBack_1.Play(point_267916c4_1498_4591_8c5d_52088caa704d_After);
 			}
 			else
 			{

@@ -59,8 +59,8 @@ namespace Melnoro.Script.Generated {
             }
             // Only this sequence carries a completion callback; the projection and post-cognition
             // unlocks happen when it ends, not when the exit starts, and never if lr is null.
-            if ((System.Object)lr != null) {
-                ((Melnoro.Sequence.ISequence)lr).Play(new Melnoro.Sequence.SequenceEnded(point_cb66b6c6_e42a_4638_be19_49eaebe8b83c_After));
+            if ((System.Object)sceneVar_FBIStation_InterrogationRoom_HidePowers_2 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_HidePowers_2).Play(new Melnoro.Sequence.SequenceEnded(point_cb66b6c6_e42a_4638_be19_49eaebe8b83c_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -68,8 +68,8 @@ namespace Melnoro.Script.Generated {
             // The Longmore name sequence plays only while that name has not been learned, so
             // re-entering after learning it skips it.
             if (!_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned) {
-                if ((System.Object)ml != null) {
-                    ((Melnoro.Sequence.ISequence)ml).Play(null);
+                if ((System.Object)sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_2 != null) {
+                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_2).Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -99,8 +99,8 @@ namespace Melnoro.Script.Generated {
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
-            if ((System.Object)mn != null) {
-                ((Melnoro.Sequence.ISequence)mn).Play(null);
+            if ((System.Object)sceneVar_FBIStation_InterrogationRoom_HidePowers_4 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_HidePowers_4).Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -186,8 +186,8 @@ namespace Melnoro.Script.Generated {
             }
             // The mp sequence plays only after a successful regression.
             if (_GlobalVariables_.FBIStation_InterrogationRoom_RobertRegressionSuccessful) {
-                if ((System.Object)mp != null) {
-                    ((Melnoro.Sequence.ISequence)mp).Play(null);
+                if ((System.Object)sceneVar_FBIStation_InterrogationRoom_DestroyRegression_2 != null) {
+                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_DestroyRegression_2).Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -291,8 +291,8 @@ namespace Melnoro.Script.Generated {
                 // EventArg1 is set before kl plays so that anything reading it during kl sees this
                 // value.
                 _GlobalVariables_.EventArg1 = "TimeInteraction";
-                if ((System.Object)kl != null) {
-                    ((Melnoro.Sequence.ISequence)kl).Play(new Melnoro.Sequence.SequenceEnded(point_0167df3a_cf08_4e60_8287_87e91b3b5f22_After));
+                if ((System.Object)sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2 != null) {
+                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2).Play(new Melnoro.Sequence.SequenceEnded(point_0167df3a_cf08_4e60_8287_87e91b3b5f22_After));
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -360,8 +360,8 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public void point_1ed3403f_188d_4cd1_8663_7c0aa6427831_Out([In] System.Object sender, [In] System.EventArgs args) {
             if (localVar_FBIStation_InterrogationRoom_NapkinLookedAt == true) {
-                if ((System.Object)lt != null) {
-                    ((Melnoro.Sequence.ISequence)lt).Play(null);
+                if ((System.Object)sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy_1 != null) {
+                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy_1).Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -450,8 +450,8 @@ namespace Melnoro.Script.Generated {
         public void point_242292f5_98f3_4031_8d55_d7638c298df7_Out([In] System.Object sender, [In] System.EventArgs args) {
             Diagram_458aaaaa380c7024bb972e8a74aebe15 instance = this;
             instance.point_2b8e30fe_aa95_4aa7_8927_53a29b00074d_In(sender, null);
-            if ((System.Object)lq != null) {
-                ((Melnoro.Sequence.ISequence)lq).Play(null);
+            if ((System.Object)sceneVar_General_Walking_Disable_1 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable_1).Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -223,10 +223,10 @@ namespace Melnoro.Script.Generated
             // EventArg1 is set by the caller, when entered from the method above, and before kh
             // plays.
             flow_735a1ef6_81db_40d2_ae85_c8e5dd4003da_.Set(localVar_tempString3, localVar_tempString2, ref _GlobalVariables_.EventArg2);
-            if( kh != null )
+            if( sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_3 != null )
             {
                 // The wait runs only after kh ends. If kh is null, the wait is never reached.
-                kh.Play(new SequenceEnded(point_d0eb687d_9c38_4f2b_b9d5_0236412e81a5_After));
+                sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_3.Play(new SequenceEnded(point_d0eb687d_9c38_4f2b_b9d5_0236412e81a5_After));
             }
             else
                 Debug.Log("Play Sequence: null sequence");
@@ -275,9 +275,9 @@ namespace Melnoro.Script.Generated
             if( localVar_FBIStation_InterrogationRoom_TimeLookedAt )
             {
                 _GlobalVariables_.EventArg1 = "TimeInteraction";
-                if( kl != null )
+                if( sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2 != null )
                 {
-                    kl.Play(new SequenceEnded(point_0167df3a_cf08_4e60_8287_87e91b3b5f22_After));
+                    sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2.Play(new SequenceEnded(point_0167df3a_cf08_4e60_8287_87e91b3b5f22_After));
                 }
                 else
                     Debug.Log("Play Sequence: null sequence");
@@ -337,9 +337,9 @@ namespace Melnoro.Script.Generated
                 if( _GlobalVariables_.FBIStation_InterrogationRoom_DateSeen )
                 {
                     _GlobalVariables_.EventArg1 = "DateInteraction";
-                    if( km != null )
+                    if( sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_3 != null )
                     {
-                        km.Play(new SequenceEnded(point_ba20a807_54fb_4d77_bd0e_892c54a8ebe6_After));
+                        sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_3.Play(new SequenceEnded(point_ba20a807_54fb_4d77_bd0e_892c54a8ebe6_After));
                     }
                     else
                         Debug.Log("Play Sequence: null sequence");
@@ -385,9 +385,9 @@ namespace Melnoro.Script.Generated
                 if( _GlobalVariables_.FBIStation_InterrogationRoom_DateSeen )
                 {
                     _GlobalVariables_.EventArg1 = "DateInteraction";
-                    if( km != null )
+                    if( sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_3 != null )
                     {
-                        km.Play(new SequenceEnded(point_ba20a807_54fb_4d77_bd0e_892c54a8ebe6_After));
+                        sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_3.Play(new SequenceEnded(point_ba20a807_54fb_4d77_bd0e_892c54a8ebe6_After));
                     }
                     else
                         Debug.Log("Play Sequence: null sequence");

@@ -93,7 +93,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_RobertInterrogationBranchB_John_Talk_Note_Conversation;
         
         
-        public Melnoro.Sequence.ISequence jv;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_RobertInterrogationBranchB_John_Talk_AfterRobertNotCooperating_Conversation;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_GreetingFirstTimeBranchA_Conversation;
@@ -143,7 +143,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseChips_Conversation;
         
         
-        public Melnoro.Sequence.ISequence jw;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseChips_Conversation_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseSandwichBringRobertInANotGivenSandwhich_Conversation;
@@ -173,7 +173,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_RobertInterrogationBranchA_Mirror_Look_Conversation;
         
         
-        public Melnoro.Sequence.ISequence jx;
+        public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Sully_Talk_Conversation;
@@ -241,7 +241,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStop;
         
         
-        public Melnoro.Sequence.ISequence jy;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStop_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_FreeRobertBranchA_Conversation;
@@ -487,7 +487,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock;
         
         
-        public Melnoro.Sequence.ISequence jz;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Erica_SitsDownConclusion;
@@ -536,10 +536,10 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut;
         
         
-        public Melnoro.Sequence.ISequence ka;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_1;
         
         
-        public Melnoro.Sequence.ISequence kb;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_2;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomIn;
@@ -558,7 +558,7 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_ElevatorPanelBGInteraction;
         
         
-        public Melnoro.Sequence.ISequence kc;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_3;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelsRotatingUnlock;
@@ -650,7 +650,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate;
         
         
-        public Melnoro.Sequence.ISequence kd;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_1;
         
         
         /// <summary>
@@ -675,7 +675,7 @@ namespace Melnoro.Script.Generated
         public int localVar_FBIStation_InterrogationRoom_DateMonth;
         
         
-        public Melnoro.Sequence.ISequence ke;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_1;
         
         
         /// <summary>
@@ -691,7 +691,7 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_NapkinCloseupInteraction;
         
         
-        public Melnoro.Sequence.ISequence kf;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_2;
         
         
         /// <summary>
@@ -707,7 +707,7 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_TimeDigitMInteraction;
         
         
-        public Melnoro.Sequence.ISequence kg;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Erica_SitsDownConclusion_1;
         
         
         /// <summary>
@@ -794,7 +794,7 @@ namespace Melnoro.Script.Generated
         public string localVar_tempString2;
         
         
-        public Melnoro.Sequence.ISequence kh;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_3;
         
         
         public string localVar_tempString1a;
@@ -829,7 +829,7 @@ namespace Melnoro.Script.Generated
         public bool localVar_FBIStation_InterrogationRoom_NapkinCloseupChanged;
         
         
-        public Melnoro.Sequence.ISequence ki;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_4;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionSarahDressCycle;
@@ -862,19 +862,19 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeStop;
         
         
-        public Melnoro.Sequence.ISequence kj;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionDateStop_1;
         
         
         public bool localVar_FBIStation_InterrogationRoom_JohnRestaurantKnown;
         
         
-        public Melnoro.Sequence.ISequence kk;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNames_Conversation_1;
         
         
-        public Melnoro.Sequence.ISequence kl;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2;
         
         
-        public Melnoro.Sequence.ISequence km;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_3;
         
         
         /// <summary>
@@ -905,13 +905,13 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseSarahsPicture_Conversation;
         
         
-        public Melnoro.Sequence.ISequence kn;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation;
         
         
-        public Melnoro.Sequence.ISequence ko;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_NeedToRemember;
@@ -933,7 +933,7 @@ namespace Melnoro.Script.Generated
         public bool localVar_FBIstation_interrogationRoom_CanAskNotOpeningUp;
         
         
-        public Melnoro.Sequence.ISequence kp;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation;
@@ -948,7 +948,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseTape_SecondTime_Conversation;
         
         
-        public Melnoro.Sequence.ISequence kq;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Panels_Regression_AfterTalkingToRose_Conversation;
@@ -969,7 +969,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused;
         
         
-        public Melnoro.Sequence.ISequence kr;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_1;
         
         
         public UnityEngine.GameObject sceneVar_TapeInteraction;
@@ -994,10 +994,10 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Mug_Look_Conversation;
         
         
-        public UnityEngine.GameObject ks;
+        public UnityEngine.GameObject sceneVar_TapeInteraction_1;
         
         
-        public UnityEngine.GameObject kt;
+        public UnityEngine.GameObject sceneVar_Sully_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_VideoRobertRemembers;
@@ -1015,7 +1015,7 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection;
         
         
-        public UnityEngine.GameObject ku;
+        public UnityEngine.GameObject sceneVar_MugInteraction_1;
         
         
         public UnityEngine.GameObject sceneVar_Madison_Davies;
@@ -1039,7 +1039,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
         
         
-        public Melnoro.Sequence.ISequence kv;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Cognition_ExitButtonHide;
@@ -1054,34 +1054,34 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture;
         
         
-        public Melnoro.Sequence.ISequence kw;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Cognition_Exit_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Cognition_ExitStanding;
         
         
-        public UnityEngine.GameObject kx;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionCognition_1;
         
         
-        public UnityEngine.GameObject ky;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_1;
         
         
-        public UnityEngine.GameObject kz;
+        public UnityEngine.GameObject sceneVar_Sully_2;
         
         
-        public UnityEngine.GameObject la;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_2;
         
         
-        public UnityEngine.GameObject lb;
+        public UnityEngine.GameObject sceneVar_TapeInteraction_2;
         
         
-        public UnityEngine.GameObject lc;
+        public UnityEngine.GameObject sceneVar_MugInteraction_2;
         
         
-        public UnityEngine.GameObject ld;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_3;
         
         
-        public UnityEngine.GameObject le;
+        public UnityEngine.GameObject sceneVar_TapeInteraction_3;
         
         
         public UnityEngine.GameObject sceneVar_NotebookInteraction;
@@ -1099,7 +1099,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Regression_Tutorial;
         
         
-        public Melnoro.Sequence.ISequence lf;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_2;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelZoomPanel3Locked;
@@ -1114,7 +1114,7 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionRegression;
         
         
-        public UnityEngine.GameObject lg;
+        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionRegression_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
@@ -1196,10 +1196,10 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_12_SullytalkTorob;
         
         
-        public Melnoro.Sequence.ISequence lh;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1;
         
         
-        public Melnoro.Sequence.ISequence li;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts;
@@ -1208,10 +1208,10 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts;
         
         
-        public Melnoro.Sequence.ISequence lj;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Phone_2_FindSong_1;
         
         
-        public Melnoro.Sequence.ISequence lk;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_16_RunSearchOnAnthonyLongmore;
@@ -1227,7 +1227,7 @@ namespace Melnoro.Script.Generated
         public bool localVar_FBIStation_InterrogationRoom_EnteredRobertConvoFrom3D;
         
         
-        public Melnoro.Sequence.ISequence ll;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStart_1;
         
         
         /// <summary>
@@ -1240,7 +1240,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStopNew;
         
         
-        public Melnoro.Sequence.ISequence lm;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Cognition_Exit_2;
         
         
         /// <summary>
@@ -1264,7 +1264,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_John_TurnTowardsErica;
         
         
-        public Melnoro.Sequence.ISequence ln;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_3;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_John_TurnsTowardsRobertNotBusy;
@@ -1273,7 +1273,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Sully_TurnTowardsRobertNotBusy;
         
         
-        public Melnoro.Sequence.ISequence lo;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Projection_Image_SullyDavies_Conversation_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Erica_SavingSitting;
@@ -1309,13 +1309,13 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_ShowCognition;
         
         
-        public Melnoro.Sequence.ISequence lp;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_Global_ProjectionReminder;
         
         
-        public Melnoro.Sequence.ISequence lq;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_ChairShow;
@@ -1324,10 +1324,10 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_ChairHide;
         
         
-        public Melnoro.Sequence.ISequence lr;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_2;
         
         
-        public Melnoro.Sequence.ISequence ls;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HideExits;
@@ -1354,7 +1354,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy;
         
         
-        public Melnoro.Sequence.ISequence lt;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_Napkin_Know_Conversation;
@@ -1366,13 +1366,13 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition;
         
         
-        public Melnoro.Sequence.ISequence lu;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_7_AreaCognition_1;
         
         
-        public Melnoro.Sequence.ISequence lv;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_2;
         
         
-        public Melnoro.Sequence.ISequence lw;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_3;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorWalkBack;
@@ -1381,10 +1381,10 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Exit_WalkOut;
         
         
-        public Melnoro.Sequence.ISequence lx;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1;
         
         
-        public Melnoro.Sequence.ISequence ly;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_GoTo_MainStation_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_Inventory_Music_Wrong;
@@ -1393,13 +1393,13 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_Inventory_TapeRecorder_RobertRecording;
         
         
-        public Melnoro.Sequence.ISequence lz;
+        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_1;
         
         
-        public Melnoro.Sequence.ISequence ma;
+        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_2;
         
         
-        public Melnoro.Sequence.ISequence mb;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Projection_Notebook_ZoomOutFar;
@@ -1411,7 +1411,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert;
         
         
-        public Melnoro.Sequence.ISequence mc;
+        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorWalkBack_1;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelZoomedAlready;
@@ -1435,10 +1435,10 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Notebook_Teleport;
         
         
-        public Melnoro.Sequence.ISequence md;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_1_TakeMug_1;
         
         
-        public Melnoro.Sequence.ISequence me;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionNapkinNoteUnlocked;
@@ -1453,19 +1453,19 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetProjectionBack;
         
         
-        public Melnoro.Sequence.ISequence mf;
+        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_1;
         
         
-        public Melnoro.Sequence.ISequence mg;
+        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_2;
         
         
-        public Melnoro.Sequence.ISequence mh;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Projection_Image_Cancel_1;
         
         
-        public Melnoro.Sequence.ISequence mi;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetProjectionBack_1;
         
         
-        public Melnoro.Sequence.ISequence mj;
+        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_3;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetMusic_AfterVideo;
@@ -1477,16 +1477,16 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack;
         
         
-        public Melnoro.Sequence.ISequence mk;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_1;
         
         
-        public Melnoro.Sequence.ISequence ml;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_2;
         
         
-        public Melnoro.Sequence.ISequence mm;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_3;
         
         
-        public Melnoro.Sequence.ISequence mn;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_4;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseTape_PutOnTable;
@@ -1495,16 +1495,16 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseTape_SecondTimePart1;
         
         
-        public Melnoro.Sequence.ISequence mo;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_DestroyRegression_1;
         
         
-        public Melnoro.Sequence.ISequence mp;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_DestroyRegression_2;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Area_Cognition_Start;
         
         
-        public Melnoro.Sequence.ISequence mq;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_5;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_NecklacePutDown;
@@ -1513,7 +1513,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_NecklaceTeleport;
         
         
-        public Melnoro.Sequence.ISequence mr;
+        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_3;
         
         
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlockInstant;
@@ -1522,7 +1522,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanel5UnlockInstant;
         
         
-        public Melnoro.Sequence.ISequence ms;
+        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_6;
         
         
         /// <summary>
@@ -2412,82 +2412,6 @@ namespace Melnoro.Script.Generated
         /// The further fields that Reset looks up (a second name for an object or sequence found
         /// above) and the sequences that the handlers play.
         /// </summary>
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_RobertInterrogationBranchB_John_Talk_AfterRobertNotCooperating_Conversation;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseChips_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStop_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_2;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_2;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Erica_SitsDownConclusion_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionTimeSetDigit_4;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionDateStop_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNames_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_1;
-        public UnityEngine.GameObject sceneVar_TapeInteraction_1;
-        public UnityEngine.GameObject sceneVar_Sully_1;
-        public UnityEngine.GameObject sceneVar_MugInteraction_1;
-        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Cognition_Exit_1;
-        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionCognition_1;
-        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_1;
-        public UnityEngine.GameObject sceneVar_Sully_2;
-        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_2;
-        public UnityEngine.GameObject sceneVar_TapeInteraction_2;
-        public UnityEngine.GameObject sceneVar_MugInteraction_2;
-        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionProjection_3;
-        public UnityEngine.GameObject sceneVar_TapeInteraction_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_2;
-        public UnityEngine.GameObject sceneVar_RobertGoodmanInteractionRegression_1;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert_1;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Phone_2_FindSong_1;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionStart_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Cognition_Exit_2;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_VisionsConfused_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Projection_Image_SullyDavies_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_1;
-        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_2;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy_1;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_7_AreaCognition_1;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_2;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_Exit_WalkOut_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_GoTo_MainStation_1;
-        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_1;
-        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_2;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBI_InterrogationRoom_ElevatorWalkBack_1;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_1_TakeMug_1;
-        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_1;
-        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_2;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Projection_Image_Cancel_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetProjectionBack_1;
-        public Melnoro.Sequence.ISequence sceneVar_General_NoReasonToDoThatNow_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_2;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_4;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_DestroyRegression_1;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_DestroyRegression_2;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_5;
-        public Melnoro.Sequence.ISequence sceneVar_General_TooFarAway_Conversation_3;
-        public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_HidePowers_6;
         public Melnoro.Sequence.ISequence sceneVar_Erica_EyesHurt;
         public Melnoro.Sequence.ISequence sceneVar_Erica_LootChairFull;
         public Melnoro.Sequence.ISequence sceneVar_FBIStation_InterrogationRoom_Robert_Cognition_Panel5Locked;
