@@ -115,7 +115,8 @@ namespace Play
 			return found;
 		}
 
-		static string Logged(Action action)
+		/// <summary>Runs the action and gives back what it logged.</summary>
+		public static string Captured(Action action)
 		{
 			TextWriter console = Console.Out;
 			StringWriter log = new StringWriter();
@@ -124,15 +125,27 @@ namespace Play
 			{
 				action();
 			}
-			catch (Exception e) when (e is ArgumentException || e is FormatException || e is IOException)
-			{
-				log.WriteLine(e.Message);
-			}
 			finally
 			{
 				Console.SetOut(console);
 			}
 			return log.ToString();
+		}
+
+		/// <summary>As Captured, with a refused input (an unknown name, a bad number, no save file) logged.</summary>
+		static string Logged(Action action)
+		{
+			return Captured(() =>
+			{
+				try
+				{
+					action();
+				}
+				catch (Exception e) when (e is ArgumentException || e is FormatException || e is IOException)
+				{
+					Console.WriteLine(e.Message);
+				}
+			});
 		}
 
 		/// <summary>

@@ -1,5 +1,4 @@
-using System;
-using System.IO;
+using Play;
 using UnityEngine;
 using Xunit;
 
@@ -7,22 +6,6 @@ namespace Melnoro.Tests
 {
 	public class InterfaceTests
 	{
-		static string Logged(Action action)
-		{
-			TextWriter console = Console.Out;
-			StringWriter log = new StringWriter();
-			Console.SetOut(log);
-			try
-			{
-				action();
-			}
-			finally
-			{
-				Console.SetOut(console);
-			}
-			return log.ToString();
-		}
-
 		[Fact]
 		public void EnableDisableAndToggleChangeWhatIsShown()
 		{
@@ -30,7 +13,7 @@ namespace Melnoro.Tests
 			GameObject window = new GameObject("Sewall_Window");
 			GameObject prompt = new GameObject("People_Please_Connect");
 
-			Assert.Contains("Hide: Sewall_Window", Logged(() => new PosScriptMeta_DisableGUIGroup().In(window)));
+			Assert.Contains("Hide: Sewall_Window", Game.Captured(() => new PosScriptMeta_DisableGUIGroup().In(window)));
 			Assert.Null(GameObject.Find("Sewall_Window"));
 			new PosScriptMeta_EnableGUIGroup().In(window);
 			Assert.True(window.activeSelf);
@@ -60,7 +43,7 @@ namespace Melnoro.Tests
 			Assert.False(compare.True);
 			Assert.True(compare.False);
 
-			Assert.Contains("Explosives", Logged(() => new PosScriptMeta_SetGUITextString().In("Explosives", box)));
+			Assert.Contains("Explosives", Game.Captured(() => new PosScriptMeta_SetGUITextString().In("Explosives", box)));
 			compare.In(box, "Explosives");
 			Assert.True(compare.True);
 			Assert.False(compare.False);
@@ -96,7 +79,7 @@ namespace Melnoro.Tests
 		{
 			PosScriptMeta_CognitionMethodLauncherOutputString launcher = new PosScriptMeta_CognitionMethodLauncherOutputString();
 			string result = "2";
-			string log = Logged(() => launcher.In("1", null, null, null, null, ref result));
+			string log = Game.Captured(() => launcher.In("1", null, null, null, null, ref result));
 			Assert.Contains("Unknown cognition method: 1", log);
 			Assert.False(launcher.Out);
 			Assert.Equal("2", result);
@@ -106,7 +89,7 @@ namespace Melnoro.Tests
 		public void LaunchedMethodsShowThePanelAndPickFreeTargets()
 		{
 			PosScriptMeta_CognitionMethodLauncher show = new PosScriptMeta_CognitionMethodLauncher();
-			Assert.Contains("Regression panel time: 10:45", Logged(() => show.In("TimeSetDigits", "1", "0", "4", "5")));
+			Assert.Contains("Regression panel time: 10:45", Game.Captured(() => show.In("TimeSetDigits", "1", "0", "4", "5")));
 			Assert.True(show.Out);
 
 			PosScriptMeta_CognitionMethodLauncherOutputString pick = new PosScriptMeta_CognitionMethodLauncherOutputString();

@@ -32,15 +32,14 @@ namespace Melnoro.Tests
 			Assert.True(story.HelpTerenceBranchB);
 			Assert.Equal("StartupMenu", story.Get<string>("CurrentScene"));
 
-			TextWriter console = System.Console.Out;
-			StringWriter log = new StringWriter();
-			System.Console.SetOut(log);
-			Assert.Equal(0, story.Get<int>("Alleyway_RobertForced"));
-			Assert.Null(story.Get<string>("NoSuchVariable"));
-			story.Set("Alleyway_RobertForced", 3);
-			System.Console.SetOut(console);
-			Assert.Contains("Alleyway_RobertForced", log.ToString());
-			Assert.Contains("NoSuchVariable", log.ToString());
+			string log = Game.Captured(() =>
+			{
+				Assert.Equal(0, story.Get<int>("Alleyway_RobertForced"));
+				Assert.Null(story.Get<string>("NoSuchVariable"));
+				story.Set("Alleyway_RobertForced", 3);
+			});
+			Assert.Contains("Alleyway_RobertForced", log);
+			Assert.Contains("NoSuchVariable", log);
 			Assert.True(story.Alleyway_RobertForced);
 
 			story.Reset();

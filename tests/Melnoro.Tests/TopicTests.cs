@@ -43,7 +43,7 @@ namespace Melnoro.Tests
 			shop.Triggered += (sender, args) => shopPicks++;
 			goodbye.Triggered += (sender, args) => goodbyePicks++;
 			shop.In("Shop", false, false);
-			Assert.Contains("Topic: Goodbye", Logged(() => goodbye.In("Goodbye", true, true)));
+			Assert.Contains("Topic: Goodbye", Game.Captured(() => goodbye.In("Goodbye", true, true)));
 
 			Assert.Contains("No topic Antique", Game.Input("topic Antique"));
 			Game.Input("topic Shop");
@@ -57,7 +57,7 @@ namespace Melnoro.Tests
 			Assert.False(goodbye.Bypassed);
 			Game.Input("topic Goodbye");
 			Assert.Equal(1, goodbyePicks);
-			Assert.Equal("Topics: \n", Logged(() => new PosScriptTopic_Show().In()).Replace("\r", ""));
+			Assert.Equal("Topics: \n", Game.Captured(() => new PosScriptTopic_Show().In()).Replace("\r", ""));
 		}
 
 		[Fact]
@@ -70,11 +70,11 @@ namespace Melnoro.Tests
 			shop.In("Shop", false, false);
 			Game.Input("topic Help");
 			Assert.Contains("No topic Shop", Game.Input("topic Shop"));
-			Assert.Contains("Topics: Shop\n", Logged(() => new PosScriptTopic_Show().In()).Replace("\r", ""));
+			Assert.Contains("Topics: Shop\n", Game.Captured(() => new PosScriptTopic_Show().In()).Replace("\r", ""));
 
 			new PosScriptTopic_Clear().In(false, 0, false);
 			Assert.Contains("No topic Shop", Game.Input("topic Shop"));
-			Assert.DoesNotContain("Shop", Logged(() => new PosScriptTopic_Show().In()));
+			Assert.DoesNotContain("Shop", Game.Captured(() => new PosScriptTopic_Show().In()));
 		}
 
 		[Fact]
@@ -92,7 +92,7 @@ namespace Melnoro.Tests
 			Assert.Equal(0, afters);
 			LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("Body");
 			Assert.Equal(1, afters);
-			Logged(() => LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("Body"));
+			Game.Captured(() => LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("Body"));
 			Assert.Equal(1, afters);
 
 			// A scene's new graph registers the name again: its body runs, not the old one's.
@@ -104,7 +104,7 @@ namespace Melnoro.Tests
 			Assert.Equal(1, runs);
 			Assert.Equal(1, newRuns);
 
-			Assert.Contains("Nowhere", Logged(() => call.In("Nowhere")));
+			Assert.Contains("Nowhere", Game.Captured(() => call.In("Nowhere")));
 			Assert.Equal(1, afters);
 		}
 
@@ -193,22 +193,6 @@ namespace Melnoro.Tests
 				keypad.In(code, key, 4, ref code);
 			}
 			Assert.Equal("6174", code);
-		}
-
-		static string Logged(System.Action action)
-		{
-			TextWriter console = System.Console.Out;
-			StringWriter log = new StringWriter();
-			System.Console.SetOut(log);
-			try
-			{
-				action();
-			}
-			finally
-			{
-				System.Console.SetOut(console);
-			}
-			return log.ToString();
 		}
 	}
 }
