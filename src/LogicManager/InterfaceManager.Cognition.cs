@@ -55,6 +55,7 @@ namespace Melnoro.LogicManager
 			{
 				cognitionOpen = true;
 				Debug.Log("Cognition: open");
+				CallSubroutine("Cognition_Started", () => { });
 				if (effects != null)
 				{
 					effects.Open();
@@ -78,6 +79,7 @@ namespace Melnoro.LogicManager
 			regression = null;
 			projected.Clear();
 			Debug.Log("Cognition: closed");
+			CallSubroutine("Cognition_Canceled", () => { });
 			if (effects != null)
 			{
 				effects.Cancel();
@@ -142,6 +144,7 @@ namespace Melnoro.LogicManager
 			{
 				regression = null;
 				Debug.Log("Regression: finished");
+				CallSubroutine("Cognition_Finished", () => { });
 				finished.Finish();
 			}
 			else

@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Arms post-cognition on a scene object that has a post-cognition listener: when the player
-/// uses the power on that object, Triggered is raised (the vision of its past).
+/// Arms post-cognition on a scene object, adding its post-cognition listener where it has none:
+/// when the player uses the power on that object, Triggered is raised (the vision of its past).
 /// </summary>
 public class PosScriptCognition_SetPostCognition : PosScriptLogic
 {
@@ -11,10 +11,10 @@ public class PosScriptCognition_SetPostCognition : PosScriptLogic
 
 	public void In(GameObject target)
 	{
-		PosScriptCognition_PostCognitionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_PostCognitionListener>();
+		PosScriptCognition_PostCognitionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_PostCognitionListener>() ?? target.AddComponent<PosScriptCognition_PostCognitionListener>();
 		if (listener == null)
 		{
-			Debug.LogWarning("Post-cognition can't be armed on " + (target == null ? "a missing object" : target.name) + ": it has no post-cognition listener");
+			Debug.LogWarning("Post-cognition can't be armed on a missing object");
 			return;
 		}
 		listener.Armed = this;

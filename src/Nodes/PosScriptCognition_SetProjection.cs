@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Arms a projection on three scene objects that have projection listeners: when the player
-/// chooses those three for a projection, in any order, Triggered is raised.
+/// Arms a projection on three scene objects, adding their projection listeners where they have
+/// none: when the player chooses those three for a projection, in any order, Triggered is raised.
 /// </summary>
 public class PosScriptCognition_SetProjection : PosScriptLogic
 {
@@ -17,10 +17,10 @@ public class PosScriptCognition_SetProjection : PosScriptLogic
 		objects = new[] { first, second, third };
 		foreach (GameObject target in objects)
 		{
-			PosScriptCognition_ProjectionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_ProjectionListener>();
+			PosScriptCognition_ProjectionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_ProjectionListener>() ?? target.AddComponent<PosScriptCognition_ProjectionListener>();
 			if (listener == null)
 			{
-				Debug.LogWarning("A projection can't be armed on " + (target == null ? "a missing object" : target.name) + ": it has no projection listener");
+				Debug.LogWarning("A projection can't be armed on a missing object");
 			}
 			else if (!listener.Projections.Contains(this))
 			{

@@ -2,10 +2,10 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Arms regression on a scene object that has a regression listener. Using the power there starts
-/// the regression (Triggered): the player changes the memory's parts, the graph tells through
-/// NotifyRegression whether the memory is right, and finishing it raises Finished when it is right
-/// and Error when it is not (the regression then goes on).
+/// Arms regression on a scene object, adding its regression listener where it has none. Using the
+/// power there starts the regression (Triggered): the player changes the memory's parts, the graph
+/// tells through NotifyRegression whether the memory is right, and finishing it raises Finished
+/// when it is right and Error when it is not (the regression then goes on).
 /// </summary>
 public class PosScriptCognition_SetRegression : PosScriptLogic
 {
@@ -17,10 +17,10 @@ public class PosScriptCognition_SetRegression : PosScriptLogic
 
 	public void In(GameObject target)
 	{
-		PosScriptCognition_RegressionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_RegressionListener>();
+		PosScriptCognition_RegressionListener listener = target == null ? null : target.GetComponent<PosScriptCognition_RegressionListener>() ?? target.AddComponent<PosScriptCognition_RegressionListener>();
 		if (listener == null)
 		{
-			Debug.LogWarning("Regression can't be armed on " + (target == null ? "a missing object" : target.name) + ": it has no regression listener");
+			Debug.LogWarning("Regression can't be armed on a missing object");
 			return;
 		}
 		listener.Armed = this;

@@ -96,6 +96,7 @@ namespace Melnoro.Tests
 			set.Finished += (sender, args) => outcomes += "F";
 			set.Error += (sender, args) => outcomes += "E";
 			jacket.Out += (sender, args) => outcomes += "j";
+			SceneStart.Global.flow_2fcc12b4_8a87_4130_9257_9b124d94c571_.Triggered += (sender, args) => outcomes += "f"; // Cognition_Finished
 			set.In(scott);
 			Game.Input("cognition");
 
@@ -114,7 +115,7 @@ namespace Melnoro.Tests
 			notify.True();
 			Game.Input("finish");
 			Game.Input("click Jacket");
-			Assert.Equal("TjEEF", outcomes);
+			Assert.Equal("TjEEfF", outcomes);
 
 			PosScriptCognition_RemoveRegression remove = new PosScriptCognition_RemoveRegression();
 			remove.In(scott);
@@ -132,19 +133,21 @@ namespace Melnoro.Tests
 			string outcomes = "";
 			set.Triggered += (sender, args) => outcomes += "T";
 			set.Canceled += (sender, args) => outcomes += "C";
+			SceneStart.Global.flow_e5b9cf1c_1dae_431f_86b6_1247eea7022d_.Triggered += (sender, args) => outcomes += "s"; // Cognition_Started
+			SceneStart.Global.flow_43f227a6_bbf9_4f69_aa8b_d2b9c867aa7f_.Triggered += (sender, args) => outcomes += "c"; // Cognition_Canceled
 			set.In();
 			Game.Input("cancel");
 			Game.Input("cognition");
 			Game.Input("cognition");
 			Game.Input("cancel");
-			Assert.Equal("TC", outcomes);
+			Assert.Equal("sTcC", outcomes);
 
 			PosScriptCognition_RemoveEffects remove = new PosScriptCognition_RemoveEffects();
 			remove.In();
 			Assert.True(remove.Out);
 			Game.Input("cognition");
 			Game.Input("cancel");
-			Assert.Equal("TC", outcomes);
+			Assert.Equal("sTcCsc", outcomes);
 			remove.In();
 			Assert.False(remove.Out);
 
@@ -153,7 +156,7 @@ namespace Melnoro.Tests
 			Game.Open("Diagram_0867084f5adb93947b6459b86b55585c");
 			Assert.Contains("Cognition is closed", Game.Input("power post-cognition Global_FadeIn"));
 			Game.Input("cognition");
-			Assert.Equal("TCT", outcomes);
+			Assert.Equal("sTcCscsTs", outcomes);
 		}
 	}
 }

@@ -68,6 +68,16 @@ namespace Melnoro.Tests
 		}
 
 		[Fact]
+		public void PostCognitionOnTheVictimPlaysHerFirstVision()
+		{
+			SceneStart.NewGame();
+			Game.Open(Interior);
+			Game.Settle();
+			Game.Input("cognition");
+			Assert.Contains("Play Sequence: CrimeSceneHangman_Interior_Victim_Cognition_Vision01", Game.Input("power post-cognition VictimBodyInteractionPostCog"));
+		}
+
+		[Fact]
 		public void EricaKneelsAtTheRugAndStandsUpBeforeOpeningTheCloset()
 		{
 			SceneStart.NewGame();
