@@ -16,16 +16,16 @@ namespace Melnoro.Script.Generated
             // same diagram name, "AntiqueShop_Interior". A node added to this scene without that
             // call would not carry the scene's diagram name. Any new one should repeat the
             // cast-and-set pair.
-            flow_a49b3061_8ec2_4797_81dd_8ad6cec20f9d_ = AddComponent<PosScriptEvent_HoverGameObject>(go, node_Box_01);
+            flow_a49b3061_8ec2_4797_81dd_8ad6cec20f9d_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Chandelier1Interaction_Copy);
             ((PosClickableObject) flow_a49b3061_8ec2_4797_81dd_8ad6cec20f9d_).SetDiagramName("AntiqueShop_Interior");
-            flow_c6c21883_e500_4b36_aece_c4ebc1e15149_ = AddComponent<PosScriptEvent_HoverGameObject>(go, node_Box_02);
+            flow_c6c21883_e500_4b36_aece_c4ebc1e15149_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Chandelier2Interaction_Copy);
             ((PosClickableObject) flow_c6c21883_e500_4b36_aece_c4ebc1e15149_).SetDiagramName("AntiqueShop_Interior");
             // Propose nodes are paired with Build nodes nearby. Hover components feed a Build
             // node's input, and a Propose node's Triggered event leads on to its handler in the
             // wiring section.
             flow_8b61b900_f7ab_4cea_944c_09fb51005847_ = new PosScriptAw_Propose();
             flow_09fa36e5_c123_4064_a806_36710d6e9c31_ = new PosScriptAw_Build();
-            flow_169504df_538a_47f2_8636_4923c1f0631f_ = AddComponent<PosScriptEvent_HoverGameObject>(go, node_Box_03);
+            flow_169504df_538a_47f2_8636_4923c1f0631f_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Chandelier3Interaction_Copy);
             ((PosClickableObject) flow_169504df_538a_47f2_8636_4923c1f0631f_).SetDiagramName("AntiqueShop_Interior");
             flow_54a07cfe_6e58_40ed_97f1_4d9542426f83_ = new PosScriptAw_Build();
             flow_8af1d8d1_ffff_4381_a837_dda4b281aeec_ = new PosScriptAw_Propose();
@@ -68,7 +68,7 @@ namespace Melnoro.Script.Generated
             flow_12d2d74a_e8bd_48fd_909a_998be4ec3638_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LampInteraction);
             ((PosClickableObject) flow_12d2d74a_e8bd_48fd_909a_998be4ec3638_).SetDiagramName("AntiqueShop_Interior");
             flow_72b04c92_315f_4336_842b_0e4d228e3b19_ = new PosScriptAw_Propose();
-            flow_8c8212a2_a223_46d4_9570_d205c670e838_ = AddComponent<PosScriptEvent_HoverGameObject>(go, node_Lamp_02);
+            flow_8c8212a2_a223_46d4_9570_d205c670e838_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Painting1Interaction_Copy);
             ((PosClickableObject) flow_8c8212a2_a223_46d4_9570_d205c670e838_).SetDiagramName("AntiqueShop_Interior");
             flow_69d5cd5c_6b97_4d76_98db_1b89b1155f3d_ = new PosScriptTopic_AddAndShow(this, "AntiqueShop_Interior", "69d5cd5c-6b97-4d76-98db-1b89b1155f3d");
             flow_803b3454_cb13_4227_8c1c_652ec4157c98_ = new PosScriptTopic_Show();
@@ -76,7 +76,7 @@ namespace Melnoro.Script.Generated
             ((PosClickableObject) flow_8add0785_8efc_4827_a202_722a9a730a12_).SetDiagramName("AntiqueShop_Interior");
             flow_7c275367_3bcd_48a1_8a01_5bc6300bc682_ = new PosScriptAw_Build();
             flow_3cc3aaea_cb62_4e85_8243_e64c87edfc10_ = new PosScriptAw_Propose();
-            flow_7b894993_caae_4185_890e_c6d425167515_ = AddComponent<PosScriptEvent_HoverGameObject>(go, node_PolaroidGlowBoxChest_01);
+            flow_7b894993_caae_4185_890e_c6d425167515_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Painting2Interaction_Copy);
             ((PosClickableObject) flow_7b894993_caae_4185_890e_c6d425167515_).SetDiagramName("AntiqueShop_Interior");
             flow_c491a0b3_1a2d_408c_b9d4_3e499b59ee2b_ = new PosScriptTopic_AddAndShow(this, "AntiqueShop_Interior", "c491a0b3-1a2d-408c-b9d4-3e499b59ee2b");
             flow_612c0ca0_4e99_4291_bcc5_73f76063fd96_ = new PosScriptTopic_Show();
@@ -143,12 +143,12 @@ namespace Melnoro.Script.Generated
             flow_3a2c28fb_81a1_490a_a00a_a66742461d7c_ = new PosScriptCognition_RemoveProjection();
             flow_0417537b_1536_49c4_9dfd_bec3be578552_ = new PosScriptCognition_RemoveEffects();
             flow_4622c39e_443a_4520_a0d0_515a83414223_ = new PosScriptCognition_SetProjection();
-            // ProjectionListener components are added to the chandeliers, the candelabra, the
-            // paintings, the boxes, the lighter and the officer. Only their diagram name is set in
-            // this graph, and none of their events is subscribed here.
+            // ProjectionListener components are added to the chandeliers, the crystal ball, the
+            // paintings, the donut table, the lamp, the sofa, the lighter and the officer. Only
+            // their diagram name is set in this graph, and none of their events is subscribed here.
             flow_179e4e71_9bed_4206_8f14_4e2dc1102be0_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Chandelier1Interaction);
             ((PosClickableObject) flow_179e4e71_9bed_4206_8f14_4e2dc1102be0_).SetDiagramName("AntiqueShop_Interior");
-            flow_b33885e4_03ea_427e_8e3f_a17c586c350a_ = AddComponent<PosScriptCognition_ProjectionListener>(go, node_Candelabra_01);
+            flow_b33885e4_03ea_427e_8e3f_a17c586c350a_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_CrystalBallInteraction_Copy);
             ((PosClickableObject) flow_b33885e4_03ea_427e_8e3f_a17c586c350a_).SetDiagramName("AntiqueShop_Interior");
             flow_3b9cb895_8d9a_4eea_8595_acb38eff2e6a_ = new PosScriptInv_AddItem();
             flow_c084142c_fc94_434a_8691_09be63bf222a_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Chandelier2Interaction);
@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated
             // This is a second FirstHello topic with its own id. The two are separate nodes and
             // must keep distinct ids.
             flow_92a2a9ce_97e7_4cf4_a09c_2a2bc4478e04_ = new PosScriptTopic_FirstHello(this, "AntiqueShop_Interior", "92a2a9ce-97e7-4cf4-a09c-2a2bc4478e04");
-            flow_d17ca96b_2eb4_4dd3_bbae_4eebe942d87b_ = AddComponent<PosScriptCognition_ProjectionListener>(go, node_Flower_Box_01);
+            flow_d17ca96b_2eb4_4dd3_bbae_4eebe942d87b_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_DonutTableInteraction_Copy);
             ((PosClickableObject) flow_d17ca96b_2eb4_4dd3_bbae_4eebe942d87b_).SetDiagramName("AntiqueShop_Interior");
             flow_0da2ea0f_ccde_4887_a2b4_4cdcdde86612_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Painting2Interaction);
             ((PosClickableObject) flow_0da2ea0f_ccde_4887_a2b4_4cdcdde86612_).SetDiagramName("AntiqueShop_Interior");
@@ -173,12 +173,12 @@ namespace Melnoro.Script.Generated
             // The default projection action is both set and removed by separate nodes, here and at
             // line 156. Which one runs last depends on the wiring and on the Loaded order.
             flow_694c3678_79a0_4625_bfe3_b6c8e30b4605_ = new PosScriptCognition_SetDefaultProjectionAction();
-            flow_cfc3b616_d4ca_4d48_9352_4db273bb7bb4_ = AddComponent<PosScriptCognition_ProjectionListener>(go, node_Gemstone_Box_01);
+            flow_cfc3b616_d4ca_4d48_9352_4db273bb7bb4_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_LampInteraction_Copy);
             ((PosClickableObject) flow_cfc3b616_d4ca_4d48_9352_4db273bb7bb4_).SetDiagramName("AntiqueShop_Interior");
-            flow_9081f53f_ca6c_4d1d_a612_16e77147e37f_ = AddComponent<PosScriptCognition_ProjectionListener>(go, node_Gemstone_Box_02);
+            flow_9081f53f_ca6c_4d1d_a612_16e77147e37f_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_SofaInteraction_Copy);
             ((PosClickableObject) flow_9081f53f_ca6c_4d1d_a612_16e77147e37f_).SetDiagramName("AntiqueShop_Interior");
             flow_71709fc0_7947_4900_aa64_75e623ce51c7_ = new PosScriptAw_Propose();
-            flow_c82393be_b12e_41d1_a107_a30ef0ad2660_ = AddComponent<PosScriptEvent_HoverGameObject>(go, node_RoseBook_01);
+            flow_c82393be_b12e_41d1_a107_a30ef0ad2660_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LighterInteraction_Copy);
             ((PosClickableObject) flow_c82393be_b12e_41d1_a107_a30ef0ad2660_).SetDiagramName("AntiqueShop_Interior");
             flow_62288d3c_ffee_4197_9ee0_42e2d429800f_ = new PosScriptAw_Build();
             flow_d9b8e597_d2e2_4fc8_9058_e5919c8061e4_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitCloseupButtonDoughnutsTable);
@@ -193,11 +193,11 @@ namespace Melnoro.Script.Generated
             // Only the False outcome of the load check is subscribed. A True result raises nothing
             // in this graph.
             flow_d2770526_027b_486e_84bb_30b05cfff1aa_.False += point_0d36d8d0_853b_4b63_98f8_a8646331db64_In;
-            // The three boxes all feed one Build node, here and in the next two lines. Hovering
-            // any of them runs the same build, so editing that Build changes all three.
+            // The three chandeliers all feed one Build node, here and in the next two lines.
+            // Hovering any of them runs the same build, so editing that Build changes all three.
             flow_a49b3061_8ec2_4797_81dd_8ad6cec20f9d_.Out += point_09fa36e5_c123_4064_a806_36710d6e9c31_In;
             // This is the same shared Build input as the line above. Only the wiring links the
-            // boxes, since each has its own hover component.
+            // chandeliers, since each has its own hover component.
             flow_169504df_538a_47f2_8636_4923c1f0631f_.Out += point_09fa36e5_c123_4064_a806_36710d6e9c31_In;
             flow_c6c21883_e500_4b36_aece_c4ebc1e15149_.Out += point_09fa36e5_c123_4064_a806_36710d6e9c31_In;
             flow_8b61b900_f7ab_4cea_944c_09fb51005847_.Triggered += point_55665158_8c0d_42b9_a688_25509c8d5d3e_In;
@@ -219,7 +219,7 @@ namespace Melnoro.Script.Generated
             flow_72b04c92_315f_4336_842b_0e4d228e3b19_.Triggered += point_d8ff4fef_4d8c_403e_ac6e_b89549fbb54c_In;
             flow_8add0785_8efc_4827_a202_722a9a730a12_.Out += point_4ed7d2df_3735_4d5b_874a_9e5668866e4c_In;
             flow_69d5cd5c_6b97_4d76_98db_1b89b1155f3d_.Triggered += point_c0697104_d455_4f76_858b_1631602c1327_In;
-            // The polaroid chest and the second lamp share this Build input in the next line too.
+            // The two paintings share this Build input in the next line too.
             // A change for one of them alone needs its own Build node.
             flow_7b894993_caae_4185_890e_c6d425167515_.Out += point_7c275367_3bcd_48a1_8a01_5bc6300bc682_In;
             flow_8c8212a2_a223_46d4_9570_d205c670e838_.Out += point_7c275367_3bcd_48a1_8a01_5bc6300bc682_In;

@@ -236,16 +236,6 @@ namespace Melnoro.Script.Generated {
             this.localVar_WhatKnow_Explored = false;
             this.localVar_Uncomfortable_Explored = false;
             this.localVar_UsingVisions_Explored = false;
-            this.node_Box_01 = FindSceneObject("Box_01");
-            this.node_Box_02 = FindSceneObject("Box_02");
-            this.node_Box_03 = FindSceneObject("Box_03");
-            this.node_Lamp_02 = FindSceneObject("Lamp_02");
-            this.node_PolaroidGlowBoxChest_01 = FindSceneObject("PolaroidGlowBoxChest_01");
-            this.node_Candelabra_01 = FindSceneObject("Candelabra_01");
-            this.node_Flower_Box_01 = FindSceneObject("Flower_Box_01");
-            this.node_Gemstone_Box_01 = FindSceneObject("Gemstone_Box_01");
-            this.node_Gemstone_Box_02 = FindSceneObject("Gemstone_Box_02");
-            this.node_RoseBook_01 = FindSceneObject("RoseBook_01");
             this.sceneVar_TrainingTalkFollowUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("TrainingTalkFollowUp");
             this.sceneVar_LookingAroundTalk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LookingAroundTalk");
             this.sceneVar_LighterHandOver = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LighterHandOver");

@@ -236,18 +236,8 @@ namespace Melnoro.Script.Generated
         public bool localVar_Uncomfortable_Explored;
         public bool localVar_UsingVisions_Explored;
         /// <summary>
-        /// Scene objects and sequences that Init and the handlers use under these names.
+        /// Sequences that the handlers use under these names.
         /// </summary>
-        public GameObject node_Box_01;
-        public GameObject node_Box_02;
-        public GameObject node_Box_03;
-        public GameObject node_Lamp_02;
-        public GameObject node_PolaroidGlowBoxChest_01;
-        public GameObject node_Candelabra_01;
-        public GameObject node_Flower_Box_01;
-        public GameObject node_Gemstone_Box_01;
-        public GameObject node_Gemstone_Box_02;
-        public GameObject node_RoseBook_01;
         public Melnoro.Sequence.ISequence sceneVar_TrainingTalkFollowUp;
         public Melnoro.Sequence.ISequence sceneVar_LookingAroundTalk;
         public Melnoro.Sequence.ISequence sceneVar_LighterHandOver;

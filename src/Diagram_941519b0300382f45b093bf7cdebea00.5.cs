@@ -11,7 +11,7 @@ namespace Melnoro.Script.Generated {
             // The footsteps handler forks on whether cognition was used on the footsteps: after
             // it, the trail-follow cutscene plays at most once, guarded by FollowedFootsteps;
             // before it, Erica's pre-cognition line plays every time.
-            if ((localVar_Cemetery_SquareNight_UsedCognitionFootsetps))
+            if ((localVar_Cemetery_SquareNight_UsedCognitionFootsteps))
             {
                 if ((!localVar_Cemetery_SquareNight_FollowedFootsteps))
                 {

@@ -61,6 +61,9 @@ namespace Melnoro.Tests
 			string vision = Game.Input("power post-cognition FootprintInteraction");
 			Assert.Contains("Play Sequence: Erica_Cognition_Footsteps", vision);
 			Assert.Contains("Play Sequence: General_Subtitles_Clear", vision);
+			Game.Input("cancel");
+			Game.Input("click FootprintInteraction");
+			Assert.Contains("Play Sequence: Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition", Game.Input("pick Exit"));
 		}
 
 		[Fact]

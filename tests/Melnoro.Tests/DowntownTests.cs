@@ -26,12 +26,19 @@ namespace Melnoro.Tests
 			Assert.Contains("Play Sequence: AntiqueShop_Interior_Enter_FirstTime_Conversation", Open(AntiqueShopInterior));
 			Game.Input("click Rose Duvalier");
 			Assert.Contains("Play Sequence: AntiqueShop_Interior_Rose_Look_EarlyInGame_Conversation", Game.Input("pick Look"));
-			Game.Input("click Box_01");
+			Game.Input("click Chandelier1Interaction");
 			Assert.Contains("Play Sequence: AntiqueShop_Interior_Chandelier_Look_Conversation", Game.Input("pick Look"));
 			Game.Input("click CrystalBallInteraction");
 			Assert.Contains("AntiqueShop_Interior_Look_CrystalBall_BeforeKnowingOfJohn_Conversation", Game.Input("pick Look"));
 
-			SceneStart.GlobalVariables.Unlocked_Projection = true;
+			Game.Input("click Rose Duvalier");
+			Game.Input("use Lighter");
+			Game.Input("cognition");
+			Game.Input("power projection CrystalBallInteraction");
+			Game.Input("power projection LighterInteraction");
+			Assert.Contains("Play Sequence: AntiqueShop_Interior_Rose_Talk_ProjectionOfJohn_Conversation", Game.Input("power projection DonutTableInteraction"));
+			Assert.Equal(InventoryItemStatus.InInventory, SceneStart.GlobalVariables.Lighter.Status);
+			Game.Input("cancel");
 			Game.Input("click CrystalBallInteraction");
 			Assert.Contains("AntiqueShop_Interior_Look_CrystalBall_AfterKnowingOfJohn_Conversation", Game.Input("pick Look"));
 			Game.Input("click DonutBoxInteraction");
