@@ -7,11 +7,15 @@ namespace Melnoro.Script.Generated {
         /// <summary>
         /// Writes every persisted flag under a fixed string key, so renaming a key orphans the
         /// value already in existing saves. The order here mirrors Load, which reads the same
-        /// fifteen keys. Scene object and sequence references are not saved, because Reset looks
+        /// sixteen keys. Scene object and sequence references are not saved, because Reset looks
         /// them up again by name.
         /// </summary>
         public override void Save([System.Runtime.InteropServices.In] IContextSaver saver) {
             saver.Save(typeof(bool), "Cemetery_SquareNight_FirstEntrancePlayed", true, (object)localVar_Cemetery_SquareNight_FirstEntrancePlayed);
+            // Both the misspelled key "Footsetps" and the correctly spelled "Footsteps" key
+            // further down are written as separate flags. Correcting the spelling here would make
+            // old saves lose this value instead of merging it into the other flag.
+            saver.Save(typeof(bool), "Cemetery_SquareNight_UsedCognitionFootsetps", true, (object)localVar_Cemetery_SquareNight_UsedCognitionFootsetps);
             saver.Save(typeof(bool), "Cemetery_SquareNight_FollowedFootsteps", true, (object)localVar_Cemetery_SquareNight_FollowedFootsteps);
             saver.Save(typeof(bool), "Cemetery_SquareNight_LookedStatueOnce", true, (object)localVar_Cemetery_SquareNight_LookedStatueOnce);
             saver.Save(typeof(bool), "Cemetery_SquareNight_CameraLookedOnce", true, (object)localVar_Cemetery_SquareNight_CameraLookedOnce);
@@ -38,6 +42,9 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public override void Load([System.Runtime.InteropServices.In] IContextLoader loader) {
             localVar_Cemetery_SquareNight_FirstEntrancePlayed = (bool)loader.Load(typeof(bool), "Cemetery_SquareNight_FirstEntrancePlayed", true, (object)localVar_Cemetery_SquareNight_FirstEntrancePlayed);
+            // This reads the misspelled key into its own field. It is independent of the correctly
+            // spelled "UsedCognitionFootsteps" flag loaded at the end of this method.
+            localVar_Cemetery_SquareNight_UsedCognitionFootsetps = (bool)loader.Load(typeof(bool), "Cemetery_SquareNight_UsedCognitionFootsetps", true, (object)localVar_Cemetery_SquareNight_UsedCognitionFootsetps);
             localVar_Cemetery_SquareNight_FollowedFootsteps = (bool)loader.Load(typeof(bool), "Cemetery_SquareNight_FollowedFootsteps", true, (object)localVar_Cemetery_SquareNight_FollowedFootsteps);
             localVar_Cemetery_SquareNight_LookedStatueOnce = (bool)loader.Load(typeof(bool), "Cemetery_SquareNight_LookedStatueOnce", true, (object)localVar_Cemetery_SquareNight_LookedStatueOnce);
             localVar_Cemetery_SquareNight_CameraLookedOnce = (bool)loader.Load(typeof(bool), "Cemetery_SquareNight_CameraLookedOnce", true, (object)localVar_Cemetery_SquareNight_CameraLookedOnce);
@@ -72,6 +79,7 @@ namespace Melnoro.Script.Generated {
             sceneVar_Look_Other_Mausoleum = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Look_Other_Mausoleum");
             sceneVar_StatueBody_mesh = FindSceneObject("StatueBody_mesh");
             sceneVar_Look_Winged_Statue = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Look_Winged_Statue");
+            localVar_Cemetery_SquareNight_UsedCognitionFootsetps = false;
             sceneVar_Erica_Before_Cogniton_Footsteps = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Erica_Before_Cogniton_Footsteps");
             localVar_Cemetery_SquareNight_FollowedFootsteps = false;
             sceneVar_Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition");
@@ -173,6 +181,8 @@ namespace Melnoro.Script.Generated {
             // This field shares the "FootprintInteraction" name with the earlier FindSceneObject
             // lookup.
             sceneVar_FootprintInteraction2 = FindSceneObject("FootprintInteraction");
+            // This correctly spelled flag is separate from the misspelled "UsedCognitionFootsetps"
+            // flag cleared earlier. Both are reset to false here.
             localVar_Cemetery_SquareNight_UsedCognitionFootsteps = false;
             sceneVar_Erica_Cognition_Footsteps = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Erica_Cognition_Footsteps");
             sceneVar_ExitToTombBack = FindSceneObject("ExitToTombBack");

@@ -17,6 +17,15 @@ namespace Melnoro.Script.Generated
         else return (T) ((object) localVar_Cemetery_SquareNight_FirstEntrancePlayed );
       }
     
+      else if ( "Cemetery_SquareNight_UsedCognitionFootsetps" == name )
+      {
+        // This spelling ("Footsetps") and the correctly spelled "UsedCognitionFootsteps" further
+        // down are separate keys backed by separate fields. Setting one never changes the other,
+        // so a caller must use the exact spelling the reader expects.
+        if ( type != typeof(bool) ) { VariableTypeMismatch( "Cemetery_SquareNight_UsedCognitionFootsetps", type, typeof(bool) ); }
+        else return (T) ((object) localVar_Cemetery_SquareNight_UsedCognitionFootsetps );
+      }
+    
       else if ( "Cemetery_SquareNight_FollowedFootsteps" == name )
       {
         if ( type != typeof(bool) ) { VariableTypeMismatch( "Cemetery_SquareNight_FollowedFootsteps", type, typeof(bool) ); }
@@ -134,6 +143,13 @@ namespace Melnoro.Script.Generated
       // Each branch returns after writing. The name chain is a plain if sequence rather than
       // else-if, and only these early returns stop a later branch or the not-found report from
       // running.
+      if ( "Cemetery_SquareNight_UsedCognitionFootsetps" == name )
+      {
+        if ( type != typeof(bool) ) { VariableTypeMismatch( "Cemetery_SquareNight_UsedCognitionFootsetps", type, typeof(bool) ); return; }
+        localVar_Cemetery_SquareNight_UsedCognitionFootsetps = (bool) ((object)value);
+        return;
+      }
+      
       if ( "Cemetery_SquareNight_FollowedFootsteps" == name )
       {
         if ( type != typeof(bool) ) { VariableTypeMismatch( "Cemetery_SquareNight_FollowedFootsteps", type, typeof(bool) ); return; }

@@ -24,6 +24,11 @@ namespace Melnoro.Script.Generated {
 		public Melnoro.Sequence.ISequence sceneVar_Look_Other_Mausoleum = (Melnoro.Sequence.ISequence)null;
 		public UnityEngine.GameObject sceneVar_StatueBody_mesh = (UnityEngine.GameObject)null;
 		public Melnoro.Sequence.ISequence sceneVar_Look_Winged_Statue = (Melnoro.Sequence.ISequence)null;
+		/// <summary>
+		/// Line 104 holds a second flag whose name differs from this one in spelling only. They are
+		/// separate fields with separate values, so setting one never changes the other.
+		/// </summary>
+		public bool localVar_Cemetery_SquareNight_UsedCognitionFootsetps = (bool)false;
 		public Melnoro.Sequence.ISequence sceneVar_Erica_Before_Cogniton_Footsteps = (Melnoro.Sequence.ISequence)null;
 		public bool localVar_Cemetery_SquareNight_FollowedFootsteps = (bool)false;
 		public Melnoro.Sequence.ISequence sceneVar_Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition = (Melnoro.Sequence.ISequence)null;
