@@ -20,8 +20,7 @@ namespace Melnoro.LogicManager
 		/// <summary>Opens the wheel anew: the offers of the wheel there was are gone.</summary>
 		public void BuildWheel(bool character)
 		{
-			wheelActions.Clear();
-			wheelItems.Clear();
+			CloseWheel();
 			WheelOnCharacter = character;
 			Debug.Log(character ? "Action wheel (character)" : "Action wheel");
 		}
@@ -51,13 +50,25 @@ namespace Melnoro.LogicManager
 			return Pick(wheelActions, action, "action");
 		}
 
+		/// <summary>Closes the wheel: a loaded game has no wheel of the scene that was left.</summary>
+		public void CloseWheel()
+		{
+			wheelActions.Clear();
+			wheelItems.Clear();
+		}
+
 		/// <summary>
-		/// The player picks an item on the wheel. One that was not offered goes to the offer of any
-		/// other item where there is one, else it is refused with one of the game's "can't use"
-		/// lines (the global graph's Inventory_CantUseItem).
+		/// The player picks a held item on the wheel; one not held can't be picked at all. One that
+		/// was not offered goes to the offer of any other item where there is one, else it is
+		/// refused with one of the game's "can't use" lines (the global graph's Inventory_CantUseItem).
 		/// </summary>
 		public bool PickItem(string item)
 		{
+			if (Held(item) == null)
+			{
+				Debug.Log("No " + item + " in the inventory to use");
+				return false;
+			}
 			if (Pick(wheelItems, wheelItems.ContainsKey(item) || !wheelItems.ContainsKey(AnyItem) ? item : AnyItem, "item"))
 			{
 				return true;
@@ -74,8 +85,7 @@ namespace Melnoro.LogicManager
 				Debug.Log("The wheel offers no " + kind + " " + name);
 				return false;
 			}
-			wheelActions.Clear();
-			wheelItems.Clear();
+			CloseWheel();
 			picked();
 			return true;
 		}

@@ -76,6 +76,7 @@ namespace Melnoro.Script
 			Loading = file;
 			GlobalVariables.Load(Loading);
 			Melnoro.LogicManager.LogicManager.InterfaceManager.LoadTopics(Loading);
+			Melnoro.LogicManager.LogicManager.InterfaceManager.CloseWheel();
 			SceneManager.LoadScene((string)Loading.Load(typeof(string), "Scene", true, Current.Diagram));
 		}
 

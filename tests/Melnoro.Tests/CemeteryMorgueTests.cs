@@ -84,7 +84,9 @@ namespace Melnoro.Tests
 		[Fact]
 		public void CuttingTheSeenWireInTheTombStartsTheStruggle()
 		{
-			Start(TombInterior);
+			SavedGame.NewGameHolding("Wirecutter");
+			Game.Open(TombInterior);
+			Game.Settle();
 			Game.Input("click PanelInteraction");
 			Assert.Contains("Play Sequence: Cemetery_TombInterior_WireCutterPullOut", Game.Input("pick Zoom"));
 			Game.Input("cognition");

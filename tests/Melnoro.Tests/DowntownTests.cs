@@ -42,7 +42,7 @@ namespace Melnoro.Tests
 		[Fact]
 		public void RobertAsksForTheBadgeThenForThePhoto()
 		{
-			SceneStart.NewGame();
+			SavedGame.NewGameHolding("FBIBadge", "SarahPhoto");
 			Assert.Contains("Play Sequence: Alleyway_Robert_EnterSceneandStops", Open(Alleyway));
 			Game.Input("click Robert Goodman");
 			Assert.Contains("Alleyway_Robert_Talk_FirstTime_NoBadge_Conversation", Game.Input("pick Talk"));

@@ -18,6 +18,8 @@ namespace Melnoro.Tests
 			SceneStart.NewGame();
 			Game.Open(MainStation);
 			Game.Settle();
+			Game.Input("click ChangeInteraction");
+			Game.Input("pick Hand");
 			string wheel = Game.Input("click VendingMachineInteraction");
 			Assert.Contains("Wheel offers: Look", wheel);
 			Assert.Contains("Wheel offers item: Change", wheel);
@@ -108,6 +110,8 @@ namespace Melnoro.Tests
 			SceneStart.GlobalVariables.FBIStation_InterrogationRoom_RobertHungry = true;
 			Game.Open(MainStation);
 			Game.Settle();
+			Game.Input("click ChangeInteraction");
+			Game.Input("pick Hand");
 			Game.Input("click VendingMachineInteraction");
 			Game.Input("use Change");
 			Game.Input("save");

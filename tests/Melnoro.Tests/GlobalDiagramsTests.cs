@@ -30,7 +30,7 @@ namespace Melnoro.Tests
 		[Fact]
 		public void AnItemTheWheelDoesNotOfferGetsACantUseLine()
 		{
-			SceneStart.NewGame();
+			SavedGame.NewGameHolding("Donut");
 			Game.Open("Diagram_b16dec269d150e64f92c68a74910a7f5");
 			Game.Settle();
 			Game.Input("click Postman");

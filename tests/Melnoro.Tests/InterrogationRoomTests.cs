@@ -65,7 +65,7 @@ namespace Melnoro.Tests
 		[Fact]
 		public void RobertTakesBothFoodsAndTheyOutliveASaveAndLoad()
 		{
-			SceneStart.NewGame();
+			SavedGame.NewGameHolding("Chips", "EggSandwich");
 			Game.SavePath = Path.GetTempFileName();
 			GlobalVariableContext story = SceneStart.GlobalVariables;
 			story.Alleyway_RobertForced = true;
@@ -95,7 +95,7 @@ namespace Melnoro.Tests
 		[Fact]
 		public void StandingRobertGivesOneReplyToAnyItemAndNoneToTalk()
 		{
-			SceneStart.NewGame();
+			SavedGame.NewGameHolding("Chips", "FBIBadge");
 			Game.Open(Room);
 			Game.Input("wait 2");
 

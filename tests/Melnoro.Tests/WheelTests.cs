@@ -9,6 +9,8 @@ namespace Melnoro.Tests
 	public class WheelTests
 	{
 		const string AntiqueShopExterior = "Diagram_22b7c758769dc874ca2fc43f731be850";
+		const string PostOffice = "Diagram_b16dec269d150e64f92c68a74910a7f5";
+		const string SquareTombBack = "Diagram_c66a30b84993cc84a92c590c0eabe0c7";
 
 		[Fact]
 		public void AClickAndAPickPlayThatObjectsSequence()
@@ -44,7 +46,7 @@ namespace Melnoro.Tests
 		[Fact]
 		public void AnItemTriggersOnlyWhenPickedAsThatItem()
 		{
-			SceneStart.NewGame();
+			SavedGame.NewGameHolding("FBIBadge", "Lighter");
 			LogicManager.InterfaceManager wheel = LogicManager.LogicManager.InterfaceManager;
 			int used = 0;
 			PosScriptAw_ProposeUseItem badge = new PosScriptAw_ProposeUseItem();
@@ -56,6 +58,35 @@ namespace Melnoro.Tests
 			Assert.Equal(0, used);
 			Assert.True(wheel.PickItem("FBIBadge"));
 			Assert.Equal(1, used);
+		}
+
+		[Fact]
+		public void AnItemNotHeldIsRefusedAndNothingRuns()
+		{
+			SceneStart.NewGame();
+			Game.Open(SquareTombBack);
+			Game.Settle();
+			Assert.Contains("Wheel offers item: Shovel", Game.Input("click JohnWithLocomotion"));
+			string refused = Game.Input("use Shovel");
+			Assert.Contains("No Shovel in the inventory to use", refused);
+			Assert.DoesNotContain("Play Sequence", refused);
+			Assert.DoesNotContain("Inventory:", refused);
+		}
+
+		[Fact]
+		public void ALoadedGameClosesTheWheelOfTheSceneItLeft()
+		{
+			SceneStart.NewGame();
+			Game.SavePath = Path.GetTempFileName();
+			Game.Open(PostOffice);
+			Game.Settle();
+			Assert.Contains("Wheel offers: Talk", Game.Input("click Postman"));
+			Game.Input("save");
+			Game.Input("load");
+			string stale = Game.Input("pick Talk");
+			Assert.Contains("The wheel offers no action Talk", stale);
+			Assert.DoesNotContain("Play Sequence", stale);
+			File.Delete(Game.SavePath);
 		}
 
 		[Fact]
