@@ -76,17 +76,25 @@ namespace Melnoro.Tests
 		[Fact]
 		public void ALoadedGameClosesTheWheelOfTheSceneItLeft()
 		{
-			SceneStart.NewGame();
+			string saved = Game.SavePath;
 			Game.SavePath = Path.GetTempFileName();
-			Game.Open(PostOffice);
-			Game.Settle();
-			Assert.Contains("Wheel offers: Talk", Game.Input("click Postman"));
-			Game.Input("save");
-			Game.Input("load");
-			string stale = Game.Input("pick Talk");
-			Assert.Contains("The wheel offers no action Talk", stale);
-			Assert.DoesNotContain("Play Sequence", stale);
-			File.Delete(Game.SavePath);
+			try
+			{
+				SceneStart.NewGame();
+				Game.Open(PostOffice);
+				Game.Settle();
+				Assert.Contains("Wheel offers: Talk", Game.Input("click Postman"));
+				Game.Input("save");
+				Game.Input("load");
+				string stale = Game.Input("pick Talk");
+				Assert.Contains("The wheel offers no action Talk", stale);
+				Assert.DoesNotContain("Play Sequence", stale);
+			}
+			finally
+			{
+				File.Delete(Game.SavePath);
+				Game.SavePath = saved;
+			}
 		}
 
 		[Fact]
