@@ -22,7 +22,7 @@ namespace Melnoro.Tests
 		[Fact]
 		public void TheAntiqueShopsObjectsAndItsOwnerAnswer()
 		{
-			SceneStart.NewGame();
+			SavedGame.NewGameHolding("Lighter");
 			Assert.Contains("Play Sequence: AntiqueShop_Interior_Enter_FirstTime_Conversation", Open(AntiqueShopInterior));
 			Game.Input("click Rose Duvalier");
 			Assert.Contains("Play Sequence: AntiqueShop_Interior_Rose_Look_EarlyInGame_Conversation", Game.Input("pick Look"));
