@@ -72,6 +72,19 @@ namespace Melnoro.Tests
 		}
 
 		[Fact]
+		public void TheToolboxsSecondTakeGivesTheWirecutterAndTheHammer()
+		{
+			Start(SquareTombBack);
+			Game.Input("click ToolboxInteractionCollider");
+			Assert.Contains("Play Sequence: Take_Toolbox_Items", Game.Input("pick Take"));
+			Game.Input("click ToolboxInteractionCollider");
+			string taken = Game.Input("pick Take");
+			Assert.Contains("Inventory: added Wirecutter", taken);
+			Assert.Contains("Inventory: added Hammer", taken);
+			Assert.DoesNotContain("Wheel offers: Take", Game.Input("click ToolboxInteractionCollider"));
+		}
+
+		[Fact]
 		public void CordeliaOnTheGravesTalks()
 		{
 			Assert.Contains("CemeteryGravesDay_EnterCemetery_FirstTime_Conversation", Start(GravesDay));
