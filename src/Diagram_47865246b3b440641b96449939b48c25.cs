@@ -548,10 +548,10 @@ namespace Melnoro.Script.Generated {
 				// conversation. Any other status plays nothing and leaves the menu as it is.
 				Melnoro.Gameplay.InventoryItemStatus c1 = _GlobalVariables_.AntiquePiece1.Status;
 				if ( c1 == Melnoro.Gameplay.InventoryItemStatus.Stored || c1 == Melnoro.Gameplay.InventoryItemStatus.Stolen ) {
-					// With branch B set, the branch-A conversation plays and its completion sets
+					// With branch B clear, the branch-A conversation plays and its completion sets
 					// ConvinceTerence and TerenceWillHelp. Otherwise the branch-B conversation
 					// plays and its completion only rebuilds the menu.
-					if (_GlobalVariables_.Morgue_Reception_HelpTerenceBranchB) {
+					if (!_GlobalVariables_.Morgue_Reception_HelpTerenceBranchB) {
 						if (sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation != null) {
 							(sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation as Melnoro.Sequence.ISequence).Play(point_26855f40_6241_4d60_b925_55870d626029_After);
 						} else {

@@ -1,4 +1,5 @@
 using System.IO;
+using Melnoro.Gameplay;
 using Melnoro.Script;
 using Play;
 using Xunit;
@@ -158,6 +159,21 @@ namespace Melnoro.Tests
 			Game.Input("topic Goodbye");
 			Game.Input("click Terence");
 			Assert.Contains("Morgue_Reception_Terence_Talk_SecondTimeGreeting_Conversation", Game.Input("pick Talk"));
+		}
+
+		[Fact]
+		public void TerenceWillHelpWithGallagherWhenEricaDidNotAgreeToHelpHim()
+		{
+			Start(Reception);
+			SceneStart.GlobalVariables.Morgue_Examination_TriedTakingTapeRecorder = true;
+			SceneStart.GlobalVariables.AntiquePiece1.Status = InventoryItemStatus.InInventory;
+			Game.Input("click Terence");
+			Game.Input("pick Talk");
+			Game.Input("topic Working At Morgue");
+			string help = Game.Input("topic Help with Gallagher");
+			Assert.Contains("HelpTerenceBranchA_Conversation", help);
+			Assert.Contains("Play Sequence: Morgue_Reception_LeaveWithTerence", help);
+			Assert.True(SceneStart.GlobalVariables.Morgue_Reception_TerenceWillHelp);
 		}
 	}
 }
