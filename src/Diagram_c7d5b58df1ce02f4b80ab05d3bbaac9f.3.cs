@@ -381,7 +381,6 @@ namespace Melnoro.Script.Generated {
             this.flow_a1e388e9_9167_4e62_95dd_920aea9a72b1_.Triggered += point_868a8f34_40bd_453f_83e7_3bb09af7a17a_In;
             this.flow_cfeb949d_69c9_49bb_a1a2_901c52301b17_.Triggered += point_b1452b0e_bdaf_45ad_9126_163eac09fda8_In;
             this.flow_4cb04c64_9f0c_441b_a605_27705206df77_.Out += point_48c3a6eb_776a_4ec0_a08f_957069de48c8_In;
-            this.flow_4cb04c64_9f0c_441b_a605_27705206df77_.Out += point_48c3a6eb_776a_4ec0_a08f_957069de48c8_In;
             this.flow_cf3847dc_27ed_4ced_9456_096b0def7f07_.Triggered += point_20a720f3_af3c_4506_b7d2_e7f8648acdef_In;
             // Handlers on this Propose node run in the order they were added. The first one runs
             // before the inventory AddItem step wired on the next line.
