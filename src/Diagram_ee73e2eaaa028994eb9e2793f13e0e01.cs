@@ -1322,7 +1322,7 @@ namespace Melnoro.Script.Generated {
         public void point_0f6d0e3d_d0dd_4aac_b3a8_92854c16ecc6_In([In] object sender, [In] EventArgs args) {
             // The choice between the before-vision and after-vision looks follows
             // Unlocked_Regression only.
-            if (_GlobalVariables_.Unlocked_Regression) {
+            if (!_GlobalVariables_.Unlocked_Regression) {
                 if ((object) sceneVar_CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation != null) {
                     ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation).Play(null);
                 } else {

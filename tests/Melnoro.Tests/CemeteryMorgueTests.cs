@@ -99,6 +99,16 @@ namespace Melnoro.Tests
 		}
 
 		[Fact]
+		public void CordeliaIsLookedAtBeforeTheVision()
+		{
+			Start(GravesDay);
+			Game.Input("click Cordelia");
+			string look = Game.Input("pick Look");
+			Assert.Contains("Play Sequence: CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation", look);
+			Assert.DoesNotContain("AfterVision", look);
+		}
+
+		[Fact]
 		public void CuttingTheSeenWireInTheTombStartsTheStruggle()
 		{
 			SavedGame.NewGameHolding("Wirecutter");
