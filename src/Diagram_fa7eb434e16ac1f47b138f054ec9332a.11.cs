@@ -349,7 +349,6 @@ namespace Melnoro.Script.Generated {
         public void point_40a0f854_f935_421e_b799_009c90b99359_After(object sender, System.EventArgs args) {
             Diagram_fa7eb434e16ac1f47b138f054ec9332a diagram = this;
             diagram.point_763f4a9c_f333_4c60_82a7_5687444eb59a_In(sender, null);
-            diagram.point_763f4a9c_f333_4c60_82a7_5687444eb59a_In(sender, null);
         }
         
         /// <summary>
