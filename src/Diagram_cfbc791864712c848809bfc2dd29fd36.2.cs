@@ -86,12 +86,12 @@ namespace Melnoro.Script.Generated
 
             // SetPostCognition nodes each raise Triggered into their own In handler. The listener
             // components below are a separate kind: they are added to go like the hover spots, get
-            // no Loaded call, and are each bound to one of the values gl, gm, gn, gp, gq and gr.
+            // no Loaded call, and are each bound to one of the values sceneVar_Wire1Interaction_1, sceneVar_Wire2Interaction_1, sceneVar_Wire3Interaction_1, sceneVar_Wire4Interaction_1, sceneVar_Wire5Interaction_1 and sceneVar_Wire6Interaction_1.
             flow_e9a0d23a_dd68_4cc0_a13a_7589482ea721_ = new global::PosScriptCognition_SetPostCognition();
 
             // Listener components receive the same diagram name as the hover spots, so the literal
             // has to match on every AddComponent site in this method.
-            flow_d543e3da_dd4f_4f9e_8ec5_cd0ee08bf17e_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, gl);
+            flow_d543e3da_dd4f_4f9e_8ec5_cd0ee08bf17e_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, sceneVar_Wire1Interaction_1);
             flow_d543e3da_dd4f_4f9e_8ec5_cd0ee08bf17e_.SetDiagramName("Cemetery_TombInterior");
 
             flow_7034ca29_b67d_490b_9aa9_469cc710a6b8_ = new global::PosScriptAw_Propose();
@@ -101,7 +101,7 @@ namespace Melnoro.Script.Generated
             flow_0566b612_05d5_47f2_b33c_daddb3077911_ = this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, sceneVar_PanelInteraction);
             flow_0566b612_05d5_47f2_b33c_daddb3077911_.SetDiagramName("Cemetery_TombInterior");
 
-            flow_076eb0c9_f8fd_453b_a065_d04c82ae1a7d_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, gm);
+            flow_076eb0c9_f8fd_453b_a065_d04c82ae1a7d_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, sceneVar_Wire2Interaction_1);
             flow_076eb0c9_f8fd_453b_a065_d04c82ae1a7d_.SetDiagramName("Cemetery_TombInterior");
 
             flow_8df37613_a8ca_48f4_b0a7_8061eb0d747a_ = new global::PosScriptCognition_SetPostCognition();
@@ -110,7 +110,7 @@ namespace Melnoro.Script.Generated
 
             flow_f2ef0372_01ff_4e10_ac1d_a542598327a7_ = new global::PosScriptAw_Propose();
 
-            flow_efe55e95_344f_4126_b6e4_3505e5eda532_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, gn);
+            flow_efe55e95_344f_4126_b6e4_3505e5eda532_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, sceneVar_Wire3Interaction_1);
             flow_efe55e95_344f_4126_b6e4_3505e5eda532_.SetDiagramName("Cemetery_TombInterior");
 
             flow_5de7eced_c8eb_4610_b3ca_b790e13826ed_ = new global::PosScriptCognition_SetPostCognition();
@@ -128,17 +128,17 @@ namespace Melnoro.Script.Generated
 
             flow_47d7c64f_43de_4f20_ad99_033b0674755c_ = new global::PosScriptSeq_Wait();
 
-            flow_373dd018_b047_4423_a21d_b19b5b1c6052_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, gp);
+            flow_373dd018_b047_4423_a21d_b19b5b1c6052_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, sceneVar_Wire4Interaction_1);
             flow_373dd018_b047_4423_a21d_b19b5b1c6052_.SetDiagramName("Cemetery_TombInterior");
 
             flow_9f2a477d_b1c2_4379_9a0c_5e1337cd8a5d_ = new global::PosScriptAw_Propose();
 
-            flow_ca27788e_a7c6_4037_a1c5_f09759e7b57e_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, gq);
+            flow_ca27788e_a7c6_4037_a1c5_f09759e7b57e_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, sceneVar_Wire5Interaction_1);
             flow_ca27788e_a7c6_4037_a1c5_f09759e7b57e_.SetDiagramName("Cemetery_TombInterior");
 
             flow_fb1f49c4_a0bd_4c8b_880b_ae7d5118d87a_ = new global::PosScriptCognition_SetPostCognition();
 
-            flow_b2aeaa68_baa9_4a0d_a288_7540c621865f_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, gr);
+            flow_b2aeaa68_baa9_4a0d_a288_7540c621865f_ = this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, sceneVar_Wire6Interaction_1);
             flow_b2aeaa68_baa9_4a0d_a288_7540c621865f_.SetDiagramName("Cemetery_TombInterior");
 
             flow_2c9dc9ab_12ff_493d_bcf0_4388d4301926_ = new global::PosScriptCognition_SetPostCognition();

@@ -532,7 +532,7 @@ namespace Melnoro.Script.Generated
         }
 
         public void point_e9a0d23a_dd68_4cc0_a13a_7589482ea721_In ([In()] object sender, [In()] System.EventArgs args) {
-            this.flow_e9a0d23a_dd68_4cc0_a13a_7589482ea721_.In(gl);
+            this.flow_e9a0d23a_dd68_4cc0_a13a_7589482ea721_.In(sceneVar_Wire1Interaction_1);
         }
 
         public void point_803ea953_7fae_4319_a4e5_7043def7e347_In ([In()] object sender, [In()] System.EventArgs args) {
@@ -592,7 +592,7 @@ namespace Melnoro.Script.Generated
         }
 
         public void point_8df37613_a8ca_48f4_b0a7_8061eb0d747a_In ([In()] object sender, [In()] System.EventArgs args) {
-            this.flow_8df37613_a8ca_48f4_b0a7_8061eb0d747a_.In(gm);
+            this.flow_8df37613_a8ca_48f4_b0a7_8061eb0d747a_.In(sceneVar_Wire2Interaction_1);
         }
 
         public void point_0fef6bda_b81c_419d_ab80_da765f09c4f0_In ([In()] object sender, [In()] System.EventArgs args) {

@@ -112,7 +112,7 @@ namespace Melnoro.Script.Generated
         }
         public void point_5de7eced_c8eb_4610_b3ca_b790e13826ed_In([In]System.Object sender, [In]System.EventArgs args)
         {
-            flow_5de7eced_c8eb_4610_b3ca_b790e13826ed_.In(gn);
+            flow_5de7eced_c8eb_4610_b3ca_b790e13826ed_.In(sceneVar_Wire3Interaction_1);
         }
         public void point_3545d701_d5cc_40ff_9e79_bc89bf751125_In([In]System.Object sender, [In]System.EventArgs args)
         {
@@ -125,15 +125,15 @@ namespace Melnoro.Script.Generated
         }
         public void point_93ad7c19_4fe5_4d96_b448_d80bae8cfd29_In([In]System.Object sender, [In]System.EventArgs args)
         {
-            flow_93ad7c19_4fe5_4d96_b448_d80bae8cfd29_.In(gp);
+            flow_93ad7c19_4fe5_4d96_b448_d80bae8cfd29_.In(sceneVar_Wire4Interaction_1);
         }
         public void point_fb1f49c4_a0bd_4c8b_880b_ae7d5118d87a_In([In]System.Object sender, [In]System.EventArgs args)
         {
-            flow_fb1f49c4_a0bd_4c8b_880b_ae7d5118d87a_.In(gq);
+            flow_fb1f49c4_a0bd_4c8b_880b_ae7d5118d87a_.In(sceneVar_Wire5Interaction_1);
         }
         public void point_2c9dc9ab_12ff_493d_bcf0_4388d4301926_In([In]System.Object sender, [In]System.EventArgs args)
         {
-            flow_2c9dc9ab_12ff_493d_bcf0_4388d4301926_.In(gr);
+            flow_2c9dc9ab_12ff_493d_bcf0_4388d4301926_.In(sceneVar_Wire6Interaction_1);
         }
         /// <summary>
         /// This enables the flow with false and then attaches the Look and Hand actions.
@@ -225,8 +225,8 @@ namespace Melnoro.Script.Generated
         }
         public void point_1aeea122_6877_4405_b411_ff2874bc0752_In([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (fn != null) {
-                fn.Play();
+            if (sceneVar_Cemetery_TombInterior_TrapLook_1 != null) {
+                sceneVar_Cemetery_TombInterior_TrapLook_1.Play();
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -234,8 +234,8 @@ namespace Melnoro.Script.Generated
         }
         public void point_635e733b_48bf_4640_b523_01c38a2bad1e_In([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (fo != null) {
-                fo.Play();
+            if (sceneVar_Trap_Disarm_1 != null) {
+                sceneVar_Trap_Disarm_1.Play();
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -324,19 +324,19 @@ namespace Melnoro.Script.Generated
                     else {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                    // The chain runs ge, then gi, then gz, each started from the completion
+                    // The chain runs sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_4, then sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_4, then sceneVar_Killer_Struggle_Sequence_01_Fail_4, each started from the completion
                     // callback of the one before. A null link logs and ends the chain there, so
                     // the fight flags are never set.
-                    if (ge != null) {
-                        ge.Play(point_d4805b33_4fdf_4ca3_86dc_51b2875cadf1_After);
+                    if (sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_4 != null) {
+                        sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_4.Play(point_d4805b33_4fdf_4ca3_86dc_51b2875cadf1_After);
                     }
                     else {
                         Debug.Log("Play Sequence: null sequence");
                     }
                 }
             }
-            else if (he != null) {
-                he.Play(point_5983a246_ba72_4ba7_a110_e2717be41037_After);
+            else if (sceneVar_Cemetery_TombInterior_WireCutterStart_4 != null) {
+                sceneVar_Cemetery_TombInterior_WireCutterStart_4.Play(point_5983a246_ba72_4ba7_a110_e2717be41037_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -344,26 +344,26 @@ namespace Melnoro.Script.Generated
         }
         /// <summary>
         /// This is the second step of the wire 1 struggle chain. It is reached only through the
-        /// completion callback of ge.
+        /// completion callback of sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_4.
         /// </summary>
         public void point_d4805b33_4fdf_4ca3_86dc_51b2875cadf1_After([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (gi != null) {
-                gi.Play(point_e40a7c6f_14ad_4f19_8780_ba5820bcaa5a_After);
+            if (sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_4 != null) {
+                sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_4.Play(point_e40a7c6f_14ad_4f19_8780_ba5820bcaa5a_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
             }
         }
         /// <summary>
-        /// gz is started and then point_a87bc4d6 runs straight away in the same call, without
-        /// waiting for gz to finish.
+        /// sceneVar_Killer_Struggle_Sequence_01_Fail_4 is started and then point_a87bc4d6 runs straight away in the same call, without
+        /// waiting for sceneVar_Killer_Struggle_Sequence_01_Fail_4 to finish.
         /// </summary>
         public void point_e40a7c6f_14ad_4f19_8780_ba5820bcaa5a_After([In]System.Object sender, [In]System.EventArgs args)
         {
             Diagram_cfbc791864712c848809bfc2dd29fd36 context;context = this;
-            if (gz != null) {
-                gz.Play(point_77cd2104_3da1_4ee9_9e0e_ed2587e8e83e_After);
+            if (sceneVar_Killer_Struggle_Sequence_01_Fail_4 != null) {
+                sceneVar_Killer_Struggle_Sequence_01_Fail_4.Play(point_77cd2104_3da1_4ee9_9e0e_ed2587e8e83e_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -382,8 +382,8 @@ namespace Melnoro.Script.Generated
             context.point_49d39b5b_5b9b_4925_beb9_eecd3c336919_Wait(sender, null);
         }
         /// <summary>
-        /// This runs after the first-use sequence he. It sets WireCutterUsed before the order
-        /// check, so any later cut takes the direct branch in point_f8a42e4a and skips he.
+        /// This runs after the first-use sequence sceneVar_Cemetery_TombInterior_WireCutterStart_4. It sets WireCutterUsed before the order
+        /// check, so any later cut takes the direct branch in point_f8a42e4a and skips sceneVar_Cemetery_TombInterior_WireCutterStart_4.
         /// </summary>
         public void point_5983a246_ba72_4ba7_a110_e2717be41037_After([In]System.Object sender, [In]System.EventArgs args)
         {
@@ -408,8 +408,8 @@ namespace Melnoro.Script.Generated
                 else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-                if (ge != null) {
-                    ge.Play(point_d4805b33_4fdf_4ca3_86dc_51b2875cadf1_After);
+                if (sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_4 != null) {
+                    sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_4.Play(point_d4805b33_4fdf_4ca3_86dc_51b2875cadf1_After);
                 }
                 else {
                     Debug.Log("Play Sequence: null sequence");
@@ -451,8 +451,8 @@ namespace Melnoro.Script.Generated
         }
         public void point_801ef177_e7ec_45a0_9556_cb214dade78d_In([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (fp != null) {
-                fp.Play();
+            if (sceneVar_Cemetery_TombInterior_Wire_Look_1 != null) {
+                sceneVar_Cemetery_TombInterior_Wire_Look_1.Play();
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -460,22 +460,22 @@ namespace Melnoro.Script.Generated
         }
         public void point_b67bfa18_bac7_4826_9651_6fdc44871836_In([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (ha != null) {
-                ha.Play();
+            if (sceneVar_Cemetery_TombInterior_WireHand_5 != null) {
+                sceneVar_Cemetery_TombInterior_WireHand_5.Play();
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
             }
         }
         /// <summary>
-        /// This registers the Gun interaction and starts gs together with the other music cue.
+        /// This registers the Gun interaction and starts sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_1 together with the other music cue.
         /// Neither one waits for the other.
         /// </summary>
         public void point_653c470e_a421_43b0_81ee_143c51df37e2_In([In]System.Object sender, [In]System.EventArgs args)
         {
             flow_653c470e_a421_43b0_81ee_143c51df37e2_.In(_GlobalVariables_.Gun);
-            if (gs != null) {
-                gs.Play();
+            if (sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_1 != null) {
+                sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_1.Play();
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -503,7 +503,7 @@ namespace Melnoro.Script.Generated
                 }
                 else {
                     // This failure path is the same as the one for wire 1, but it runs the
-                    // separate chain gd, gh and gy, which ends in the same fight state.
+                    // separate chain sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_3, sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_3 and sceneVar_Killer_Struggle_Sequence_01_Fail_3, which ends in the same fight state.
                     _GlobalVariables_.InCloseup = false;
                     localVar_Cemetery_TombInterior_InStruggleStop1 = true;
                     if (sceneVar_Cemetery_TombInterior_Wire02_WireCutterUse != null) {
@@ -512,16 +512,16 @@ namespace Melnoro.Script.Generated
                     else {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                    if (gd != null) {
-                        gd.Play(point_3c55d8e1_d6c5_43dd_94b8_e51af9942c72_After);
+                    if (sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_3 != null) {
+                        sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_3.Play(point_3c55d8e1_d6c5_43dd_94b8_e51af9942c72_After);
                     }
                     else {
                         Debug.Log("Play Sequence: null sequence");
                     }
                 }
             }
-            else if (hd != null) {
-                hd.Play(point_93c0919f_b7d3_4f89_91d9_64d571596bef_After);
+            else if (sceneVar_Cemetery_TombInterior_WireCutterStart_3 != null) {
+                sceneVar_Cemetery_TombInterior_WireCutterStart_3.Play(point_93c0919f_b7d3_4f89_91d9_64d571596bef_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -529,22 +529,22 @@ namespace Melnoro.Script.Generated
         }
         public void point_3c55d8e1_d6c5_43dd_94b8_e51af9942c72_After([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (gh != null) {
-                gh.Play(point_d0521c6e_7465_4786_90a5_4d103871d95b_After);
+            if (sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_3 != null) {
+                sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_3.Play(point_d0521c6e_7465_4786_90a5_4d103871d95b_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
             }
         }
         /// <summary>
-        /// As with gz, gy is started and point_a87bc4d6 runs at once, alongside gy rather than
+        /// As with sceneVar_Killer_Struggle_Sequence_01_Fail_4, sceneVar_Killer_Struggle_Sequence_01_Fail_3 is started and point_a87bc4d6 runs at once, alongside sceneVar_Killer_Struggle_Sequence_01_Fail_3 rather than
         /// after it.
         /// </summary>
         public void point_d0521c6e_7465_4786_90a5_4d103871d95b_After([In]System.Object sender, [In]System.EventArgs args)
         {
             Diagram_cfbc791864712c848809bfc2dd29fd36 context;context = this;
-            if (gy != null) {
-                gy.Play(point_29afdbc5_60c5_4497_ac6c_c695df7b87c0_After);
+            if (sceneVar_Killer_Struggle_Sequence_01_Fail_3 != null) {
+                sceneVar_Killer_Struggle_Sequence_01_Fail_3.Play(point_29afdbc5_60c5_4497_ac6c_c695df7b87c0_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");

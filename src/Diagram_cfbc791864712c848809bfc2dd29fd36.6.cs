@@ -35,10 +35,10 @@ namespace Melnoro.Script.Generated
                     sceneVar_Cemetery_TombInterior_Wire02_WireCutterUse.Play();
                 else
                     Debug.Log("Play Sequence: null sequence");
-                // The callback is passed to Play, so the continuation runs after gd finishes, not
-                // at once; if gd is null it never runs and the struggle does not start.
-                if (gd != null)
-                    gd.Play(point_3c55d8e1_d6c5_43dd_94b8_e51af9942c72_After);
+                // The callback is passed to Play, so the continuation runs after sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_3 finishes, not
+                // at once; if sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_3 is null it never runs and the struggle does not start.
+                if (sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_3 != null)
+                    sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_3.Play(point_3c55d8e1_d6c5_43dd_94b8_e51af9942c72_After);
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
@@ -90,22 +90,22 @@ namespace Melnoro.Script.Generated
         
         public void point_07471a13_8d0d_4c58_908c_27aa6509d7b8_In([In] object sender, [In] EventArgs args)
         {
-            if (fq != null)
-                fq.Play();
+            if (sceneVar_Cemetery_TombInterior_Wire_Look_2 != null)
+                sceneVar_Cemetery_TombInterior_Wire_Look_2.Play();
             else
                 Debug.Log("Play Sequence: null sequence");
         }
         
         public void point_f35d49b5_7c76_4bf5_9836_2c74dab79790_In([In] object sender, [In] EventArgs args)
         {
-            if (fr != null)
-                fr.Play();
+            if (sceneVar_Cemetery_TombInterior_WireHand_1 != null)
+                sceneVar_Cemetery_TombInterior_WireHand_1.Play();
             else
                 Debug.Log("Play Sequence: null sequence");
         }
         
         /// <summary>
-        /// Wire 3 cut. The first use of the cutter plays hc first, and its callback repeats this
+        /// Wire 3 cut. The first use of the cutter plays sceneVar_Cemetery_TombInterior_WireCutterStart_2 first, and its callback repeats this
         /// same check, so both paths must stay in step. Wire 3 counts as correct only once wire 6
         /// is cut.
         /// </summary>
@@ -133,18 +133,18 @@ namespace Melnoro.Script.Generated
                         sceneVar_Cemetery_TombInterior_Wire03_WireCutterUse.Play();
                     else
                         Debug.Log("Play Sequence: null sequence");
-                    // Wrong cut: gc, then gg, then gw play in turn through their callbacks before
+                    // Wrong cut: sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_2, then sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_2, then sceneVar_Killer_Struggle_Sequence_01_Fail_1 play in turn through their callbacks before
                     // the fight flags are set.
-                    if (gc != null)
-                        gc.Play(point_ffd341a6_039e_4b4e_bb44_8ce002d71e11_After);
+                    if (sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_2 != null)
+                        sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_2.Play(point_ffd341a6_039e_4b4e_bb44_8ce002d71e11_After);
                     else
                         Debug.Log("Play Sequence: null sequence");
                 }
             }
             else
             {
-                if (hc != null)
-                    hc.Play(point_ecf9dd18_fa13_4a40_a1c9_f4bea674f67b_After);
+                if (sceneVar_Cemetery_TombInterior_WireCutterStart_2 != null)
+                    sceneVar_Cemetery_TombInterior_WireCutterStart_2.Play(point_ecf9dd18_fa13_4a40_a1c9_f4bea674f67b_After);
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
@@ -152,22 +152,22 @@ namespace Melnoro.Script.Generated
         
         public void point_ffd341a6_039e_4b4e_bb44_8ce002d71e11_After([In] object sender, [In] EventArgs args)
         {
-            if (gg != null)
-                gg.Play(point_df402b8d_9e1f_43b9_9642_c5a8136419cc_After);
+            if (sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_2 != null)
+                sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_2.Play(point_df402b8d_9e1f_43b9_9642_c5a8136419cc_After);
             else
                 Debug.Log("Play Sequence: null sequence");
         }
         
         /// <summary>
-        /// gw and the item update start together; the update does not wait for gw, only the fight
+        /// sceneVar_Killer_Struggle_Sequence_01_Fail_1 and the item update start together; the update does not wait for sceneVar_Killer_Struggle_Sequence_01_Fail_1, only the fight
         /// flags do.
         /// </summary>
         public void point_df402b8d_9e1f_43b9_9642_c5a8136419cc_After([In] object sender, [In] EventArgs args)
         {
             var self = this;
             
-            if (gw != null)
-                gw.Play(point_ff178fac_4f8f_46b9_81db_0177a7c42f65_After);
+            if (sceneVar_Killer_Struggle_Sequence_01_Fail_1 != null)
+                sceneVar_Killer_Struggle_Sequence_01_Fail_1.Play(point_ff178fac_4f8f_46b9_81db_0177a7c42f65_After);
             else
                 Debug.Log("Play Sequence: null sequence");
             self.point_a7dab6f9_25ed_4b26_b446_f15717a14ff5_In(sender, null);
@@ -221,8 +221,8 @@ namespace Melnoro.Script.Generated
                     sceneVar_Cemetery_TombInterior_Wire03_WireCutterUse.Play();
                 else
                     Debug.Log("Play Sequence: null sequence");
-                if (gc != null)
-                    gc.Play(point_ffd341a6_039e_4b4e_bb44_8ce002d71e11_After);
+                if (sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_2 != null)
+                    sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_2.Play(point_ffd341a6_039e_4b4e_bb44_8ce002d71e11_After);
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
@@ -257,8 +257,8 @@ namespace Melnoro.Script.Generated
                 sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires.Play();
             else
                 Debug.Log("Play Sequence: null sequence");
-            if (hh != null)
-                hh.Play();
+            if (sceneVar_Cemetery_TombInterior_StartOtherMusic_1 != null)
+                sceneVar_Cemetery_TombInterior_StartOtherMusic_1.Play();
             else
                 Debug.Log("Play Sequence: null sequence");
         }
@@ -270,8 +270,8 @@ namespace Melnoro.Script.Generated
         
         public void point_2ed21f43_7eed_4e68_a190_e3743a9bd25a_In([In] object sender, [In] EventArgs args)
         {
-            if (fs != null)
-                fs.Play();
+            if (sceneVar_Cemetery_TombInterior_Wire_Look_3 != null)
+                sceneVar_Cemetery_TombInterior_Wire_Look_3.Play();
             else
                 Debug.Log("Play Sequence: null sequence");
         }
@@ -317,8 +317,8 @@ namespace Melnoro.Script.Generated
         
         public void point_1427bc1a_b307_4507_9e0c_dd72583506ab_In([In] object sender, [In] EventArgs args)
         {
-            if (ft != null)
-                ft.Play();
+            if (sceneVar_Cemetery_TombInterior_WireHand_2 != null)
+                sceneVar_Cemetery_TombInterior_WireHand_2.Play();
             else
                 Debug.Log("Play Sequence: null sequence");
         }
@@ -329,7 +329,7 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// Runs the success path only when the disarm succeeded: hide the character, play hl, reset
+        /// Runs the success path only when the disarm succeeded: hide the character, play sceneVar_General_Walking_Disable_1, reset
         /// the flow, then start the scripted struggle and the item change.
         /// </summary>
         public void point_e7d30ccc_dfbf_4de9_85b9_54b51e7c3662_In([In] object sender, [In] EventArgs args)
@@ -342,8 +342,8 @@ namespace Melnoro.Script.Generated
                     sceneVar_Cemetery_TombInterior_HideErica.Play();
                 else
                     Debug.Log("Play Sequence: null sequence");
-                if (hl != null)
-                    hl.Play();
+                if (sceneVar_General_Walking_Disable_1 != null)
+                    sceneVar_General_Walking_Disable_1.Play();
                 else
                     Debug.Log("Play Sequence: null sequence");
                 self.point_357378f0_a9cc_4ece_b444_157d1eeb9bfe_In(sender, null);
@@ -404,10 +404,10 @@ namespace Melnoro.Script.Generated
                         sceneVar_Cemetery_TombInterior_Wire04_WireCutterUse.Play();
                     else
                         Debug.Log("Play Sequence: null sequence");
-                    // Failure goes through gb, then gf, then the struggle-fail sequence before the
+                    // Failure goes through sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_1, then sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_1, then the struggle-fail sequence before the
                     // fight flags are set.
-                    if (gb != null)
-                        gb.Play(point_fcbf7414_b588_4e97_b9c8_daccdab2d3da_After);
+                    if (sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_1 != null)
+                        sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_1.Play(point_fcbf7414_b588_4e97_b9c8_daccdab2d3da_After);
                     else
                         Debug.Log("Play Sequence: null sequence");
                 }
@@ -416,8 +416,8 @@ namespace Melnoro.Script.Generated
             {
                 // First use of the cutter on wire 4: the intro plays, and its callback repeats the
                 // same branch with WireCutterUsed set.
-                if (hb != null)
-                    hb.Play(point_a7634d7e_1c89_4801_878c_d876ac3f3edc_After);
+                if (sceneVar_Cemetery_TombInterior_WireCutterStart_1 != null)
+                    sceneVar_Cemetery_TombInterior_WireCutterStart_1.Play(point_a7634d7e_1c89_4801_878c_d876ac3f3edc_After);
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
@@ -440,8 +440,8 @@ namespace Melnoro.Script.Generated
         
         public void point_fcbf7414_b588_4e97_b9c8_daccdab2d3da_After([In] object sender, [In] EventArgs args)
         {
-            if (gf != null)
-                gf.Play(point_96fa7836_bfe3_4b21_8b7e_2bacb7b120b6_After);
+            if (sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_1 != null)
+                sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_1.Play(point_96fa7836_bfe3_4b21_8b7e_2bacb7b120b6_After);
             else
                 Debug.Log("Play Sequence: null sequence");
         }
@@ -493,8 +493,8 @@ namespace Melnoro.Script.Generated
                     sceneVar_Cemetery_TombInterior_Wire04_WireCutterUse.Play();
                 else
                     Debug.Log("Play Sequence: null sequence");
-                if (gb != null)
-                    gb.Play(point_fcbf7414_b588_4e97_b9c8_daccdab2d3da_After);
+                if (sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_1 != null)
+                    sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_1.Play(point_fcbf7414_b588_4e97_b9c8_daccdab2d3da_After);
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
@@ -502,8 +502,8 @@ namespace Melnoro.Script.Generated
         
         public void point_8c520a7c_c43d_4a87_b255_7be47e249e0c_In([In] object sender, [In] EventArgs args)
         {
-            if (fu != null)
-                fu.Play();
+            if (sceneVar_Cemetery_TombInterior_Wire_Look_4 != null)
+                sceneVar_Cemetery_TombInterior_Wire_Look_4.Play();
             else
                 Debug.Log("Play Sequence: null sequence");
         }
@@ -546,8 +546,8 @@ namespace Melnoro.Script.Generated
         
         public void point_29ed2e2d_a3cb_43a4_b7f2_ac7ec55e77ea_In([In] object sender, [In] EventArgs args)
         {
-            if (fv != null)
-                fv.Play();
+            if (sceneVar_Cemetery_TombInterior_WireHand_3 != null)
+                sceneVar_Cemetery_TombInterior_WireHand_3.Play();
             else
                 Debug.Log("Play Sequence: null sequence");
         }

@@ -27,8 +27,8 @@ namespace Melnoro.Script.Generated {
 		/// instead of throwing. It does not run the follow-up that would have been passed to Play.
 		/// </summary>
 		public void point_c365510c_02c2_4ab3_b0fb_424b020eed93_In( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
-			if ((fw != null)) {
-				fw.Play();
+			if ((sceneVar_Cemetery_TombInterior_Wire_Look_5 != null)) {
+				sceneVar_Cemetery_TombInterior_Wire_Look_5.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -52,8 +52,8 @@ namespace Melnoro.Script.Generated {
 
 
 		public void point_ecbf9f81_9175_4c3c_95a2_6946b8541248_In( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
-			if ((fx != null)) {
-				fx.Play();
+			if ((sceneVar_Cemetery_TombInterior_WireHand_4 != null)) {
+				sceneVar_Cemetery_TombInterior_WireHand_4.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -62,7 +62,7 @@ namespace Melnoro.Script.Generated {
 
 
 		/// <summary>
-		/// The wire-6 click has two paths. On the first use, hf plays, and its completion handler
+		/// The wire-6 click has two paths. On the first use, sceneVar_Cemetery_TombInterior_WireCutterStart_5 plays, and its completion handler
 		/// repeats the same wire logic. On later uses, the logic runs directly here. The two
 		/// branches are duplicates, so a change to one must be copied to the other.
 		/// </summary>
@@ -93,7 +93,7 @@ namespace Melnoro.Script.Generated {
 					}
 					if ((sceneVar_Cemetery_TombInterior_PanelLightsTurnRed != null)) {
 						// This starts a callback chain: red panel lights, then the second-time
-						// conversation, then gx. The fight flags are set only when gx finishes. A
+						// conversation, then sceneVar_Killer_Struggle_Sequence_01_Fail_2. The fight flags are set only when sceneVar_Killer_Struggle_Sequence_01_Fail_2 finishes. A
 						// null sequence anywhere only logs, and the chain stops there because its
 						// After callback never fires.
 						sceneVar_Cemetery_TombInterior_PanelLightsTurnRed.Play(this.point_41694286_5ab3_41df_b2be_f66304c5c74b_After);
@@ -104,8 +104,8 @@ namespace Melnoro.Script.Generated {
 				}
 			}
 			else {
-				if ((hf != null)) {
-					hf.Play(this.point_bebb4d97_c223_4ced_acd0_2bcc24a0470a_After);
+				if ((sceneVar_Cemetery_TombInterior_WireCutterStart_5 != null)) {
+					sceneVar_Cemetery_TombInterior_WireCutterStart_5.Play(this.point_bebb4d97_c223_4ced_acd0_2bcc24a0470a_After);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
@@ -126,14 +126,14 @@ namespace Melnoro.Script.Generated {
 
 		public void point_9c3666b8_5820_459d_86b5_7916547187d4_After( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
 			Diagram_cfbc791864712c848809bfc2dd29fd36 diagram = this;
-			if ((gx != null)) {
-				gx.Play(this.point_ab4a3170_046f_4fc6_aa15_8c6540862859_After);
+			if ((sceneVar_Killer_Struggle_Sequence_01_Fail_2 != null)) {
+				sceneVar_Killer_Struggle_Sequence_01_Fail_2.Play(this.point_ab4a3170_046f_4fc6_aa15_8c6540862859_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
 			}
-			// This runs as soon as gx has been started, not when it ends. The inventory changes in
-			// dca020b1 happen during gx. Only the callback given to Play waits for the end.
+			// This runs as soon as sceneVar_Killer_Struggle_Sequence_01_Fail_2 has been started, not when it ends. The inventory changes in
+			// dca020b1 happen during sceneVar_Killer_Struggle_Sequence_01_Fail_2. Only the callback given to Play waits for the end.
 			diagram.point_dca020b1_4426_422d_b314_b0370696a830_In(sender, null);
 		}
 
@@ -142,8 +142,8 @@ namespace Melnoro.Script.Generated {
 			Diagram_cfbc791864712c848809bfc2dd29fd36 diagram = this;
 			_GlobalVariables_.InCloseup = false;
 			_GlobalVariables_.Cemetery_TombInterior_FightStarted = true;
-			// InCloseup and FightStarted are only set after gx completes. The struggle wait is
-			// reached only if gx exists, because this method is only given as its callback.
+			// InCloseup and FightStarted are only set after sceneVar_Killer_Struggle_Sequence_01_Fail_2 completes. The struggle wait is
+			// reached only if sceneVar_Killer_Struggle_Sequence_01_Fail_2 exists, because this method is only given as its callback.
 			diagram.point_49d39b5b_5b9b_4925_beb9_eecd3c336919_Wait(sender, null);
 		}
 
@@ -159,7 +159,7 @@ namespace Melnoro.Script.Generated {
 
 		/// <summary>
 		/// WireCutterUsed is set before anything else. Any later click on wire 6 then takes the
-		/// direct branch of the handler above and skips hf.
+		/// direct branch of the handler above and skips sceneVar_Cemetery_TombInterior_WireCutterStart_5.
 		/// </summary>
 		public void point_bebb4d97_c223_4ced_acd0_2bcc24a0470a_After( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
 			localVar_Cemetery_TombInterior_WireCutterUsed = true;
@@ -192,18 +192,18 @@ namespace Melnoro.Script.Generated {
 
 
 		/// <summary>
-		/// gt and hi are both started here without waiting for each other or for the item change.
+		/// sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_2 and sceneVar_Cemetery_TombInterior_StartOtherMusic_2 are both started here without waiting for each other or for the item change.
 		/// </summary>
 		public void point_32b0c591_456f_4d2c_afdd_8b54b5023a42_In( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
 			flow_32b0c591_456f_4d2c_afdd_8b54b5023a42_.In( _GlobalVariables_.Wirecutter );
-			if ((gt != null)) {
-				gt.Play();
+			if ((sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_2 != null)) {
+				sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_2.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
 			}
-			if ((hi != null)) {
-				hi.Play();
+			if ((sceneVar_Cemetery_TombInterior_StartOtherMusic_2 != null)) {
+				sceneVar_Cemetery_TombInterior_StartOtherMusic_2.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -217,8 +217,8 @@ namespace Melnoro.Script.Generated {
 
 
 		public void point_ae94bc9d_07b4_494b_9f77_0c2f0ed9edc1_In( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
-			if ((hg != null)) {
-				hg.Play();
+			if ((sceneVar_Curtain_Look_4 != null)) {
+				sceneVar_Curtain_Look_4.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -263,8 +263,8 @@ namespace Melnoro.Script.Generated {
 
 
 		public void point_c638bad7_c8e7_4a83_8bdd_0318ec4139df_In( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
-			if ((fy != null)) {
-				fy.Play();
+			if ((sceneVar_Curtain_Look_1 != null)) {
+				sceneVar_Curtain_Look_1.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -286,8 +286,8 @@ namespace Melnoro.Script.Generated {
 
 
 		public void point_64327697_f84c_4433_820f_ae294be938a2_In( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
-			if ((fz != null)) {
-				fz.Play();
+			if ((sceneVar_Curtain_Look_2 != null)) {
+				sceneVar_Curtain_Look_2.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -319,8 +319,8 @@ namespace Melnoro.Script.Generated {
 
 
 		public void point_78e06c85_e12e_42ec_a1f5_cec8b559478f_In( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
-			if ((ga != null)) {
-				ga.Play();
+			if ((sceneVar_Curtain_Look_3 != null)) {
+				sceneVar_Curtain_Look_3.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -598,8 +598,8 @@ namespace Melnoro.Script.Generated {
 
 
 		public void point_cbaf0996_e35a_4906_a9f2_a05b05de7b7f_In( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args ) {
-			if ((gj != null)) {
-				gj.Play();
+			if ((sceneVar_Chandelier_Look_1 != null)) {
+				sceneVar_Chandelier_Look_1.Play();
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");

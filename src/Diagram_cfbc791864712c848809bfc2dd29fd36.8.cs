@@ -43,11 +43,11 @@ namespace Melnoro.Script.Generated
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			if (gv != null)
+			if (sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_3 != null)
 			{
 				// Plays alongside sequence 02 without an end callback, so nothing here waits for
 				// it.
-				gv.Play((SequenceEnded)null);
+				sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_3.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -72,9 +72,9 @@ namespace Melnoro.Script.Generated
 			// nothing happens, otherwise the wait ends in game over.
 			if (!localVar_Cemetery_TombInterior_PassedStruggle2)
 			{
-				if (gu != null)
+				if (sceneVar_Killer_Struggle_Sequence_08Killed_2 != null)
 				{
-					gu.Play((SequenceEnded)null);
+					sceneVar_Killer_Struggle_Sequence_08Killed_2.Play((SequenceEnded)null);
 				}
 				else
 				{
@@ -99,9 +99,9 @@ namespace Melnoro.Script.Generated
 		public void point_852fd64e_d383_4d82_890a_35d1fa48eacb_Set([In] System.Object sender, [In] EventArgs args)
 		{
 			localVar_Cemetery_TombInterior_PassedStruggle3 = true;
-			if (hk != null)
+			if (sceneVar_Killer_Struggle_Sequence_08CurtainPullWaitTooLong_1 != null)
 			{
-				hk.Play((SequenceEnded)null);
+				sceneVar_Killer_Struggle_Sequence_08CurtainPullWaitTooLong_1.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -225,7 +225,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_Cemetery_TombInterior_RetryCameraSetup != null)
 				{
-					// Zooming into the panel is chained after the retry camera setup ends; hj
+					// Zooming into the panel is chained after the retry camera setup ends; sceneVar_Cemetery_TombInterior_HideErica_1
 					// starts at the same time and is not waited on.
 					sceneVar_Cemetery_TombInterior_RetryCameraSetup.Play(point_8b8bde6c_8ee2_454e_a4cd_1e59111fc0d5_After);
 				}
@@ -233,9 +233,9 @@ namespace Melnoro.Script.Generated
 				{
 					Debug.Log("Play Sequence: null sequence");
 				}
-				if (hj != null)
+				if (sceneVar_Cemetery_TombInterior_HideErica_1 != null)
 				{
-					hj.Play((SequenceEnded)null);
+					sceneVar_Cemetery_TombInterior_HideErica_1.Play((SequenceEnded)null);
 				}
 				else
 				{

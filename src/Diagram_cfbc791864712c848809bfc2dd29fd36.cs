@@ -53,11 +53,11 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_TrapLook;
         
-        public Melnoro.Sequence.ISequence fn;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_TrapLook_1;
 
         public Melnoro.Sequence.ISequence sceneVar_Trap_Disarm;
         
-        public Melnoro.Sequence.ISequence fo;
+        public Melnoro.Sequence.ISequence sceneVar_Trap_Disarm_1;
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_EnterFirstTime;
         
@@ -107,7 +107,7 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireHand;
         
-        public Melnoro.Sequence.ISequence fp;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire_Look_1;
         
         public bool localVar_Cemetery_TombInterior_Wire3Cut;
         
@@ -117,21 +117,21 @@ namespace Melnoro.Script.Generated
         
         public bool localVar_Cemetery_TombInterior_Wire6Cut;
         
-        public Melnoro.Sequence.ISequence fq;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire_Look_2;
         
-        public Melnoro.Sequence.ISequence fr;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireHand_1;
         
-        public Melnoro.Sequence.ISequence fs;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire_Look_3;
         
-        public Melnoro.Sequence.ISequence ft;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireHand_2;
         
-        public Melnoro.Sequence.ISequence fu;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire_Look_4;
         
-        public Melnoro.Sequence.ISequence fv;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireHand_3;
         
-        public Melnoro.Sequence.ISequence fw;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire_Look_5;
         
-        public Melnoro.Sequence.ISequence fx;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireHand_4;
         
         public GameObject sceneVar_CurtainLeftInteraction;
         
@@ -141,11 +141,11 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Curtain_Look;
         
-        public Melnoro.Sequence.ISequence fy;
+        public Melnoro.Sequence.ISequence sceneVar_Curtain_Look_1;
         
-        public Melnoro.Sequence.ISequence fz;
+        public Melnoro.Sequence.ISequence sceneVar_Curtain_Look_2;
         
-        public Melnoro.Sequence.ISequence ga;
+        public Melnoro.Sequence.ISequence sceneVar_Curtain_Look_3;
         
         public GameObject sceneVar_CurtainRightInteraction;
         
@@ -185,13 +185,13 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire04_WireCutterUse;
         
-        public Melnoro.Sequence.ISequence gb;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_1;
         
-        public Melnoro.Sequence.ISequence gc;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_2;
         
-        public Melnoro.Sequence.ISequence gd;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_3;
         
-        public Melnoro.Sequence.ISequence ge;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_PanelLightsTurnRed_4;
 
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterPullOut;
 
@@ -213,15 +213,15 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation;
         
-        public Melnoro.Sequence.ISequence gf;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_1;
         
-        public Melnoro.Sequence.ISequence gg;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_2;
         
-        public Melnoro.Sequence.ISequence gh;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_3;
         
-        public Melnoro.Sequence.ISequence gi;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_ScottCloseUp_Scott_HandSecondTime_Conversation_4;
         
-        public Melnoro.Sequence.ISequence gj;
+        public Melnoro.Sequence.ISequence sceneVar_Chandelier_Look_1;
 
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Candelabra_LookWhileFighting_Conversation;
         
@@ -229,19 +229,19 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_CandelabraOrCurtain_LookWhileFighting_Conversation;
         
-        public Melnoro.Sequence.ISequence gk;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08Killed_1;
         
-        public GameObject gl;
+        public GameObject sceneVar_Wire1Interaction_1;
         
-        public GameObject gm;
+        public GameObject sceneVar_Wire2Interaction_1;
         
-        public GameObject gn;
+        public GameObject sceneVar_Wire3Interaction_1;
         
-        public GameObject gp;
+        public GameObject sceneVar_Wire4Interaction_1;
         
-        public GameObject gq;
+        public GameObject sceneVar_Wire5Interaction_1;
         
-        public GameObject gr;
+        public GameObject sceneVar_Wire6Interaction_1;
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_Wire01_UseCognition;
         
@@ -278,9 +278,9 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires;
 
-        public Melnoro.Sequence.ISequence gs;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_1;
 
-        public Melnoro.Sequence.ISequence gt;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_2;
 
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_5_DropCurtain;
         
@@ -293,7 +293,7 @@ namespace Melnoro.Script.Generated
         
         public bool localVar_Cemetery_TombInterior_PassedStruggle2;
 
-        public Melnoro.Sequence.ISequence gu;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08Killed_2;
 
         public bool localVar_Cemetery_TombInterior_PassedStruggle3;
         
@@ -304,19 +304,19 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
         
-        public Melnoro.Sequence.ISequence gv;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Cemetery_TombInterior_2_CognitionWires_3;
 
         public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01_Fail;
         
-        public Melnoro.Sequence.ISequence gw;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01_Fail_1;
 
-        public Melnoro.Sequence.ISequence gx;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01_Fail_2;
         
-        public Melnoro.Sequence.ISequence gy;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01_Fail_3;
 
-        public Melnoro.Sequence.ISequence gz;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01_Fail_4;
 
-        public Melnoro.Sequence.ISequence ha;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireHand_5;
         
         /// <summary>
         /// This is separate from the per-wire Cut flags. It records only that the wire cutter has
@@ -326,21 +326,21 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterStart;
         
-        public Melnoro.Sequence.ISequence hb;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterStart_1;
 
-        public Melnoro.Sequence.ISequence hc;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterStart_2;
 
-        public Melnoro.Sequence.ISequence hd;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterStart_3;
 
-        public Melnoro.Sequence.ISequence he;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterStart_4;
 
-        public Melnoro.Sequence.ISequence hf;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_WireCutterStart_5;
 
         public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_01_TimeExpired;
 
         public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08ChandelierPull;
         
-        public Melnoro.Sequence.ISequence hg;
+        public Melnoro.Sequence.ISequence sceneVar_Curtain_Look_4;
         
         public GameObject sceneVar_CurtainTopLeftInteraction;
         
@@ -350,9 +350,9 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_StartOtherMusic;
         
-        public Melnoro.Sequence.ISequence hh;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_StartOtherMusic_1;
 
-        public Melnoro.Sequence.ISequence hi;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_StartOtherMusic_2;
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_RetryCameraSetup;
 
@@ -371,15 +371,15 @@ namespace Melnoro.Script.Generated
         
         public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_HideErica;
         
-        public Melnoro.Sequence.ISequence hj;
+        public Melnoro.Sequence.ISequence sceneVar_Cemetery_TombInterior_HideErica_1;
 
-        public Melnoro.Sequence.ISequence hk;
+        public Melnoro.Sequence.ISequence sceneVar_Killer_Struggle_Sequence_08CurtainPullWaitTooLong_1;
 
         public Melnoro.Sequence.ISequence sceneVar_Global_AutoWalkOnlyLong;
         
         public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable;
         
-        public Melnoro.Sequence.ISequence hl;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_1;
 
         public Melnoro.Sequence.ISequence sceneVar_TombInteriorStairs_MountGunToErica;
         
