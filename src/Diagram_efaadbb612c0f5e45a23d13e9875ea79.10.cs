@@ -13,7 +13,7 @@ namespace Melnoro.Script.Generated
                 
             // Pairs the explosives type with its own value. The other type lines below follow the
             // same pattern.
-            flow_34d94468_2cce_4a40_99ec_c83015040e51_.In(localVar_FelonyType_Explosives,pw);
+            flow_34d94468_2cce_4a40_99ec_c83015040e51_.In(localVar_FelonyType_Explosives,sceneVar_Case_Search_FelonyType_SearchBar_Text_4);
         }
         public void point_9d476c6e_fa1d_4069_8ee6_33fe95dbe369_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
@@ -31,7 +31,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_213f1188_d562_4652_9f42_41b1107177c7_.In(localVar_FelonyType_Voodoo,px);
+            flow_213f1188_d562_4652_9f42_41b1107177c7_.In(localVar_FelonyType_Voodoo,sceneVar_Case_Search_FelonyType_SearchBar_Text_5);
         }
         public void point_f21d8c6e_9cac_4bfc_8097_7187cde4c240_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
@@ -43,7 +43,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_2358ac26_1296_4b38_b1c5_c8d7f795f535_.In(localVar_FelonyType_Werewolves,py);
+            flow_2358ac26_1296_4b38_b1c5_c8d7f795f535_.In(localVar_FelonyType_Werewolves,sceneVar_Case_Search_FelonyType_SearchBar_Text_6);
         }
         public void point_ee42dc1c_c1ae_43b1_8633_79754c821597_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
@@ -117,43 +117,43 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_7e049c62_11c8_4dd8_852a_dbdbf03d444e_.In(localVar_FelonyType_Vampires,pz);
+            flow_7e049c62_11c8_4dd8_852a_dbdbf03d444e_.In(localVar_FelonyType_Vampires,sceneVar_Case_Search_FelonyType_SearchBar_Text_7);
         }
         public void point_30ac0c43_e26f_44e0_bb44_a8ee3ca07812_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
             
                 
-            flow_30ac0c43_e26f_44e0_bb44_a8ee3ca07812_.In(localVar_FelonyType_Witchcraft,qa);
+            flow_30ac0c43_e26f_44e0_bb44_a8ee3ca07812_.In(localVar_FelonyType_Witchcraft,sceneVar_Case_Search_FelonyType_SearchBar_Text_8);
         }
         public void point_428d276d_243f_407a_a12c_71c3a38dd9fb_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
             
                 
-            flow_428d276d_243f_407a_a12c_71c3a38dd9fb_.In(localVar_FelonyType_Disease,qb);
+            flow_428d276d_243f_407a_a12c_71c3a38dd9fb_.In(localVar_FelonyType_Disease,sceneVar_Case_Search_FelonyType_SearchBar_Text_9);
         }
         public void point_712fc0f4_1922_4158_897d_9bb963daf49a_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
             
                 
-            flow_712fc0f4_1922_4158_897d_9bb963daf49a_.In(localVar_FelonyType_Accident,qc);
+            flow_712fc0f4_1922_4158_897d_9bb963daf49a_.In(localVar_FelonyType_Accident,sceneVar_Case_Search_FelonyType_SearchBar_Text_10);
         }
         public void point_45ff31a9_f1d2_4f59_8d7e_3f85b02a41e4_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
             
                 
-            flow_45ff31a9_f1d2_4f59_8d7e_3f85b02a41e4_.In(localVar_FelonyType_BankRobbery,qd);
+            flow_45ff31a9_f1d2_4f59_8d7e_3f85b02a41e4_.In(localVar_FelonyType_BankRobbery,sceneVar_Case_Search_FelonyType_SearchBar_Text_11);
         }
         public void point_3a538793_bb7d_483d_8f64_762665e5e119_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
             
                 
-            flow_3a538793_bb7d_483d_8f64_762665e5e119_.In(localVar_FelonyType_VehicleTheft,qe);
+            flow_3a538793_bb7d_483d_8f64_762665e5e119_.In(localVar_FelonyType_VehicleTheft,sceneVar_Case_Search_FelonyType_SearchBar_Text_12);
         }
         public void point_2f52e36f_7aaa_4d36_be60_9dd7dca377c7_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
             
                 
-            flow_2f52e36f_7aaa_4d36_be60_9dd7dca377c7_.In(localVar_FelonyType_Smuggling,qg);
+            flow_2f52e36f_7aaa_4d36_be60_9dd7dca377c7_.In(localVar_FelonyType_Smuggling,sceneVar_Case_Search_FelonyType_SearchBar_Text_13);
         }
         public void point_a75a6b41_e3d4_4289_8806_5157ca948bb1_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
@@ -220,7 +220,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_abdfa1f7_4e5b_4f66_bc6e_23eaf736409f_.In(qk,localVar_Case_Name_Cain_Killer);
+            flow_abdfa1f7_4e5b_4f66_bc6e_23eaf736409f_.In(sceneVar_Case_Search_CaseNumber_SearchBar_Text_3,localVar_Case_Name_Cain_Killer);
             // Only a match continues to the Cain killer result. A non-match stops here without any
             // message.
             if (flow_abdfa1f7_4e5b_4f66_bc6e_23eaf736409f_.True) { 
@@ -239,13 +239,13 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_5eeb544d_8e2a_472e_b06f_3a290c46e36f_.In(ql);
+            flow_5eeb544d_8e2a_472e_b06f_3a290c46e36f_.In(sceneVar_Cases_Search_Window_1);
         }
         public void point_09d3f9de_3198_4aa4_8b62_04fed0a9f60e_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
             
                 
-            flow_09d3f9de_3198_4aa4_8b62_04fed0a9f60e_.In(qm,localVar_Case_Name_Sarah_Goodman);
+            flow_09d3f9de_3198_4aa4_8b62_04fed0a9f60e_.In(sceneVar_Case_Search_CaseNumber_SearchBar_Text_4,localVar_Case_Name_Sarah_Goodman);
             // Only a match continues. That path marks the Sarah file as read before it shows the
             // result.
             if (flow_09d3f9de_3198_4aa4_8b62_04fed0a9f60e_.True) { 
@@ -256,7 +256,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_24c0dc82_3817_45e4_bcaa_520ec1e5811e_.In(rg);
+            flow_24c0dc82_3817_45e4_bcaa_520ec1e5811e_.In(sceneVar_Cases_Results_SarahGoodman_1);
             // Set here as well as on the first opening of the file, so a name match alone is
             // enough to mark the file as read.
             _GlobalVariables_.FBI_MainStation_ReadSarahFile = true;
@@ -267,7 +267,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_58785c35_98c1_4158_a10b_c34d91f1e4f1_.In(rh);
+            flow_58785c35_98c1_4158_a10b_c34d91f1e4f1_.In(sceneVar_Cases_Search_Window_5);
         }
         public void point_91c54ab0_60f5_4008_bd14_6e549f472e0e_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
         {
@@ -349,7 +349,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_335a028c_6e0a_43c0_ada1_bcc93a64b407_.In(qs);
+            flow_335a028c_6e0a_43c0_ada1_bcc93a64b407_.In(sceneVar_Cases_Search_Window_3);
             // Shows the Sarah result and then runs its first-time handling.
             point_a6512a9d_2cf1_4cdf_82c9_2260ee453510_In(flow_335a028c_6e0a_43c0_ada1_bcc93a64b407_);
         }
@@ -357,7 +357,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_c113411d_438b_4287_a2ce_621c23f1cea4_.In(qn,localVar_Case_Name_Amy_Lewis);
+            flow_c113411d_438b_4287_a2ce_621c23f1cea4_.In(sceneVar_Case_Search_CaseNumber_SearchBar_Text_5,localVar_Case_Name_Amy_Lewis);
             // Runs only when the True output is set. A non-matching name gives no feedback from
             // this node.
             if (flow_c113411d_438b_4287_a2ce_621c23f1cea4_.True) { 
@@ -380,7 +380,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_8e001feb_5907_4398_a7a0_00e8646f34d0_.In(ri);
+            flow_8e001feb_5907_4398_a7a0_00e8646f34d0_.In(sceneVar_Cases_Search_Window_6);
             // Plays on every pass through this node. This conversation has no FirstTime check.
             if (sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_AmysFile_Open_FirstTime_Conversation != null) {
                 ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_AmysFile_Open_FirstTime_Conversation).Play(null);  /* Play Sequence */
@@ -408,7 +408,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_51a36f20_0634_4291_8a9f_5555d33cd92c_.In(qo,localVar_CrossRef_Sarah);
+            flow_51a36f20_0634_4291_8a9f_5555d33cd92c_.In(sceneVar_Case_Search_CrossRef_SearchBar_Text_1,localVar_CrossRef_Sarah);
             // True and False are checked independently. If the node sets neither output, nothing
             // follows. A match opens the Sarah file, and no match shows the too-many-results
             // panel.
@@ -423,7 +423,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_9bbc059f_e715_4d18_9a0f_9e407a7e7805_.In(qp);
+            flow_9bbc059f_e715_4d18_9a0f_9e407a7e7805_.In(sceneVar_Cases_Search_Window_2);
             point_f73e7660_e174_4f7f_8e41_1ec2478a65e9_In(flow_9bbc059f_e715_4d18_9a0f_9e407a7e7805_);
         }
         public void point_f73e7660_e174_4f7f_8e41_1ec2478a65e9_In([System.Runtime.InteropServices.In] object sender = null,[System.Runtime.InteropServices.In] System.EventArgs args = null)
@@ -432,8 +432,8 @@ namespace Melnoro.Script.Generated
                 
             // The too-many panel is shown first, and then its sequence plays.
             flow_f73e7660_e174_4f7f_8e41_1ec2478a65e9_.In(/*local*/sceneVar_Cases_Results_TooMany);
-            if (ro != null) {
-                ((Melnoro.Sequence.ISequence)ro).Play(null);  /* Play Sequence */
+            if (sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_CombinationMurder_Hangman_NoSarahReference_Conversation != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_CombinationMurder_Hangman_NoSarahReference_Conversation).Play(null);  /* Play Sequence */
             }
             else
             {
@@ -444,7 +444,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_6856031d_9a38_4ea5_b5ec_24fda384e030_.In(qq,localVar_CaseType_Suicide);
+            flow_6856031d_9a38_4ea5_b5ec_24fda384e030_.In(sceneVar_Case_Search_CaseType_SearchBar_Text_7,localVar_CaseType_Suicide);
             // True goes to input A as true, and False goes to it as false. This node never ends up
             // with input A left unset.
             if (flow_6856031d_9a38_4ea5_b5ec_24fda384e030_.True) { 
@@ -482,7 +482,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_197e32dc_56d6_4268_8e5e_ff0794139a62_.In(qr,localVar_FelonyType_Hanging);
+            flow_197e32dc_56d6_4268_8e5e_ff0794139a62_.In(sceneVar_Case_Search_FelonyType_SearchBar_Text_14,localVar_FelonyType_Hanging);
             // Same pattern as the suicide check, but for input B.
             if (flow_197e32dc_56d6_4268_8e5e_ff0794139a62_.True) { 
                 point_4afe5ab5_f06f_41a4_8e38_a3e5f38f4540_BTrue(flow_197e32dc_56d6_4268_8e5e_ff0794139a62_);
@@ -510,7 +510,7 @@ namespace Melnoro.Script.Generated
         {
             
                 
-            flow_1d49f12a_1b5b_43cd_bce0_eaa13501139c_.In(rf);
+            flow_1d49f12a_1b5b_43cd_bce0_eaa13501139c_.In(sceneVar_Cases_Search_Window_4);
             // The empty result is shown after the input to the node above has been set.
             point_b4cc6e44_dc2c_491a_bb6b_ccfcc5730d87_In(flow_1d49f12a_1b5b_43cd_bce0_eaa13501139c_);
         }
@@ -577,8 +577,8 @@ namespace Melnoro.Script.Generated
                 }
                 // Plays after the "needs it" conversation has been started, and only on the first
                 // print.
-                if (si != null) {
-                    ((Melnoro.Sequence.ISequence)si).Play(null);  /* Play Sequence */
+                if (sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm_1 != null) {
+                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm_1).Play(null);  /* Play Sequence */
                 }
                 else
                 {
@@ -591,8 +591,8 @@ namespace Melnoro.Script.Generated
             
                 
             // Plays only this one sequence. If it is not assigned, only the log line is written.
-            if (ry != null) {
-                ((Melnoro.Sequence.ISequence)ry).Play(null);  /* Play Sequence */
+            if (sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_3 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_3).Play(null);  /* Play Sequence */
             }
             else
             {

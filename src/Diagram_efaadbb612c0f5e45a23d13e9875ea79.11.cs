@@ -6,15 +6,15 @@ namespace Melnoro.Script.Generated
 	public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79: Melnoro.Script.Context
 	{
 		/// <summary>
-		/// Plays rx if it is assigned; a null sequence is only logged, never thrown. Every Play
+		/// Plays sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_2 if it is assigned; a null sequence is only logged, never thrown. Every Play
 		/// call in this class follows the same pattern.
 		/// </summary>
 		public void point_13eabb61_027d_4fd3_a07f_42745672a79c_In([In] object sender, [In] System.EventArgs args)
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			if (rx != null)
-				rx.Play(null);
+			if (sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_2 != null)
+				sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_2.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -40,7 +40,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_5f478d97_f8aa_469f_8307_7d9326068b70_.In(localVar_Name_RobertGoodman, qv);
+			flow_5f478d97_f8aa_469f_8307_7d9326068b70_.In(localVar_Name_RobertGoodman, sceneVar_People_SearchBar_Text_1);
 		}
 		/// <summary>
 		/// Opens the search list. Sarah and Robert are added only once Sarah's file has been read;
@@ -86,7 +86,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_2b396564_ae87_44fc_afaa_c64c9f48c27f_.In(localVar_Name_AntonyLongmore, qw);
+			flow_2b396564_ae87_44fc_afaa_c64c9f48c27f_.In(localVar_Name_AntonyLongmore, sceneVar_People_SearchBar_Text_2);
 		}
 		public void point_165d6498_ebcf_47c9_9bc6_d228878f2162_In([In] object sender, [In] System.EventArgs args)
 		{
@@ -110,13 +110,13 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_38263a30_d8d6_4a34_a2ba_fe885555b85c_.In(localVar_Name_AmyLewis, qx);
+			flow_38263a30_d8d6_4a34_a2ba_fe885555b85c_.In(localVar_Name_AmyLewis, sceneVar_People_SearchBar_Text_3);
 		}
 		public void point_72c7524a_0059_48a4_9ad0_68d04e99b0ac_In([In] object sender, [In] System.EventArgs args)
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_72c7524a_0059_48a4_9ad0_68d04e99b0ac_.In(qy, localVar_Name_SarahGoodman);
+			flow_72c7524a_0059_48a4_9ad0_68d04e99b0ac_.In(sceneVar_People_SearchBar_Text_4, localVar_Name_SarahGoodman);
 
 			if (( flow_72c7524a_0059_48a4_9ad0_68d04e99b0ac_.True == true ))
 			{
@@ -127,7 +127,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_b37d6720_9f34_4437_9daa_433c21ad308a_.In(qt);
+			flow_b37d6720_9f34_4437_9daa_433c21ad308a_.In(sceneVar_People_Search_Window_1);
 			that.point_5603fea1_a1c4_46ea_b651_1b45af1eada7_In(flow_b37d6720_9f34_4437_9daa_433c21ad308a_, null);
 		}
 		/// <summary>
@@ -173,7 +173,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_c64ad83a_5e98_4294_bd12_e4470f67d620_.In(qz, localVar_Name_RobertGoodman);
+			flow_c64ad83a_5e98_4294_bd12_e4470f67d620_.In(sceneVar_People_SearchBar_Text_5, localVar_Name_RobertGoodman);
 
 			if (( flow_c64ad83a_5e98_4294_bd12_e4470f67d620_.True == true ))
 			{
@@ -184,7 +184,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_daf60d4a_a7ec_49a5_90e5_cbf0a76a4982_.In(qu);
+			flow_daf60d4a_a7ec_49a5_90e5_cbf0a76a4982_.In(sceneVar_People_Search_Window_2);
 			that.point_3e8e2c93_7687_4c6d_9fec_4bb8b4ff617e_In(flow_daf60d4a_a7ec_49a5_90e5_cbf0a76a4982_, null);
 		}
 		public void point_61dd5d36_3c99_45e5_b82b_fb5147091ee8_In([In] object sender, [In] System.EventArgs args)
@@ -211,7 +211,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_2a1dcc14_eb64_4a49_967f_db194e7b9cdf_.In(ra, localVar_Name_AntonyLongmore);
+			flow_2a1dcc14_eb64_4a49_967f_db194e7b9cdf_.In(sceneVar_People_SearchBar_Text_6, localVar_Name_AntonyLongmore);
 
 			if (( flow_2a1dcc14_eb64_4a49_967f_db194e7b9cdf_.True == true ))
 			{
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_a0106e73_657e_4174_972b_6eb3e081ed0b_.In(rc);
+			flow_a0106e73_657e_4174_972b_6eb3e081ed0b_.In(sceneVar_People_Search_Window_3);
 			that.point_67b2808c_61e2_44e0_8e4e_fd98b511b78f_In(flow_a0106e73_657e_4174_972b_6eb3e081ed0b_, null);
 		}
 		/// <summary>
@@ -315,7 +315,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_abccef6a_0b49_4734_bd63_6a7746b47987_.In(rb, localVar_Name_AmyLewis);
+			flow_abccef6a_0b49_4734_bd63_6a7746b47987_.In(sceneVar_People_SearchBar_Text_7, localVar_Name_AmyLewis);
 
 			if (( flow_abccef6a_0b49_4734_bd63_6a7746b47987_.True == true ))
 			{
@@ -326,7 +326,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_9d250d0e_d02a_4b39_ba49_50f987e304fd_.In(rd);
+			flow_9d250d0e_d02a_4b39_ba49_50f987e304fd_.In(sceneVar_People_Search_Window_4);
 			that.point_c321b6a6_731a_45a2_8995_2d6611b26861_In(flow_9d250d0e_d02a_4b39_ba49_50f987e304fd_, null);
 		}
 		public void point_c321b6a6_731a_45a2_8995_2d6611b26861_In([In] object sender, [In] System.EventArgs args)
@@ -363,30 +363,30 @@ namespace Melnoro.Script.Generated
 		public void point_385e9adc_182d_4d3e_8a02_284d66224af4_In([In] object sender, [In] System.EventArgs args)
 		{
 			// Branches on the fingerprints item's inventory status. ObtainedAndInInventory plays
-			// rw and then rv. ObtainedMultipleTimes plays rv and also retries the download.
+			// sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_1 and then sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_1. ObtainedMultipleTimes plays sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_1 and also retries the download.
 			// NotObtained goes straight to the download.
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
 			Melnoro.Gameplay.InventoryItemStatus status = _GlobalVariables_.AntonyLongmoreFingerprints.Status;
 
-			// Only rw depends on the item being in the inventory right now.
+			// Only sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_1 depends on the item being in the inventory right now.
 			if (status == Melnoro.Gameplay.InventoryItemStatus.ObtainedAndInInventory)
 			{
-				if (rw != null)
-					rw.Play(null);
+				if (sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_1 != null)
+					sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_1.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 
 			if (status == Melnoro.Gameplay.InventoryItemStatus.ObtainedMultipleTimes || status == Melnoro.Gameplay.InventoryItemStatus.ObtainedAndInInventory)
 			{
-				if (rv != null)
-					rv.Play(null);
+				if (sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_1 != null)
+					sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_1.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 
-			// ObtainedMultipleTimes reaches both this block and the one above, so rv plays before
+			// ObtainedMultipleTimes reaches both this block and the one above, so sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_1 plays before
 			// the download attempt starts.
 			if (status == Melnoro.Gameplay.InventoryItemStatus.ObtainedMultipleTimes || status == Melnoro.Gameplay.InventoryItemStatus.NotObtained)
 			{
@@ -395,12 +395,12 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_7eaa0741_d302_4321_83aa_da71483690a4_In([In] object sender, [In] System.EventArgs args)
 		{
-			// rq is handed to the flow together with a ref to localVar_People_ImageToDownload, so
+			// sceneVar_People_ALongmore_Fingerprints_1 is handed to the flow together with a ref to localVar_People_ImageToDownload, so
 			// the flow can write into that field. The checks in the 1656c284 and b3d2ba7f nodes
 			// compare against whatever is left there.
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_7eaa0741_d302_4321_83aa_da71483690a4_.In(rq, ref localVar_People_ImageToDownload);
+			flow_7eaa0741_d302_4321_83aa_da71483690a4_.In(sceneVar_People_ALongmore_Fingerprints_1, ref localVar_People_ImageToDownload);
 
 			// The download proceeds only while the plugged-in flag is set. The only place in this
 			// file that sets it is the LightGadget node below.
@@ -417,7 +417,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_d361626a_1090_427d_b9bd_e458b5cae2ba_.In(rt);
+			flow_d361626a_1090_427d_b9bd_e458b5cae2ba_.In(sceneVar_People_Transfer_Complete_3);
 			that.point_9e8c4968_4e08_4735_8cec_715d5677b4c0_In(flow_d361626a_1090_427d_b9bd_e458b5cae2ba_, null);
 		}
 		public void point_9e8c4968_4e08_4735_8cec_715d5677b4c0_In([In] object sender, [In] System.EventArgs args)
@@ -447,8 +447,8 @@ namespace Melnoro.Script.Generated
 
 			if (( flow_9e8c4968_4e08_4735_8cec_715d5677b4c0_.Otherwise == true ))
 			{
-				if (sh != null)
-					sh.Play(null);
+				if (sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_3 != null)
+					sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_3.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -476,7 +476,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_db55b077_b4bd_4637_a0dd_cf71c1c5616a_.In(rp);
+			flow_db55b077_b4bd_4637_a0dd_cf71c1c5616a_.In(sceneVar_People_Transfer_Complete_2);
 			that.point_9534589a_2928_4d4a_8937_f682055e76b2_In(flow_db55b077_b4bd_4637_a0dd_cf71c1c5616a_, null);
 		}
 		public void point_b3c38d27_53af_40cb_b695_7227de632404_In([In] object sender, [In] System.EventArgs args)
@@ -489,7 +489,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_1656c284_11fc_4805_a45c_5126b7fea7e0_.In(rr, localVar_People_ImageToDownload);
+			flow_1656c284_11fc_4805_a45c_5126b7fea7e0_.In(sceneVar_People_ALongmore_Fingerprints_2, localVar_People_ImageToDownload);
 
 			if (( flow_1656c284_11fc_4805_a45c_5126b7fea7e0_.True == true ))
 			{
@@ -500,7 +500,7 @@ namespace Melnoro.Script.Generated
 		{
 			// Runs when the image comparison in the 1656c284 node matches. An active LightGadget
 			// sets the plugged-in flag and shows the transfer-complete state; an inactive one goes
-			// to the sa path.
+			// to the sceneVar_People_Incorrect_Device_2 path.
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
 			flow_f522842a_7131_4c81_87ef_8448b58c2bb1_.In(_GlobalVariables_.LightGadget);
@@ -530,7 +530,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_1c5cac95_5750_4b4c_83c2_c05fa3822918_.In(sl);
+			flow_1c5cac95_5750_4b4c_83c2_c05fa3822918_.In(sceneVar_People_Please_Connect_2);
 			that.point_1656c284_11fc_4805_a45c_5126b7fea7e0_In(flow_1c5cac95_5750_4b4c_83c2_c05fa3822918_, null);
 		}
 		/// <summary>
@@ -547,17 +547,17 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_cded44a1_5254_4840_b3a8_e5d1dc6ce139_.In(sa);
+			flow_cded44a1_5254_4840_b3a8_e5d1dc6ce139_.In(sceneVar_People_Incorrect_Device_2);
 		}
 		/// <summary>
-		/// Compares ru with the image to download and reaches the fingerprints item only on a
+		/// Compares sceneVar_People_ALongmore_Fingerprints_3 with the image to download and reaches the fingerprints item only on a
 		/// match.
 		/// </summary>
 		public void point_b3d2ba7f_8cb2_46d9_8636_525bdf0e15ce_In([In] object sender, [In] System.EventArgs args)
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_b3d2ba7f_8cb2_46d9_8636_525bdf0e15ce_.In(ru, localVar_People_ImageToDownload);
+			flow_b3d2ba7f_8cb2_46d9_8636_525bdf0e15ce_.In(sceneVar_People_ALongmore_Fingerprints_3, localVar_People_ImageToDownload);
 
 			if (( flow_b3d2ba7f_8cb2_46d9_8636_525bdf0e15ce_.True == true ))
 			{
@@ -574,14 +574,14 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_f32c6bc8_2e3c_4412_bd56_8cdc649c303c_.In(pd);
+			flow_f32c6bc8_2e3c_4412_bd56_8cdc649c303c_.In(sceneVar_People_Transfer_Complete_1);
 			that.point_b3d2ba7f_8cb2_46d9_8636_525bdf0e15ce_In(flow_f32c6bc8_2e3c_4412_bd56_8cdc649c303c_, null);
 		}
 		public void point_d0ad016e_433d_4625_87b5_fad279da15bf_In([In] object sender, [In] System.EventArgs args)
 		{
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 that = this;
 
-			flow_d0ad016e_433d_4625_87b5_fad279da15bf_.In(rz);
+			flow_d0ad016e_433d_4625_87b5_fad279da15bf_.In(sceneVar_People_Incorrect_Device_1);
 		}
 	}
 }

@@ -15,10 +15,10 @@ namespace Melnoro.Script.Generated
 			
 			if(localVar_Sarah_Name_Known)
 			{
-				// When the name is already known, only the sequence in sg plays; no hint pages are
+				// When the name is already known, only the sequence in sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2 plays; no hint pages are
 				// added or removed on this path.
-				if(sg != null){
-				((Melnoro.Sequence.ISequence)sg).Play();
+				if(sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2 != null){
+				((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2).Play();
 				}
 				else
 				{
@@ -56,7 +56,7 @@ namespace Melnoro.Script.Generated
 			Diagram_efaadbb612c0f5e45a23d13e9875ea79 diagram = this;
 
 			// Input Assignments 
-			flow_4111b5e3_5593_46b5_986d_71c4d6d077d8_.In(re);
+			flow_4111b5e3_5593_46b5_986d_71c4d6d077d8_.In(sceneVar_Evidence_Photos_Images_1);
 
 			// Referenced Actions
 			diagram.point_e671b9a3_0762_4be1_b26c_a1d45d0a0c61_In
@@ -80,8 +80,8 @@ namespace Melnoro.Script.Generated
 			{
 				// Same known-name branch as the other In point, so revisiting after the name is
 				// found never replays the identification steps.
-				if(sg != null){
-				((Melnoro.Sequence.ISequence)sg).Play();
+				if(sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2 != null){
+				((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2).Play();
 				}
 				else
 				{

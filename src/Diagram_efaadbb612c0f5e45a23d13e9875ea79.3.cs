@@ -96,14 +96,14 @@ namespace Melnoro.Script.Generated
             // meta-enablegui
             flow_3104c911_52f1_4389_86ca_4f340e9bffdf_ = new PosScriptMeta_EnableGUIGroup();
             // eventhover
-            flow_b5d90c54_0426_40ee_8a1b_35eee6ba169c_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, st);
+            flow_b5d90c54_0426_40ee_8a1b_35eee6ba169c_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Email_Inbox_Erica_Antique_ListItem_1);
             flow_b5d90c54_0426_40ee_8a1b_35eee6ba169c_.SetDiagramName("FBI_Workstation");
             // meta-disablegui
             flow_3129d245_5f8e_4736_931d_ed3fdabb33f9_ = new PosScriptMeta_DisableGUIGroup();
             // meta-enablegui
             flow_830865fe_f747_4bf1_9f4b_ddfc1f8acc00_ = new PosScriptMeta_EnableGUIGroup();
             // eventhover
-            flow_50e7bc88_65df_4085_bdf3_6a5fc40c7dc5_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, su);
+            flow_50e7bc88_65df_4085_bdf3_6a5fc40c7dc5_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Email_Inbox_Erica_YouAreLate_ListItem_1);
             flow_50e7bc88_65df_4085_bdf3_6a5fc40c7dc5_.SetDiagramName("FBI_Workstation");
             // meta-disablegui
             flow_bcdf103f_ad1d_408e_a58f_b11f19e0aae8_ = new PosScriptMeta_DisableGUIGroup();
@@ -117,7 +117,7 @@ namespace Melnoro.Script.Generated
             // topic-firsthello
             flow_f6469dcc_879e_4c07_807b_c18dd70b74fb_ = new PosScriptTopic_FirstHello(this, "FBI_Workstation", "f6469dcc-879e-4c07-807b-c18dd70b74fb");
             // eventhover
-            flow_832ad442_8daf_486b_a6ef_b5e85ad1559b_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sn);
+            flow_832ad442_8daf_486b_a6ef_b5e85ad1559b_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Email_Inbox_Erica_Lunch_ListItem_1);
             flow_832ad442_8daf_486b_a6ef_b5e85ad1559b_.SetDiagramName("FBI_Workstation");
             // topic-firsthello
             flow_840e8e2a_8d16_4266_8c88_ec5a8b525a53_ = new PosScriptTopic_FirstHello(this, "FBI_Workstation", "840e8e2a-8d16-4266-8c88-ec5a8b525a53");
@@ -128,7 +128,7 @@ namespace Melnoro.Script.Generated
             flow_2723d609_225c_4017_a50a_2a52ab48ce9b_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Email_Inbox_Erica_Contacts_McCoy);
             flow_2723d609_225c_4017_a50a_2a52ab48ce9b_.SetDiagramName("FBI_Workstation");
             // eventhover
-            flow_c1155955_d69e_4d44_bbf6_61812e192f85_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, so);
+            flow_c1155955_d69e_4d44_bbf6_61812e192f85_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Email_Inbox_Erica_Party_ListItem_1);
             flow_c1155955_d69e_4d44_bbf6_61812e192f85_.SetDiagramName("FBI_Workstation");
             // meta-enablegui
             flow_ec3505c0_b400_419e_a04a_bb4be5cc8eb6_ = new PosScriptMeta_EnableGUIGroup();
@@ -147,7 +147,7 @@ namespace Melnoro.Script.Generated
             // topic-firsthello
             flow_1cd47752_3c8f_463c_9da5_3313859f5881_ = new PosScriptTopic_FirstHello(this, "FBI_Workstation", "1cd47752-3c8f-463c-9da5-3313859f5881");
             // eventhover
-            flow_7059c981_d389_47d5_9872_a5bb5535a237_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sp);
+            flow_7059c981_d389_47d5_9872_a5bb5535a237_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Email_Inbox_Erica_Scott_ListItem_1);
             flow_7059c981_d389_47d5_9872_a5bb5535a237_.SetDiagramName("FBI_Workstation");
             // meta-disablegui
             flow_c16ee24c_04ae_48a3_9ec5_eb798a698465_ = new PosScriptMeta_DisableGUIGroup();
@@ -403,7 +403,7 @@ namespace Melnoro.Script.Generated
             // meta-disablegui
             flow_1e16f3d6_80b2_440c_ae0c_64838607861f_ = new PosScriptMeta_DisableGUIElement();
             // eventhover
-            flow_7b3a8c2f_04bd_4abb_90ae_5dbea3355813_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, td);
+            flow_7b3a8c2f_04bd_4abb_90ae_5dbea3355813_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Email_Inbox_Overlay_Sewall_1);
             flow_7b3a8c2f_04bd_4abb_90ae_5dbea3355813_.SetDiagramName("FBI_Workstation");
             // eventhover
             flow_b394a78a_3305_479c_a99d_aee688bfa957_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Case_Search_CaseType_SearchBar);
@@ -422,7 +422,7 @@ namespace Melnoro.Script.Generated
             // topic-addandshow
             flow_4acc5bda_03e5_4a51_8cc0_78bcae38818d_ = new PosScriptTopic_AddAndShow(this, "FBI_Workstation", "4acc5bda-03e5-4a51-8cc0-78bcae38818d");
             // eventhover
-            flow_589db497_7c95_4f75_ae08_0c8d79d5960b_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, tf);
+            flow_589db497_7c95_4f75_ae08_0c8d79d5960b_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Email_Inbox_Attachment_Overlays_1);
             flow_589db497_7c95_4f75_ae08_0c8d79d5960b_.SetDiagramName("FBI_Workstation");
             // meta-setgui
             flow_7baf53d7_d3a5_44a8_b911_093676f7e1fc_ = new PosScriptMeta_SetGUITextString();
@@ -669,7 +669,7 @@ namespace Melnoro.Script.Generated
             // meta-enablegui
             flow_b3c38d27_53af_40cb_b695_7227de632404_ = new PosScriptMeta_EnableGUIGroup();
             // eventhover
-            flow_ccde98b5_1b28_4272_b39b_281e8b122e9b_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sk);
+            flow_ccde98b5_1b28_4272_b39b_281e8b122e9b_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_People_Please_Connect_1);
             flow_ccde98b5_1b28_4272_b39b_281e8b122e9b_.SetDiagramName("FBI_Workstation");
             // meta-compare
             flow_1656c284_11fc_4805_a45c_5126b7fea7e0_ = new PosScriptMeta_CompareGUITextString();
@@ -688,14 +688,14 @@ namespace Melnoro.Script.Generated
             // meta-disablegui
             flow_f32c6bc8_2e3c_4412_bd56_8cdc649c303c_ = new PosScriptMeta_DisableGUIGroup();
             // eventhover
-            flow_3351081c_9acb_48b8_ac9d_e5d401a8003a_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, pd);
+            flow_3351081c_9acb_48b8_ac9d_e5d401a8003a_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_People_Transfer_Complete_1);
             flow_3351081c_9acb_48b8_ac9d_e5d401a8003a_.SetDiagramName("FBI_Workstation");
             // inv-additem
             flow_04262b27_c5fc_4bff_bc71_06fc81244acd_ = new PosScriptInv_AddItem();
             // meta-disablegui
             flow_d0ad016e_433d_4625_87b5_fad279da15bf_ = new PosScriptMeta_DisableGUIGroup();
             // eventhover
-            flow_33708ed4_2667_43b5_9a04_dc8dfe070d37_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, rz);
+            flow_33708ed4_2667_43b5_9a04_dc8dfe070d37_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_People_Incorrect_Device_1);
             flow_33708ed4_2667_43b5_9a04_dc8dfe070d37_.SetDiagramName("FBI_Workstation");
             // eventsearch
             flow_79c5f241_d21b_4089_9115_8568b1cb0c3d_ = (PosScriptEvent_SearchGameObject)AddComponent<PosScriptEvent_SearchGameObject>(go, sceneVar_Evidence_Photo_SarahBeach);

@@ -9,7 +9,7 @@ namespace Melnoro.Script.Generated
     {
         /// <summary>
         /// Entry for the computer when the player is logged in as Erica. Any other login plays only
-        /// the sequence held in se and shows none of the screens.
+        /// the sequence held in sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_3 and shows none of the screens.
         /// </summary>
         public void point_c33237af_7f02_4e77_8c5e_72290b958f1a_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
@@ -19,14 +19,14 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                if ( se != null ) { se . Play ( null ) ; } else { UnityEngine.Debug.Log ( "Play Sequence: null sequence" ) ; }
+                if ( sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_3 != null ) { sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_3 . Play ( null ) ; } else { UnityEngine.Debug.Log ( "Play Sequence: null sequence" ) ; }
                 ;
             }
             ;
         }
 		
         /// <summary>
-        /// Shows the navigation bar, then the sub screens, then op. The order follows the nested
+        /// Shows the navigation bar, then the sub screens, then sceneVar_Welcome_Screen_1. The order follows the nested
         /// calls.
         /// </summary>
         public void point_cbfc9c19_63c7_4ead_b4c3_79c9d41b8da4_In([ In ] System.Object sender, [ In ] System.EventArgs args )
@@ -37,7 +37,7 @@ namespace Melnoro.Script.Generated
 		
         public void point_f32e2cc8_3c62_4d01_a437_b79dc52d7484_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_f32e2cc8_3c62_4d01_a437_b79dc52d7484_ . In ( op ) ;
+            this  . flow_f32e2cc8_3c62_4d01_a437_b79dc52d7484_ . In ( sceneVar_Welcome_Screen_1 ) ;
         }
 		
         public void point_d2fe3230_0a2d_47c3_afea_c4f599b3b996_In([ In ] System.Object sender, [ In ] System.EventArgs args )
@@ -107,18 +107,18 @@ namespace Melnoro.Script.Generated
         }
 		
         /// <summary>
-        /// The chain oq, os, then the email top bar and sj, ends in the inbox at line 120. Entering
+        /// The chain sceneVar_Welcome_Screen_2, sceneVar_Navigation_Bar_1, then the email top bar and sceneVar_Email_Inbox_Headers_1, ends in the inbox at line 120. Entering
         /// here therefore builds the whole mail view.
         /// </summary>
         public void point_f7f9a6ca_4943_43a2_bf25_f7e4b9dbce6d_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_f7f9a6ca_4943_43a2_bf25_f7e4b9dbce6d_ . In ( oq ) ;
+            this  . flow_f7f9a6ca_4943_43a2_bf25_f7e4b9dbce6d_ . In ( sceneVar_Welcome_Screen_2 ) ;
             this  . point_d39b7467_cc5a_4c4e_ae51_c80822a51305_In (  this . flow_f7f9a6ca_4943_43a2_bf25_f7e4b9dbce6d_,  null ) ;
         }
 		
         public void point_d39b7467_cc5a_4c4e_ae51_c80822a51305_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_d39b7467_cc5a_4c4e_ae51_c80822a51305_ . In ( os ) ;
+            this  . flow_d39b7467_cc5a_4c4e_ae51_c80822a51305_ . In ( sceneVar_Navigation_Bar_1 ) ;
             this  . point_f9d562b4_c6cf_44c5_bb44_57dbb9f84e51_In (  this . flow_d39b7467_cc5a_4c4e_ae51_c80822a51305_,  null ) ;
         }
 		
@@ -177,7 +177,7 @@ namespace Melnoro.Script.Generated
 		
         public void point_daeafc3d_2d37_4db0_bd75_bbb779653846_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_daeafc3d_2d37_4db0_bd75_bbb779653846_ . In ( sj ) ;
+            this  . flow_daeafc3d_2d37_4db0_bd75_bbb779653846_ . In ( sceneVar_Email_Inbox_Headers_1 ) ;
             this  . point_56b88671_1f9c_430c_b789_ca29972a106a_In (  this . flow_daeafc3d_2d37_4db0_bd75_bbb779653846_,  null ) ;
         }
 		
@@ -256,11 +256,11 @@ namespace Melnoro.Script.Generated
         }
 		
         /// <summary>
-        /// Joins the same top-bar chain as line 114, with ot shown first instead of oq and os.
+        /// Joins the same top-bar chain as line 114, with sceneVar_Sub_Screens_1 shown first instead of sceneVar_Welcome_Screen_2 and sceneVar_Navigation_Bar_1.
         /// </summary>
         public void point_f7a7bc09_030a_44f9_8cf1_e7cec95e61ab_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_f7a7bc09_030a_44f9_8cf1_e7cec95e61ab_ . In ( ot ) ;
+            this  . flow_f7a7bc09_030a_44f9_8cf1_e7cec95e61ab_ . In ( sceneVar_Sub_Screens_1 ) ;
             this  . point_f9d562b4_c6cf_44c5_bb44_57dbb9f84e51_In (  this . flow_f7a7bc09_030a_44f9_8cf1_e7cec95e61ab_,  null ) ;
         }
 		
@@ -278,30 +278,30 @@ namespace Melnoro.Script.Generated
         }
 		
         /// <summary>
-        /// Shows sy. It is reached from line 232 after sv.
+        /// Shows sceneVar_Email_Inbox_Erica_Antique_1. It is reached from line 232 after sceneVar_Email_Inbox_Emails_6.
         /// </summary>
         public void point_3104c911_52f1_4389_86ca_4f340e9bffdf_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_3104c911_52f1_4389_86ca_4f340e9bffdf_ . In ( sy ) ;
+            this  . flow_3104c911_52f1_4389_86ca_4f340e9bffdf_ . In ( sceneVar_Email_Inbox_Erica_Antique_1 ) ;
         }
 		
         public void point_3129d245_5f8e_4736_931d_ed3fdabb33f9_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_3129d245_5f8e_4736_931d_ed3fdabb33f9_ . In ( sv ) ;
+            this  . flow_3129d245_5f8e_4736_931d_ed3fdabb33f9_ . In ( sceneVar_Email_Inbox_Emails_6 ) ;
             this  . point_3104c911_52f1_4389_86ca_4f340e9bffdf_In (  this . flow_3129d245_5f8e_4736_931d_ed3fdabb33f9_,  null ) ;
         }
 		
         public void point_830865fe_f747_4bf1_9f4b_ddfc1f8acc00_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_830865fe_f747_4bf1_9f4b_ddfc1f8acc00_ . In ( sx ) ;
+            this  . flow_830865fe_f747_4bf1_9f4b_ddfc1f8acc00_ . In ( sceneVar_Email_Inbox_Erica_YouAreLate_1 ) ;
         }
 		
         /// <summary>
-        /// Shows sw, then sx at line 237.
+        /// Shows sceneVar_Email_Inbox_Emails_7, then sceneVar_Email_Inbox_Erica_YouAreLate_1 at line 237.
         /// </summary>
         public void point_bcdf103f_ad1d_408e_a58f_b11f19e0aae8_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_bcdf103f_ad1d_408e_a58f_b11f19e0aae8_ . In ( sw ) ;
+            this  . flow_bcdf103f_ad1d_408e_a58f_b11f19e0aae8_ . In ( sceneVar_Email_Inbox_Emails_7 ) ;
             this  . point_830865fe_f747_4bf1_9f4b_ddfc1f8acc00_In (  this . flow_bcdf103f_ad1d_408e_a58f_b11f19e0aae8_,  null ) ;
         }
 		
@@ -336,7 +336,7 @@ namespace Melnoro.Script.Generated
 		
         public void point_2550e043_f12c_49b7_aaf7_efc337010bfe_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_2550e043_f12c_49b7_aaf7_efc337010bfe_ . In ( sq ) ;
+            this  . flow_2550e043_f12c_49b7_aaf7_efc337010bfe_ . In ( sceneVar_Email_Inbox_Emails_3 ) ;
             this  . point_3ed80011_de7f_4149_82bf_0c792fa5f763_In (  this . flow_2550e043_f12c_49b7_aaf7_efc337010bfe_,  null ) ;
         }
 		
@@ -376,7 +376,7 @@ namespace Melnoro.Script.Generated
 		
         public void point_245f1dc5_6bde_4217_a0ff_7b0987d9464b_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_245f1dc5_6bde_4217_a0ff_7b0987d9464b_ . In ( sr ) ;
+            this  . flow_245f1dc5_6bde_4217_a0ff_7b0987d9464b_ . In ( sceneVar_Email_Inbox_Emails_4 ) ;
             this  . point_ec3505c0_b400_419e_a04a_bb4be5cc8eb6_In (  this . flow_245f1dc5_6bde_4217_a0ff_7b0987d9464b_,  null ) ;
         }
 		
@@ -417,7 +417,7 @@ namespace Melnoro.Script.Generated
 		
         public void point_c16ee24c_04ae_48a3_9ec5_eb798a698465_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_c16ee24c_04ae_48a3_9ec5_eb798a698465_ . In ( ss ) ;
+            this  . flow_c16ee24c_04ae_48a3_9ec5_eb798a698465_ . In ( sceneVar_Email_Inbox_Emails_5 ) ;
             this  . point_5b76f37a_cbd9_4a60_bfc0_ef8b053142e2_In (  this . flow_c16ee24c_04ae_48a3_9ec5_eb798a698465_,  null ) ;
         }
 		
@@ -438,7 +438,7 @@ namespace Melnoro.Script.Generated
 		
         public void point_fb5ab67a_dc06_4f32_9a3f_44f4761d7521_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_fb5ab67a_dc06_4f32_9a3f_44f4761d7521_ . In ( ov ) ;
+            this  . flow_fb5ab67a_dc06_4f32_9a3f_44f4761d7521_ . In ( sceneVar_Navigation_Bar_2 ) ;
             this  . point_f11e723e_4561_4e3b_887c_170b4f3ec3a8_In (  this . flow_fb5ab67a_dc06_4f32_9a3f_44f4761d7521_,  null ) ;
         }
 		
@@ -449,12 +449,12 @@ namespace Melnoro.Script.Generated
         }
 		
         /// <summary>
-        /// Cases view: ou, ov, the cases top bar, the background window, then the search window,
+        /// Cases view: sceneVar_Welcome_Screen_3, sceneVar_Navigation_Bar_2, the cases top bar, the background window, then the search window,
         /// each step started by the one before it.
         /// </summary>
         public void point_73b004a5_e058_42b3_b53b_5fa20749ac92_In([ In ] System.Object sender, [ In ] System.EventArgs args )
         {
-            this  . flow_73b004a5_e058_42b3_b53b_5fa20749ac92_ . In ( ou ) ;
+            this  . flow_73b004a5_e058_42b3_b53b_5fa20749ac92_ . In ( sceneVar_Welcome_Screen_3 ) ;
             this  . point_fb5ab67a_dc06_4f32_9a3f_44f4761d7521_In (  this . flow_73b004a5_e058_42b3_b53b_5fa20749ac92_,  null ) ;
         }
 		

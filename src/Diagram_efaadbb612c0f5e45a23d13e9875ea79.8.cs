@@ -12,18 +12,18 @@ namespace Melnoro.Script.Generated
 		public void point_009ff26c_3c22_453b_9256_f13a826c2e6f_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_009ff26c_3c22_453b_9256_f13a826c2e6f_.In(ow);
+			flow_009ff26c_3c22_453b_9256_f13a826c2e6f_.In(sceneVar_Sub_Screens_2);
 			self.point_f11e723e_4561_4e3b_887c_170b4f3ec3a8_In(flow_009ff26c_3c22_453b_9256_f13a826c2e6f_, null);
 		}
 		public void point_4b0d412b_2d01_4ca5_996e_2935159c921f_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_4b0d412b_2d01_4ca5_996e_2935159c921f_.In(sb);
+			flow_4b0d412b_2d01_4ca5_996e_2935159c921f_.In(sceneVar_Evidence_Photo_SarahBeach_1);
 			self.point_e1356e3d_94b4_4fee_a408_047d071f600f_In(flow_4b0d412b_2d01_4ca5_996e_2935159c921f_, null);
 		}
 		/// <summary>
 		/// The first-visit guard. The flow's own state decides FirstTime, so the conversation plays
-		/// once, and later visits only reveal sb.
+		/// once, and later visits only reveal sceneVar_Evidence_Photo_SarahBeach_1.
 		/// </summary>
 		public void point_e1356e3d_94b4_4fee_a408_047d071f600f_In([In]object sender, [In]EventArgs args)
 		{
@@ -41,19 +41,19 @@ namespace Melnoro.Script.Generated
 			}
 		}
 		/// <summary>
-		/// Second way into the evidence chain. It reveals ox and oy, then joins the shared path at
+		/// Second way into the evidence chain. It reveals sceneVar_Welcome_Screen_4 and sceneVar_Navigation_Bar_3, then joins the shared path at
 		/// the top bar. From there it behaves the same as the login-gated entry.
 		/// </summary>
 		public void point_ed35bba6_0f45_4030_ad3a_a00bdaf075e5_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_ed35bba6_0f45_4030_ad3a_a00bdaf075e5_.In(ox);
+			flow_ed35bba6_0f45_4030_ad3a_a00bdaf075e5_.In(sceneVar_Welcome_Screen_4);
 			self.point_a0898833_0893_4f49_ab34_169f07e77eaf_In(flow_ed35bba6_0f45_4030_ad3a_a00bdaf075e5_, null);
 		}
 		public void point_a0898833_0893_4f49_ab34_169f07e77eaf_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_a0898833_0893_4f49_ab34_169f07e77eaf_.In(oy);
+			flow_a0898833_0893_4f49_ab34_169f07e77eaf_.In(sceneVar_Navigation_Bar_3);
 			self.point_177d9984_408b_4764_bfb7_9dcf4ef4937d_In(flow_a0898833_0893_4f49_ab34_169f07e77eaf_, null);
 		}
 		public void point_177d9984_408b_4764_bfb7_9dcf4ef4937d_In([In]object sender, [In]EventArgs args)
@@ -98,7 +98,7 @@ namespace Melnoro.Script.Generated
 		}
 		/// <summary>
 		/// Gate for the evidence screens. Only the Erica login goes on to the screen chain. Anyone
-		/// else hears the sc sequence, and the screens stay hidden.
+		/// else hears the sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_1 sequence, and the screens stay hidden.
 		/// </summary>
 		public void point_d69973ec_b1e0_4329_aac7_509a32404c3c_In([In]object sender, [In]EventArgs args)
 		{
@@ -107,9 +107,9 @@ namespace Melnoro.Script.Generated
 			{
 				self.point_fd82d9bf_475e_46c0_861d_e2826d95e05e_In(sender, null);
 			}
-			else if(sc != null)
+			else if(sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_1 != null)
 			{
-				sc.Play();
+				sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_1.Play();
 			}
 			else
 			{
@@ -117,19 +117,19 @@ namespace Melnoro.Script.Generated
 			}
 		}
 		/// <summary>
-		/// Evidence chain from here: oz, top bar, navigation bar, photos window, photo images, then
+		/// Evidence chain from here: sceneVar_Sub_Screens_3, top bar, navigation bar, photos window, photo images, then
 		/// the photo check.
 		/// </summary>
 		public void point_fd82d9bf_475e_46c0_861d_e2826d95e05e_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_fd82d9bf_475e_46c0_861d_e2826d95e05e_.In(oz);
+			flow_fd82d9bf_475e_46c0_861d_e2826d95e05e_.In(sceneVar_Sub_Screens_3);
 			self.point_177d9984_408b_4764_bfb7_9dcf4ef4937d_In(flow_fd82d9bf_475e_46c0_861d_e2826d95e05e_, null);
 		}
 		public void point_61fae40f_4a39_44f0_a6af_a5ad286dd4a7_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_61fae40f_4a39_44f0_a6af_a5ad286dd4a7_.In(pb);
+			flow_61fae40f_4a39_44f0_a6af_a5ad286dd4a7_.In(sceneVar_Navigation_Bar_4);
 			self.point_483cc189_0196_486c_a97e_8281f8183cca_In(flow_61fae40f_4a39_44f0_a6af_a5ad286dd4a7_, null);
 		}
 		public void point_483cc189_0196_486c_a97e_8281f8183cca_In([In]object sender, [In]EventArgs args)
@@ -139,12 +139,12 @@ namespace Melnoro.Script.Generated
 			self.point_9ef0102c_ba25_4f77_b320_4aac45bbc3f5_In(flow_483cc189_0196_486c_a97e_8281f8183cca_, null);
 		}
 		/// <summary>
-		/// Alternate entry that reveals pa and pb before joining the people chain at the top bar.
+		/// Alternate entry that reveals sceneVar_Welcome_Screen_5 and sceneVar_Navigation_Bar_4 before joining the people chain at the top bar.
 		/// </summary>
 		public void point_4870dd68_1c8a_4f82_b706_e2917cd09b97_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_4870dd68_1c8a_4f82_b706_e2917cd09b97_.In(pa);
+			flow_4870dd68_1c8a_4f82_b706_e2917cd09b97_.In(sceneVar_Welcome_Screen_5);
 			self.point_61fae40f_4a39_44f0_a6af_a5ad286dd4a7_In(flow_4870dd68_1c8a_4f82_b706_e2917cd09b97_, null);
 		}
 		public void point_9ef0102c_ba25_4f77_b320_4aac45bbc3f5_In([In]object sender, [In]EventArgs args)
@@ -179,17 +179,17 @@ namespace Melnoro.Script.Generated
 			}
 		}
 		/// <summary>
-		/// People chain from here: pc, top bar, window, search window, then the first-time
+		/// People chain from here: sceneVar_Sub_Screens_4, top bar, window, search window, then the first-time
 		/// conversation.
 		/// </summary>
 		public void point_1ea67e7c_ef8f_4a1c_afff_52ef98ede615_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_1ea67e7c_ef8f_4a1c_afff_52ef98ede615_.In(pc);
+			flow_1ea67e7c_ef8f_4a1c_afff_52ef98ede615_.In(sceneVar_Sub_Screens_4);
 			self.point_483cc189_0196_486c_a97e_8281f8183cca_In(flow_1ea67e7c_ef8f_4a1c_afff_52ef98ede615_, null);
 		}
 		/// <summary>
-		/// The same login gate for the people-search screens, with sd in place of sc.
+		/// The same login gate for the people-search screens, with sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_2 in place of sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_1.
 		/// </summary>
 		public void point_be0f07d7_a6c7_4d3e_9ad6_33cb7bc09092_In([In]object sender, [In]EventArgs args)
 		{
@@ -198,9 +198,9 @@ namespace Melnoro.Script.Generated
 			{
 				self.point_1ea67e7c_ef8f_4a1c_afff_52ef98ede615_In(sender, null);
 			}
-			else if(sd != null)
+			else if(sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_2 != null)
 			{
-				sd.Play();
+				sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_2.Play();
 			}
 			else
 			{
@@ -217,7 +217,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_9a4fd0ce_bf28_46a1_baec_7f318ca7f154_In([In]object sender, [In]EventArgs args)
 		{
-			flow_9a4fd0ce_bf28_46a1_baec_7f318ca7f154_.In(localVar_Password_DirectorDavies, qj);
+			flow_9a4fd0ce_bf28_46a1_baec_7f318ca7f154_.In(localVar_Password_DirectorDavies, sceneVar_Login_Password_Text_9);
 		}
 		public void point_465012c0_ddc3_4052_aeee_92daac82bc8e_In([In]object sender, [In]EventArgs args)
 		{
@@ -225,7 +225,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_7c905f69_4256_48cb_9731_bb9f3dcc4adf_In([In]object sender, [In]EventArgs args)
 		{
-			flow_7c905f69_4256_48cb_9731_bb9f3dcc4adf_.In(localVar_Password_StupidHousePlant, qi);
+			flow_7c905f69_4256_48cb_9731_bb9f3dcc4adf_.In(localVar_Password_StupidHousePlant, sceneVar_Login_Password_Text_8);
 		}
 		public void point_10d50ccb_e84e_4925_bfc7_68c947585edd_In([In]object sender, [In]EventArgs args)
 		{
@@ -233,11 +233,11 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_433973e2_b306_4d2d_ab8b_a9cff6b8ba6d_In([In]object sender, [In]EventArgs args)
 		{
-			flow_433973e2_b306_4d2d_ab8b_a9cff6b8ba6d_.In(localVar_Password_AuntMaddy, qh);
+			flow_433973e2_b306_4d2d_ab8b_a9cff6b8ba6d_.In(localVar_Password_AuntMaddy, sceneVar_Login_Password_Text_7);
 		}
 		public void point_0213d02f_4105_41c5_8e7d_9630fd90d085_In([In]object sender, [In]EventArgs args)
 		{
-			flow_0213d02f_4105_41c5_8e7d_9630fd90d085_.In(localVar_Password_Fibby, pi);
+			flow_0213d02f_4105_41c5_8e7d_9630fd90d085_.In(localVar_Password_Fibby, sceneVar_Login_Password_Text_3);
 		}
 		public void point_3b5fa43d_6150_4ca0_be66_639714a5e332_In([In]object sender, [In]EventArgs args)
 		{
@@ -296,19 +296,19 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_0eae4493_98db_4aae_b1b9_4d87affd7d27_In([In]object sender, [In]EventArgs args)
 		{
-			flow_0eae4493_98db_4aae_b1b9_4d87affd7d27_.In(localVar_Username_Davies, sf);
+			flow_0eae4493_98db_4aae_b1b9_4d87affd7d27_.In(localVar_Username_Davies, sceneVar_Login_Name_Text_3);
 		}
 		public void point_4772088a_98d1_4bc3_aa33_b5958180dd81_In([In]object sender, [In]EventArgs args)
 		{
-			flow_4772088a_98d1_4bc3_aa33_b5958180dd81_.In(localVar_Password_Lighthouse, pp);
+			flow_4772088a_98d1_4bc3_aa33_b5958180dd81_.In(localVar_Password_Lighthouse, sceneVar_Login_Password_Text_4);
 		}
 		public void point_00f6b8e3_03f8_430e_bf77_e57a6f810626_In([In]object sender, [In]EventArgs args)
 		{
-			flow_00f6b8e3_03f8_430e_bf77_e57a6f810626_.In(localVar_Password_Sammie, pq);
+			flow_00f6b8e3_03f8_430e_bf77_e57a6f810626_.In(localVar_Password_Sammie, sceneVar_Login_Password_Text_5);
 		}
 		public void point_76df1745_ce8d_4f6f_98b0_28fc7b96bbe2_In([In]object sender, [In]EventArgs args)
 		{
-			flow_76df1745_ce8d_4f6f_98b0_28fc7b96bbe2_.In(localVar_Password_TropicSnow, pr);
+			flow_76df1745_ce8d_4f6f_98b0_28fc7b96bbe2_.In(localVar_Password_TropicSnow, sceneVar_Login_Password_Text_6);
 		}
 		/// <summary>
 		/// Both login fields are given default(string), which is null, in the order name then
@@ -396,13 +396,13 @@ namespace Melnoro.Script.Generated
 		public void point_3cad8dfa_a70c_4afd_8778_1896902fa2f6_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_3cad8dfa_a70c_4afd_8778_1896902fa2f6_.In(rj);
+			flow_3cad8dfa_a70c_4afd_8778_1896902fa2f6_.In(sceneVar_Email_Top_Bar_1);
 			self.point_210a13a7_a782_4fd8_960c_4750e9e2df2b_In(flow_3cad8dfa_a70c_4afd_8778_1896902fa2f6_, null);
 		}
 		public void point_210a13a7_a782_4fd8_960c_4750e9e2df2b_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_210a13a7_a782_4fd8_960c_4750e9e2df2b_.In(rs);
+			flow_210a13a7_a782_4fd8_960c_4750e9e2df2b_.In(sceneVar_Navigation_Bar_5);
 			self.point_d364a96f_5cf7_4234_b591_5615d5eeb1c2_In(flow_210a13a7_a782_4fd8_960c_4750e9e2df2b_, null);
 		}
 		public void point_d364a96f_5cf7_4234_b591_5615d5eeb1c2_In([In]object sender, [In]EventArgs args)
@@ -414,7 +414,7 @@ namespace Melnoro.Script.Generated
 		public void point_20a91c54_bdd0_4a0d_8bc1_a504cf0bc823_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_20a91c54_bdd0_4a0d_8bc1_a504cf0bc823_.In(rk);
+			flow_20a91c54_bdd0_4a0d_8bc1_a504cf0bc823_.In(sceneVar_Email_Inbox_Window_1);
 			self.point_1b597dc4_fee7_474c_9951_fb7ba39ed29e_In(flow_20a91c54_bdd0_4a0d_8bc1_a504cf0bc823_, null);
 		}
 		public void point_1b597dc4_fee7_474c_9951_fb7ba39ed29e_In([In]object sender, [In]EventArgs args)
@@ -434,13 +434,13 @@ namespace Melnoro.Script.Generated
 			self.point_02825026_8280_4c79_8eb5_93bb78f4dcc9_In(flow_589fc100_3fe0_4ee3_b8ba_4f4b45a2d2b3_, null);
 		}
 		/// <summary>
-		/// Inbox chain: oo, rj, rs, headers, rk, contacts, list, the Sewall entry, then the
+		/// Inbox chain: sceneVar_Login_Screen_1, sceneVar_Email_Top_Bar_1, sceneVar_Navigation_Bar_5, headers, sceneVar_Email_Inbox_Window_1, contacts, list, the Sewall entry, then the
 		/// first-time password result.
 		/// </summary>
 		public void point_d825fcbc_4c95_4371_856d_fb3c3ebb6eb9_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_d825fcbc_4c95_4371_856d_fb3c3ebb6eb9_.In(oo);
+			flow_d825fcbc_4c95_4371_856d_fb3c3ebb6eb9_.In(sceneVar_Login_Screen_1);
 			self.point_3cad8dfa_a70c_4afd_8778_1896902fa2f6_In(flow_d825fcbc_4c95_4371_856d_fb3c3ebb6eb9_, null);
 		}
 		/// <summary>
@@ -481,7 +481,7 @@ namespace Melnoro.Script.Generated
 		public void point_16eaa85d_f31a_4df6_b89d_51e7d9db4bb2_In([In]object sender, [In]EventArgs args)
 		{
 			var self = this;
-			flow_16eaa85d_f31a_4df6_b89d_51e7d9db4bb2_.In(pe, localVar_Davies_Username);
+			flow_16eaa85d_f31a_4df6_b89d_51e7d9db4bb2_.In(sceneVar_Login_Name_Text_1, localVar_Davies_Username);
 			if(flow_16eaa85d_f31a_4df6_b89d_51e7d9db4bb2_.True)
 			{
 				self.point_87fe4465_096d_4688_9f46_7dc39ee7e2b6_ATrue(flow_16eaa85d_f31a_4df6_b89d_51e7d9db4bb2_, null);
@@ -501,9 +501,9 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_ebd2fff3_bf95_4b45_ab54_7d2c22523904_In([In]object sender, [In]EventArgs args)
 		{
-			if(tb != null)
+			if(sceneVar_Inventory_Contacts_Woman_1 != null)
 			{
-				tb.Play();
+				sceneVar_Inventory_Contacts_Woman_1.Play();
 			}
 			else
 			{

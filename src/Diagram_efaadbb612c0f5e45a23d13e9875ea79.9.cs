@@ -12,7 +12,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     /// </summary>
     public void point_5cb3f9ef_02ae_4495_b27a_e60f75955140_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         // The flow node runs before the sequences, so they start after whatever it sets up.
-        this.flow_5cb3f9ef_02ae_4495_b27a_e60f75955140_.In(null, this.ph);
+        this.flow_5cb3f9ef_02ae_4495_b27a_e60f75955140_.In(null, this.sceneVar_Login_Password_Text_2);
         if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Use_WrongPassword) != null) {
             this.sceneVar_FBI_DaviesOffice_Computer_Use_WrongPassword.Play();
         }
@@ -27,17 +27,17 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         }
     }
     public void point_618fc8b5_0aa8_4e89_b15b_1e082df96521_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_618fc8b5_0aa8_4e89_b15b_1e082df96521_.In(this.rm);
+        this.flow_618fc8b5_0aa8_4e89_b15b_1e082df96521_.In(this.sceneVar_Email_Inbox_Davies_Sewall_1);
     }
     public void point_88c6638e_f278_48e3_aeb1_235a507c2778_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         // Entry for the password prompt. The flow node runs first, and then the wrong-password
         // handling is always chained, whatever the node does.
         var diagram = this;
-        this.flow_88c6638e_f278_48e3_aeb1_235a507c2778_.In(null, this.pg);
+        this.flow_88c6638e_f278_48e3_aeb1_235a507c2778_.In(null, this.sceneVar_Login_Name_Text_2);
         diagram.point_5cb3f9ef_02ae_4495_b27a_e60f75955140_In(this.flow_88c6638e_f278_48e3_aeb1_235a507c2778_, null);
     }
     /// <summary>
-    /// Opens the inbox email list and then runs flow rm. The list is set before rm runs.
+    /// Opens the inbox email list and then runs flow sceneVar_Email_Inbox_Davies_Sewall_1. The list is set before sceneVar_Email_Inbox_Davies_Sewall_1 runs.
     /// </summary>
     public void point_b7c5bd78_4f7d_4bab_96b0_0e74948444e8_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         var diagram = this;
@@ -45,13 +45,13 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         diagram.point_618fc8b5_0aa8_4e89_b15b_1e082df96521_In(this.flow_b7c5bd78_4f7d_4bab_96b0_0e74948444e8_, null);
     }
     /// <summary>
-    /// Compares the typed value pf with the expected password and branches. True and False are read
+    /// Compares the typed value sceneVar_Login_Password_Text_1 with the expected password and branches. True and False are read
     /// as two separate checks, not as if/else, so the code follows whatever the node reports for
     /// each.
     /// </summary>
     public void point_dab2acd3_441b_4a37_9a70_d10871f5054b_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         var diagram = this;
-        this.flow_dab2acd3_441b_4a37_9a70_d10871f5054b_.In(this.pf, this.localVar_Password_AuntMaddy);
+        this.flow_dab2acd3_441b_4a37_9a70_d10871f5054b_.In(this.sceneVar_Login_Password_Text_1, this.localVar_Password_AuntMaddy);
         if(this.flow_dab2acd3_441b_4a37_9a70_d10871f5054b_.True) {
             diagram.point_87fe4465_096d_4688_9f46_7dc39ee7e2b6_BTrue(this.flow_dab2acd3_441b_4a37_9a70_d10871f5054b_, null);
         }
@@ -60,11 +60,11 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         }
     }
     /// <summary>
-    /// Runs rl, then shows the Davies antique email, then goes to the one-time read handling.
+    /// Runs sceneVar_Email_Inbox_Emails_1, then shows the Davies antique email, then goes to the one-time read handling.
     /// </summary>
     public void point_8c9f90a6_9215_48a3_9a4d_e1280efa0689_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         var diagram = this;
-        this.flow_8c9f90a6_9215_48a3_9a4d_e1280efa0689_.In(this.rl);
+        this.flow_8c9f90a6_9215_48a3_9a4d_e1280efa0689_.In(this.sceneVar_Email_Inbox_Emails_1);
         diagram.point_301fd774_9edd_47de_a00b_0e6c5d9bc687_In(this.flow_8c9f90a6_9215_48a3_9a4d_e1280efa0689_, null);
     }
     public void point_301fd774_9edd_47de_a00b_0e6c5d9bc687_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
@@ -73,7 +73,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         diagram.point_48ce5a86_0896_49fa_823c_01329daf5294_In(this.flow_301fd774_9edd_47de_a00b_0e6c5d9bc687_, null);
     }
     /// <summary>
-    /// Runs its body only once. It removes the "get antique from Terence" hint page and plays sm,
+    /// Runs its body only once. It removes the "get antique from Terence" hint page and plays sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA_1,
     /// so repeated calls from both branches above are harmless.
     /// </summary>
     public void point_f6261f7b_a19d_45a6_a747_b3e0b7a35677_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
@@ -85,8 +85,8 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
             else {
                 UnityEngine.Debug.Log(message: "Play Sequence: null sequence");
             }
-            if(((object)this.sm) != null) {
-                this.sm.Play();
+            if(((object)this.sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA_1) != null) {
+                this.sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA_1.Play();
             }
             else {
                 UnityEngine.Debug.Log(message: "Play Sequence: null sequence");
@@ -152,7 +152,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     /// the "no need" branch even if this chain is interrupted.
     /// </summary>
     public void point_5be99a84_10ee_4fa5_8621_8acad84c4eb5_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_5be99a84_10ee_4fa5_8621_8acad84c4eb5_.In(this.rn);
+        this.flow_5be99a84_10ee_4fa5_8621_8acad84c4eb5_.In(this.sceneVar_Email_Inbox_Emails_2);
         _GlobalVariables_.FBIStation_DaviesOffice_SentDaviesEmail = (bool)(true);
         if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_1) != null) {
             // Starts a strict chain: conversation 1 leads to the transition view and conversation
@@ -208,7 +208,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     /// follows it.
     /// </summary>
     public void point_0c2c1c26_5aa2_4be4_bcd3_82b28964d7a8_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_0c2c1c26_5aa2_4be4_bcd3_82b28964d7a8_.In(this.sz);
+        this.flow_0c2c1c26_5aa2_4be4_bcd3_82b28964d7a8_.In(this.sceneVar_Email_Inbox_Emails_8);
         if(((object)this.sceneVar_FBI_Workstation_Computer_EmailTypeEmailToGallagher_HelpBowlbyBranchB_Conversation_4) != null) {
             this.sceneVar_FBI_Workstation_Computer_EmailTypeEmailToGallagher_HelpBowlbyBranchB_Conversation_4.Play();
         }
@@ -285,18 +285,18 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         this.flow_774eeffc_9010_49a1_b329_78c3cc67096e_.In(this.localVar_Case_Name_Amy_Lewis, true, false);
     }
     public void point_d9fa5531_0349_4bbb_9c63_1646045ed80b_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_d9fa5531_0349_4bbb_9c63_1646045ed80b_.In(this.localVar_Case_Name_Sarah_Goodman, this.pj);
+        this.flow_d9fa5531_0349_4bbb_9c63_1646045ed80b_.In(this.localVar_Case_Name_Sarah_Goodman, this.sceneVar_Case_Search_CaseNumber_SearchBar_Text_1);
     }
     public void point_28f98b6e_efe9_4192_be85_32ac304db5be_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        if(((object)this.ta) != null) {
-            this.ta.Play();
+        if(((object)this.sceneVar_Inventory_ContactSully_Call_1) != null) {
+            this.sceneVar_Inventory_ContactSully_Call_1.Play();
         }
         else {
             UnityEngine.Debug.Log(message: "Play Sequence: null sequence");
         }
     }
     public void point_df1a40bd_6bf5_416a_82c2_1031d073b0b6_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_df1a40bd_6bf5_416a_82c2_1031d073b0b6_.In(this.localVar_Case_Name_Amy_Lewis, this.pk);
+        this.flow_df1a40bd_6bf5_416a_82c2_1031d073b0b6_.In(this.localVar_Case_Name_Amy_Lewis, this.sceneVar_Case_Search_CaseNumber_SearchBar_Text_2);
     }
     /// <summary>
     /// Attachment view: it shows the Sewall attachment, then its overlay, then the shared
@@ -327,23 +327,23 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         this.flow_320f4066_ed00_4af5_8b95_5d003237866b_.In(this.localVar_CaseType_Theft, true, false);
     }
     public void point_c30ab109_7681_4e86_a3a4_b56e648ab09a_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_c30ab109_7681_4e86_a3a4_b56e648ab09a_.In(this.localVar_CaseType_Theft, this.ps);
+        this.flow_c30ab109_7681_4e86_a3a4_b56e648ab09a_.In(this.localVar_CaseType_Theft, this.sceneVar_Case_Search_CaseType_SearchBar_Text_5);
     }
     public void point_26e56389_bb4b_4e5f_a3bb_837b2d9cb7eb_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         var diagram = this;
-        this.flow_26e56389_bb4b_4e5f_a3bb_837b2d9cb7eb_.In(this.te);
+        this.flow_26e56389_bb4b_4e5f_a3bb_837b2d9cb7eb_.In(this.sceneVar_Email_Inbox_Davies_Sewall_Attachment_1);
         diagram.point_80ab562d_ee07_444d_a3e2_323a55b580b7_In(this.flow_26e56389_bb4b_4e5f_a3bb_837b2d9cb7eb_, null);
     }
     public void point_80ab562d_ee07_444d_a3e2_323a55b580b7_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         this.flow_80ab562d_ee07_444d_a3e2_323a55b580b7_.In(this.sceneVar_Email_Inbox_Attachment_Overlays);
     }
     /// <summary>
-    /// Runs td, then shows te, then the shared attachment overlay container, the same order as the
+    /// Runs sceneVar_Email_Inbox_Overlay_Sewall_1, then shows sceneVar_Email_Inbox_Davies_Sewall_Attachment_1, then the shared attachment overlay container, the same order as the
     /// Sewall attachment path.
     /// </summary>
     public void point_1e16f3d6_80b2_440c_ae0c_64838607861f_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         var diagram = this;
-        this.flow_1e16f3d6_80b2_440c_ae0c_64838607861f_.In(this.td);
+        this.flow_1e16f3d6_80b2_440c_ae0c_64838607861f_.In(this.sceneVar_Email_Inbox_Overlay_Sewall_1);
         diagram.point_26e56389_bb4b_4e5f_a3bb_837b2d9cb7eb_In(this.flow_1e16f3d6_80b2_440c_ae0c_64838607861f_, null);
     }
     public void point_08e7df34_b8f6_4139_9ac0_095e276599ee_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
@@ -353,8 +353,8 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         this.flow_581f3edf_d4af_421a_9948_1068b764a2ed_.In(this.localVar_CaseType_Murder, this.sceneVar_Case_Search_CaseType_SearchBar_Text);
     }
     public void point_45db0055_304e_4bd3_a57d_fd34795c5837_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        if(((object)this.tc) != null) {
-            this.tc.Play();
+        if(((object)this.sceneVar_Inventory_Contacts_Woman_2) != null) {
+            this.sceneVar_Inventory_Contacts_Woman_2.Play();
         }
         else {
             UnityEngine.Debug.Log(message: "Play Sequence: null sequence");
@@ -392,25 +392,25 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         this.flow_8f049e16_d394_412b_bcf3_f1d7533079f6_.In(this.localVar_CaseType_Drugs, true, false);
     }
     public void point_7baf53d7_d3a5_44a8_b911_093676f7e1fc_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_7baf53d7_d3a5_44a8_b911_093676f7e1fc_.In(this.localVar_CaseType_Suicide, this.pl);
+        this.flow_7baf53d7_d3a5_44a8_b911_093676f7e1fc_.In(this.localVar_CaseType_Suicide, this.sceneVar_Case_Search_CaseType_SearchBar_Text_1);
     }
     public void point_ace76e3f_5f49_4b83_8b50_c74003a6bfb7_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_ace76e3f_5f49_4b83_8b50_c74003a6bfb7_.In(this.localVar_CaseType_Kidnapping, this.pm);
+        this.flow_ace76e3f_5f49_4b83_8b50_c74003a6bfb7_.In(this.localVar_CaseType_Kidnapping, this.sceneVar_Case_Search_CaseType_SearchBar_Text_2);
     }
     public void point_23b9bdc1_18b6_466b_be2f_0b4316828c9e_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_23b9bdc1_18b6_466b_be2f_0b4316828c9e_.In(this.localVar_CaseType_NaturalDeath, this.pn);
+        this.flow_23b9bdc1_18b6_466b_be2f_0b4316828c9e_.In(this.localVar_CaseType_NaturalDeath, this.sceneVar_Case_Search_CaseType_SearchBar_Text_3);
     }
     public void point_052fea2e_6ee3_4907_9a92_0c89636f7c0f_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_052fea2e_6ee3_4907_9a92_0c89636f7c0f_.In(this.localVar_CaseType_Unexplained, this.po);
+        this.flow_052fea2e_6ee3_4907_9a92_0c89636f7c0f_.In(this.localVar_CaseType_Unexplained, this.sceneVar_Case_Search_CaseType_SearchBar_Text_4);
     }
     public void point_7a89628f_c649_436f_b573_92664c2c21e0_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_7a89628f_c649_436f_b573_92664c2c21e0_.In(this.localVar_CaseType_Drugs, this.qf);
+        this.flow_7a89628f_c649_436f_b573_92664c2c21e0_.In(this.localVar_CaseType_Drugs, this.sceneVar_Case_Search_CaseType_SearchBar_Text_6);
     }
     public void point_23e10671_5fd9_47bd_918b_e8125fc2baa0_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         this.flow_23e10671_5fd9_47bd_918b_e8125fc2baa0_.In(this.localVar_FelonyType_Firearms, true, false);
     }
     public void point_15ff54cb_48fc_4d9d_bd52_73e29ed988dc_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_15ff54cb_48fc_4d9d_bd52_73e29ed988dc_.In(this.localVar_FelonyType_Firearms, this.pv);
+        this.flow_15ff54cb_48fc_4d9d_bd52_73e29ed988dc_.In(this.localVar_FelonyType_Firearms, this.sceneVar_Case_Search_FelonyType_SearchBar_Text_3);
     }
     public void point_29c50d06_16a2_427e_a302_13b35b268ad7_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         this.flow_29c50d06_16a2_427e_a302_13b35b268ad7_.In(this.localVar_FelonyType_Poisoning, true, false);
@@ -422,10 +422,10 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         this.flow_3bfbc42f_caac_428d_8055_5483ac59e091_.In(this.localVar_FelonyType_Hanging, true, false);
     }
     public void point_62a325f0_1ec6_4037_be90_ffa451350248_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_62a325f0_1ec6_4037_be90_ffa451350248_.In(this.localVar_FelonyType_Hanging, this.pt);
+        this.flow_62a325f0_1ec6_4037_be90_ffa451350248_.In(this.localVar_FelonyType_Hanging, this.sceneVar_Case_Search_FelonyType_SearchBar_Text_1);
     }
     public void point_6f3da5ba_7aac_4829_bedf_c9b2921605d6_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        this.flow_6f3da5ba_7aac_4829_bedf_c9b2921605d6_.In(this.localVar_FelonyType_SharpWeapon, this.pu);
+        this.flow_6f3da5ba_7aac_4829_bedf_c9b2921605d6_.In(this.localVar_FelonyType_SharpWeapon, this.sceneVar_Case_Search_FelonyType_SearchBar_Text_2);
     }
     public void point_3ef6acc9_20e6_4046_8949_8ff9a951cb6f_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         this.flow_3ef6acc9_20e6_4046_8949_8ff9a951cb6f_.In(this.localVar_FelonyType_SharpWeapon, true, false);

@@ -22,11 +22,11 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_Welcome_Screen;
 		public GameObject sceneVar_Login_Screen;
 		public GameObject sceneVar_Login_Submit_Button;
-		public GameObject oo;
+		public GameObject sceneVar_Login_Screen_1;
 		public GameObject sceneVar_Navigation_Main_Menu_Button;
 		public GameObject sceneVar_Navigation_Bar;
 		public GameObject sceneVar_Sub_Screens;
-		public GameObject op;
+		public GameObject sceneVar_Welcome_Screen_1;
 		public GameObject sceneVar_Navigation_Logout_Button;
 		public GameObject sceneVar_Login_Exit_Button;
 		public GameObject sceneVar_Welcome_Logout_Button;
@@ -38,26 +38,26 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_Navigation_Cases_Button;
 		public GameObject sceneVar_Navigation_Evidence_Button;
 		public GameObject sceneVar_Navigation_People_Button;
-		public GameObject oq;
-		public GameObject os;
-		public GameObject ot;
-		public GameObject ou;
-		public GameObject ov;
-		public GameObject ow;
+		public GameObject sceneVar_Welcome_Screen_2;
+		public GameObject sceneVar_Navigation_Bar_1;
+		public GameObject sceneVar_Sub_Screens_1;
+		public GameObject sceneVar_Welcome_Screen_3;
+		public GameObject sceneVar_Navigation_Bar_2;
+		public GameObject sceneVar_Sub_Screens_2;
 		public GameObject sceneVar_Cases_Top_Bar;
 		public GameObject sceneVar_Cases_Background_Window;
-		public GameObject ox;
-		public GameObject oy;
-		public GameObject oz;
+		public GameObject sceneVar_Welcome_Screen_4;
+		public GameObject sceneVar_Navigation_Bar_3;
+		public GameObject sceneVar_Sub_Screens_3;
 		public GameObject sceneVar_Evidence_Top_Bar;
 		public GameObject sceneVar_Evidence_Navigation_Bar;
-		public GameObject pa;
-		public GameObject pb;
-		public GameObject pc;
+		public GameObject sceneVar_Welcome_Screen_5;
+		public GameObject sceneVar_Navigation_Bar_4;
+		public GameObject sceneVar_Sub_Screens_4;
 		public GameObject sceneVar_People_Top_Bar;
 		public GameObject sceneVar_People_Window;
 		public GameObject sceneVar_People_Transfer_Complete;
-		public GameObject pd;
+		public GameObject sceneVar_People_Transfer_Complete_1;
 		public GameObject sceneVar_Cases_Search_Window;
 		public GameObject sceneVar_Login_Name;
 		public GameObject sceneVar_Login_Password;
@@ -80,11 +80,11 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public string localVar_Username_Davies;
 		public string localVar_Davies_Username;
-		public GameObject pe;
-		public GameObject pf;
-		public GameObject pg;
-		public GameObject ph;
-		public GameObject pi;
+		public GameObject sceneVar_Login_Name_Text_1;
+		public GameObject sceneVar_Login_Password_Text_1;
+		public GameObject sceneVar_Login_Name_Text_2;
+		public GameObject sceneVar_Login_Password_Text_2;
+		public GameObject sceneVar_Login_Password_Text_3;
 		public GameObject sceneVar_Case_Search_CaseNumber_SearchBar;
 		public GameObject sceneVar_Case_Search_CaseNumber_SearchBar_Text;
 		/// <summary>
@@ -93,8 +93,8 @@ namespace Melnoro.Script.Generated
 		/// is written back.
 		/// </summary>
 		public bool localVar_Read_Amy_Profile;
-		public GameObject pj;
-		public GameObject pk;
+		public GameObject sceneVar_Case_Search_CaseNumber_SearchBar_Text_1;
+		public GameObject sceneVar_Case_Search_CaseNumber_SearchBar_Text_2;
 		public GameObject sceneVar_Case_Search_CaseType_SearchBar;
 		/// <summary>
 		/// Each case type answer is its own field, not an entry in a list. Adding another type
@@ -102,17 +102,17 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public string localVar_CaseType_Murder;
 		public GameObject sceneVar_Case_Search_CaseType_SearchBar_Text;
-		public GameObject pl;
+		public GameObject sceneVar_Case_Search_CaseType_SearchBar_Text_1;
 		public string localVar_CaseType_Suicide;
 		public string localVar_CaseType_Kidnapping;
 		public string localVar_CaseType_NaturalDeath;
-		public GameObject pm;
-		public GameObject pn;
+		public GameObject sceneVar_Case_Search_CaseType_SearchBar_Text_2;
+		public GameObject sceneVar_Case_Search_CaseType_SearchBar_Text_3;
 		public string localVar_CaseType_Unexplained;
-		public GameObject po;
-		public GameObject pp;
-		public GameObject pq;
-		public GameObject pr;
+		public GameObject sceneVar_Case_Search_CaseType_SearchBar_Text_4;
+		public GameObject sceneVar_Login_Password_Text_4;
+		public GameObject sceneVar_Login_Password_Text_5;
+		public GameObject sceneVar_Login_Password_Text_6;
 		public GameObject sceneVar_Case_Search_CrossRef_SearchBar;
 		/// <summary>
 		/// This flag is declared separately from localVar_CrossRef_Sarah, so the known state and
@@ -122,7 +122,7 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_Case_Search_CrossRef_SearchBar_Text;
 		public string localVar_CrossRef_Sarah;
 		public GameObject sceneVar_Case_Search_FelonyType_SearchBar;
-		public GameObject ps;
+		public GameObject sceneVar_Case_Search_CaseType_SearchBar_Text_5;
 		public string localVar_CaseType_Theft;
 		/// <summary>
 		/// Felony type answers follow the same one-field-per-value pattern as the case types above.
@@ -131,81 +131,81 @@ namespace Melnoro.Script.Generated
 		public string localVar_FelonyType_Poisoning;
 		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text;
 		public string localVar_FelonyType_Hanging;
-		public GameObject pt;
-		public GameObject pu;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_1;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_2;
 		public string localVar_FelonyType_SharpWeapon;
 		public string localVar_FelonyType_Explosives;
-		public GameObject pv;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_3;
 		public string localVar_FelonyType_Firearms;
 		public string localVar_FelonyType_Voodoo;
-		public GameObject pw;
-		public GameObject px;
-		public GameObject py;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_4;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_5;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_6;
 		public string localVar_FelonyType_Werewolves;
-		public GameObject pz;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_7;
 		public string localVar_FelonyType_Vampires;
-		public GameObject qa;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_8;
 		public string localVar_FelonyType_Witchcraft;
-		public GameObject qb;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_9;
 		public string localVar_FelonyType_Disease;
-		public GameObject qc;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_10;
 		public string localVar_FelonyType_Accident;
-		public GameObject qd;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_11;
 		public string localVar_FelonyType_BankRobbery;
-		public GameObject qe;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_12;
 		public string localVar_FelonyType_VehicleTheft;
-		public GameObject qf;
+		public GameObject sceneVar_Case_Search_CaseType_SearchBar_Text_6;
 		public string localVar_CaseType_Drugs;
-		public GameObject qg;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_13;
 		public string localVar_FelonyType_Smuggling;
 		public string localVar_Password_AuntMaddy;
-		public GameObject qh;
-		public GameObject qi;
+		public GameObject sceneVar_Login_Password_Text_7;
+		public GameObject sceneVar_Login_Password_Text_8;
 		public string localVar_Password_StupidHousePlant;
-		public GameObject qj;
+		public GameObject sceneVar_Login_Password_Text_9;
 		public string localVar_Password_DirectorDavies;
-		public GameObject qk;
+		public GameObject sceneVar_Case_Search_CaseNumber_SearchBar_Text_3;
 		/// <summary>
 		/// The case name strings are separate from the people name strings declared further down,
 		/// even where they refer to the same character. A change to one set does not carry over to
 		/// the other.
 		/// </summary>
 		public string localVar_Case_Name_Cain_Killer;
-		public GameObject ql;
-		public GameObject qm;
+		public GameObject sceneVar_Cases_Search_Window_1;
+		public GameObject sceneVar_Case_Search_CaseNumber_SearchBar_Text_4;
 		public string localVar_Case_Name_Sarah_Goodman;
-		public GameObject qn;
+		public GameObject sceneVar_Case_Search_CaseNumber_SearchBar_Text_5;
 		public string localVar_Case_Name_Amy_Lewis;
-		public GameObject qo;
-		public GameObject qp;
-		public GameObject qq;
-		public GameObject qr;
-		public GameObject qs;
+		public GameObject sceneVar_Case_Search_CrossRef_SearchBar_Text_1;
+		public GameObject sceneVar_Cases_Search_Window_2;
+		public GameObject sceneVar_Case_Search_CaseType_SearchBar_Text_7;
+		public GameObject sceneVar_Case_Search_FelonyType_SearchBar_Text_14;
+		public GameObject sceneVar_Cases_Search_Window_3;
 		public GameObject sceneVar_People_Search_Window;
 		public GameObject sceneVar_People_SearchBar;
-		public GameObject qt;
-		public GameObject qu;
+		public GameObject sceneVar_People_Search_Window_1;
+		public GameObject sceneVar_People_Search_Window_2;
 		public GameObject sceneVar_People_Results_SarahGoodman;
 		public GameObject sceneVar_People_Results_RobertGoodman;
 		public string localVar_Name_SarahGoodman;
 		public string localVar_Name_RobertGoodman;
 		public GameObject sceneVar_People_SearchBar_Text;
-		public GameObject qv;
+		public GameObject sceneVar_People_SearchBar_Text_1;
 		public string localVar_Name_AntonyLongmore;
-		public GameObject qw;
+		public GameObject sceneVar_People_SearchBar_Text_2;
 		public string localVar_Name_AmyLewis;
-		public GameObject qx;
+		public GameObject sceneVar_People_SearchBar_Text_3;
 		public GameObject sceneVar_People_SearchButton;
-		public GameObject qy;
-		public GameObject qz;
-		public GameObject ra;
-		public GameObject rb;
-		public GameObject rc;
-		public GameObject rd;
+		public GameObject sceneVar_People_SearchBar_Text_4;
+		public GameObject sceneVar_People_SearchBar_Text_5;
+		public GameObject sceneVar_People_SearchBar_Text_6;
+		public GameObject sceneVar_People_SearchBar_Text_7;
+		public GameObject sceneVar_People_Search_Window_3;
+		public GameObject sceneVar_People_Search_Window_4;
 		public GameObject sceneVar_People_Results_AntonyLongmore;
 		public GameObject sceneVar_People_Results_AmyLewis;
 		public GameObject sceneVar_Evidence_Photos_Images;
-		public GameObject re;
+		public GameObject sceneVar_Evidence_Photos_Images_1;
 		public GameObject sceneVar_Case_Search_Category_SearchButton;
 		public GameObject sceneVar_Case_Search_CaseNumber_SearchButton;
 		public GameObject sceneVar_Evidence_Photos_Window;
@@ -213,15 +213,15 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_People_Results_SGoodman_Photos;
 		public GameObject sceneVar_People_SGoodman_License;
 		public GameObject sceneVar_Cases_Results_SarahGoodman;
-		public GameObject rf;
+		public GameObject sceneVar_Cases_Search_Window_4;
 		public GameObject sceneVar_Cases_Results_None;
 		public GameObject sceneVar_Cases_Results_TooMany;
 		public GameObject sceneVar_Cases_Results_SGoodman_PrintButton;
-		public GameObject rg;
+		public GameObject sceneVar_Cases_Results_SarahGoodman_1;
 		public GameObject sceneVar_Cases_Results_CainKiller;
 		public GameObject sceneVar_Cases_Results_AmyLewis;
-		public GameObject rh;
-		public GameObject ri;
+		public GameObject sceneVar_Cases_Search_Window_5;
+		public GameObject sceneVar_Cases_Search_Window_6;
 		public GameObject sceneVar_Email_Inbox_Erica_YouAreLate;
 		public GameObject sceneVar_Email_Inbox_Erica_YouAreLate_ListItem;
 		public GameObject sceneVar_Email_Inbox_Erica_Antique_ListItem;
@@ -229,19 +229,19 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_Email_Inbox_Window;
 		public GameObject sceneVar_Email_Top_Bar;
 		public GameObject sceneVar_Email_Inbox_Erica_Contacts_Gallagher;
-		public GameObject rj;
-		public GameObject rk;
+		public GameObject sceneVar_Email_Top_Bar_1;
+		public GameObject sceneVar_Email_Inbox_Window_1;
 		public GameObject sceneVar_Email_Inbox_Davies_Contacts;
 		public GameObject sceneVar_Email_Inbox_Davies_List;
 		public GameObject sceneVar_Email_Inbox_Davies_Sewall;
 		public GameObject sceneVar_Email_Inbox_Davies_Antique_ListItem;
 		public GameObject sceneVar_Email_Inbox_Davies_Sewall_ListItem;
 		public GameObject sceneVar_Email_Inbox_Emails;
-		public GameObject rl;
-		public GameObject rm;
+		public GameObject sceneVar_Email_Inbox_Emails_1;
+		public GameObject sceneVar_Email_Inbox_Davies_Sewall_1;
 		public GameObject sceneVar_Email_Inbox_Davies_Antique;
 		public GameObject sceneVar_Email_Inbox_Davies_Contacts_Gallagher;
-		public GameObject rn;
+		public GameObject sceneVar_Email_Inbox_Emails_2;
 		public GameObject sceneVar_Email_Inbox_Davies_Transition;
 		/// <summary>
 		/// This single flag can record only whether the event has happened at least once, not how
@@ -268,7 +268,7 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_Look_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SearchCaseCategory_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_WrongCombination_AfterGettingSarasPicture_Conversation;
-		public Melnoro.Sequence.ISequence ro;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_CombinationMurder_Hangman_NoSarahReference_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SarahGoodmanFile_Open_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_NeedsIt_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation;
@@ -281,7 +281,7 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_AmysFile_Open_FirstTime_Conversation;
 		public GameObject sceneVar_People_Results_ALongmore_Photos;
 		public GameObject sceneVar_People_ALongmore_Fingerprints;
-		public GameObject rp;
+		public GameObject sceneVar_People_Transfer_Complete_2;
 		public GameObject sceneVar_People_Please_Connect;
 		/// <summary>
 		/// This holds one string at a time, so setting it replaces any earlier choice. Only the
@@ -289,25 +289,25 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public string localVar_People_ImageToDownload;
 		public GameObject sceneVar_People_ALongmore_Fingerprints_Download;
-		public GameObject rq;
-		public GameObject rr;
-		public GameObject rs;
-		public GameObject rt;
+		public GameObject sceneVar_People_ALongmore_Fingerprints_1;
+		public GameObject sceneVar_People_ALongmore_Fingerprints_2;
+		public GameObject sceneVar_Navigation_Bar_5;
+		public GameObject sceneVar_People_Transfer_Complete_3;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation;
-		public GameObject ru;
-		public Melnoro.Sequence.ISequence rv;
-		public Melnoro.Sequence.ISequence rw;
+		public GameObject sceneVar_People_ALongmore_Fingerprints_3;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_1;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_1;
 		public GameObject sceneVar_Cases_Results_CainKiller_PrintButton;
 		public GameObject sceneVar_Cases_Results_ALewis_PrintButton;
-		public Melnoro.Sequence.ISequence rx;
-		public Melnoro.Sequence.ISequence ry;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_2;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_3;
 		public GameObject sceneVar_People_Incorrect_Device;
-		public GameObject rz;
-		public GameObject sa;
+		public GameObject sceneVar_People_Incorrect_Device_1;
+		public GameObject sceneVar_People_Incorrect_Device_2;
 		public GameObject sceneVar_Evidence_Photo_SarahBeach;
 		public GameObject sceneVar_Evidence_Photo_SarahBeach_Hotspot;
 		public GameObject sceneVar_Evidence_Photo_SarahBeach_Closeup;
-		public GameObject sb;
+		public GameObject sceneVar_Evidence_Photo_SarahBeach_1;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_FindBracelet_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_IdentifiesSarahsName_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_Modify_Start_Conversation;
@@ -316,14 +316,14 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_WrongPassword;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Read_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation;
-		public Melnoro.Sequence.ISequence sc;
-		public Melnoro.Sequence.ISequence sd;
-		public Melnoro.Sequence.ISequence se;
-		public GameObject sf;
-		public Melnoro.Sequence.ISequence sg;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_1;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_2;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_DaviesOffice_Computer_Use_ShouldUseEricasComputer_Conversation_3;
+		public GameObject sceneVar_Login_Name_Text_3;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_Mainstation_ComputerInterface_SarahsPhoto_IncorrectZoom_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_Workstation_GotFingerprints;
-		public Melnoro.Sequence.ISequence sh;
+		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_3;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_Mainstation_ComputerInterface_NoEvidence_Conversation;
 		/// <summary>
 		/// Hint book pages are added and removed through separate Sequence fields. Nothing in the
@@ -338,7 +338,7 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Cemetery_GravesDay_4_FindSarahsGrave;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_14_DetermineHowSarahDied;
-		public Melnoro.Sequence.ISequence si;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm_1;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_16_RunSearchOnAnthonyLongmore;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_7_AskSullyAboutGoodman;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_15_RunSearchOnSarahGoodman;
@@ -352,11 +352,11 @@ namespace Melnoro.Script.Generated
 		/// contact entry to each other.
 		/// </summary>
 		public GameObject sceneVar_Email_Inbox_Headers;
-		public GameObject sj;
-		public GameObject sk;
-		public GameObject sl;
+		public GameObject sceneVar_Email_Inbox_Headers_1;
+		public GameObject sceneVar_People_Please_Connect_1;
+		public GameObject sceneVar_People_Please_Connect_2;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA;
-		public Melnoro.Sequence.ISequence sm;
+		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA_1;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_MainStation_18_AskJohnAboutGoodman;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_14_DetermineHowSarahDied;
 		public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_FBI_Mainstation_17_GetFingerprintFromComputer;
@@ -364,12 +364,12 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_Email_Inbox_Erica_Lunch_ListItem;
 		public GameObject sceneVar_Email_Inbox_Erica_Party_ListItem;
 		public GameObject sceneVar_Email_Inbox_Erica_Scott_ListItem;
-		public GameObject sn;
-		public GameObject so;
-		public GameObject sp;
-		public GameObject sq;
-		public GameObject sr;
-		public GameObject ss;
+		public GameObject sceneVar_Email_Inbox_Erica_Lunch_ListItem_1;
+		public GameObject sceneVar_Email_Inbox_Erica_Party_ListItem_1;
+		public GameObject sceneVar_Email_Inbox_Erica_Scott_ListItem_1;
+		public GameObject sceneVar_Email_Inbox_Emails_3;
+		public GameObject sceneVar_Email_Inbox_Emails_4;
+		public GameObject sceneVar_Email_Inbox_Emails_5;
 		public GameObject sceneVar_Email_Inbox_Erica_Lunch;
 		public GameObject sceneVar_Email_Inbox_Erica_Party;
 		public GameObject sceneVar_Email_Inbox_Erica_Scott;
@@ -400,13 +400,13 @@ namespace Melnoro.Script.Generated
 		public GameObject sceneVar_Email_Inbox_Davies_Contacts_Sand;
 		public GameObject sceneVar_Email_Inbox_Davies_Contacts_Sullivan;
 		public GameObject sceneVar_Email_Inbox_Davies_Contacts_Vargo;
-		public GameObject st;
-		public GameObject su;
-		public GameObject sv;
-		public GameObject sw;
-		public GameObject sx;
-		public GameObject sy;
-		public GameObject sz;
+		public GameObject sceneVar_Email_Inbox_Erica_Antique_ListItem_1;
+		public GameObject sceneVar_Email_Inbox_Erica_YouAreLate_ListItem_1;
+		public GameObject sceneVar_Email_Inbox_Emails_6;
+		public GameObject sceneVar_Email_Inbox_Emails_7;
+		public GameObject sceneVar_Email_Inbox_Erica_YouAreLate_1;
+		public GameObject sceneVar_Email_Inbox_Erica_Antique_1;
+		public GameObject sceneVar_Email_Inbox_Emails_8;
 		public GameObject sceneVar_Cases_Results_SGoodman_PrintButton_Text;
 		public GameObject sceneVar_Cases_Results_CainKiller_PrintButton_Text;
 		public GameObject sceneVar_Cases_Results_ALewis_PrintButton_Text;
@@ -422,19 +422,19 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Sequence.ISequence sceneVar_FBI_MainStation_ComputerInterface_GallagherEmail_ComposeEmail_HelpTerrenceBranchA_Conversation;
 		public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactSully_Call;
 		public Melnoro.Sequence.ISequence sceneVar_Inventory_Contacts_Woman;
-		public Melnoro.Sequence.ISequence ta;
-		public Melnoro.Sequence.ISequence tb;
-		public Melnoro.Sequence.ISequence tc;
+		public Melnoro.Sequence.ISequence sceneVar_Inventory_ContactSully_Call_1;
+		public Melnoro.Sequence.ISequence sceneVar_Inventory_Contacts_Woman_1;
+		public Melnoro.Sequence.ISequence sceneVar_Inventory_Contacts_Woman_2;
 		public Melnoro.Sequence.ISequence sceneVar_FBI_Workstation_EricaLooksAtHerContact;
 		/// <summary>
 		/// The attachment overlay object and the overlay for a single attachment are separate
 		/// references. Showing one does not by itself touch the other.
 		/// </summary>
 		public GameObject sceneVar_Email_Inbox_Overlay_Sewall;
-		public GameObject td;
-		public GameObject te;
+		public GameObject sceneVar_Email_Inbox_Overlay_Sewall_1;
+		public GameObject sceneVar_Email_Inbox_Davies_Sewall_Attachment_1;
 		public GameObject sceneVar_Email_Inbox_Attachment_Overlays;
-		public GameObject tf;
+		public GameObject sceneVar_Email_Inbox_Attachment_Overlays_1;
 		public Melnoro.Sequence.ISequence sceneVar_Hangman_Computer_ShortFade;
 		/// <summary>
 		/// The licence download objects for each person are separate fields, each assigned on its
