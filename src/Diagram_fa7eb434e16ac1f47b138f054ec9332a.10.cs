@@ -16,9 +16,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_47b2b965_732c_4390_bbc2_ca92da713bfc_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            if (tj != null)
+            if (sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledExceptNewYork_Conversation_1 != null)
             {
-                tj.Play(point_47b2b965_732c_4390_bbc2_ca92da713bfc_After);
+                sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledExceptNewYork_Conversation_1.Play(point_47b2b965_732c_4390_bbc2_ca92da713bfc_After);
             }
             else
             {
@@ -95,9 +95,9 @@ namespace Melnoro.Script.Generated
 
 
         /// <summary>
-        /// Piece 4 is always handed to its flow first. ul then plays only if pieces 1, 2 and 3 are
+        /// Piece 4 is always handed to its flow first. sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt_1 then plays only if pieces 1, 2 and 3 are
         /// each Used or Found. Any other status on any of the three, such as not yet found, skips
-        /// ul with no log.
+        /// sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt_1 with no log.
         /// </summary>
         public void point_11e66f1d_3074_41a5_8ba0_d5608d52e503_In([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -112,9 +112,9 @@ namespace Melnoro.Script.Generated
                     if (_GlobalVariables_.AntiquePiece3.Status == InventoryItemStatus.Used ||
                         _GlobalVariables_.AntiquePiece3.Status == InventoryItemStatus.Found)
                     {
-                            if (ul != null)
+                            if (sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt_1 != null)
                             {
-                                ul.Play();
+                                sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt_1.Play();
                             }
                             else
                             {
@@ -129,13 +129,13 @@ namespace Melnoro.Script.Generated
         public void point_9c531f6d_ff36_4377_a3a8_835cede3341c_After([In] System.Object sender, [In] System.EventArgs args)
         {
             // Both flags change only after Sully's return finishes. Clearing the looking flag
-            // makes later checks in this diagram take their not-looking branches: the guard on uz,
-            // the else branch after tn, and the looking branches when choosing Sully's reaction.
+            // makes later checks in this diagram take their not-looking branches: the guard on sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_4,
+            // the else branch after sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_4, and the looking branches when choosing Sully's reaction.
             localVar_Hangman_Apartment_IfFoundTools = true;
             localVar_Hangman_Apartment_SullyLookingAtTools = false;
-            if (tr != null)
+            if (sceneVar_Hangman_Apartment_Compartment_OpenPt2_1 != null)
             {
-                tr.Play(point_449f0f5c_0797_402d_b78c_d8d4cf99966d_After);
+                sceneVar_Hangman_Apartment_Compartment_OpenPt2_1.Play(point_449f0f5c_0797_402d_b78c_d8d4cf99966d_After);
             }
             else
             {
@@ -145,14 +145,14 @@ namespace Melnoro.Script.Generated
 
 
         /// <summary>
-        /// tr, ut and uw play strictly one after another through callbacks. If any of them is null,
+        /// sceneVar_Hangman_Apartment_Compartment_OpenPt2_1, sceneVar_Hangman_Apartment_ExtraSullyUnclickable_1 and sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_3 play strictly one after another through callbacks. If any of them is null,
         /// the ones after it are skipped.
         /// </summary>
         public void point_449f0f5c_0797_402d_b78c_d8d4cf99966d_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            if (ut != null)
+            if (sceneVar_Hangman_Apartment_ExtraSullyUnclickable_1 != null)
             {
-                ut.Play(point_0e6ca75c_3734_4578_821b_725748165b14_After);
+                sceneVar_Hangman_Apartment_ExtraSullyUnclickable_1.Play(point_0e6ca75c_3734_4578_821b_725748165b14_After);
             }
             else
             {
@@ -166,9 +166,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_0e6ca75c_3734_4578_821b_725748165b14_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            if (uw != null)
+            if (sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_3 != null)
             {
-                uw.Play();
+                sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_3.Play();
             }
             else
             {
@@ -179,14 +179,14 @@ namespace Melnoro.Script.Generated
 
         public void point_bd0ac36c_5e79_46be_80cf_bdd9a2549e49_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            // uz plays only while Sully is not looking at tools. Otherwise this input does
+            // sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_4 plays only while Sully is not looking at tools. Otherwise this input does
             // nothing.
             if (localVar_Hangman_Apartment_SullyLookingAtTools == false)
 
             {
-                if (uz != null)
+                if (sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_4 != null)
                 {
-                    uz.Play();
+                    sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_4.Play();
                 }
                 else
                 {
@@ -304,13 +304,13 @@ namespace Melnoro.Script.Generated
 
 
         /// <summary>
-        /// tn plays first. Its callback then branches on whether Sully is looking at tools.
+        /// sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_4 plays first. Its callback then branches on whether Sully is looking at tools.
         /// </summary>
         public void point_1f6c3634_77ba_4753_8b9d_913ccd79a039_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            if (tn != null)
+            if (sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_4 != null)
             {
-                tn.Play(point_1f6c3634_77ba_4753_8b9d_913ccd79a039_After);
+                sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_4.Play(point_1f6c3634_77ba_4753_8b9d_913ccd79a039_After);
             }
             else
             {
@@ -321,15 +321,15 @@ namespace Melnoro.Script.Generated
 
         public void point_1f6c3634_77ba_4753_8b9d_913ccd79a039_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            // The else-if guards vg, not the looking flag. When Sully is not looking and vg is
-            // null, the fallback log still fires. When he is looking and ur is null, the inner log
+            // The else-if guards sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_7, not the looking flag. When Sully is not looking and sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_7 is
+            // null, the fallback log still fires. When he is looking and sceneVar_Hangman_Apartment_Compartment_SullyReturns_3 is null, the inner log
             // fires instead.
             if (localVar_Hangman_Apartment_SullyLookingAtTools == true)
 
             {
-                if (ur != null)
+                if (sceneVar_Hangman_Apartment_Compartment_SullyReturns_3 != null)
                 {
-                    ur.Play();
+                    sceneVar_Hangman_Apartment_Compartment_SullyReturns_3.Play();
                 }
                 else
                 {
@@ -337,9 +337,9 @@ namespace Melnoro.Script.Generated
                 }
             }
 
-            else if (vg != null)
+            else if (sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_7 != null)
             {
-                vg.Play();
+                sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_7.Play();
             }
             else
             {
@@ -454,7 +454,7 @@ namespace Melnoro.Script.Generated
 
         public void point_ff5f600e_d398_4375_a7c3_882b6d2bc320_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            // Continues through a callback into th and then the next handler. A null conversation
+            // Continues through a callback into sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation_1 and then the next handler. A null conversation
             // here stops that chain.
             if (sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeStayingHere_Conversation != null)
             {
@@ -468,13 +468,13 @@ namespace Melnoro.Script.Generated
 
 
         /// <summary>
-        /// After the staying-here conversation, th plays before the flow moves to the next handler.
+        /// After the staying-here conversation, sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation_1 plays before the flow moves to the next handler.
         /// </summary>
         public void point_ff5f600e_d398_4375_a7c3_882b6d2bc320_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            if (th != null)
+            if (sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation_1 != null)
             {
-                th.Play(point_e52228db_60ba_46c0_ad56_e86bc74ed9f2_After);
+                sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation_1.Play(point_e52228db_60ba_46c0_ad56_e86bc74ed9f2_After);
             }
             else
             {
@@ -487,7 +487,7 @@ namespace Melnoro.Script.Generated
         {
             Melnoro.Script.Generated.Diagram_fa7eb434e16ac1f47b138f054ec9332a self = this;
 
-            // Continues only if th was present, since this runs as th's callback.
+            // Continues only if sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation_1 was present, since this runs as sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation_1's callback.
             self.point_0a52d657_abe2_423a_92fa_5bbed832244b_In(sender, null);
         }
 
@@ -690,7 +690,7 @@ namespace Melnoro.Script.Generated
 
 
         /// <summary>
-        /// Converges with the chain started from tj, so both wrong answers end in the same handler.
+        /// Converges with the chain started from sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledExceptNewYork_Conversation_1, so both wrong answers end in the same handler.
         /// </summary>
         public void point_839e17fc_26b6_4a02_b940_f60780d445ce_After([In] System.Object sender, [In] System.EventArgs args)
         {

@@ -150,15 +150,15 @@ namespace Melnoro.Script.Generated {
         
         /// <summary>
         /// This stall option is the only one that checks Bypassed, and it checks it immediately
-        /// after feeding the text. When the flag is set, tm plays, and its end handler picks a
+        /// after feeding the text. When the flag is set, sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_3 plays, and its end handler picks a
         /// follow-up based on whether Sully is looking at the tools. When the flag is clear,
         /// nothing else happens here.
         /// </summary>
         public void point_3bd746d3_a684_4d61_9077_d10c1bac214f_In(object sender, System.EventArgs args) {
             flow_3bd746d3_a684_4d61_9077_d10c1bac214f_.In("Give me a second.", true, true);
             if (flow_3bd746d3_a684_4d61_9077_d10c1bac214f_.Bypassed) {
-                if ((tm != null)) {
-                    tm.Play(new Melnoro.Sequence.SequenceEnded(this.point_116d9e37_d29f_42d3_96b7_09e9a1ee5300_After));
+                if ((sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_3 != null)) {
+                    sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_3.Play(new Melnoro.Sequence.SequenceEnded(this.point_116d9e37_d29f_42d3_96b7_09e9a1ee5300_After));
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -291,16 +291,16 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public void point_d78f1a8d_d2de_480f_8c1e_1afa9c377ef3_After(object sender, System.EventArgs args) {
             if (localVar_Hangman_Apartment_SullyLookingAtTools) {
-                if ((up != null)) {
-                    up.Play(null);
+                if ((sceneVar_Hangman_Apartment_Compartment_SullyReturns_1 != null)) {
+                    sceneVar_Hangman_Apartment_Compartment_SullyReturns_1.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else {
-                if ((ve != null)) {
-                    ve.Play(null);
+                if ((sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_5 != null)) {
+                    sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_5.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -314,16 +314,16 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public void point_116d9e37_d29f_42d3_96b7_09e9a1ee5300_After(object sender, System.EventArgs args) {
             if (localVar_Hangman_Apartment_SullyLookingAtTools) {
-                if ((uq != null)) {
-                    uq.Play(null);
+                if ((sceneVar_Hangman_Apartment_Compartment_SullyReturns_2 != null)) {
+                    sceneVar_Hangman_Apartment_Compartment_SullyReturns_2.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else {
-                if ((vf != null)) {
-                    vf.Play(null);
+                if ((sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_6 != null)) {
+                    sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_6.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -352,11 +352,11 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// If tq is null, this only logs, and the looking-at-tools follow-up never runs.
+        /// If sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_7 is null, this only logs, and the looking-at-tools follow-up never runs.
         /// </summary>
         public void point_9f23928f_b864_454a_8d03_96333f0b66d8_In(object sender, System.EventArgs args) {
-            if ((tq != null)) {
-                tq.Play(new Melnoro.Sequence.SequenceEnded(this.point_9f23928f_b864_454a_8d03_96333f0b66d8_After));
+            if ((sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_7 != null)) {
+                sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_7.Play(new Melnoro.Sequence.SequenceEnded(this.point_9f23928f_b864_454a_8d03_96333f0b66d8_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -368,16 +368,16 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public void point_9f23928f_b864_454a_8d03_96333f0b66d8_After(object sender, System.EventArgs args) {
             if (localVar_Hangman_Apartment_SullyLookingAtTools) {
-                if ((us != null)) {
-                    us.Play(null);
+                if ((sceneVar_Hangman_Apartment_Compartment_SullyReturns_4 != null)) {
+                    sceneVar_Hangman_Apartment_Compartment_SullyReturns_4.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else {
-                if ((vh != null)) {
-                    vh.Play(null);
+                if ((sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_8 != null)) {
+                    sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_8.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -416,11 +416,11 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// If tk is null, the follow-up at 332 is never reached.
+        /// If sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_1 is null, the follow-up at 332 is never reached.
         /// </summary>
         public void point_ffb13b73_04c9_413b_aa78_5bdd8c42e9b8_In(object sender, System.EventArgs args) {
-            if ((tk != null)) {
-                tk.Play(new Melnoro.Sequence.SequenceEnded(this.point_ffb13b73_04c9_413b_aa78_5bdd8c42e9b8_After));
+            if ((sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_1 != null)) {
+                sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_1.Play(new Melnoro.Sequence.SequenceEnded(this.point_ffb13b73_04c9_413b_aa78_5bdd8c42e9b8_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -428,20 +428,20 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// This has the same outcome pair as 219, and it is reached after tk ends.
+        /// This has the same outcome pair as 219, and it is reached after sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_1 ends.
         /// </summary>
         public void point_ffb13b73_04c9_413b_aa78_5bdd8c42e9b8_After(object sender, System.EventArgs args) {
             if (localVar_Hangman_Apartment_SullyLookingAtTools) {
-                if ((up != null)) {
-                    up.Play(null);
+                if ((sceneVar_Hangman_Apartment_Compartment_SullyReturns_1 != null)) {
+                    sceneVar_Hangman_Apartment_Compartment_SullyReturns_1.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else {
-                if ((ve != null)) {
-                    ve.Play(null);
+                if ((sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_5 != null)) {
+                    sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_5.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -467,11 +467,11 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// If tl is null, the follow-up at 374 is never reached.
+        /// If sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_2 is null, the follow-up at 374 is never reached.
         /// </summary>
         public void point_405b3476_22df_44ad_8aed_b2b24efe1479_In(object sender, System.EventArgs args) {
-            if ((tl != null)) {
-                tl.Play(new Melnoro.Sequence.SequenceEnded(this.point_405b3476_22df_44ad_8aed_b2b24efe1479_After));
+            if ((sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_2 != null)) {
+                sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_405b3476_22df_44ad_8aed_b2b24efe1479_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -479,20 +479,20 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// This has the same outcome pair as 238, and it is reached after tl ends.
+        /// This has the same outcome pair as 238, and it is reached after sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_2 ends.
         /// </summary>
         public void point_405b3476_22df_44ad_8aed_b2b24efe1479_After(object sender, System.EventArgs args) {
             if (localVar_Hangman_Apartment_SullyLookingAtTools) {
-                if ((uq != null)) {
-                    uq.Play(null);
+                if ((sceneVar_Hangman_Apartment_Compartment_SullyReturns_2 != null)) {
+                    sceneVar_Hangman_Apartment_Compartment_SullyReturns_2.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else {
-                if ((vf != null)) {
-                    vf.Play(null);
+                if ((sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_6 != null)) {
+                    sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_6.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -538,11 +538,11 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// If to is null, the follow-up at 428 is never reached.
+        /// If sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_5 is null, the follow-up at 428 is never reached.
         /// </summary>
         public void point_f0f6c74e_fac9_4efa_a86e_1b5e8b6275c0_In(object sender, System.EventArgs args) {
-            if ((to != null)) {
-                to.Play(new Melnoro.Sequence.SequenceEnded(this.point_f0f6c74e_fac9_4efa_a86e_1b5e8b6275c0_After));
+            if ((sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_5 != null)) {
+                sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_5.Play(new Melnoro.Sequence.SequenceEnded(this.point_f0f6c74e_fac9_4efa_a86e_1b5e8b6275c0_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -550,20 +550,20 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// This splits on the looking-at-tools flag after to ends and closes the chain.
+        /// This splits on the looking-at-tools flag after sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_5 ends and closes the chain.
         /// </summary>
         public void point_f0f6c74e_fac9_4efa_a86e_1b5e8b6275c0_After(object sender, System.EventArgs args) {
             if (localVar_Hangman_Apartment_SullyLookingAtTools) {
-                if ((ur != null)) {
-                    ur.Play(null);
+                if ((sceneVar_Hangman_Apartment_Compartment_SullyReturns_3 != null)) {
+                    sceneVar_Hangman_Apartment_Compartment_SullyReturns_3.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else {
-                if ((vg != null)) {
-                    vg.Play(null);
+                if ((sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_7 != null)) {
+                    sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_7.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -572,11 +572,11 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// If tp is null, the follow-up at 456 is never reached.
+        /// If sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_6 is null, the follow-up at 456 is never reached.
         /// </summary>
         public void point_14bc930a_e482_4472_b443_970015113cec_In(object sender, System.EventArgs args) {
-            if ((tp != null)) {
-                tp.Play(new Melnoro.Sequence.SequenceEnded(this.point_14bc930a_e482_4472_b443_970015113cec_After));
+            if ((sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_6 != null)) {
+                sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_6.Play(new Melnoro.Sequence.SequenceEnded(this.point_14bc930a_e482_4472_b443_970015113cec_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -584,20 +584,20 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// This has the same outcome pair as 281, and it is reached after tp ends.
+        /// This has the same outcome pair as 281, and it is reached after sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_6 ends.
         /// </summary>
         public void point_14bc930a_e482_4472_b443_970015113cec_After(object sender, System.EventArgs args) {
             if (localVar_Hangman_Apartment_SullyLookingAtTools) {
-                if ((us != null)) {
-                    us.Play(null);
+                if ((sceneVar_Hangman_Apartment_Compartment_SullyReturns_4 != null)) {
+                    sceneVar_Hangman_Apartment_Compartment_SullyReturns_4.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else {
-                if ((vh != null)) {
-                    vh.Play(null);
+                if ((sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_8 != null)) {
+                    sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_8.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -99,18 +99,18 @@ namespace Melnoro.Script.Generated
         {
             Melnoro.Script.Generated.Diagram_fa7eb434e16ac1f47b138f054ec9332a diagram = this;
             // SullyLookingAtTools is checked before HasEnteredApartmentBefore, so when both are
-            // true uk is skipped. If neither is true, nothing in this pair plays.
+            // true sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_1 is skipped. If neither is true, nothing in this pair plays.
             if (diagram.localVar_Hangman_Apartment_SullyLookingAtTools)
             {
-                if (diagram.un != null)
+                if (diagram.sceneVar_Hangman_Apartment_ExtraSullyClickable_1 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.un).Play(null);
+                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_ExtraSullyClickable_1).Play(null);
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
-                // SUllyKneeledDown is played right after un and does not wait on it. A missing un
+                // SUllyKneeledDown is played right after sceneVar_Hangman_Apartment_ExtraSullyClickable_1 and does not wait on it. A missing sceneVar_Hangman_Apartment_ExtraSullyClickable_1
                 // is only logged, so SUllyKneeledDown still plays.
                 if (diagram.sceneVar_Hangman_Apartment_SUllyKneeledDown != null)
                 {
@@ -123,9 +123,9 @@ namespace Melnoro.Script.Generated
             }
             else if (diagram.localVar_Hangman_Apartment_HasEnteredApartmentBefore)
             {
-                if (diagram.uk != null)
+                if (diagram.sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_1 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.uk).Play(null);
+                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_1).Play(null);
                 }
                 else
                 {
@@ -174,7 +174,7 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 // Only InInventory and Equipped play the compartment sequence, and only
-                // NotAcquired plays ud. Any other AntiquePiece4 status falls to the default case
+                // NotAcquired plays sceneVar_Hangman_Apartment_CompartmentClicky_1. Any other AntiquePiece4 status falls to the default case
                 // and plays nothing.
                 switch (diagram._GlobalVariables_.AntiquePiece4.Status)
                 {
@@ -190,9 +190,9 @@ namespace Melnoro.Script.Generated
                         }
                         break;
                     case Melnoro.Gameplay.InventoryItemStatus.NotAcquired:
-                        if (diagram.ud != null)
+                        if (diagram.sceneVar_Hangman_Apartment_CompartmentClicky_1 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)diagram.ud).Play(null);
+                            ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_CompartmentClicky_1).Play(null);
                         }
                         else
                         {
@@ -216,16 +216,16 @@ namespace Melnoro.Script.Generated
         {
             if (!localVar_Hangman_Apartment_ComputerSitFirstTime)
             {
-                // With the fingerprint entered, vc plays only if the memory card is unused, and
+                // With the fingerprint entered, sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1 plays only if the memory card is unused, and
                 // otherwise nothing plays. Without the fingerprint, MonitorsReser plays, so
                 // exactly one of the two can play.
                 if (_GlobalVariables_.Hangman_Apartment_HasInputFingerprint)
                 {
                     if (!_GlobalVariables_.Hangman_Apartment_UsedMemoryCard)
                     {
-                        if (vc != null)
+                        if (sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)vc).Play(null);
+                            ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1).Play(null);
                         }
                         else
                         {
@@ -242,13 +242,13 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
-            // SafeCloseUp is checked on its own, so vd can play in the same call as vc or
+            // SafeCloseUp is checked on its own, so sceneVar_Hangman_Apartment_Safe_ZoomIn_1 can play in the same call as sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1 or
             // MonitorsReser.
             if (localVar_Hangman_Apartment_SafeCloseUp)
             {
-                if (vd != null)
+                if (sceneVar_Hangman_Apartment_Safe_ZoomIn_1 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)vd).Play(null);
+                    ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Safe_ZoomIn_1).Play(null);
                 }
                 else
                 {

@@ -101,9 +101,9 @@ namespace Melnoro.Script.Generated
     flow_ba43e366_af4c_4495_ab94_f0efe0b30c29_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber5Interaction);
     	(flow_ba43e366_af4c_4495_ab94_f0efe0b30c29_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
     
-    // Unlike the other components, this one is bound to ua instead of a sceneVar object. It still
+    // Unlike the other components, this one is bound to sceneVar_ClosetSafeInteraction_1 instead of a sceneVar object. It still
     // goes through the same PosClickableObject cast, so the same rule applies.
-    flow_a3b1f970_ba2d_494a_947b_d151aee24e05_ = this.AddComponent<PosScriptCognition_PostCognitionListener>(go, ua);
+    flow_a3b1f970_ba2d_494a_947b_d151aee24e05_ = this.AddComponent<PosScriptCognition_PostCognitionListener>(go, sceneVar_ClosetSafeInteraction_1);
     	(flow_a3b1f970_ba2d_494a_947b_d151aee24e05_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
     
     flow_b224ad26_3162_4d99_8df8_420207e43a14_ = new PosScriptCognition_SetPostCognition();

@@ -102,7 +102,7 @@ namespace Melnoro.Script.Generated
             this.sceneVar_Hangman_Apartment_MemoryCardReader_UseMemoryCard_FingerprintHasntBeenBypassed_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_MemoryCardReader_UseMemoryCard_FingerprintHasntBeenBypassed_Conversation");
             this.sceneVar_Hangman_Apartment_Closet_Open = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Closet_Open");
             this.sceneVar_ClosetSafeInteraction = this.FindSceneObject("ClosetSafeInteraction");
-            tg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_Look_Conversation");
+            sceneVar_Hangman_Apartment_Computer_Look_Conversation_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_Look_Conversation");
             this.sceneVar_Hangman_Apartment_Computer_ConnectCellPhone_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_ConnectCellPhone_Conversation");
             this.sceneVar_Hangman_Apartment_Compartment_OpenPt2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_OpenPt2");
             // Reset to false, alongside the Exit sequence bound next.
@@ -123,9 +123,9 @@ namespace Melnoro.Script.Generated
             // Starts false, so the scene opens on the DoesntKnowKiller side of each paired
             // conversation until something sets it.
             this.localVar_Hangman_Apartment_EricaKnowsKiller = false;
-            th = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation");
-            ti = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledInEveryState_Conversation");
-            tj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledExceptNewYork_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledInEveryState_Conversation_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledInEveryState_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledExceptNewYork_Conversation_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledExceptNewYork_Conversation");
             this.sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsHowDoYouKnowHeKillsGroupsOfThreeWrongAnswer_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_IfFoundToolsHowDoYouKnowHeKillsGroupsOfThreeWrongAnswer_Conversation");
             // Keypad buttons 0 to 9 are bound in digit order; the A and B buttons are bound
             // further down. Every key needs its own hotspot name in the scene.
@@ -157,21 +157,21 @@ namespace Melnoro.Script.Generated
             this.sceneVar_TennInteraction = this.FindSceneObject("TennInteraction");
             // Starts false after a reset, like the other talk-progress flags.
             this.localVar_Hangman_Apartment_TalkedToSullyAboutKillerFirstTime = false;
-            tk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
-            tl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
-            tm = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
-            tn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
-            to = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
-            tp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
-            tq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
-            tr = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_OpenPt2");
+            sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_6 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
+            sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_7 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation");
+            sceneVar_Hangman_Apartment_Compartment_OpenPt2_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_OpenPt2");
             this.sceneVar_Hangman_Apartment_BostonFolder_ZoomIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_BostonFolder_ZoomIn");
             this.sceneVar_ExitBostonFolderCloseupButton = this.FindSceneObject("ExitBostonFolderCloseupButton");
             this.sceneVar_Hangman_Apartment_BostonFolder_ZoomOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_BostonFolder_ZoomOut");
             this.sceneVar_Hangman_Apartment_GoTo_HangmanComputer = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_GoTo_HangmanComputer");
-            ts = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Exit_Conversation");
+            sceneVar_Hangman_Apartment_Exit_Conversation_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Exit_Conversation");
             this.sceneVar_Hangman_Apartment_Documents_Other_Study = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Documents_Other_Study");
-            tt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Documents_Other_Study");
+            sceneVar_Hangman_Apartment_Documents_Other_Study_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Documents_Other_Study");
             this.sceneVar_BostonFolder_AmyInteraction = this.FindSceneObject("BostonFolder_AmyInteraction");
             this.sceneVar_BostonFolder_ElizabethInteraction = this.FindSceneObject("BostonFolder_ElizabethInteraction");
             this.sceneVar_BostonFolder_SarahGoodmanInteraction = this.FindSceneObject("BostonFolder_SarahGoodmanInteraction");
@@ -179,7 +179,7 @@ namespace Melnoro.Script.Generated
             this.sceneVar_Hangman_Apartment_Documents_Look_BostonGroup_AmyLewis_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Documents_Look_BostonGroup_AmyLewis_Conversation");
             this.sceneVar_Hangman_Apartment_Documents_Look_BostonGroup_SarahGoodman_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Documents_Look_BostonGroup_SarahGoodman_Conversation");
             this.sceneVar_Hangman_Apartment_Gadget_Use_NoFingerprintStored_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Gadget_Use_NoFingerprintStored_Conversation");
-            tu = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_GoTo_HangmanComputer");
+            sceneVar_Hangman_Apartment_GoTo_HangmanComputer_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_GoTo_HangmanComputer");
             this.sceneVar_Hangman_Apartment_Safe_ZoomOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Safe_ZoomOut");
             this.sceneVar_ExitDeskCloseupButton = this.FindSceneObject("ExitDeskCloseupButton");
             this.sceneVar_Hangman_Apartment_Computer_ZoomOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_ZoomOut");
@@ -198,13 +198,13 @@ namespace Melnoro.Script.Generated
             this.sceneVar_General_Walking_Disable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             this.sceneVar_Hangman_Apartment_Table_Zoomin = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Table_Zoomin");
             this.sceneVar_General_Walking_Enable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-            tv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
-            tw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-            tx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
-            ty = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-            tz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
+            sceneVar_General_Walking_Disable_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
+            sceneVar_General_Walking_Enable_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+            sceneVar_General_Walking_Disable_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
+            sceneVar_General_Walking_Enable_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+            sceneVar_General_Walking_Disable_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             this.sceneVar_Table2Interaction = this.FindSceneObject("Table2Interaction");
-            ua = this.FindSceneObject("ClosetSafeInteraction");
+            sceneVar_ClosetSafeInteraction_1 = this.FindSceneObject("ClosetSafeInteraction");
             this.sceneVar_Hangman_Apartment_BackToDeskCamera = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_BackToDeskCamera");
             // A shared fade-in sequence, bound here by its global name rather than a name with the
             // apartment prefix.
@@ -218,8 +218,8 @@ namespace Melnoro.Script.Generated
             this.sceneVar_HintBook_RemovePage_Hangman_Apartment_3_OpenSafeNoPhotos = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hangman_Apartment_3_OpenSafeNoPhotos");
             this.sceneVar_HintBook_AddPage_Hangman_Apartment_2_OpenSafeHasPhotographs = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hangman_Apartment_2_OpenSafeHasPhotographs");
             this.sceneVar_HintBook_AddPage_Hangman_Apartment_3_OpenSafeNoPhotos = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hangman_Apartment_3_OpenSafeNoPhotos");
-            ub = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_Look_Conversation");
-            uc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+            sceneVar_Hangman_Apartment_Computer_Look_Conversation_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_Look_Conversation");
+            sceneVar_General_Walking_Enable_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
             // This hint page belongs to a different location's series but is bound here.
             this.sceneVar_HintBook_AddPage_FBI_Mainstation_17_GetFingerprintFromComputer = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_FBI_Mainstation_17_GetFingerprintFromComputer");
             this.sceneVar_HintBook_RemovePage_Hangman_Apartment_4_UseFingerprintDevice = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hangman_Apartment_4_UseFingerprintDevice");
@@ -232,25 +232,25 @@ namespace Melnoro.Script.Generated
             this.sceneVar_Hangman_Apartment_Table_PutFoldersOnTable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Table_PutFoldersOnTable");
             this.sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_ZoomIn");
             this.sceneVar_Hangman_Apartment_CompartmentClicky = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_CompartmentClicky");
-            ud = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_CompartmentClicky");
+            sceneVar_Hangman_Apartment_CompartmentClicky_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_CompartmentClicky");
             this.sceneVar_Hangman_Apartment_HideSully = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_HideSully");
             this.sceneVar_Hangman_Apartment_ShowSully = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ShowSully");
-            ue = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_HideSully");
+            sceneVar_Hangman_Apartment_HideSully_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_HideSully");
             this.sceneVar_Hangman_Apartment_TableInteractive = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_TableInteractive");
             this.sceneVar_Hangman_Apartment_DestroySafe = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_DestroySafe");
             this.sceneVar_Hangman_Apartment_FirstFade = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_FirstFade");
-            uf = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
+            sceneVar_Global_FadeIn_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
             this.sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
             // Starts false so a reset scene has nobody kneeling by the rug. It is paired with the
             // KneelStart, Kneeling and KneelStop sequences bound around it.
             this.localVar_Hangman_Apartment_KneelingNearRug = false;
             this.sceneVar_Hangman_Apartment_Rug_KneelStop = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Rug_KneelStop");
-            ug = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-            uh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
+            sceneVar_General_Walking_Enable_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+            sceneVar_General_Walking_Disable_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             this.sceneVar_Hangman_Apartment_Rug_KneelStart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Rug_KneelStart");
-            ui = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Rug_KneelStart");
+            sceneVar_Hangman_Apartment_Rug_KneelStart_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Rug_KneelStart");
             this.sceneVar_Hangman_Apartment_Rug_Kneeling = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Rug_Kneeling");
-            uj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
+            sceneVar_General_Walking_Disable_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             this.sceneVar_Hangman_Apartment_Safe_WalkTo = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Safe_WalkTo");
             // The only flag here that resets to true: the next sit at the computer counts as the
             // first one. Zoom_SecondTime, bound below, is the sequence for later visits.
@@ -259,47 +259,47 @@ namespace Melnoro.Script.Generated
             // Starts false, so the scene does not begin in the sitting state.
             this.localVar_Hangman_Apartment_ComputerSitting = false;
             this.sceneVar_Hangman_Apartment_Computer_Sitting = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_Sitting");
-            uk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
+            sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
             this.sceneVar_Hangman_Apartment_Sully_Talk_BeforeFindingAnythingKneeling_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_BeforeFindingAnythingKneeling_Conversation");
             this.sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver");
-            ul = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Inventory_Antique_CanAssembleIt");
+            sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Inventory_Antique_CanAssembleIt");
             this.sceneVar_Hangman_Apartment_Rug_HotspotRemove = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Rug_HotspotRemove");
-            um = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_TableInteractive");
+            sceneVar_Hangman_Apartment_TableInteractive_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_TableInteractive");
             // Despite its conversation-style name, this is a boolean flag, and it resets to false.
             this.localVar_Hangman_Apartment_Sully_Talk_AnthonyWorkedAtTrainStation_Conversation = false;
             this.sceneVar_Hangman_Apartment_ExtraSullyClickable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ExtraSullyClickable");
-            un = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ExtraSullyClickable");
+            sceneVar_Hangman_Apartment_ExtraSullyClickable_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ExtraSullyClickable");
             this.sceneVar_Hangman_Apartment_ExtraSullyUnclickable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ExtraSullyUnclickable");
             this.sceneVar_SullyKneelingInteraction = this.FindSceneObject("SullyKneelingInteraction");
-            uo = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_ZoomIn");
+            sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_ZoomIn");
             this.sceneVar_Hangman_Apartment_Compartment_SullyReturns = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
-            up = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
-            uq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
-            ur = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
-            us = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
-            ut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ExtraSullyUnclickable");
-            uu = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_ZoomIn");
-            uv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
-            uw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
-            ux = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ExtraSullyUnclickable");
+            sceneVar_Hangman_Apartment_Compartment_SullyReturns_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
+            sceneVar_Hangman_Apartment_Compartment_SullyReturns_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
+            sceneVar_Hangman_Apartment_Compartment_SullyReturns_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
+            sceneVar_Hangman_Apartment_Compartment_SullyReturns_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_SullyReturns");
+            sceneVar_Hangman_Apartment_ExtraSullyUnclickable_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ExtraSullyUnclickable");
+            sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_Talk_ZoomIn");
+            sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
+            sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
+            sceneVar_Hangman_Apartment_ExtraSullyUnclickable_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ExtraSullyUnclickable");
             this.sceneVar_Hangman_Apartment_Compartment_MovePiece = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Compartment_MovePiece");
-            uy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Documents_Other_Study");
+            sceneVar_Hangman_Apartment_Documents_Other_Study_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Documents_Other_Study");
             this.sceneVar_Hangman_Apartment_Computer_MonitorsReser = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_MonitorsReser");
-            uz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
-            va = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
-            vb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_GoTo_HangmanComputer");
+            sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
+            sceneVar_General_Walking_Disable_6 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
+            sceneVar_Hangman_Apartment_GoTo_HangmanComputer_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_GoTo_HangmanComputer");
             this.sceneVar_Hangman_Apartment_ComputerWantsMemoryCard_Conversation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_ComputerWantsMemoryCard_Conversation");
             this.sceneVar_Hangman_Apartment_Computer_Look_AfterUsingMemoryCard = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_Look_AfterUsingMemoryCard");
             this.sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_MonitorReset_MemoryCard");
-            vc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_MonitorReset_MemoryCard");
+            sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Computer_MonitorReset_MemoryCard");
             // Starts false, so the scene opens outside the safe close-up.
             this.localVar_Hangman_Apartment_SafeCloseUp = false;
-            vd = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Safe_ZoomIn");
+            sceneVar_Hangman_Apartment_Safe_ZoomIn_1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Safe_ZoomIn");
             this.sceneVar_Hangman_Apartment_Sully_StandUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_StandUp");
-            ve = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
-            vf = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
-            vg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
-            vh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
+            sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
+            sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_6 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
+            sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_7 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
+            sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_8 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_LookAround_Kitchen");
             this.sceneVar_Hangman_Apartment_Sully_WalksToTalkToErica = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Hangman_Apartment_Sully_WalksToTalkToErica");
         }
     }

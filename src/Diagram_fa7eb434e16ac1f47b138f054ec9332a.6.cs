@@ -405,8 +405,8 @@ namespace Melnoro.Script.Generated
 					// Each sequence starts here without waiting for the one before it. Only
 					// BackToDeskCamera passes a completion callback, which chains on to the
 					// follow-up sequence.
-					if(uf != null)
-						uf.Play(null);
+					if(sceneVar_Global_FadeIn_1 != null)
+						sceneVar_Global_FadeIn_1.Play(null);
 					else
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -439,8 +439,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_609f8e49_bc0a_475f_ba39_4c77700b5538_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			if(ue != null)
-				ue.Play(null);
+			if(sceneVar_Hangman_Apartment_HideSully_1 != null)
+				sceneVar_Hangman_Apartment_HideSully_1.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -561,8 +561,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_2afdf0fb_7f1d_48ca_a141_5993246a6727_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			if(ug != null)
-				ug.Play(point_20bf5d83_c2e2_4cc0_84cb_e7abaac4d04c_After);
+			if(sceneVar_General_Walking_Enable_4 != null)
+				sceneVar_General_Walking_Enable_4.Play(point_20bf5d83_c2e2_4cc0_84cb_e7abaac4d04c_After);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -593,8 +593,8 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if(uc != null)
-					uc.Play(null);
+				if(sceneVar_General_Walking_Enable_3 != null)
+					sceneVar_General_Walking_Enable_3.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -602,8 +602,8 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_35ad1394_c95b_4056_88f1_cb43f14d77e0_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			if(uj != null)
-				uj.Play(null);
+			if(sceneVar_General_Walking_Disable_5 != null)
+				sceneVar_General_Walking_Disable_5.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -660,8 +660,8 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if(uc != null)
-					uc.Play(null);
+				if(sceneVar_General_Walking_Enable_3 != null)
+					sceneVar_General_Walking_Enable_3.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -669,8 +669,8 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_7807303c_61e8_428a_a852_8310f0079206_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			if(va != null)
-				va.Play(null);
+			if(sceneVar_General_Walking_Disable_6 != null)
+				sceneVar_General_Walking_Disable_6.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}

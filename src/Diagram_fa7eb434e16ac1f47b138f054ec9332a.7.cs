@@ -22,12 +22,12 @@ flow_3280dd98_c115_4eb7_8fe0_cd5fb7758598_.In("Look");
 }
 public void point_d56b98e8_fcb3_4019_bb4d_0ae223daf060_In([In] object sender, [In] System.EventArgs args) {
 // Using the computer plays a different sequence depending on whether the fingerprint has been
-// input. ub plays when it has not.
+// input. sceneVar_Hangman_Apartment_Computer_Look_Conversation_2 plays when it has not.
 if (_GlobalVariables_.Hangman_Apartment_HasInputFingerprint) {
 if((object)sceneVar_Hangman_Apartment_Computer_Use!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Computer_Use).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 else {
-if((object)ub!=null) { ((Melnoro.Sequence.ISequence)ub).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+if((object)sceneVar_Hangman_Apartment_Computer_Look_Conversation_2!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Computer_Look_Conversation_2).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 }
 public void point_719296cf_94d2_4a6f_b30d_c85194497155_In([In] object sender, [In] System.EventArgs args) {
@@ -50,9 +50,9 @@ public void point_42cbffad_3e2b_42ac_a520_94674c1c3643_In([In] object sender, [I
 flow_42cbffad_3e2b_42ac_a520_94674c1c3643_.In(_GlobalVariables_.Cellphone);
 }
 public void point_ce4ba104_aeb8_479b_90e8_39669761facb_In([In] object sender, [In] System.EventArgs args) {
-// This check chooses ts over the computer look conversation once the fingerprint has been input.
+// This check chooses sceneVar_Hangman_Apartment_Exit_Conversation_1 over the computer look conversation once the fingerprint has been input.
 if (_GlobalVariables_.Hangman_Apartment_HasInputFingerprint) {
-if((object)ts!=null) { ((Melnoro.Sequence.ISequence)ts).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+if((object)sceneVar_Hangman_Apartment_Exit_Conversation_1!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Exit_Conversation_1).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 else {
 if((object)sceneVar_Hangman_Apartment_Computer_Look_Conversation!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Computer_Look_Conversation).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
@@ -65,12 +65,12 @@ public void point_bd9267df_a992_4ca1_8ec6_81ca8c5e45a8_Set([In] object sender, [
 // The closeup and sitting flags are cleared first, so the zoom-out plays with both already false.
 _GlobalVariables_.InCloseup = false;
 localVar_Hangman_Apartment_ComputerSitting = false;
-// ty and ShowSully run only after the computer zoom-out completes.
+// sceneVar_General_Walking_Enable_2 and ShowSully run only after the computer zoom-out completes.
 if((object)sceneVar_Hangman_Apartment_Computer_ZoomOut!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Computer_ZoomOut).Play(point_92d7be79_dae7_4d1b_bb62_d3b4f4fc7106_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_92d7be79_dae7_4d1b_bb62_d3b4f4fc7106_After([In] object sender, [In] System.EventArgs args) {
-if((object)ty!=null) { ((Melnoro.Sequence.ISequence)ty).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
-// ty and ShowSully start together. Neither waits for the other.
+if((object)sceneVar_General_Walking_Enable_2!=null) { ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable_2).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+// sceneVar_General_Walking_Enable_2 and ShowSully start together. Neither waits for the other.
 if((object)sceneVar_Hangman_Apartment_ShowSully!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_ShowSully).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_feea59fa_a605_49f7_8b8a_e1acb9b0a50e_In([In] object sender, [In] System.EventArgs args) {
@@ -134,7 +134,7 @@ flow_8959202e_d7fb_4c20_b815_a4c1303d57b3_.In(localVar_Hangman_Apartment_SafeCom
 self.point_560557ce_962a_4c30_a8dd_ef2f1de2b073_Set(flow_8959202e_d7fb_4c20_b815_a4c1303d57b3_,null);
 }
 public void point_753e89f9_7216_4293_8b6c_62102b717de1_In([In] object sender, [In] System.EventArgs args) {
-if((object)vb!=null) { ((Melnoro.Sequence.ISequence)vb).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+if((object)sceneVar_Hangman_Apartment_GoTo_HangmanComputer_2!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_GoTo_HangmanComputer_2).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_2d9313aa_b1e1_42be_911b_b0efcf72cccf_Set([In] object sender, [In] System.EventArgs args) {
 Diagram_fa7eb434e16ac1f47b138f054ec9332a self=this;
@@ -152,12 +152,12 @@ public void point_2bd7d4ab_dc15_41b4_a8bb_eeaa5162d8de_In([In] object sender, [I
 if((object)sceneVar_Hangman_Apartment_Safe_WalkTo!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Safe_WalkTo).Play(point_2bd7d4ab_dc15_41b4_a8bb_eeaa5162d8de_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_2bd7d4ab_dc15_41b4_a8bb_eeaa5162d8de_After([In] object sender, [In] System.EventArgs args) {
-// The zoom-in and tv are started back to back. The close-up flags are set without waiting for
+// The zoom-in and sceneVar_General_Walking_Disable_1 are started back to back. The close-up flags are set without waiting for
 // either to finish.
 if((object)sceneVar_Hangman_Apartment_Safe_ZoomIn!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Safe_ZoomIn).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 localVar_Hangman_Apartment_SafeCloseUp=true;
-if((object)tv!=null) { ((Melnoro.Sequence.ISequence)tv).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
-// InCloseup is raised after the zoom-in and tv have only been started, not completed.
+if((object)sceneVar_General_Walking_Disable_1!=null) { ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable_1).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+// InCloseup is raised after the zoom-in and sceneVar_General_Walking_Disable_1 have only been started, not completed.
 _GlobalVariables_.InCloseup = true;
 }
 public void point_adee9ada_d443_448d_b7b5_2a16c5bd6510_In([In] object sender, [In] System.EventArgs args) {
@@ -223,7 +223,7 @@ public void point_2b3899d6_d9a4_4b7f_9af5_2c32a6f79c51_In([In] object sender, [I
 if((object)sceneVar_Hangman_Apartment_Safe_Cognition_Conversation!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Safe_Cognition_Conversation).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_b224ad26_3162_4d99_8df8_420207e43a14_In([In] object sender, [In] System.EventArgs args) {
-flow_b224ad26_3162_4d99_8df8_420207e43a14_.In(ua);
+flow_b224ad26_3162_4d99_8df8_420207e43a14_.In(sceneVar_ClosetSafeInteraction_1);
 }
 public void point_1ad1d50b_84b1_4d99_90b7_c5896584653c_Set([In] object sender, [In] System.EventArgs args) {
 Diagram_fa7eb434e16ac1f47b138f054ec9332a self=this;
@@ -251,10 +251,10 @@ public void point_5c1e6e67_ed59_4c78_88b4_189b657f6a5f_After([In] object sender,
 // OpenedSafe is set only after the open conversation has finished, not when the code first
 // matches.
 localVar_Hangman_Apartment_OpenedSafe=true;
-// tx is chained to point_2f7ccf4c, which runs after tx ends. The remaining sequences start right
+// sceneVar_General_Walking_Disable_2 is chained to point_2f7ccf4c, which runs after sceneVar_General_Walking_Disable_2 ends. The remaining sequences start right
 // away without waiting.
-if((object)tx!=null) { ((Melnoro.Sequence.ISequence)tx).Play(point_2f7ccf4c_95f3_492d_ab83_71dbd6530099_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
-if((object)um!=null) { ((Melnoro.Sequence.ISequence)um).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+if((object)sceneVar_General_Walking_Disable_2!=null) { ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable_2).Play(point_2f7ccf4c_95f3_492d_ab83_71dbd6530099_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+if((object)sceneVar_Hangman_Apartment_TableInteractive_1!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_TableInteractive_1).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 // All three safe-related hint pages are removed at once, whichever one was added before. The
 // NeedToTurnPhotosOver page is removed here as well.
 if((object)sceneVar_HintBook_RemovePage_Hangman_Apartment_3_OpenSafeNoPhotos!=null) { ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hangman_Apartment_3_OpenSafeNoPhotos).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
@@ -262,7 +262,7 @@ if((object)sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTur
 if((object)sceneVar_HintBook_RemovePage_Hangman_Apartment_2_OpenSafeHasPhotographs!=null) { ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hangman_Apartment_2_OpenSafeHasPhotographs).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_2f7ccf4c_95f3_492d_ab83_71dbd6530099_After([In] object sender, [In] System.EventArgs args) {
-// After tx ends, InCloseup is kept true while SafeCloseUp is cleared. This leaves the player in a
+// After sceneVar_General_Walking_Disable_2 ends, InCloseup is kept true while SafeCloseUp is cleared. This leaves the player in a
 // close-up state that is no longer the safe keypad one.
 _GlobalVariables_.InCloseup = true;
 localVar_Hangman_Apartment_SafeCloseUp=false;
@@ -290,11 +290,11 @@ _GlobalVariables_.InCloseup = false;
 // The combination is reset to four characters when leaving the close-up, so the next visit starts
 // from a fresh code of the same length that the builder is given.
 localVar_Hangman_Apartment_SafeCombination = "0000";
-// tw plays only once the zoom-out has finished. A null zoom-out skips it.
+// sceneVar_General_Walking_Enable_1 plays only once the zoom-out has finished. A null zoom-out skips it.
 if((object)sceneVar_Hangman_Apartment_Safe_ZoomOut!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Safe_ZoomOut).Play(point_eb9f88b4_c424_4552_9146_1785251c138b_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_eb9f88b4_c424_4552_9146_1785251c138b_After([In] object sender, [In] System.EventArgs args) {
-if((object)tw!=null) { ((Melnoro.Sequence.ISequence)tw).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+if((object)sceneVar_General_Walking_Enable_1!=null) { ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable_1).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_50b3cbbd_96b4_40ce_9eae_0a90a96738b4_Set([In] object sender, [In] System.EventArgs args) {
 Diagram_fa7eb434e16ac1f47b138f054ec9332a self=this;
@@ -302,12 +302,12 @@ localVar_Hangman_Apartment_SafeNumber="B";
 self.point_8959202e_d7fb_4c20_b815_a4c1303d57b3_In(sender,null);
 }
 public void point_d15fe2be_1ff0_48b4_96f1_5870114b7806_In([In] object sender, [In] System.EventArgs args) {
-// ui is chained after uh, and point_6f20ffe4 after ui. A null at any step stops the chain, and
+// sceneVar_Hangman_Apartment_Rug_KneelStart_1 is chained after sceneVar_General_Walking_Disable_4, and point_6f20ffe4 after sceneVar_Hangman_Apartment_Rug_KneelStart_1. A null at any step stops the chain, and
 // only a log line is written.
-if((object)uh!=null) { ((Melnoro.Sequence.ISequence)uh).Play(point_d15fe2be_1ff0_48b4_96f1_5870114b7806_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+if((object)sceneVar_General_Walking_Disable_4!=null) { ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable_4).Play(point_d15fe2be_1ff0_48b4_96f1_5870114b7806_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 public void point_d15fe2be_1ff0_48b4_96f1_5870114b7806_After([In] object sender, [In] System.EventArgs args) {
-if((object)ui!=null) { ((Melnoro.Sequence.ISequence)ui).Play(point_6f20ffe4_693c_443e_9c08_bbfa8f222317_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+if((object)sceneVar_Hangman_Apartment_Rug_KneelStart_1!=null) { ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Rug_KneelStart_1).Play(point_6f20ffe4_693c_443e_9c08_bbfa8f222317_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 }
 }
 }

@@ -273,13 +273,13 @@ namespace Melnoro.Script.Generated
 		}
 		
 		/// <summary>
-		/// Runs when OpenPt2 finishes. It plays uv and then ux in that order.
+		/// Runs when OpenPt2 finishes. It plays sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_2 and then sceneVar_Hangman_Apartment_ExtraSullyUnclickable_2 in that order.
 		/// </summary>
 		public void point_04d232d9_fc5a_4a97_9765_b591ac39421a_After([In]object sender, [In]System.EventArgs args)
 		{
-			if (uv != null)
+			if (sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_2 != null)
 			{
-				uv.Play();
+				sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_2.Play();
 			}
 			else
 			{
@@ -287,9 +287,9 @@ namespace Melnoro.Script.Generated
 			}
 			
 			
-			if (ux != null)
+			if (sceneVar_Hangman_Apartment_ExtraSullyUnclickable_2 != null)
 			{
-				ux.Play();
+				sceneVar_Hangman_Apartment_ExtraSullyUnclickable_2.Play();
 			}
 			else
 			{
@@ -420,9 +420,9 @@ namespace Melnoro.Script.Generated
 			flow_351cf748_d427_4700_8a94_3c8b57d2e359_.In(_GlobalVariables_.MemoryCard);
 			
 			
-			if (tu != null)
+			if (sceneVar_Hangman_Apartment_GoTo_HangmanComputer_1 != null)
 			{
-				tu.Play();
+				sceneVar_Hangman_Apartment_GoTo_HangmanComputer_1.Play();
 			}
 			else
 			{
@@ -432,7 +432,7 @@ namespace Melnoro.Script.Generated
 		
 		/// <summary>
 		/// Using the memory card only works after the fingerprint has been entered. The global
-		/// UsedMemoryCard flag is set before the card is handed to its flow and tu plays.
+		/// UsedMemoryCard flag is set before the card is handed to its flow and sceneVar_Hangman_Apartment_GoTo_HangmanComputer_1 plays.
 		/// </summary>
 		public void point_7506bfeb_98e4_4931_8165_6f938455fe39_In([In]object sender, [In]System.EventArgs args)
 		{
@@ -727,7 +727,7 @@ namespace Melnoro.Script.Generated
 		}
 		
 		/// <summary>
-		/// On the first pass uo plays with its callback. Later passes return to the main camera.
+		/// On the first pass sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_1 plays with its callback. Later passes return to the main camera.
 		/// Both tests read flow state after In(), so the flow decides which branch runs.
 		/// </summary>
 		public void point_c627ca19_ff41_40cf_8999_7c7c2d863c84_In([In]object sender, [In]System.EventArgs args)
@@ -736,9 +736,9 @@ namespace Melnoro.Script.Generated
 			
 			if (flow_c627ca19_ff41_40cf_8999_7c7c2d863c84_.FirstTime)
 			{
-				if (uo != null)
+				if (sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_1 != null)
 				{
-					uo.Play(point_6a926836_8278_4f7f_86a8_68bd33a406a2_After);
+					sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_1.Play(point_6a926836_8278_4f7f_86a8_68bd33a406a2_After);
 				}
 				else
 				{

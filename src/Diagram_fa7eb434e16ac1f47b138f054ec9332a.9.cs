@@ -24,13 +24,13 @@ namespace Melnoro.Script.Generated
             // instance.
             Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
 
-            // The flag is set before uu plays and before the choices are rebuilt, so the rebuilt
+            // The flag is set before sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_2 plays and before the choices are rebuilt, so the rebuilt
             // choice hub already sees the conversation as having happened.
             localVar_Hangman_Apartment_TalkedToSullyAboutKillerFirstTime = true;
 
-            if(uu != null)
+            if(sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_2 != null)
             {
-                uu.Play (null);
+                sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_2.Play (null);
             } else
             {
                 UnityEngine.Debug.Log ("Play Sequence: null sequence");
@@ -266,9 +266,9 @@ namespace Melnoro.Script.Generated
             {
                 if(localVar_Hangman_Apartment_SeenLongmoreFile)
                 {
-                    if(tt != null)
+                    if(sceneVar_Hangman_Apartment_Documents_Other_Study_1 != null)
                     {
-                        tt.Play (null);
+                        sceneVar_Hangman_Apartment_Documents_Other_Study_1.Play (null);
                     } else
                     {
                         UnityEngine.Debug.Log ("Play Sequence: null sequence");
@@ -417,8 +417,8 @@ namespace Melnoro.Script.Generated
         }
         /// <summary>
         /// The New York file is only marked seen when the "doesn't know killer" conversation ends.
-        /// Its three-file follow-up plays Documents_Other_Study, while the other two files play tt
-        /// and uy.
+        /// Its three-file follow-up plays Documents_Other_Study, while the other two files play sceneVar_Hangman_Apartment_Documents_Other_Study_1
+        /// and sceneVar_Hangman_Apartment_Documents_Other_Study_2.
         /// </summary>
         public void point_e5eb94df_9aa8_4691_9ca7_d5d06f2c425d_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
@@ -506,9 +506,9 @@ namespace Melnoro.Script.Generated
             {
                 if(localVar_Hangman_Apartment_SeenTennesseeFile)
                 {
-                    if(uy != null)
+                    if(sceneVar_Hangman_Apartment_Documents_Other_Study_2 != null)
                     {
-                        uy.Play (null);
+                        sceneVar_Hangman_Apartment_Documents_Other_Study_2.Play (null);
                     } else
                     {
                         UnityEngine.Debug.Log ("Play Sequence: null sequence");
@@ -541,9 +541,9 @@ namespace Melnoro.Script.Generated
         }
         public void point_9b568b6b_4df9_4eac_b57c_f0db25a0afb2_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if(tg != null)
+            if(sceneVar_Hangman_Apartment_Computer_Look_Conversation_1 != null)
             {
-                tg.Play (null);
+                sceneVar_Hangman_Apartment_Computer_Look_Conversation_1.Play (null);
             } else
             {
                 UnityEngine.Debug.Log ("Play Sequence: null sequence");
@@ -564,9 +564,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_7e6617b8_4ba5_4fb6_a0a5_2b8d632060e2_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if(ti != null)
+            if(sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledInEveryState_Conversation_1 != null)
             {
-                ti.Play (new Melnoro.Sequence.SequenceEnded (point_7e6617b8_4ba5_4fb6_a0a5_2b8d632060e2_After));
+                sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledInEveryState_Conversation_1.Play (new Melnoro.Sequence.SequenceEnded (point_7e6617b8_4ba5_4fb6_a0a5_2b8d632060e2_After));
             } else
             {
                 UnityEngine.Debug.Log ("Play Sequence: null sequence");
@@ -652,9 +652,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_8717d068_17c8_4250_84ee_7fae2d049579_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if(tz != null)
+            if(sceneVar_General_Walking_Disable_3 != null)
             {
-                tz.Play (null);
+                sceneVar_General_Walking_Disable_3.Play (null);
             } else
             {
                 UnityEngine.Debug.Log ("Play Sequence: null sequence");
@@ -675,9 +675,9 @@ namespace Melnoro.Script.Generated
         }
         public void point_74078cf4_5626_43e9_b835_b57f307a78a2_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if(tz != null)
+            if(sceneVar_General_Walking_Disable_3 != null)
             {
-                tz.Play (null);
+                sceneVar_General_Walking_Disable_3.Play (null);
             } else
             {
                 UnityEngine.Debug.Log ("Play Sequence: null sequence");

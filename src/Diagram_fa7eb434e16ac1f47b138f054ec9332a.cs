@@ -119,7 +119,7 @@ namespace Melnoro.Script.Generated
         /// This field has a short generated name and is declared as a plain Sequence. Its role
         /// cannot be read from this declaration.
         /// </summary>
-        public Melnoro.Sequence.ISequence tg;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_Look_Conversation_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_ConnectCellPhone_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_OpenPt2;
         /// <summary>
@@ -144,9 +144,9 @@ namespace Melnoro.Script.Generated
         /// only the flag; the sequences exist separately.
         /// </summary>
         public bool localVar_Hangman_Apartment_EricaKnowsKiller;
-        public Melnoro.Sequence.ISequence th;
-        public Melnoro.Sequence.ISequence ti;
-        public Melnoro.Sequence.ISequence tj;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsAnd_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledInEveryState_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsGroupsOfThreeKilledExceptNewYork_Conversation_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_IfFoundToolsHowDoYouKnowHeKillsGroupsOfThreeWrongAnswer_Conversation;
         /// <summary>
         /// The keypad has ten digit objects, 0 through 9. Two extra pads, A and B, are declared
@@ -186,21 +186,21 @@ namespace Melnoro.Script.Generated
         /// the scene stores true.
         /// </summary>
         public bool localVar_Hangman_Apartment_TalkedToSullyAboutKillerFirstTime;
-        public Melnoro.Sequence.ISequence tk;
-        public Melnoro.Sequence.ISequence tl;
-        public Melnoro.Sequence.ISequence tm;
-        public Melnoro.Sequence.ISequence tn;
-        public Melnoro.Sequence.ISequence to;
-        public Melnoro.Sequence.ISequence tp;
-        public Melnoro.Sequence.ISequence tq;
-        public Melnoro.Sequence.ISequence tr;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_1;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_2;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_3;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_4;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_5;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_6;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_7;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_OpenPt2_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_BostonFolder_ZoomIn;
         public UnityEngine.GameObject sceneVar_ExitBostonFolderCloseupButton;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_BostonFolder_ZoomOut;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_GoTo_HangmanComputer;
-        public Melnoro.Sequence.ISequence ts;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Exit_Conversation_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Documents_Other_Study;
-        public Melnoro.Sequence.ISequence tt;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Documents_Other_Study_1;
         public UnityEngine.GameObject sceneVar_BostonFolder_AmyInteraction;
         public UnityEngine.GameObject sceneVar_BostonFolder_ElizabethInteraction;
         public UnityEngine.GameObject sceneVar_BostonFolder_SarahGoodmanInteraction;
@@ -208,7 +208,7 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Documents_Look_BostonGroup_AmyLewis_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Documents_Look_BostonGroup_SarahGoodman_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Gadget_Use_NoFingerprintStored_Conversation;
-        public Melnoro.Sequence.ISequence tu;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_GoTo_HangmanComputer_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Safe_ZoomOut;
         public UnityEngine.GameObject sceneVar_ExitDeskCloseupButton;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_ZoomOut;
@@ -229,13 +229,13 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Table_Zoomin;
         public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable;
-        public Melnoro.Sequence.ISequence tv;
-        public Melnoro.Sequence.ISequence tw;
-        public Melnoro.Sequence.ISequence tx;
-        public Melnoro.Sequence.ISequence ty;
-        public Melnoro.Sequence.ISequence tz;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_1;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_1;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_2;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_2;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_3;
         public UnityEngine.GameObject sceneVar_Table2Interaction;
-        public UnityEngine.GameObject ua;
+        public UnityEngine.GameObject sceneVar_ClosetSafeInteraction_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_BackToDeskCamera;
         public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn;
         /// <summary>
@@ -249,8 +249,8 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Hangman_Apartment_3_OpenSafeNoPhotos;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Hangman_Apartment_2_OpenSafeHasPhotographs;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Hangman_Apartment_3_OpenSafeNoPhotos;
-        public Melnoro.Sequence.ISequence ub;
-        public Melnoro.Sequence.ISequence uc;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_Look_Conversation_2;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_3;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_FBI_Mainstation_17_GetFingerprintFromComputer;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Hangman_Apartment_4_UseFingerprintDevice;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt;
@@ -264,23 +264,23 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Table_PutFoldersOnTable;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_CompartmentClicky;
-        public Melnoro.Sequence.ISequence ud;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_CompartmentClicky_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_HideSully;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_ShowSully;
-        public Melnoro.Sequence.ISequence ue;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_HideSully_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_TableInteractive;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_DestroySafe;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_FirstFade;
-        public Melnoro.Sequence.ISequence uf;
+        public Melnoro.Sequence.ISequence sceneVar_Global_FadeIn_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen;
         public bool localVar_Hangman_Apartment_KneelingNearRug;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Rug_KneelStop;
-        public Melnoro.Sequence.ISequence ug;
-        public Melnoro.Sequence.ISequence uh;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Enable_4;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_4;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Rug_KneelStart;
-        public Melnoro.Sequence.ISequence ui;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Rug_KneelStart_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Rug_Kneeling;
-        public Melnoro.Sequence.ISequence uj;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_5;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Safe_WalkTo;
         /// <summary>
         /// ComputerSitFirstTime and ComputerSitting are separate flags. The first marks whether the
@@ -291,52 +291,52 @@ namespace Melnoro.Script.Generated
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_Zoom_SecondTime;
         public bool localVar_Hangman_Apartment_ComputerSitting;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_Sitting;
-        public Melnoro.Sequence.ISequence uk;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_BeforeFindingAnythingKneeling_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver;
-        public Melnoro.Sequence.ISequence ul;
+        public Melnoro.Sequence.ISequence sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Rug_HotspotRemove;
-        public Melnoro.Sequence.ISequence um;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_TableInteractive_1;
         /// <summary>
         /// This field is a bool. Its name matches the Sequence field of the same conversation
         /// except for the localVar_ prefix, so the two are different members and cannot be swapped.
         /// </summary>
         public bool localVar_Hangman_Apartment_Sully_Talk_AnthonyWorkedAtTrainStation_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_ExtraSullyClickable;
-        public Melnoro.Sequence.ISequence un;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_ExtraSullyClickable_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_ExtraSullyUnclickable;
         public UnityEngine.GameObject sceneVar_SullyKneelingInteraction;
-        public Melnoro.Sequence.ISequence uo;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_SullyReturns;
-        public Melnoro.Sequence.ISequence up;
-        public Melnoro.Sequence.ISequence uq;
-        public Melnoro.Sequence.ISequence ur;
-        public Melnoro.Sequence.ISequence us;
-        public Melnoro.Sequence.ISequence ut;
-        public Melnoro.Sequence.ISequence uu;
-        public Melnoro.Sequence.ISequence uv;
-        public Melnoro.Sequence.ISequence uw;
-        public Melnoro.Sequence.ISequence ux;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_SullyReturns_1;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_SullyReturns_2;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_SullyReturns_3;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_SullyReturns_4;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_ExtraSullyUnclickable_1;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_2;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_2;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_3;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_ExtraSullyUnclickable_2;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Compartment_MovePiece;
-        public Melnoro.Sequence.ISequence uy;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Documents_Other_Study_2;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_MonitorsReser;
-        public Melnoro.Sequence.ISequence uz;
-        public Melnoro.Sequence.ISequence va;
-        public Melnoro.Sequence.ISequence vb;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_4;
+        public Melnoro.Sequence.ISequence sceneVar_General_Walking_Disable_6;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_GoTo_HangmanComputer_2;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_ComputerWantsMemoryCard_Conversation;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_Look_AfterUsingMemoryCard;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard;
-        public Melnoro.Sequence.ISequence vc;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1;
         /// <summary>
         /// A plain bool, false until set, kept next to the safe zoom sequences declared above it.
         /// </summary>
         public bool localVar_Hangman_Apartment_SafeCloseUp;
-        public Melnoro.Sequence.ISequence vd;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Safe_ZoomIn_1;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_StandUp;
-        public Melnoro.Sequence.ISequence ve;
-        public Melnoro.Sequence.ISequence vf;
-        public Melnoro.Sequence.ISequence vg;
-        public Melnoro.Sequence.ISequence vh;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_5;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_6;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_7;
+        public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_8;
         public Melnoro.Sequence.ISequence sceneVar_Hangman_Apartment_Sully_WalksToTalkToErica;
 
         /// <summary>
