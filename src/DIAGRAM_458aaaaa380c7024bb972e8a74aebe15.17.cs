@@ -46,7 +46,7 @@ namespace Melnoro.Script.Generated
                         {
                             if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation != null)
                             {
-                                ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation).Play(point_ea521a3e_af89_419d_9a4a_f6af4f21317c_After);
+                                sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation.Play(point_ea521a3e_af89_419d_9a4a_f6af4f21317c_After);
                             }
                             else
                             {
@@ -62,7 +62,7 @@ namespace Melnoro.Script.Generated
                             // the conversation, without waiting for it to end.
                             if ((object)sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation != null)
                             {
-                                ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation).Play(null);
+                                sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation.Play(null);
                             }
                             else
                             {
@@ -70,7 +70,7 @@ namespace Melnoro.Script.Generated
                             }
                             if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts != null)
                             {
-                                ((ISequence)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts).Play(null);
+                                sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts.Play(null);
                             }
                             else
                             {
@@ -85,7 +85,7 @@ namespace Melnoro.Script.Generated
                         // point_ef6656f6_..._After.
                         if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation != null)
                         {
-                            ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation).Play(point_ef6656f6_0d08_47fb_a688_ddebe9432e76_After);
+                            sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation.Play(point_ef6656f6_0d08_47fb_a688_ddebe9432e76_After);
                         }
                         else
                         {
@@ -93,7 +93,7 @@ namespace Melnoro.Script.Generated
                         }
                         if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob != null)
                         {
-                            ((ISequence)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob).Play(null);
+                            sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob.Play(null);
                         }
                         else
                         {
@@ -105,7 +105,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation != null)
                     {
-                        ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation).Play(null);
+                        sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation.Play(null);
                     }
                     else
                     {
@@ -113,7 +113,7 @@ namespace Melnoro.Script.Generated
                     }
                     if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
                     {
-                        ((ISequence)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert).Play(null);
+                        sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert.Play(null);
                     }
                     else
                     {
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1).Play(null);
+                    sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1.Play(null);
                 }
                 else
                 {
@@ -138,7 +138,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation != null)
                     {
-                        ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation).Play(point_201ed718_5e7a_458d_a62c_5b8752dc49a7_After);
+                        sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation.Play(point_201ed718_5e7a_458d_a62c_5b8752dc49a7_After);
                     }
                     else
                     {
@@ -149,7 +149,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture != null)
                     {
-                        ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture).Play(null);
+                        sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture.Play(null);
                     }
                     else
                     {
@@ -162,7 +162,7 @@ namespace Melnoro.Script.Generated
                     {
                         if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
                         {
-                            ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1).Play(null);
+                            sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1.Play(null);
                         }
                         else
                         {
@@ -187,7 +187,7 @@ namespace Melnoro.Script.Generated
                 // removed at the same time.
                 if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation != null)
                 {
-                    ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation).Play(point_fa6770e6_a2ba_4345_947a_4a25ab5155e7_After);
+                    sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation.Play(point_fa6770e6_a2ba_4345_947a_4a25ab5155e7_After);
                 }
                 else
                 {
@@ -195,7 +195,7 @@ namespace Melnoro.Script.Generated
                 }
                 if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts).Play(null);
+                    sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts.Play(null);
                 }
                 else
                 {
@@ -206,7 +206,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_General_NoReasonToDoThatNow != null)
                 {
-                    ((ISequence)sceneVar_General_NoReasonToDoThatNow).Play(null);
+                    sceneVar_General_NoReasonToDoThatNow.Play(null);
                 }
                 else
                 {
@@ -264,7 +264,7 @@ namespace Melnoro.Script.Generated
                         {
                             if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation != null)
                             {
-                                ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation).Play(point_ea521a3e_af89_419d_9a4a_f6af4f21317c_After);
+                                sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation.Play(point_ea521a3e_af89_419d_9a4a_f6af4f21317c_After);
                             }
                             else
                             {
@@ -275,7 +275,7 @@ namespace Melnoro.Script.Generated
                         {
                             if ((object)sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation != null)
                             {
-                                ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation).Play(null);
+                                sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation.Play(null);
                             }
                             else
                             {
@@ -283,7 +283,7 @@ namespace Melnoro.Script.Generated
                             }
                             if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts != null)
                             {
-                                ((ISequence)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts).Play(null);
+                                sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts.Play(null);
                             }
                             else
                             {
@@ -295,7 +295,7 @@ namespace Melnoro.Script.Generated
                     {
                         if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation != null)
                         {
-                            ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation).Play(point_ef6656f6_0d08_47fb_a688_ddebe9432e76_After);
+                            sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation.Play(point_ef6656f6_0d08_47fb_a688_ddebe9432e76_After);
                         }
                         else
                         {
@@ -303,7 +303,7 @@ namespace Melnoro.Script.Generated
                         }
                         if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob != null)
                         {
-                            ((ISequence)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob).Play(null);
+                            sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob.Play(null);
                         }
                         else
                         {
@@ -315,7 +315,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation != null)
                     {
-                        ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation).Play(null);
+                        sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation.Play(null);
                     }
                     else
                     {
@@ -323,7 +323,7 @@ namespace Melnoro.Script.Generated
                     }
                     if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
                     {
-                        ((ISequence)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert).Play(null);
+                        sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert.Play(null);
                     }
                     else
                     {
@@ -335,7 +335,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1).Play(null);
+                    sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1.Play(null);
                 }
                 else
                 {
@@ -345,7 +345,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation != null)
                     {
-                        ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation).Play(point_201ed718_5e7a_458d_a62c_5b8752dc49a7_After);
+                        sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation.Play(point_201ed718_5e7a_458d_a62c_5b8752dc49a7_After);
                     }
                     else
                     {
@@ -356,7 +356,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture != null)
                     {
-                        ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture).Play(null);
+                        sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture.Play(null);
                     }
                     else
                     {
@@ -369,7 +369,7 @@ namespace Melnoro.Script.Generated
                     {
                         if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
                         {
-                            ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1).Play(null);
+                            sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1.Play(null);
                         }
                         else
                         {
@@ -409,7 +409,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation != null)
                     {
-                        ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation).Play(point_fa6770e6_a2ba_4345_947a_4a25ab5155e7_After);
+                        sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation.Play(point_fa6770e6_a2ba_4345_947a_4a25ab5155e7_After);
                     }
                     else
                     {
@@ -417,7 +417,7 @@ namespace Melnoro.Script.Generated
                     }
                     if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts).Play(null);
+                        sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts.Play(null);
                     }
                     else
                     {
@@ -430,7 +430,7 @@ namespace Melnoro.Script.Generated
                     // on this path.
                     if ((object)sceneVar_General_NoReasonToDoThatNow != null)
                     {
-                        ((ISequence)sceneVar_General_NoReasonToDoThatNow).Play(null);
+                        sceneVar_General_NoReasonToDoThatNow.Play(null);
                     }
                     else
                     {
@@ -442,7 +442,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_General_NoReasonToDoThatNow != null)
                 {
-                    ((ISequence)sceneVar_General_NoReasonToDoThatNow).Play(null);
+                    sceneVar_General_NoReasonToDoThatNow.Play(null);
                 }
                 else
                 {
@@ -462,7 +462,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation != null)
                 {
-                    ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation).Play(point_f39778a8_b88b_4ab1_a677_dce60bc48897_After);
+                    sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation.Play(point_f39778a8_b88b_4ab1_a677_dce60bc48897_After);
                 }
                 else
                 {
@@ -482,7 +482,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1 != null)
             {
-                ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1).Play(null);
+                sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1.Play(null);
             }
             else
             {
@@ -502,7 +502,7 @@ namespace Melnoro.Script.Generated
                 // point_59479c6c_..._After.
                 if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1 != null)
                 {
-                    ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1).Play(point_59479c6c_212b_4ddb_99e8_e0011b70471b_After);
+                    sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1.Play(point_59479c6c_212b_4ddb_99e8_e0011b70471b_After);
                 }
                 else
                 {
@@ -516,7 +516,7 @@ namespace Melnoro.Script.Generated
                 localVar_FBIStation_InterrogationRoom_RobertVictimPictureShowFirstTime = false;
                 if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_Conversation != null)
                 {
-                    ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_Conversation).Play(null);
+                    sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_Conversation.Play(null);
                 }
                 else
                 {
@@ -532,7 +532,7 @@ namespace Melnoro.Script.Generated
                 // page about using cognition on Robert is added.
                 if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_11_ShowVictimPhotoToRob != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_11_ShowVictimPhotoToRob).Play(null);
+                    sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_11_ShowVictimPhotoToRob.Play(null);
                 }
                 else
                 {
@@ -540,7 +540,7 @@ namespace Melnoro.Script.Generated
                 }
                 if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert != null)
                 {
-                    ((ISequence)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert).Play(null);
+                    sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert.Play(null);
                 }
                 else
                 {
@@ -552,7 +552,7 @@ namespace Melnoro.Script.Generated
                 // Repeat use of the photo only replays a line and changes no state.
                 if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation != null)
                 {
-                    ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation).Play(null);
+                    sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation.Play(null);
                 }
                 else
                 {
@@ -565,7 +565,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation != null)
             {
-                ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation).Play(null);
+                sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation.Play(null);
             }
             else
             {
@@ -584,7 +584,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation != null)
                 {
-                    ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation).Play(null);
+                    sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation.Play(null);
                 }
                 else
                 {
@@ -597,7 +597,7 @@ namespace Melnoro.Script.Generated
                 // down.
                 if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_HasShownSarahPictureSullyTalkedToHim_Conversation != null)
                 {
-                    ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_HasShownSarahPictureSullyTalkedToHim_Conversation).Play(point_b3fdf144_6c9a_4527_b47e_ce59ff5f38aa_After);
+                    sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_HasShownSarahPictureSullyTalkedToHim_Conversation.Play(point_b3fdf144_6c9a_4527_b47e_ce59ff5f38aa_After);
                 }
                 else
                 {
@@ -608,7 +608,7 @@ namespace Melnoro.Script.Generated
                 localVar_FBIStation_InterrogationRoom_RobertNecklaceNotGiven = false;
                 if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_2_ShowNecklace != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_2_ShowNecklace).Play(null);
+                    sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_2_ShowNecklace.Play(null);
                 }
                 else
                 {
@@ -624,7 +624,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_FBI_InterrogationRoom_Robert_NecklacePutDown != null)
             {
-                ((ISequence)sceneVar_FBI_InterrogationRoom_Robert_NecklacePutDown).Play(null);
+                sceneVar_FBI_InterrogationRoom_Robert_NecklacePutDown.Play(null);
             }
             else
             {

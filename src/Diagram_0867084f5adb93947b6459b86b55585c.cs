@@ -70,14 +70,14 @@ namespace Melnoro.Script.Generated {
 			// The fade-in is played with no callback, so nothing waits on it; the credits start in
 			// the same call.
 			if ((object)sceneVar_Global_FadeIn != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn).Play((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_Global_FadeIn.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
 			// Only the credits carry the callback that leads to the demo end, so a missing credits
 			// sequence stops the chain here.
 			if ((object)sceneVar_IntroCredits_PlayCredits != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_IntroCredits_PlayCredits).Play(point_fbeda015_d133_44f3_bddd_3b4a78c78f82_After);
+				sceneVar_IntroCredits_PlayCredits.Play(point_fbeda015_d133_44f3_bddd_3b4a78c78f82_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -85,7 +85,7 @@ namespace Melnoro.Script.Generated {
 
 		public void point_fbeda015_d133_44f3_bddd_3b4a78c78f82_After(object sender, EventArgs args) {
 			if ((object)sceneVar_Global_ToDemoEnd != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_Global_ToDemoEnd).Play((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_Global_ToDemoEnd.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}

@@ -143,12 +143,12 @@ namespace Melnoro.Script.Generated {
     /// </summary>
     public void point_a6bd856a_4b8a_4142_a19d_83efdbcea7dd_In(object sender, EventArgs args) {
       if(sceneVar_AntiqueShop_Exterior_EricaWalksIntoScene != null) {
-        ((ISequence)sceneVar_AntiqueShop_Exterior_EricaWalksIntoScene).Play(null);
+        sceneVar_AntiqueShop_Exterior_EricaWalksIntoScene.Play(null);
       } else {
         UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
       }
       if(sceneVar_Global_FadeIn != null) {
-        ((ISequence)sceneVar_Global_FadeIn).Play(null);
+        sceneVar_Global_FadeIn.Play(null);
       } else {
         UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
       }
@@ -162,7 +162,7 @@ namespace Melnoro.Script.Generated {
     }
     public void point_5b1a2f1c_d460_4111_8cfe_e6ccc32534f4_In(object sender, EventArgs args) {
       if(sceneVar_Global_FadeIn != null) {
-        ((ISequence)sceneVar_Global_FadeIn).Play(null);
+        sceneVar_Global_FadeIn.Play(null);
       } else {
         UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
       }
@@ -184,7 +184,7 @@ namespace Melnoro.Script.Generated {
     }
     public void point_30dba568_98d2_49ac_ba71_702c918fab73_In(object sender, EventArgs args) {
       if(sceneVar_Downtown_Boston_Map_AntiqueShop_Look_Conversation != null) {
-        ((ISequence)sceneVar_Downtown_Boston_Map_AntiqueShop_Look_Conversation).Play(null);
+        sceneVar_Downtown_Boston_Map_AntiqueShop_Look_Conversation.Play(null);
       } else {
         UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
       }
@@ -203,7 +203,7 @@ namespace Melnoro.Script.Generated {
     }
     public void point_37ff2b6c_d89e_452f_8b47_76cf25ece8a6_In(object sender, EventArgs args) {
       if(sceneVar_AntiqueShop_Exterior_Door_Look_Conversation != null) {
-        ((ISequence)sceneVar_AntiqueShop_Exterior_Door_Look_Conversation).Play(null);
+        sceneVar_AntiqueShop_Exterior_Door_Look_Conversation.Play(null);
       } else {
         UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
       }
@@ -227,14 +227,14 @@ namespace Melnoro.Script.Generated {
     }
     public void point_067abcbc_e11c_4ba4_888c_c049bc95baf8_In(object sender, EventArgs args) {
       if(sceneVar_AntiqueShop_Exterior_EricaEntersShop != null) {
-        ((ISequence)sceneVar_AntiqueShop_Exterior_EricaEntersShop).Play(null);
+        sceneVar_AntiqueShop_Exterior_EricaEntersShop.Play(null);
       } else {
         UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
       }
     }
     public void point_2df50e14_8932_42e5_880e_fbdeda91c3b0_In(object sender, EventArgs args) {
       if(sceneVar_General_Walking_Enable != null) {
-        ((ISequence)sceneVar_General_Walking_Enable).Play(null);
+        sceneVar_General_Walking_Enable.Play(null);
       } else {
         UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
       }

@@ -19,7 +19,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (null != (object)sceneVar_Inventory_Lighter_Look)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_Inventory_Lighter_Look).Play(null);
+					sceneVar_Inventory_Lighter_Look.Play(null);
 				}
 				else
 				{
@@ -32,7 +32,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (null != (object)sceneVar_AntiqueShop_Interior_RosesDesk_Look_Conversation_Copy)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_RosesDesk_Look_Conversation_Copy).Play(null);
+					sceneVar_AntiqueShop_Interior_RosesDesk_Look_Conversation_Copy.Play(null);
 				}
 				else
 				{
@@ -59,7 +59,7 @@ namespace Melnoro.Script.Generated
 			_GlobalVariables_.InCloseup = false;
 			if (null != (object)sceneVar_AntiqueShop_Interior_DoughnutsTable_ZoomOut)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_DoughnutsTable_ZoomOut).Play(null);
+				sceneVar_AntiqueShop_Interior_DoughnutsTable_ZoomOut.Play(null);
 			}
 			else
 			{
@@ -74,7 +74,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (null != (object)sceneVar_AntiqueShop_Interior_Rose_UseZippoWrongChoice_Conversation)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Rose_UseZippoWrongChoice_Conversation).Play(null);
+					sceneVar_AntiqueShop_Interior_Rose_UseZippoWrongChoice_Conversation.Play(null);
 				}
 				else
 				{
@@ -85,7 +85,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (null != (object)sceneVar_General_AlreadyDone_Copy)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_General_AlreadyDone_Copy).Play(null);
+					sceneVar_General_AlreadyDone_Copy.Play(null);
 				}
 				else
 				{
@@ -109,7 +109,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (null != (object)sceneVar_AntiqueShop_Interior_DestroySofa2)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_DestroySofa2).Play(null);
+					sceneVar_AntiqueShop_Interior_DestroySofa2.Play(null);
 				}
 				else
 				{
@@ -120,7 +120,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (null != (object)sceneVar_AntiqueShop_Interior_Music_TrainingProjection_Copy2)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Music_TrainingProjection_Copy2).Play(null);
+					sceneVar_AntiqueShop_Interior_Music_TrainingProjection_Copy2.Play(null);
 				}
 				else
 				{
@@ -133,7 +133,7 @@ namespace Melnoro.Script.Generated
 			Diagram_377cbf716922aac45980d02cc9fa11ae that = this;
 			if (null != (object)sceneVar_Global_FadeIn)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn).Play(null);
+				sceneVar_Global_FadeIn.Play(null);
 			}
 			else
 			{
@@ -154,7 +154,7 @@ namespace Melnoro.Script.Generated
 					localVar_AntiqueShop_Interior_Act3EnteredOnce = true;
 					if (null != (object)sceneVar_AntiqueShop_Interior_Enter_FirstTimeWalk)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Enter_FirstTimeWalk).Play(point_e4c9f195_7604_4b80_8d6d_5237f4bdb035_After);
+						sceneVar_AntiqueShop_Interior_Enter_FirstTimeWalk.Play(point_e4c9f195_7604_4b80_8d6d_5237f4bdb035_After);
 					}
 					else
 					{
@@ -168,7 +168,7 @@ namespace Melnoro.Script.Generated
 				// entered-once flag is checked here.
 				if (null != (object)sceneVar_AntiqueShop_Interior_Enter_FirstTimeWalk)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Enter_FirstTimeWalk).Play(point_433cc74d_4e1d_4305_aa3d_d094626b16d6_After);
+					sceneVar_AntiqueShop_Interior_Enter_FirstTimeWalk.Play(point_433cc74d_4e1d_4305_aa3d_d094626b16d6_After);
 				}
 				else
 				{
@@ -178,7 +178,7 @@ namespace Melnoro.Script.Generated
 				// finishes, so the two run at the same time.
 				if (null != (object)sceneVar_HintBook_AddPage_AntiqueShop_Interior_1_ShowAntique)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_AntiqueShop_Interior_1_ShowAntique).Play(null);
+					sceneVar_HintBook_AddPage_AntiqueShop_Interior_1_ShowAntique.Play(null);
 				}
 				else
 				{
@@ -194,7 +194,7 @@ namespace Melnoro.Script.Generated
 					{
 						if (null != (object)sceneVar_AntiqueShop_Interior_DoughnutDestroyer)
 						{
-							((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_DoughnutDestroyer).Play(null);
+							sceneVar_AntiqueShop_Interior_DoughnutDestroyer.Play(null);
 						}
 						else
 						{
@@ -211,7 +211,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (null != (object)sceneVar_AntiqueShop_Interior_Enter_FirstTime_Act3_Conversation)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Enter_FirstTime_Act3_Conversation).Play(null);
+				sceneVar_AntiqueShop_Interior_Enter_FirstTime_Act3_Conversation.Play(null);
 			}
 			else
 			{
@@ -226,7 +226,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (null != (object)sceneVar_AntiqueShop_Interior_Enter_FirstTime_Conversation)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Enter_FirstTime_Conversation).Play(point_e6c78843_f0ee_4a2e_8dd1_3616838fbc50_After);
+				sceneVar_AntiqueShop_Interior_Enter_FirstTime_Conversation.Play(point_e6c78843_f0ee_4a2e_8dd1_3616838fbc50_After);
 			}
 			else
 			{

@@ -34,7 +34,7 @@ namespace Melnoro.Script.Generated
 			// class.
 			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_DressAfterKarineNeverAskedBefore != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_DressAfterKarineNeverAskedBefore).Play(new SequenceEnded(point_142344a0_4371_4689_9fbe_1def8388df9e_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_DressAfterKarineNeverAskedBefore.Play(new SequenceEnded(point_142344a0_4371_4689_9fbe_1def8388df9e_After));
 			}
 			else
 			{
@@ -175,7 +175,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_DressAfterKarina_Conversation != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_DressAfterKarina_Conversation).Play(new SequenceEnded(point_90782f3b_a409_440e_acb1_66b563beec42_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_DressAfterKarina_Conversation.Play(new SequenceEnded(point_90782f3b_a409_440e_acb1_66b563beec42_After));
 			}
 			else
 			{
@@ -207,7 +207,7 @@ namespace Melnoro.Script.Generated
 				localVar_FBIStation_InterrogationRoom_TopicSarahDressFirstTime = false;
 				if (sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel1_SarahsDress_Conversation != null)
 				{
-					((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel1_SarahsDress_Conversation).Play(new SequenceEnded(point_147c1d75_9f39_4dbf_9f88_f43aff0f3c29_After));
+					sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel1_SarahsDress_Conversation.Play(new SequenceEnded(point_147c1d75_9f39_4dbf_9f88_f43aff0f3c29_After));
 				}
 				else
 				{
@@ -216,7 +216,7 @@ namespace Melnoro.Script.Generated
 			}
 			else if (sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel1_SarahDressSecondTimeFail != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel1_SarahDressSecondTimeFail).Play(new SequenceEnded(point_ee1b34dc_1f18_4ca1_ba2c_2740d0898fd5_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel1_SarahDressSecondTimeFail.Play(new SequenceEnded(point_ee1b34dc_1f18_4ca1_ba2c_2740d0898fd5_After));
 			}
 			else
 			{
@@ -246,7 +246,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel2_Conversation != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel2_Conversation).Play(new SequenceEnded(point_01d18ea8_dd99_4aac_92a5_64f9e063284c_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_Panel2_Conversation.Play(new SequenceEnded(point_01d18ea8_dd99_4aac_92a5_64f9e063284c_After));
 			}
 			else
 			{
@@ -272,7 +272,7 @@ namespace Melnoro.Script.Generated
 			
 			if (sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock).Play(null);
+				sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelUnlock.Play(null);
 			}
 			else
 			{
@@ -336,7 +336,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_Date_Conversation != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_Date_Conversation).Play(new SequenceEnded(point_9d20724a_d145_4050_ac7b_b3e87a408341_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_Date_Conversation.Play(new SequenceEnded(point_9d20724a_d145_4050_ac7b_b3e87a408341_After));
 			}
 			else
 			{
@@ -363,7 +363,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_FBI_InterrogationRoom_Robert_Talk_TimeKnown != null)
 				{
-					((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_TimeKnown).Play(new SequenceEnded(point_4b08268f_e5bd_44e9_a052_7a7f6f319dc2_After));
+					sceneVar_FBI_InterrogationRoom_Robert_Talk_TimeKnown.Play(new SequenceEnded(point_4b08268f_e5bd_44e9_a052_7a7f6f319dc2_After));
 				}
 				else
 				{
@@ -372,7 +372,7 @@ namespace Melnoro.Script.Generated
 			}
 			else if (sceneVar_FBI_InterrogationRoom_Robert_Talk_Time_Conversation != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_Time_Conversation).Play(new SequenceEnded(point_350db1d2_be20_40d9_9ca5_98b564133c84_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_Time_Conversation.Play(new SequenceEnded(point_350db1d2_be20_40d9_9ca5_98b564133c84_After));
 			}
 			else
 			{
@@ -403,7 +403,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_4_FindDressColor != null)
 			{
-				((ISequence) sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_4_FindDressColor).Play(null);
+				sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_4_FindDressColor.Play(null);
 			}
 			else
 			{
@@ -414,7 +414,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_Karina_Conversation != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_Karina_Conversation).Play(new SequenceEnded(point_c30d4c22_6a9b_4a8d_9cae_b2e5f9219ae4_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_Karina_Conversation.Play(new SequenceEnded(point_c30d4c22_6a9b_4a8d_9cae_b2e5f9219ae4_After));
 			}
 			else
 			{
@@ -442,7 +442,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantName01 != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantName01).Play(new SequenceEnded(point_9bce39ad_b1ed_4ec3_ae05_ef0c37d2ba06_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantName01.Play(new SequenceEnded(point_9bce39ad_b1ed_4ec3_ae05_ef0c37d2ba06_After));
 			}
 			else
 			{
@@ -469,7 +469,7 @@ namespace Melnoro.Script.Generated
 				localVar_FBIStation_InterrogationRoom_CellPhoneRestaurantNameWrongCounter = 0;
 				if (sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers3_Conversation != null)
 				{
-					((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers3_Conversation).Play(new SequenceEnded(point_b87abc72_c953_4aaf_8446_db8e1170dbb4_After));
+					sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers3_Conversation.Play(new SequenceEnded(point_b87abc72_c953_4aaf_8446_db8e1170dbb4_After));
 				}
 				else
 				{
@@ -481,7 +481,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers1_Conversation != null)
 				{
-					((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers1_Conversation).Play(new SequenceEnded(point_4380aada_eff8_44a1_aa0c_87a3d018b04e_After));
+					sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers1_Conversation.Play(new SequenceEnded(point_4380aada_eff8_44a1_aa0c_87a3d018b04e_After));
 				}
 				else
 				{
@@ -530,7 +530,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_FBI_InterrogationRoom_Robert_Talk_StationAfterRemembering != null)
 				{
-					((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_StationAfterRemembering).Play(new SequenceEnded(point_3f3fb6d5_f647_4907_9a52_a6eaa4833200_After));
+					sceneVar_FBI_InterrogationRoom_Robert_Talk_StationAfterRemembering.Play(new SequenceEnded(point_3f3fb6d5_f647_4907_9a52_a6eaa4833200_After));
 				}
 				else
 				{
@@ -539,7 +539,7 @@ namespace Melnoro.Script.Generated
 			}
 			else if (sceneVar_FBI_InterrogationRoom_Robert_Talk_Station_Conversation != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_Station_Conversation).Play(new SequenceEnded(point_27caf8b6_3c57_4313_93fe_86f255545465_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_Station_Conversation.Play(new SequenceEnded(point_27caf8b6_3c57_4313_93fe_86f255545465_After));
 			}
 			else
 			{
@@ -571,7 +571,7 @@ namespace Melnoro.Script.Generated
 			
 			if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant != null)
 			{
-				((ISequence) sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant).Play(null);
+				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant.Play(null);
 			}
 			else
 			{
@@ -582,7 +582,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantName02 != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantName02).Play(new SequenceEnded(point_d314ec20_831a_425f_8d7f_6f7bcce5853e_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantName02.Play(new SequenceEnded(point_d314ec20_831a_425f_8d7f_6f7bcce5853e_After));
 			}
 			else
 			{
@@ -604,7 +604,7 @@ namespace Melnoro.Script.Generated
 				localVar_FBIStation_InterrogationRoom_CellPhoneRestaurantNameWrongCounter = 0;
 				if (sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers3_Conversation != null)
 				{
-					((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers3_Conversation).Play(new SequenceEnded(point_b87abc72_c953_4aaf_8446_db8e1170dbb4_After));
+					sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers3_Conversation.Play(new SequenceEnded(point_b87abc72_c953_4aaf_8446_db8e1170dbb4_After));
 				}
 				else
 				{
@@ -615,7 +615,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers1_Conversation != null)
 				{
-					((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers1_Conversation).Play(new SequenceEnded(point_4380aada_eff8_44a1_aa0c_87a3d018b04e_After));
+					sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNamesWrongAnswers1_Conversation.Play(new SequenceEnded(point_4380aada_eff8_44a1_aa0c_87a3d018b04e_After));
 				}
 				else
 				{
@@ -631,7 +631,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNames_Conversation != null)
 			{
-				((ISequence) sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNames_Conversation).Play(new SequenceEnded(point_b0f0e4e0_e0c6_4b0f_8301_5afd32b5e99b_After));
+				sceneVar_FBI_InterrogationRoom_Robert_Talk_RestaurantNames_Conversation.Play(new SequenceEnded(point_b0f0e4e0_e0c6_4b0f_8301_5afd32b5e99b_After));
 			}
 			else
 			{

@@ -408,13 +408,13 @@ namespace Melnoro.Script.Generated {
 			// null PreviousScene from throwing and sends it down the front-door path.
 			if((_GlobalVariables_.PreviousScene ?? "").Equals("Morgue_ExaminationRoom")) {
 				if (sceneVar_Morgue_Reception_Enter_FromElevator != null) {
-					(sceneVar_Morgue_Reception_Enter_FromElevator as Melnoro.Sequence.ISequence).Play();
+					sceneVar_Morgue_Reception_Enter_FromElevator.Play();
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
 			} else {
 				if (sceneVar_Morgue_Reception_EnterFrontDoor != null) {
-					(sceneVar_Morgue_Reception_EnterFrontDoor as Melnoro.Sequence.ISequence).Play();
+					sceneVar_Morgue_Reception_EnterFrontDoor.Play();
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
@@ -450,7 +450,7 @@ namespace Melnoro.Script.Generated {
 		//@start bb963cb5-8019-4d04-a9c6-74ba0eee93e9
 		public void point_87800f76_0e7f_49d0_9688_91cdba5118f6_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueSecondTime_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueSecondTime_Conversation as Melnoro.Sequence.ISequence).Play(point_87800f76_0e7f_49d0_9688_91cdba5118f6_After);
+				sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueSecondTime_Conversation.Play(point_87800f76_0e7f_49d0_9688_91cdba5118f6_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -463,12 +463,12 @@ namespace Melnoro.Script.Generated {
 		public void point_87800f76_0e7f_49d0_9688_91cdba5118f6_After(object sender, System.EventArgs args) {
 			_GlobalVariables_.Morgue_Reception_TerenceWillHelp = true;
 			if (sceneVar_Morgue_Reception_LeaveWithTerence != null) {
-				(sceneVar_Morgue_Reception_LeaveWithTerence as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_LeaveWithTerence.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			if (sceneVar_HintBook_RemovePage_Morgue_Reception_1_GetTerencesHelpWithGallagher != null) {
-				(sceneVar_HintBook_RemovePage_Morgue_Reception_1_GetTerencesHelpWithGallagher as Melnoro.Sequence.ISequence).Play();
+				sceneVar_HintBook_RemovePage_Morgue_Reception_1_GetTerencesHelpWithGallagher.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -486,7 +486,7 @@ namespace Melnoro.Script.Generated {
 		//@start 6cdd4ae9-52fc-4fd5-903d-09b624e844cd
 		public void point_6cdd4ae9_52fc_4fd5_903d_09b624e844cd_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Elevator_Look_Conversation != null) {
-				(sceneVar_Morgue_Reception_Elevator_Look_Conversation as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_Elevator_Look_Conversation.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -497,7 +497,7 @@ namespace Melnoro.Script.Generated {
 		//@start 03df18cb-192b-4809-88dd-8b7d110dac58
 		public void point_03df18cb_192b_4809_88dd_8b7d110dac58_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_Suspect_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_Suspect_Conversation as Melnoro.Sequence.ISequence).Play(point_03df18cb_192b_4809_88dd_8b7d110dac58_After);
+				sceneVar_Morgue_Reception_Terence_Talk_Suspect_Conversation.Play(point_03df18cb_192b_4809_88dd_8b7d110dac58_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -553,13 +553,13 @@ namespace Melnoro.Script.Generated {
 					// plays and its completion only rebuilds the menu.
 					if (!_GlobalVariables_.Morgue_Reception_HelpTerenceBranchB) {
 						if (sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation != null) {
-							(sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation as Melnoro.Sequence.ISequence).Play(point_26855f40_6241_4d60_b925_55870d626029_After);
+							sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation.Play(point_26855f40_6241_4d60_b925_55870d626029_After);
 						} else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 						}
 					} else {
 						if (sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchB_Conversation != null) {
-							(sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchB_Conversation as Melnoro.Sequence.ISequence).Play(point_631bc13e_4691_4c62_9020_d45fcfec82a6_After);
+							sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchB_Conversation.Play(point_631bc13e_4691_4c62_9020_d45fcfec82a6_After);
 						} else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 						}
@@ -567,7 +567,7 @@ namespace Melnoro.Script.Generated {
 				}
 				if (c1 == Melnoro.Gameplay.InventoryItemStatus.Unobtained) {
 					if (sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation != null) {
-						(sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation as Melnoro.Sequence.ISequence).Play(point_26855f40_6241_4d60_b925_55870d626029_After);
+						sceneVar_Morgue_Reception_Terence_Talk_NeedHelpAfterTryingToTakeTapeRecorderAndTalkWorkingAtMorgueHelpTerenceBranchA_Conversation.Play(point_26855f40_6241_4d60_b925_55870d626029_After);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
@@ -582,12 +582,12 @@ namespace Melnoro.Script.Generated {
 			_GlobalVariables_.Morgue_Reception_ConvinceTerence = true;
 			_GlobalVariables_.Morgue_Reception_TerenceWillHelp = true;
 			if (sceneVar_Morgue_Reception_LeaveWithTerence != null) {
-				(sceneVar_Morgue_Reception_LeaveWithTerence as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_LeaveWithTerence.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			if (sceneVar_HintBook_RemovePage_Morgue_Reception_1_GetTerencesHelpWithGallagher != null) {
-				(sceneVar_HintBook_RemovePage_Morgue_Reception_1_GetTerencesHelpWithGallagher as Melnoro.Sequence.ISequence).Play();
+				sceneVar_HintBook_RemovePage_Morgue_Reception_1_GetTerencesHelpWithGallagher.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -648,7 +648,7 @@ namespace Melnoro.Script.Generated {
 		//@start d1f36c14-83e5-4e73-a116-7a01f70d723d
 		public void point_5595d7c0_9b49_4199_8190_b58305bbc338_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Elevator_Call != null) {
-				(sceneVar_Morgue_Reception_Elevator_Call as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_Elevator_Call.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -675,7 +675,7 @@ namespace Melnoro.Script.Generated {
 		//@start 0ace0f23-5e93-4f18-9798-31c451e6ae76
 		public void point_d453134b_0130_43ee_bfdf_de44ba5caa9b_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_WorkingAtMorgue_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_WorkingAtMorgue_Conversation as Melnoro.Sequence.ISequence).Play(point_d453134b_0130_43ee_bfdf_de44ba5caa9b_After);
+				sceneVar_Morgue_Reception_Terence_Talk_WorkingAtMorgue_Conversation.Play(point_d453134b_0130_43ee_bfdf_de44ba5caa9b_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -708,7 +708,7 @@ namespace Melnoro.Script.Generated {
 		//@start ef74788f-db9d-4462-825e-b7128573511d
 		public void point_94ff1b8a_f5a1_4b63_bab8_9633c4e58435_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Look_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Look_Conversation as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_Terence_Look_Conversation.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -719,7 +719,7 @@ namespace Melnoro.Script.Generated {
 		//@start 730f82d8-51b4-4939-9fcb-e75fb0ec5ba9
 		public void point_e9933e33_288e_4a5a_b27c_120051636689_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_Gadget_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_Gadget_Conversation as Melnoro.Sequence.ISequence).Play(point_e9933e33_288e_4a5a_b27c_120051636689_After);
+				sceneVar_Morgue_Reception_Terence_Talk_Gadget_Conversation.Play(point_e9933e33_288e_4a5a_b27c_120051636689_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -760,18 +760,18 @@ namespace Melnoro.Script.Generated {
 		//@start 40124051-de3f-48c0-b437-91b6427b5cce
 		public void point_4c5712bf_79fa_4389_a01f_adc662ca4ed0_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_ReadingGraffiti_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_ReadingGraffiti_Conversation as Melnoro.Sequence.ISequence).Play(point_4c5712bf_79fa_4389_a01f_adc662ca4ed0_After);
+				sceneVar_Morgue_Reception_Terence_Talk_ReadingGraffiti_Conversation.Play(point_4c5712bf_79fa_4389_a01f_adc662ca4ed0_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			// The hint pages change as soon as the Graffiti conversation starts, not when it ends.
 			if (sceneVar_HintBook_RemovePage_Morgue_Reception_2_GetGadgetForGraffiti != null) {
-				(sceneVar_HintBook_RemovePage_Morgue_Reception_2_GetGadgetForGraffiti as Melnoro.Sequence.ISequence).Play();
+				sceneVar_HintBook_RemovePage_Morgue_Reception_2_GetGadgetForGraffiti.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			if (sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_3_UseGadgetOnPaint != null) {
-				(sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_3_UseGadgetOnPaint as Melnoro.Sequence.ISequence).Play();
+				sceneVar_HintBook_AddPage_CrimeSceneHangman_Interior_3_UseGadgetOnPaint.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -833,14 +833,14 @@ namespace Melnoro.Script.Generated {
 				flow_e3358a9c_6255_4abb_8d23_8c0979d9e3d2_.In();
 				if (flow_e3358a9c_6255_4abb_8d23_8c0979d9e3d2_.FirstTime) {
 					if (sceneVar_Morgue_Reception_Terence_Talk_FirstTimeGreeting_Conversation != null) {
-						(sceneVar_Morgue_Reception_Terence_Talk_FirstTimeGreeting_Conversation as Melnoro.Sequence.ISequence).Play(point_feb130e3_8789_4e61_ab07_0c9478026edd_After);
+						sceneVar_Morgue_Reception_Terence_Talk_FirstTimeGreeting_Conversation.Play(point_feb130e3_8789_4e61_ab07_0c9478026edd_After);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
 				}
 				if (flow_e3358a9c_6255_4abb_8d23_8c0979d9e3d2_.Otherwise) {
 					if (sceneVar_Morgue_Reception_Terence_Talk_SecondTimeGreeting_Conversation != null) {
-						(sceneVar_Morgue_Reception_Terence_Talk_SecondTimeGreeting_Conversation as Melnoro.Sequence.ISequence).Play(point_aa617c5a_8bc6_43f2_9615_4556795f6abc_After);
+						sceneVar_Morgue_Reception_Terence_Talk_SecondTimeGreeting_Conversation.Play(point_aa617c5a_8bc6_43f2_9615_4556795f6abc_After);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
@@ -860,7 +860,7 @@ namespace Melnoro.Script.Generated {
 		//@start 5dcd4500-5b2b-42c1-acf8-c2850ed74c2f
 		public void point_06b73666_acc3_4bbe_abab_b82f7b27d1a9_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_Lockpick_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_Lockpick_Conversation as Melnoro.Sequence.ISequence).Play(point_06b73666_acc3_4bbe_abab_b82f7b27d1a9_After);
+				sceneVar_Morgue_Reception_Terence_Talk_Lockpick_Conversation.Play(point_06b73666_acc3_4bbe_abab_b82f7b27d1a9_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -873,12 +873,12 @@ namespace Melnoro.Script.Generated {
 		public void point_06b73666_acc3_4bbe_abab_b82f7b27d1a9_After(object sender, System.EventArgs args) {
 				point_e24e2076_77f7_4e50_abcf_4c4e7552226d_In(sender, null);
 				if (sceneVar_HintBook_RemovePage_Morgue_Reception_4_GetLockpick != null) {
-					(sceneVar_HintBook_RemovePage_Morgue_Reception_4_GetLockpick as Melnoro.Sequence.ISequence).Play();
+					sceneVar_HintBook_RemovePage_Morgue_Reception_4_GetLockpick.Play();
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
 				if (sceneVar_HintBook_AddPage_FBI_Mainstation_2_UseLockpicks != null) {
-					(sceneVar_HintBook_AddPage_FBI_Mainstation_2_UseLockpicks as Melnoro.Sequence.ISequence).Play();
+					sceneVar_HintBook_AddPage_FBI_Mainstation_2_UseLockpicks.Play();
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
@@ -925,7 +925,7 @@ namespace Melnoro.Script.Generated {
 			// is written and the talk never starts.
 			_GlobalVariables_.AutoWalkMarker = @"EventMarker_EricaTalkTerrence";
 			if (sceneVar_Global_AutoWalkOnly != null) {
-				(sceneVar_Global_AutoWalkOnly as Melnoro.Sequence.ISequence).Play(point_72cdee3d_748e_4430_84bd_6fde122e6005_After);
+				sceneVar_Global_AutoWalkOnly.Play(point_72cdee3d_748e_4430_84bd_6fde122e6005_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -940,7 +940,7 @@ namespace Melnoro.Script.Generated {
 					Melnoro.Gameplay.InventoryItemStatus c1 = _GlobalVariables_.AntiquePiece3.Status;
 					if (c1 == Melnoro.Gameplay.InventoryItemStatus.Unobtained) {
 						if (sceneVar_Morgue_Reception_Terence_Talk_GreetingAfterEmailingDaviesHelpTerenceBranchB_Conversation != null) {
-							(sceneVar_Morgue_Reception_Terence_Talk_GreetingAfterEmailingDaviesHelpTerenceBranchB_Conversation as Melnoro.Sequence.ISequence).Play(point_18536b77_de2a_4803_9d9d_16cc13de01d8_After);
+							sceneVar_Morgue_Reception_Terence_Talk_GreetingAfterEmailingDaviesHelpTerenceBranchB_Conversation.Play(point_18536b77_de2a_4803_9d9d_16cc13de01d8_After);
 						} else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 						}
@@ -976,7 +976,7 @@ namespace Melnoro.Script.Generated {
 						Melnoro.Gameplay.InventoryItemStatus c3 = _GlobalVariables_.AntiquePiece4.Status;
 						if ( c3 == Melnoro.Gameplay.InventoryItemStatus.Stored || c3 == Melnoro.Gameplay.InventoryItemStatus.Stolen ) {
 							if (sceneVar_HintBook_AddPage_AntiqueCanAssemble != null) {
-								(sceneVar_HintBook_AddPage_AntiqueCanAssemble as Melnoro.Sequence.ISequence).Play();
+								sceneVar_HintBook_AddPage_AntiqueCanAssemble.Play();
 							} else {
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
@@ -985,7 +985,7 @@ namespace Melnoro.Script.Generated {
 				}
 				// The remove-page sequence plays whether or not the assemble page was added.
 				if (sceneVar_HintBook_RemovePage_GetAntiqueFromTerence != null) {
-					(sceneVar_HintBook_RemovePage_GetAntiqueFromTerence as Melnoro.Sequence.ISequence).Play();
+					sceneVar_HintBook_RemovePage_GetAntiqueFromTerence.Play();
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
@@ -1014,7 +1014,7 @@ namespace Melnoro.Script.Generated {
 				// conversation to end.
 				_GlobalVariables_.Morgue_Reception_HelpTerenceBranchB = false;
 				if (sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchA_Conversation != null) {
-					(sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchA_Conversation as Melnoro.Sequence.ISequence).Play(point_57ee7e1b_f7e2_4ed1_bec6_3716ccfd21af_After);
+					sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchA_Conversation.Play(point_57ee7e1b_f7e2_4ed1_bec6_3716ccfd21af_After);
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
@@ -1029,7 +1029,7 @@ namespace Melnoro.Script.Generated {
 						Melnoro.Gameplay.InventoryItemStatus c3 = _GlobalVariables_.AntiquePiece4.Status;
 						if ( c3 == Melnoro.Gameplay.InventoryItemStatus.Stored || c3 == Melnoro.Gameplay.InventoryItemStatus.Stolen ) {
 							if (sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt != null) {
-								(sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt as Melnoro.Sequence.ISequence).Play();
+								sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt.Play();
 							} else {
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
@@ -1065,12 +1065,12 @@ namespace Melnoro.Script.Generated {
 		//@start ffe63130-29fa-49ef-9fbf-131a75aa4e1d
 		public void point_ccd056ce_1470_4be5_a2e5_a37b51496550_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_DaviesAntiqueAfterTalkingAntiqueAndSeeingEmailFromDavies_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_DaviesAntiqueAfterTalkingAntiqueAndSeeingEmailFromDavies_Conversation as Melnoro.Sequence.ISequence).Play(point_ccd056ce_1470_4be5_a2e5_a37b51496550_After);
+				sceneVar_Morgue_Reception_Terence_Talk_DaviesAntiqueAfterTalkingAntiqueAndSeeingEmailFromDavies_Conversation.Play(point_ccd056ce_1470_4be5_a2e5_a37b51496550_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			if (sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA != null) {
-				(sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA as Melnoro.Sequence.ISequence).Play();
+				sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -1106,7 +1106,7 @@ namespace Melnoro.Script.Generated {
 		//@start 1e104794-cb9b-4cbb-8bc6-a2e23fefe7f2
 		public void point_3dda2700_8ebf_4871_9154_23ccb04a35de_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_Antique_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_Antique_Conversation as Melnoro.Sequence.ISequence).Play(point_3dda2700_8ebf_4871_9154_23ccb04a35de_After);
+				sceneVar_Morgue_Reception_Terence_Talk_Antique_Conversation.Play(point_3dda2700_8ebf_4871_9154_23ccb04a35de_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -1134,7 +1134,7 @@ namespace Melnoro.Script.Generated {
 				// later through the after-email greeting.
 				_GlobalVariables_.Morgue_Reception_HelpTerenceBranchB = true;
 				if (sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchB_Conversation != null) {
-					(sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchB_Conversation as Melnoro.Sequence.ISequence).Play(point_ae627276_f212_4190_a2f3_b9dd8d9725b3_After);
+					sceneVar_Morgue_Reception_Terence_Talk_AntiqueHelpTerenceBranchB_Conversation.Play(point_ae627276_f212_4190_a2f3_b9dd8d9725b3_After);
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
@@ -1153,7 +1153,7 @@ namespace Melnoro.Script.Generated {
 		//@start 0e91832a-12b9-4b17-a6ec-24b3967da433
 		public void point_70a58619_71b9_4fec_b301_c717b069d957_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_WhatCanIHelpYouWith_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_WhatCanIHelpYouWith_Conversation as Melnoro.Sequence.ISequence).Play(point_70a58619_71b9_4fec_b301_c717b069d957_After);
+				sceneVar_Morgue_Reception_Terence_Talk_WhatCanIHelpYouWith_Conversation.Play(point_70a58619_71b9_4fec_b301_c717b069d957_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -1184,7 +1184,7 @@ namespace Melnoro.Script.Generated {
 		//@start 653aaed2-88c4-4d95-976c-15c318fdb3d7
 		public void point_16dc651c_9460_4b17_b22c_a4964089ef8d_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Door_Exit != null) {
-				(sceneVar_Morgue_Reception_Door_Exit as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_Door_Exit.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -1195,7 +1195,7 @@ namespace Melnoro.Script.Generated {
 		//@start ff55ed49-cc23-4fe9-84f3-95aeca30b2af
 		public void point_0e686c83_a693_4ef1_a159_370a7b6fecfc_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_Terence_Talk_GoodBye_Conversation != null) {
-				(sceneVar_Morgue_Reception_Terence_Talk_GoodBye_Conversation as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_Terence_Talk_GoodBye_Conversation.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -1213,7 +1213,7 @@ namespace Melnoro.Script.Generated {
 		//@start ef78fc7b-4451-417a-814e-96b0241688cf
 		public void point_d972d8e4_b211_4845_afe8_cda4ee3596a5_In(object sender, System.EventArgs args) {
 			if (sceneVar_Morgue_Reception_ForensicsArea_Look_Conversation != null) {
-				(sceneVar_Morgue_Reception_ForensicsArea_Look_Conversation as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_ForensicsArea_Look_Conversation.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -1236,17 +1236,17 @@ namespace Melnoro.Script.Generated {
 			// Terence's writing idle all play without waiting on each other.
 			point_8a8c16b1_d7fc_4d65_bc0d_bdb29844274d_In(sender, null);
 			if (sceneVar_Global_FadeIn != null) {
-				(sceneVar_Global_FadeIn as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Global_FadeIn.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			if (sceneVar_General_Walking_Enable != null) {
-				(sceneVar_General_Walking_Enable as Melnoro.Sequence.ISequence).Play();
+				sceneVar_General_Walking_Enable.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			if (sceneVar_Morgue_Reception_Terrence_Writing != null) {
-				(sceneVar_Morgue_Reception_Terrence_Writing as Melnoro.Sequence.ISequence).Play();
+				sceneVar_Morgue_Reception_Terrence_Writing.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}

@@ -143,7 +143,7 @@ namespace Melnoro.Script.Generated
 			// The fade plays only when the hide-overlay flow reports Out after In.
 			if (flow_d91b4486_1126_4f00_bdce_d3541d68ea0c_.Out){
 			if(sceneVar_Hangman_Computer_ShortFade != null){
-			((Melnoro.Sequence.ISequence)sceneVar_Hangman_Computer_ShortFade).Play();
+			sceneVar_Hangman_Computer_ShortFade.Play();
 			}
 			else
 			{
@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated
 				// Each death flag is checked independently on the same trigger, so if several
 				// flags are set, several sequences play.
 				if(sceneVar_GameOverScreen_DeathByChandelier != null){
-				((Melnoro.Sequence.ISequence)sceneVar_GameOverScreen_DeathByChandelier).Play();
+				sceneVar_GameOverScreen_DeathByChandelier.Play();
 				}
 				else
 				{
@@ -209,7 +209,7 @@ namespace Melnoro.Script.Generated
 			if(_GlobalVariables_.GameOverScreen_DiedByHand)
 			{
 				if(sceneVar_GameOverScreen_DeathByHand != null){
-				((Melnoro.Sequence.ISequence)sceneVar_GameOverScreen_DeathByHand).Play();
+				sceneVar_GameOverScreen_DeathByHand.Play();
 				}
 				else
 				{
@@ -233,7 +233,7 @@ namespace Melnoro.Script.Generated
 			if(_GlobalVariables_.GameOverScreen_DiedByWait)
 			{
 				if(sceneVar_GameOverScreen_DeathByWait != null){
-				((Melnoro.Sequence.ISequence)sceneVar_GameOverScreen_DeathByWait).Play();
+				sceneVar_GameOverScreen_DeathByWait.Play();
 				}
 				else
 				{
@@ -253,7 +253,7 @@ namespace Melnoro.Script.Generated
 		) {
 			// Referenced Actions
 			if(sceneVar_Global_QuitGame != null){
-			((Melnoro.Sequence.ISequence)sceneVar_Global_QuitGame).Play();
+			sceneVar_Global_QuitGame.Play();
 			}
 			else
 			{

@@ -283,12 +283,12 @@ namespace Melnoro.Script.Generated
         // Get.
         if ( _GlobalVariables_.Cemetery_SquareNight_CalledJohn)
         {
-          if (sceneVar_Cemetery_Square_EricaAndJohnReturn != null) ((Melnoro.Sequence.ISequence)sceneVar_Cemetery_Square_EricaAndJohnReturn).Play(null);
+          if (sceneVar_Cemetery_Square_EricaAndJohnReturn != null) sceneVar_Cemetery_Square_EricaAndJohnReturn.Play(null);
           else UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
         else
         {
-          if (sceneVar_Cemetery_SquareNight_EricaWalksAlone != null) ((Melnoro.Sequence.ISequence)sceneVar_Cemetery_SquareNight_EricaWalksAlone).Play(null);
+          if (sceneVar_Cemetery_SquareNight_EricaWalksAlone != null) sceneVar_Cemetery_SquareNight_EricaWalksAlone.Play(null);
           else UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
       }
@@ -300,11 +300,11 @@ namespace Melnoro.Script.Generated
         localVar_Cemetery_SquareNight_FirstEntrancePlayed = true;
         // This sequence is started with no completion callback. The opening cinematic below is
         // what carries the follow-up handler.
-        if (sceneVar_FlashLight_Mount_to_John != null) ((Melnoro.Sequence.ISequence)sceneVar_FlashLight_Mount_to_John).Play(null);
+        if (sceneVar_FlashLight_Mount_to_John != null) sceneVar_FlashLight_Mount_to_John.Play(null);
         else UnityEngine.Debug.Log("Play Sequence: null sequence");
         // When the cinematic finishes, its callback plays the tomb check and the walk tutorial. If
         // the cinematic is missing, only the log line runs and those follow-ups are never started.
-        if (sceneVar_Opening_Cinematic_First_Time_Square != null) ((Melnoro.Sequence.ISequence)sceneVar_Opening_Cinematic_First_Time_Square).Play(point_b1ac5f5f_9ae5_4e53_aba1_0c83ca6a1119_After);
+        if (sceneVar_Opening_Cinematic_First_Time_Square != null) sceneVar_Opening_Cinematic_First_Time_Square.Play(point_b1ac5f5f_9ae5_4e53_aba1_0c83ca6a1119_After);
         else UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
     }
@@ -316,9 +316,9 @@ namespace Melnoro.Script.Generated
     /// </summary>
     public void point_b1ac5f5f_9ae5_4e53_aba1_0c83ca6a1119_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Cemetery_Square_JohnChecksTombs != null) ((Melnoro.Sequence.ISequence)sceneVar_Cemetery_Square_JohnChecksTombs).Play(null);
+      if (sceneVar_Cemetery_Square_JohnChecksTombs != null) sceneVar_Cemetery_Square_JohnChecksTombs.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
-      if (sceneVar_Cemetery_GateNight_Tutorial_Walk != null) ((Melnoro.Sequence.ISequence)sceneVar_Cemetery_GateNight_Tutorial_Walk).Play(null);
+      if (sceneVar_Cemetery_GateNight_Tutorial_Walk != null) sceneVar_Cemetery_GateNight_Tutorial_Walk.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -343,7 +343,7 @@ namespace Melnoro.Script.Generated
 
     public void point_8ae14fc5_8e5f_41b1_a78a_088b177774b3_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Look_Other_Mausoleum != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum).Play(null);
+      if (sceneVar_Look_Other_Mausoleum != null) sceneVar_Look_Other_Mausoleum.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -356,7 +356,7 @@ namespace Melnoro.Script.Generated
 
     public void point_a9d20ff5_93c0_4502_9230_5d1aacf913b8_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_General_Walking_Enable != null) ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable).Play(null);
+      if (sceneVar_General_Walking_Enable != null) sceneVar_General_Walking_Enable.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -371,7 +371,7 @@ namespace Melnoro.Script.Generated
     {
       // Like every play call here, a null sequence field is logged and skipped instead of
       // throwing, so the scene keeps running with that beat left out.
-      if (sceneVar_Look_Other_Mausoleum2 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum2).Play(null);
+      if (sceneVar_Look_Other_Mausoleum2 != null) sceneVar_Look_Other_Mausoleum2.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -392,7 +392,7 @@ namespace Melnoro.Script.Generated
 
     public void point_5e395597_d7d9_413c_8abf_ac1ffd66ab40_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_FlashLight_Mount_to_John2 != null) ((Melnoro.Sequence.ISequence)sceneVar_FlashLight_Mount_to_John2).Play(null);
+      if (sceneVar_FlashLight_Mount_to_John2 != null) sceneVar_FlashLight_Mount_to_John2.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -421,7 +421,7 @@ namespace Melnoro.Script.Generated
 
     public void point_5c9ab213_2f86_4a98_a7d0_4973a26df31e_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Look_Trapped_Mausoleum != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Trapped_Mausoleum).Play(null);
+      if (sceneVar_Look_Trapped_Mausoleum != null) sceneVar_Look_Trapped_Mausoleum.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -434,7 +434,7 @@ namespace Melnoro.Script.Generated
 
     public void point_a55dc3fb_dbe3_4c7d_889f_e582ad4b5590_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Look_Other_Mausoleum3 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum3).Play(null);
+      if (sceneVar_Look_Other_Mausoleum3 != null) sceneVar_Look_Other_Mausoleum3.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -455,7 +455,7 @@ namespace Melnoro.Script.Generated
     public void point_d2481fd2_e714_46d6_afb7_7e4c4c401e40_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
       var self__ = this;
-      if (sceneVar_Cemetery_SquareNight_TombZoomIn != null) ((Melnoro.Sequence.ISequence)sceneVar_Cemetery_SquareNight_TombZoomIn).Play(point_d2481fd2_e714_46d6_afb7_7e4c4c401e40_After);
+      if (sceneVar_Cemetery_SquareNight_TombZoomIn != null) sceneVar_Cemetery_SquareNight_TombZoomIn.Play(point_d2481fd2_e714_46d6_afb7_7e4c4c401e40_After);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
       // This runs right after Play is called, not when the zoom ends. It also runs even if the
       // zoom sequence is null.
@@ -474,7 +474,7 @@ namespace Melnoro.Script.Generated
         // Cleared before Play, so the conversation stays one-shot even if its sequence is null and
         // only logged.
         localVar_CryptDoorZoomFirst = false;
-        if (sceneVar_Cemetery_SquareNight_DoorCloseUp_EnterFirstTime_Conversation != null) ((Melnoro.Sequence.ISequence)sceneVar_Cemetery_SquareNight_DoorCloseUp_EnterFirstTime_Conversation).Play(null);
+        if (sceneVar_Cemetery_SquareNight_DoorCloseUp_EnterFirstTime_Conversation != null) sceneVar_Cemetery_SquareNight_DoorCloseUp_EnterFirstTime_Conversation.Play(null);
         else UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
     }
@@ -502,7 +502,7 @@ namespace Melnoro.Script.Generated
 
     public void point_81208647_19af_4a1c_9ce7_116c8caebfa7_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Look_Winged_Statue != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Winged_Statue).Play(null);
+      if (sceneVar_Look_Winged_Statue != null) sceneVar_Look_Winged_Statue.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -523,14 +523,14 @@ namespace Melnoro.Script.Generated
 
     public void point_844703ed_f781_44a1_bade_3425d68da9aa_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Look_Other_Mausoleum4 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum4).Play(null);
+      if (sceneVar_Look_Other_Mausoleum4 != null) sceneVar_Look_Other_Mausoleum4.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
 
     public void point_3c5dfc55_2b07_4d32_b65b_46a3fea49e08_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Cemetery_SquareNight_FootstepsFirstLook != null) ((Melnoro.Sequence.ISequence)sceneVar_Cemetery_SquareNight_FootstepsFirstLook).Play(null);
+      if (sceneVar_Cemetery_SquareNight_FootstepsFirstLook != null) sceneVar_Cemetery_SquareNight_FootstepsFirstLook.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -541,7 +541,7 @@ namespace Melnoro.Script.Generated
     /// </summary>
     public void point_99150094_39b6_4bed_b738_14ebfa6ae6f5_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Cemetery_Square_JohnChecksTombsFromSave != null) ((Melnoro.Sequence.ISequence)sceneVar_Cemetery_Square_JohnChecksTombsFromSave).Play(null);
+      if (sceneVar_Cemetery_Square_JohnChecksTombsFromSave != null) sceneVar_Cemetery_Square_JohnChecksTombsFromSave.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -578,7 +578,7 @@ namespace Melnoro.Script.Generated
 
     public void point_8b3a4791_d0f4_4b46_803d_a5243f1e5d2b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Look_Other_Mausoleum5 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum5).Play(null);
+      if (sceneVar_Look_Other_Mausoleum5 != null) sceneVar_Look_Other_Mausoleum5.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     
@@ -599,7 +599,7 @@ namespace Melnoro.Script.Generated
 
     public void point_4db8d5cd_aaae_4fc3_b20a_1d3626b3177a_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      if (sceneVar_Look_Other_Mausoleum6 != null) ((Melnoro.Sequence.ISequence)sceneVar_Look_Other_Mausoleum6).Play(null);
+      if (sceneVar_Look_Other_Mausoleum6 != null) sceneVar_Look_Other_Mausoleum6.Play(null);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
 

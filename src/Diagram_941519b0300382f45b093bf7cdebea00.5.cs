@@ -20,7 +20,7 @@ namespace Melnoro.Script.Generated {
                     localVar_Cemetery_SquareNight_FollowedFootsteps = true;
                     if (((sceneVar_Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition as object) != null))
                     {
-                        ((ISequence)sceneVar_Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition).Play(new SequenceEnded(point_e775d3ab_4778_4624_9dcb_6e84e5904793_After));
+                        sceneVar_Cemetery_SquareNight_FootstepsTrail_FollowAfterCognition.Play(new SequenceEnded(point_e775d3ab_4778_4624_9dcb_6e84e5904793_After));
                     }
                     else
                     {
@@ -35,7 +35,7 @@ namespace Melnoro.Script.Generated {
             {
                 if (((sceneVar_Erica_Before_Cogniton_Footsteps as object) != null))
                 {
-                    ((ISequence)sceneVar_Erica_Before_Cogniton_Footsteps).Play(new SequenceEnded(point_29564934_cca5_412d_9a10_535c29cc5ebd_After));
+                    sceneVar_Erica_Before_Cogniton_Footsteps.Play(new SequenceEnded(point_29564934_cca5_412d_9a10_535c29cc5ebd_After));
                 }
                 else
                 {
@@ -48,7 +48,7 @@ namespace Melnoro.Script.Generated {
             // without waiting, because neither passes an ended callback.
             if (((sceneVar_Cemetery_SquareNight_ExitToBack2 as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_SquareNight_ExitToBack2).Play(null);
+                sceneVar_Cemetery_SquareNight_ExitToBack2.Play(null);
             }
             else
             {
@@ -56,7 +56,7 @@ namespace Melnoro.Script.Generated {
             }
             if (((sceneVar_HintBook_RemovePage_Cemetery_Square_2_FollowTrailAfterCogntion as object) != null))
             {
-                ((ISequence)sceneVar_HintBook_RemovePage_Cemetery_Square_2_FollowTrailAfterCogntion).Play(null);
+                sceneVar_HintBook_RemovePage_Cemetery_Square_2_FollowTrailAfterCogntion.Play(null);
             }
             else
             {
@@ -70,7 +70,7 @@ namespace Melnoro.Script.Generated {
             {
                 if (((sceneVar_Cemetery_Square_Tutorial_Cogntition_Part1 as object) != null))
                 {
-                    ((ISequence)sceneVar_Cemetery_Square_Tutorial_Cogntition_Part1).Play(new SequenceEnded(point_c879bcd8_356b_4f61_b3c5_63c287d89a95_After));
+                    sceneVar_Cemetery_Square_Tutorial_Cogntition_Part1.Play(new SequenceEnded(point_c879bcd8_356b_4f61_b3c5_63c287d89a95_After));
                 }
                 else
                 {
@@ -100,7 +100,7 @@ namespace Melnoro.Script.Generated {
             {
                 if (((sceneVar_HintBook_AddPage_Cemetery_Square_1_FollowTrailBeforeCogntion as object) != null))
                 {
-                    ((ISequence)sceneVar_HintBook_AddPage_Cemetery_Square_1_FollowTrailBeforeCogntion).Play(null);
+                    sceneVar_HintBook_AddPage_Cemetery_Square_1_FollowTrailBeforeCogntion.Play(null);
                 }
                 else
                 {
@@ -115,7 +115,7 @@ namespace Melnoro.Script.Generated {
         public void point_85b6fa41_dd49_4e99_9e6f_48c0854e4805_In([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_General_Subtitles_Clear2 as object) != null))
             {
-                ((ISequence)sceneVar_General_Subtitles_Clear2).Play(null);
+                sceneVar_General_Subtitles_Clear2.Play(null);
             }
             else
             {
@@ -126,7 +126,7 @@ namespace Melnoro.Script.Generated {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaStatueCognition";
             if (((sceneVar_Global_AutoWalkOnly3 as object) != null))
             {
-                ((ISequence)sceneVar_Global_AutoWalkOnly3).Play(new SequenceEnded(point_26f9cc28_2d95_4ea8_bbfa_6bda34ad8b3c_After));
+                sceneVar_Global_AutoWalkOnly3.Play(new SequenceEnded(point_26f9cc28_2d95_4ea8_bbfa_6bda34ad8b3c_After));
             }
             else
             {
@@ -136,7 +136,7 @@ namespace Melnoro.Script.Generated {
         public void point_26f9cc28_2d95_4ea8_bbfa_6bda34ad8b3c_After([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_Square_StatueTouch as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_Square_StatueTouch).Play(new SequenceEnded(point_4f23c269_32e2_40ec_b1ec_993be69a3a16_After));
+                sceneVar_Cemetery_Square_StatueTouch.Play(new SequenceEnded(point_4f23c269_32e2_40ec_b1ec_993be69a3a16_After));
             }
             else
             {
@@ -146,7 +146,7 @@ namespace Melnoro.Script.Generated {
         public void point_4f23c269_32e2_40ec_b1ec_993be69a3a16_After([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_SquareNight_CognitionStatue as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_SquareNight_CognitionStatue).Play(new SequenceEnded(point_c309d066_7db6_436c_99ca_fdf2b79213c7_After));
+                sceneVar_Cemetery_SquareNight_CognitionStatue.Play(new SequenceEnded(point_c309d066_7db6_436c_99ca_fdf2b79213c7_After));
             }
             else
             {
@@ -176,7 +176,7 @@ namespace Melnoro.Script.Generated {
         public void point_d70d2726_b27d_4528_ad58_56726112dd3c_In([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_Square_Tutorial_Cognition_Part2 as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_Square_Tutorial_Cognition_Part2).Play(new SequenceEnded(point_d70d2726_b27d_4528_ad58_56726112dd3c_After));
+                sceneVar_Cemetery_Square_Tutorial_Cognition_Part2.Play(new SequenceEnded(point_d70d2726_b27d_4528_ad58_56726112dd3c_After));
             }
             else
             {
@@ -186,7 +186,7 @@ namespace Melnoro.Script.Generated {
         public void point_d70d2726_b27d_4528_ad58_56726112dd3c_After([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_Square_Tutorial_Cognition_Part3 as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_Square_Tutorial_Cognition_Part3).Play(null);
+                sceneVar_Cemetery_Square_Tutorial_Cognition_Part3.Play(null);
             }
             else
             {
@@ -199,7 +199,7 @@ namespace Melnoro.Script.Generated {
         public void point_9e9667d9_b566_43a4_a1d7_4de2f1f900c9_In([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_General_Subtitles_Clear as object) != null))
             {
-                ((ISequence)sceneVar_General_Subtitles_Clear).Play(null);
+                sceneVar_General_Subtitles_Clear.Play(null);
             }
             else
             {
@@ -218,7 +218,7 @@ namespace Melnoro.Script.Generated {
         public void point_9f3273f4_c9e8_40c3_b4a1_4dc1d94edaf8_In([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_SquareNight_StatueSecondLook as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_SquareNight_StatueSecondLook).Play(null);
+                sceneVar_Cemetery_SquareNight_StatueSecondLook.Play(null);
             }
             else
             {
@@ -269,7 +269,7 @@ namespace Melnoro.Script.Generated {
             {
                 if (((sceneVar_Cemetery_SquareNight_StatueSecondLook as object) != null))
                 {
-                    ((ISequence)sceneVar_Cemetery_SquareNight_StatueSecondLook).Play(null);
+                    sceneVar_Cemetery_SquareNight_StatueSecondLook.Play(null);
                 }
                 else
                 {
@@ -287,7 +287,7 @@ namespace Melnoro.Script.Generated {
                 localVar_Cemetery_SquareNight_LookedStatueOnce = true;
                 if (((sceneVar_Look_Shovel_Statue as object) != null))
                 {
-                    ((ISequence)sceneVar_Look_Shovel_Statue).Play(null);
+                    sceneVar_Look_Shovel_Statue.Play(null);
                 }
                 else
                 {
@@ -307,7 +307,7 @@ namespace Melnoro.Script.Generated {
             {
                 if (((sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_3_TakeToolbox as object) != null))
                 {
-                    ((ISequence)sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_3_TakeToolbox).Play(null);
+                    sceneVar_HintBook_AddPage_Cemetery_SquareTombBack_3_TakeToolbox.Play(null);
                 }
                 else
                 {
@@ -333,7 +333,7 @@ namespace Melnoro.Script.Generated {
             _GlobalVariables_.InCloseup = true;
             if (((sceneVar_Cemetery_Square_ZoomStatue as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_Square_ZoomStatue).Play(null);
+                sceneVar_Cemetery_Square_ZoomStatue.Play(null);
             }
             else
             {
@@ -349,7 +349,7 @@ namespace Melnoro.Script.Generated {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaStatueHammer2";
             if (((sceneVar_Global_AutoWalkOnly as object) != null))
             {
-                ((ISequence)sceneVar_Global_AutoWalkOnly).Play(new SequenceEnded(point_c1d7f356_e6c6_4f26_aba9_b7c0bb1ac259_After));
+                sceneVar_Global_AutoWalkOnly.Play(new SequenceEnded(point_c1d7f356_e6c6_4f26_aba9_b7c0bb1ac259_After));
             }
             else
             {
@@ -359,7 +359,7 @@ namespace Melnoro.Script.Generated {
         public void point_c1d7f356_e6c6_4f26_aba9_b7c0bb1ac259_After([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Hammer_Statue as object) != null))
             {
-                ((ISequence)sceneVar_Hammer_Statue).Play(new SequenceEnded(point_c824fdf1_4422_4c29_bedb_fa29f6cd4266_After));
+                sceneVar_Hammer_Statue.Play(new SequenceEnded(point_c824fdf1_4422_4c29_bedb_fa29f6cd4266_After));
             }
             else
             {
@@ -369,7 +369,7 @@ namespace Melnoro.Script.Generated {
             // waiting for it to end; the shovel node is also fed right away.
             if (((sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox as object) != null))
             {
-                ((ISequence)sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox).Play(null);
+                sceneVar_HintBook_RemovePage_Cemetery_SquareTombBack_3_TakeToolbox.Play(null);
             }
             else
             {
@@ -383,7 +383,7 @@ namespace Melnoro.Script.Generated {
             point_c5b1d7d2_4282_4b96_a66e_d55a5e20998a_In(sender,null);
             if (((sceneVar_Cemetery_Square_ScottDraggedVideo2 as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_Square_ScottDraggedVideo2).Play(new SequenceEnded(point_bf43d80e_ac8d_4aea_96a8_08564bc618db_After));
+                sceneVar_Cemetery_Square_ScottDraggedVideo2.Play(new SequenceEnded(point_bf43d80e_ac8d_4aea_96a8_08564bc618db_After));
             }
             else
             {
@@ -393,7 +393,7 @@ namespace Melnoro.Script.Generated {
         public void point_bf43d80e_ac8d_4aea_96a8_08564bc618db_After([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_Square_AfterScottDragged as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_Square_AfterScottDragged).Play(null);
+                sceneVar_Cemetery_Square_AfterScottDragged.Play(null);
             }
             else
             {
@@ -403,7 +403,7 @@ namespace Melnoro.Script.Generated {
         public void point_67487044_a496_43ba_93a9_127890587fe1_In([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_SquareNight_PlateLook as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_SquareNight_PlateLook).Play(null);
+                sceneVar_Cemetery_SquareNight_PlateLook.Play(null);
             }
             else
             {
@@ -437,7 +437,7 @@ namespace Melnoro.Script.Generated {
                 localVar_Cemetery_SquareNight_DoorCloseupBottom = false;
                 if (((sceneVar_Cemetery_SquareNight_CryptDoorLookDownMoveFeet as object) != null))
                 {
-                    ((ISequence)sceneVar_Cemetery_SquareNight_CryptDoorLookDownMoveFeet).Play(null);
+                    sceneVar_Cemetery_SquareNight_CryptDoorLookDownMoveFeet.Play(null);
                 }
                 else
                 {
@@ -450,7 +450,7 @@ namespace Melnoro.Script.Generated {
                 // added; both play without waiting on each other.
                 if (((sceneVar_HintBook_RemovePage_Cemetery_Square_7_HasntSteppedPlate as object) != null))
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_Cemetery_Square_7_HasntSteppedPlate).Play(null);
+                    sceneVar_HintBook_RemovePage_Cemetery_Square_7_HasntSteppedPlate.Play(null);
                 }
                 else
                 {
@@ -458,7 +458,7 @@ namespace Melnoro.Script.Generated {
                 }
                 if (((sceneVar_HintBook_AddPage_Cemetery_Square_6_TurnWhellHasSteppedPlate as object) != null))
                 {
-                    ((ISequence)sceneVar_HintBook_AddPage_Cemetery_Square_6_TurnWhellHasSteppedPlate).Play(null);
+                    sceneVar_HintBook_AddPage_Cemetery_Square_6_TurnWhellHasSteppedPlate.Play(null);
                 }
                 else
                 {
@@ -469,7 +469,7 @@ namespace Melnoro.Script.Generated {
             {
                 if (((sceneVar_Cemetery_SquareNight_PlateStepEarly as object) != null))
                 {
-                    ((ISequence)sceneVar_Cemetery_SquareNight_PlateStepEarly).Play(null);
+                    sceneVar_Cemetery_SquareNight_PlateStepEarly.Play(null);
                 }
                 else
                 {
@@ -480,7 +480,7 @@ namespace Melnoro.Script.Generated {
         public void point_ba5ab775_4a6f_49f7_b95c_798b9f7e6977_In([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_SquareNight_CryptDoorCamerasStart as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_SquareNight_CryptDoorCamerasStart).Play(null);
+                sceneVar_Cemetery_SquareNight_CryptDoorCamerasStart.Play(null);
             }
             else
             {
@@ -490,7 +490,7 @@ namespace Melnoro.Script.Generated {
         public void point_906e1156_cefb_484a_bf53_dd1a61848f70_In([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_SquareNight_SignLook as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_SquareNight_SignLook).Play(null);
+                sceneVar_Cemetery_SquareNight_SignLook.Play(null);
             }
             else
             {
@@ -515,7 +515,7 @@ namespace Melnoro.Script.Generated {
             {
                 if (((sceneVar_Cemetery_SquareNight_SignHandSecond as object) != null))
                 {
-                    ((ISequence)sceneVar_Cemetery_SquareNight_SignHandSecond).Play(null);
+                    sceneVar_Cemetery_SquareNight_SignHandSecond.Play(null);
                 }
                 else
                 {
@@ -527,7 +527,7 @@ namespace Melnoro.Script.Generated {
                 localVar_Cemetery_SquareNight_SignTouchedOnce = true;
                 if (((sceneVar_Cemetery_SquareNight_SignHandFirst as object) != null))
                 {
-                    ((ISequence)sceneVar_Cemetery_SquareNight_SignHandFirst).Play(null);
+                    sceneVar_Cemetery_SquareNight_SignHandFirst.Play(null);
                 }
                 else
                 {
@@ -538,7 +538,7 @@ namespace Melnoro.Script.Generated {
         public void point_d6fc082b_2d8f_4def_8fe0_100150eeec0d_In([In]object sender,[In]EventArgs args)  {
             if (((sceneVar_Cemetery_SquareNight_SpearsLook as object) != null))
             {
-                ((ISequence)sceneVar_Cemetery_SquareNight_SpearsLook).Play(null);
+                sceneVar_Cemetery_SquareNight_SpearsLook.Play(null);
             }
             else
             {
@@ -562,7 +562,7 @@ namespace Melnoro.Script.Generated {
             {
                 if (((sceneVar_Cemetery_SquareNight_CameraLookSecond as object) != null))
                 {
-                    ((ISequence)sceneVar_Cemetery_SquareNight_CameraLookSecond).Play(null);
+                    sceneVar_Cemetery_SquareNight_CameraLookSecond.Play(null);
                 }
                 else
                 {
@@ -574,7 +574,7 @@ namespace Melnoro.Script.Generated {
                 localVar_Cemetery_SquareNight_CameraLookedOnce = true;
                 if (((sceneVar_Cemetery_SquareNight_CameraLookFirst as object) != null))
                 {
-                    ((ISequence)sceneVar_Cemetery_SquareNight_CameraLookFirst).Play(null);
+                    sceneVar_Cemetery_SquareNight_CameraLookFirst.Play(null);
                 }
                 else
                 {

@@ -84,12 +84,12 @@ namespace Melnoro.Script.Generated {
 			// The intro is played first with a completion callback; the fade-in below starts right
 			// after without waiting, so both run together.
 			if ((object)sceneVar_Cine_Intro_PlayIntro != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_Cine_Intro_PlayIntro).Play(point_d7126e64_1a68_4819_8db0_1409726cbbe6_After);
+				sceneVar_Cine_Intro_PlayIntro.Play(point_d7126e64_1a68_4819_8db0_1409726cbbe6_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
 			if ((object)sceneVar_Global_FadeIn != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn).Play((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_Global_FadeIn.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -103,7 +103,7 @@ namespace Melnoro.Script.Generated {
 		/// </summary>
 		public void point_d7126e64_1a68_4819_8db0_1409726cbbe6_After(object sender, EventArgs args) {
 			if ((object)sceneVar_Cine_Intro_ExitToGate != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_Cine_Intro_ExitToGate).Play((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_Cine_Intro_ExitToGate.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}

@@ -19,7 +19,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Take_JohnThere_Conversation != null)
 			{
-				((ISequence)sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Take_JohnThere_Conversation).Play((SequenceEnded)null);
+				sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Take_JohnThere_Conversation.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -31,7 +31,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_FBI_MainStation_JohnDesk_Donut_Take_JohnIsntThere != null)
 			{
-				((ISequence)sceneVar_FBI_MainStation_JohnDesk_Donut_Take_JohnIsntThere).Play((SequenceEnded)point_10fe907f_7d54_45a2_916e_c9b2712d0f98_After);
+				sceneVar_FBI_MainStation_JohnDesk_Donut_Take_JohnIsntThere.Play((SequenceEnded)point_10fe907f_7d54_45a2_916e_c9b2712d0f98_After);
 			}
 			else
 			{
@@ -42,7 +42,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Take_JohnThere_Conversation != null)
 			{
-				((ISequence)sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Take_JohnThere_Conversation).Play((SequenceEnded)null);
+				sceneVar_FBI_MainStation_JohnDesk_Doughnuts_Take_JohnThere_Conversation.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -61,7 +61,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_Look_Conversation != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_Look_Conversation).Play((SequenceEnded)null);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_Look_Conversation.Play((SequenceEnded)null);
 		}
 		else
 		{
@@ -85,7 +85,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_General_SetBusy != null)
 			{
-				((ISequence)sceneVar_General_SetBusy).Play((SequenceEnded)null);
+				sceneVar_General_SetBusy.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -117,7 +117,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_FirstGreetings_Conversation != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_FirstGreetings_Conversation).Play((SequenceEnded)point_44f24df0_7f31_4f52_93d2_808f96b42b9e_After);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_FirstGreetings_Conversation.Play((SequenceEnded)point_44f24df0_7f31_4f52_93d2_808f96b42b9e_After);
 		}
 		else
 		{
@@ -131,7 +131,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_SecondGreetings_Conversation != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_SecondGreetings_Conversation).Play((SequenceEnded)point_e4442251_8e99_4d6c_99e0_a255a4050b8a_After);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_SecondGreetings_Conversation.Play((SequenceEnded)point_e4442251_8e99_4d6c_99e0_a255a4050b8a_After);
 		}
 		else
 		{
@@ -152,7 +152,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_AskAboutEvidence != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_AskAboutEvidence).Play((SequenceEnded)point_8d53bbdf_5c22_46d3_ba0e_4061648ffd34_After);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_AskAboutEvidence.Play((SequenceEnded)point_8d53bbdf_5c22_46d3_ba0e_4061648ffd34_After);
 		}
 		else
 		{
@@ -252,7 +252,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBIStation_MainStation_EricaWalkToGwen != null)
 		{
-			((ISequence)sceneVar_FBIStation_MainStation_EricaWalkToGwen).Play((SequenceEnded)point_95a27bd5_62a5_4c65_920e_acfb7b89bca9_After);
+			sceneVar_FBIStation_MainStation_EricaWalkToGwen.Play((SequenceEnded)point_95a27bd5_62a5_4c65_920e_acfb7b89bca9_After);
 		}
 		else
 		{
@@ -270,7 +270,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_General_SetBusy != null)
 			{
-				((ISequence)sceneVar_General_SetBusy).Play((SequenceEnded)null);
+				sceneVar_General_SetBusy.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -327,7 +327,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_Sequence43 != null)
 			{
-				((ISequence)sceneVar_Sequence43).Play((SequenceEnded)null);
+				sceneVar_Sequence43.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -339,7 +339,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop != null)
 			{
-				((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop).Play((SequenceEnded)null);
+				sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -363,7 +363,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBIStation_MainStation_EricaToGwenAutowalk != null)
 		{
-			((ISequence)sceneVar_FBIStation_MainStation_EricaToGwenAutowalk).Play((SequenceEnded)point_a9d4ed51_8395_44e5_a52a_e70fb1ddca33_After);
+			sceneVar_FBIStation_MainStation_EricaToGwenAutowalk.Play((SequenceEnded)point_a9d4ed51_8395_44e5_a52a_e70fb1ddca33_After);
 		}
 		else
 		{
@@ -382,7 +382,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_Sequence43 != null)
 			{
-				((ISequence)sceneVar_Sequence43).Play((SequenceEnded)null);
+				sceneVar_Sequence43.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -394,7 +394,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop != null)
 			{
-				((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop).Play((SequenceEnded)null);
+				sceneVar_FBI_MainStation_ReceptionArea_Gwen_CounterComputerUseStop.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -408,7 +408,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_Sequence05 != null)
 		{
-			((ISequence)sceneVar_Sequence05).Play((SequenceEnded)point_81748ece_6156_49b5_adc7_00c6d027b333_After);
+			sceneVar_Sequence05.Play((SequenceEnded)point_81748ece_6156_49b5_adc7_00c6d027b333_After);
 		}
 		else
 		{
@@ -424,7 +424,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_GoodmanEvidence_Conversation != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_GoodmanEvidence_Conversation).Play((SequenceEnded)point_bb0a041a_6226_4f19_9514_a19cac050c5a_After);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_GoodmanEvidence_Conversation.Play((SequenceEnded)point_bb0a041a_6226_4f19_9514_a19cac050c5a_After);
 		}
 		else
 		{
@@ -463,7 +463,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation != null)
 			{
-				((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation).Play((SequenceEnded)point_2f31ef76_bd9c_43cf_9825_7ff4dc5cc03a_After);
+				sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation.Play((SequenceEnded)point_2f31ef76_bd9c_43cf_9825_7ff4dc5cc03a_After);
 			}
 			else
 			{
@@ -474,7 +474,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			// hint book moves on to the next step once the form is used.
 			if(sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder != null)
 			{
-				((ISequence)sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder).Play((SequenceEnded)null);
+				sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -482,7 +482,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			}
 			if(sceneVar_HintBook_RemovePage_FBI_Mainstation_8_GetEvidenceFromGwen != null)
 			{
-				((ISequence)sceneVar_HintBook_RemovePage_FBI_Mainstation_8_GetEvidenceFromGwen).Play((SequenceEnded)null);
+				sceneVar_HintBook_RemovePage_FBI_Mainstation_8_GetEvidenceFromGwen.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -493,7 +493,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormNotAsked_Conversation != null)
 			{
-				((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormNotAsked_Conversation).Play((SequenceEnded)point_79b2da6e_65af_4d60_b202_7e76f8bd33e8_After);
+				sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormNotAsked_Conversation.Play((SequenceEnded)point_79b2da6e_65af_4d60_b202_7e76f8bd33e8_After);
 			}
 			else
 			{
@@ -512,7 +512,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBI_MainStation_ZoomOut != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ZoomOut).Play((SequenceEnded)null);
+			sceneVar_FBI_MainStation_ZoomOut.Play((SequenceEnded)null);
 		}
 		else
 		{
@@ -523,7 +523,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		localVar_FBIStation_MainStation_GwenBusy = true;
 		if(sceneVar_Sequence44 != null)
 		{
-			((ISequence)sceneVar_Sequence44).Play((SequenceEnded)point_01f8256b_23db_4877_9feb_049c10811ef0_After);
+			sceneVar_Sequence44.Play((SequenceEnded)point_01f8256b_23db_4877_9feb_049c10811ef0_After);
 		}
 		else
 		{
@@ -549,7 +549,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		var __diagram__ = this;
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation).Play((SequenceEnded)point_2f31ef76_bd9c_43cf_9825_7ff4dc5cc03a_After);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation.Play((SequenceEnded)point_2f31ef76_bd9c_43cf_9825_7ff4dc5cc03a_After);
 		}
 		else
 		{
@@ -558,7 +558,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		__diagram__.point_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_In(sender, args: null);
 		if(sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder != null)
 		{
-			((ISequence)sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder).Play((SequenceEnded)null);
+			sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder.Play((SequenceEnded)null);
 		}
 		else
 		{
@@ -566,7 +566,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		}
 		if(sceneVar_HintBook_RemovePage_FBI_Mainstation_8_GetEvidenceFromGwen != null)
 		{
-			((ISequence)sceneVar_HintBook_RemovePage_FBI_Mainstation_8_GetEvidenceFromGwen).Play((SequenceEnded)null);
+			sceneVar_HintBook_RemovePage_FBI_Mainstation_8_GetEvidenceFromGwen.Play((SequenceEnded)null);
 		}
 		else
 		{
@@ -587,7 +587,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_GoodmanEvidencePerpetual != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_GoodmanEvidencePerpetual).Play((SequenceEnded)point_8a8179ec_58e9_48dd_a6bb_ab76775ee54c_After);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_GoodmanEvidencePerpetual.Play((SequenceEnded)point_8a8179ec_58e9_48dd_a6bb_ab76775ee54c_After);
 		}
 		else
 		{
@@ -605,7 +605,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_TapePlayer_Conversation != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_TapePlayer_Conversation).Play((SequenceEnded)point_6682ab1f_c109_47ee_a646_3ecca0dd73fb_After);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_TapePlayer_Conversation.Play((SequenceEnded)point_6682ab1f_c109_47ee_a646_3ecca0dd73fb_After);
 		}
 		else
 		{
@@ -628,7 +628,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBI_MainStation_Sully_Look_Conversation != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_Sully_Look_Conversation).Play((SequenceEnded)null);
+			sceneVar_FBI_MainStation_Sully_Look_Conversation.Play((SequenceEnded)null);
 		}
 		else
 		{
@@ -665,7 +665,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	{
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_Goodbye_Conversation != null)
 		{
-			((ISequence)sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_Goodbye_Conversation).Play((SequenceEnded)point_d32e08ed_8ae6_446d_b7af_fb7bcca076fb_After);
+			sceneVar_FBI_MainStation_ReceptionArea_Gwen_Talk_Goodbye_Conversation.Play((SequenceEnded)point_d32e08ed_8ae6_446d_b7af_fb7bcca076fb_After);
 		}
 		else
 		{

@@ -26,7 +26,7 @@ namespace Melnoro.Script.Generated
                 case InventoryItemStatus.Acquired:
                     if (sceneVar_FBIStation_MainStation_RemoveDrawer != null)
                     {
-                        ((ISequence)sceneVar_FBIStation_MainStation_RemoveDrawer).Play(null);
+                        sceneVar_FBIStation_MainStation_RemoveDrawer.Play(null);
                     }
                     else
                     {
@@ -65,7 +65,7 @@ namespace Melnoro.Script.Generated
                 case InventoryItemStatus.Acquired:
                     if (sceneVar_FBI_MainStation_JohnDesk_Zippo_Destroy != null)
                     {
-                        ((ISequence)sceneVar_FBI_MainStation_JohnDesk_Zippo_Destroy).Play(null);
+                        sceneVar_FBI_MainStation_JohnDesk_Zippo_Destroy.Play(null);
                     }
                     else
                     {
@@ -80,7 +80,7 @@ namespace Melnoro.Script.Generated
                 case InventoryItemStatus.Acquired:
                     if (sceneVar_Sequence15 != null)
                     {
-                        ((ISequence)sceneVar_Sequence15).Play(null);
+                        sceneVar_Sequence15.Play(null);
                     }
                     else
                     {
@@ -95,7 +95,7 @@ namespace Melnoro.Script.Generated
                 case InventoryItemStatus.Acquired:
                     if (sceneVar_Sequence09 != null)
                     {
-                        ((ISequence)sceneVar_Sequence09).Play(null);
+                        sceneVar_Sequence09.Play(null);
                     }
                     else
                     {
@@ -114,7 +114,7 @@ namespace Melnoro.Script.Generated
             // Play sequence to set Sully and John positions
             if (sceneVar_FBIStation_MainStation_SullyJohnSet != null)
             {
-                ((ISequence)sceneVar_FBIStation_MainStation_SullyJohnSet).Play(null);
+                sceneVar_FBIStation_MainStation_SullyJohnSet.Play(null);
             }
             else
             {
@@ -130,7 +130,7 @@ namespace Melnoro.Script.Generated
                     // Teleport John out
                     if (sceneVar_FBI_MainStation_JohnDesk_JohnTeleportOut != null)
                     {
-                        ((ISequence)sceneVar_FBI_MainStation_JohnDesk_JohnTeleportOut).Play(null);
+                        sceneVar_FBI_MainStation_JohnDesk_JohnTeleportOut.Play(null);
                     }
                     else
                     {
@@ -142,7 +142,7 @@ namespace Melnoro.Script.Generated
                     // Teleport Sully out
                     if (sceneVar_FBI_MainStation_Sully_TeleportOut != null)
                     {
-                        ((ISequence)sceneVar_FBI_MainStation_Sully_TeleportOut).Play(null);
+                        sceneVar_FBI_MainStation_Sully_TeleportOut.Play(null);
                     }
                     else
                     {
@@ -164,7 +164,7 @@ namespace Melnoro.Script.Generated
             {
                 if (sceneVar_FBI_MainStation_JohnDesk_DonutsOnDesk != null)
                 {
-                    ((ISequence)sceneVar_FBI_MainStation_JohnDesk_DonutsOnDesk).Play(point_89d23576_0fc7_465b_94d8_3d0eb845da6d_After);
+                    sceneVar_FBI_MainStation_JohnDesk_DonutsOnDesk.Play(point_89d23576_0fc7_465b_94d8_3d0eb845da6d_After);
                 }
                 else
                 {
@@ -186,7 +186,7 @@ namespace Melnoro.Script.Generated
                 case InventoryItemStatus.Acquired:
                     if (sceneVar_FBI_MainStation_JohnDesk_Donut_HideInteraction != null)
                     {
-                        ((ISequence)sceneVar_FBI_MainStation_JohnDesk_Donut_HideInteraction).Play(null);
+                        sceneVar_FBI_MainStation_JohnDesk_Donut_HideInteraction.Play(null);
                     }
                     else
                     {
@@ -208,7 +208,7 @@ namespace Melnoro.Script.Generated
             {
                 if (sceneVar_Sequence31 != null)
                 {
-                    ((ISequence)sceneVar_Sequence31).Play(null);
+                    sceneVar_Sequence31.Play(null);
                 }
                 else
                 {
@@ -226,7 +226,7 @@ namespace Melnoro.Script.Generated
             {
                 if (sceneVar_FBIStation_InterrogationRoom_Sully_Teleport != null)
                 {
-                    ((ISequence)sceneVar_FBIStation_InterrogationRoom_Sully_Teleport).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_Sully_Teleport.Play(null);
                 }
                 else
                 {
@@ -247,7 +247,7 @@ namespace Melnoro.Script.Generated
                 case InventoryItemStatus.Acquired:
                     if (sceneVar_Sequence33 != null)
                     {
-                        ((ISequence)sceneVar_Sequence33).Play(null);
+                        sceneVar_Sequence33.Play(null);
                     }
                     else
                     {
@@ -257,7 +257,7 @@ namespace Melnoro.Script.Generated
                 case InventoryItemStatus.Inactive:
                     if (sceneVar_Sequence21 != null)
                     {
-                        ((ISequence)sceneVar_Sequence21).Play(null);
+                        sceneVar_Sequence21.Play(null);
                     }
                     else
                     {

@@ -20,7 +20,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((object)this.sceneVar_FBI_MainStation_VendingMachine_Look_ChipsStuck_Conversation != null)
 				{
-					((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_VendingMachine_Look_ChipsStuck_Conversation).Play(null);
+					this.sceneVar_FBI_MainStation_VendingMachine_Look_ChipsStuck_Conversation.Play(null);
 				}
 				else
 				{
@@ -31,7 +31,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((object)this.sceneVar_FBI_MainStation_VendingMachine_Look_Conversation != null)
 				{
-					((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_VendingMachine_Look_Conversation).Play(null);
+					this.sceneVar_FBI_MainStation_VendingMachine_Look_Conversation.Play(null);
 				}
 				else
 				{
@@ -61,7 +61,7 @@ namespace Melnoro.Script.Generated
 				{
 					if ((object)this.sceneVar_HintBook_AddPage_FBI_Mainstation_11_TakeChange != null)
 					{
-						((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_FBI_Mainstation_11_TakeChange).Play(null);
+						this.sceneVar_HintBook_AddPage_FBI_Mainstation_11_TakeChange.Play(null);
 					}
 					else
 					{
@@ -82,7 +82,7 @@ namespace Melnoro.Script.Generated
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_VendingMachine";
 			if ((object)this.sceneVar_Global_AutoWalkOnly != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_Global_AutoWalkOnly).Play(point_0038b534_a35e_4339_9586_c871ef7f0e2d_After);
+				this.sceneVar_Global_AutoWalkOnly.Play(point_0038b534_a35e_4339_9586_c871ef7f0e2d_After);
 			}
 			else
 			{
@@ -99,7 +99,7 @@ namespace Melnoro.Script.Generated
 			var me = this;
 			if ((object)this.sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation).Play(null);
+				this.sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation.Play(null);
 			}
 			else
 			{
@@ -107,7 +107,7 @@ namespace Melnoro.Script.Generated
 			}
 			if ((object)this.sceneVar_Sequence32 != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_Sequence32).Play(null);
+				this.sceneVar_Sequence32.Play(null);
 			}
 			else
 			{
@@ -118,7 +118,7 @@ namespace Melnoro.Script.Generated
 			me.point_ee875866_0a78_4319_ae74_a28d4b6f0c52_In(sender, null);
 			if ((object)this.sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending).Play(null);
+				this.sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending.Play(null);
 			}
 			else
 			{
@@ -126,7 +126,7 @@ namespace Melnoro.Script.Generated
 			}
 			if ((object)this.sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert).Play(null);
+				this.sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert.Play(null);
 			}
 			else
 			{
@@ -142,7 +142,7 @@ namespace Melnoro.Script.Generated
 			var me = this;
 			if ((object)this.sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation).Play(null);
+				this.sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation.Play(null);
 			}
 			else
 			{
@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated
 				this.localVar_FBIStation_MainStation_VendingMachineStuck = true;
 				if ((object)this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_AfterRobert_Conversation != null)
 				{
-					((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_AfterRobert_Conversation).Play(null);
+					this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_AfterRobert_Conversation.Play(null);
 				}
 				else
 				{
@@ -176,7 +176,7 @@ namespace Melnoro.Script.Generated
 				me.point_1f5b6259_cd4e_4cba_b226_f4d1ee50ffad_In(sender, null);
 				if ((object)this.sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending != null)
 				{
-					((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending).Play(null);
+					this.sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending.Play(null);
 				}
 				else
 				{
@@ -187,7 +187,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((object)this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_BeforeRobert_Conversation != null)
 				{
-					((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_BeforeRobert_Conversation).Play(null);
+					this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_BeforeRobert_Conversation.Play(null);
 				}
 				else
 				{
@@ -203,7 +203,7 @@ namespace Melnoro.Script.Generated
 		{
 			if ((object)this.sceneVar_FBI_MainStation_Elevator_Look_Conversation != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Elevator_Look_Conversation).Play(null);
+				this.sceneVar_FBI_MainStation_Elevator_Look_Conversation.Play(null);
 			}
 			else
 			{
@@ -267,7 +267,7 @@ namespace Melnoro.Script.Generated
 												// feeds the d60b1fd7 node with false.
 												if ((object)this.sceneVar_Sequence07 != null)
 												{
-													((Melnoro.Sequence.ISequence)this.sceneVar_Sequence07).Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
+													this.sceneVar_Sequence07.Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
 												}
 												else
 												{
@@ -275,7 +275,7 @@ namespace Melnoro.Script.Generated
 												}
 												if ((object)this.sceneVar_Sequence24 != null)
 												{
-													((Melnoro.Sequence.ISequence)this.sceneVar_Sequence24).Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
+													this.sceneVar_Sequence24.Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
 												}
 												else
 												{
@@ -286,7 +286,7 @@ namespace Melnoro.Script.Generated
 											{
 												if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation != null)
 												{
-													((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation).Play(null);
+													this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation.Play(null);
 												}
 												else
 												{
@@ -298,7 +298,7 @@ namespace Melnoro.Script.Generated
 										{
 											if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation != null)
 											{
-												((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation).Play(null);
+												this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation.Play(null);
 											}
 											else
 											{
@@ -310,7 +310,7 @@ namespace Melnoro.Script.Generated
 									{
 										if ((object)this.sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation != null)
 										{
-											((Melnoro.Sequence.ISequence)this.sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation).Play(null);
+											this.sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation.Play(null);
 										}
 										else
 										{
@@ -326,7 +326,7 @@ namespace Melnoro.Script.Generated
 										{
 											if ((object)this.sceneVar_Sequence07 != null)
 											{
-												((Melnoro.Sequence.ISequence)this.sceneVar_Sequence07).Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
+												this.sceneVar_Sequence07.Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
 											}
 											else
 											{
@@ -334,7 +334,7 @@ namespace Melnoro.Script.Generated
 											}
 											if ((object)this.sceneVar_Sequence24 != null)
 											{
-												((Melnoro.Sequence.ISequence)this.sceneVar_Sequence24).Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
+												this.sceneVar_Sequence24.Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
 											}
 											else
 											{
@@ -345,7 +345,7 @@ namespace Melnoro.Script.Generated
 										{
 											if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation != null)
 											{
-												((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation).Play(null);
+												this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation.Play(null);
 											}
 											else
 											{
@@ -357,7 +357,7 @@ namespace Melnoro.Script.Generated
 									{
 										if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation != null)
 										{
-											((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation).Play(null);
+											this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation.Play(null);
 										}
 										else
 										{
@@ -370,7 +370,7 @@ namespace Melnoro.Script.Generated
 							{
 								if ((object)this.sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation != null)
 								{
-									((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation).Play(null);
+									this.sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation.Play(null);
 								}
 								else
 								{
@@ -385,7 +385,7 @@ namespace Melnoro.Script.Generated
 							// is fed false without waiting for either one.
 							if ((object)this.sceneVar_Sequence06 != null)
 							{
-								((Melnoro.Sequence.ISequence)this.sceneVar_Sequence06).Play(point_fd0af865_0909_4457_bad1_15db11c022f6_After);
+								this.sceneVar_Sequence06.Play(point_fd0af865_0909_4457_bad1_15db11c022f6_After);
 							}
 							else
 							{
@@ -393,7 +393,7 @@ namespace Melnoro.Script.Generated
 							}
 							if ((object)this.sceneVar_Sequence23 != null)
 							{
-								((Melnoro.Sequence.ISequence)this.sceneVar_Sequence23).Play(null);
+								this.sceneVar_Sequence23.Play(null);
 							}
 							else
 							{
@@ -406,7 +406,7 @@ namespace Melnoro.Script.Generated
 					{
 						if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation != null)
 						{
-							((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation).Play(null);
+							this.sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation.Play(null);
 						}
 						else
 						{
@@ -421,7 +421,7 @@ namespace Melnoro.Script.Generated
 					// zoom.
 					if ((object)this.sceneVar_FBI_MainStation_ElevatorButtonsZoomIn != null)
 					{
-						((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_ElevatorButtonsZoomIn).Play(point_1f9de4d7_be04_4f9b_a80c_7a67ab5eefa0_After);
+						this.sceneVar_FBI_MainStation_ElevatorButtonsZoomIn.Play(point_1f9de4d7_be04_4f9b_a80c_7a67ab5eefa0_After);
 					}
 					else
 					{
@@ -429,7 +429,7 @@ namespace Melnoro.Script.Generated
 					}
 					if ((object)this.sceneVar_FBIStation_MainStation_HideEverything != null)
 					{
-						((Melnoro.Sequence.ISequence)this.sceneVar_FBIStation_MainStation_HideEverything).Play(null);
+						this.sceneVar_FBIStation_MainStation_HideEverything.Play(null);
 					}
 					else
 					{
@@ -442,7 +442,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((object)this.sceneVar_FBI_MainStation_Button_Push_NotCheckedWithDavies_Conversation != null)
 				{
-					((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Button_Push_NotCheckedWithDavies_Conversation).Play(null);
+					this.sceneVar_FBI_MainStation_Button_Push_NotCheckedWithDavies_Conversation.Play(null);
 				}
 				else
 				{
@@ -454,7 +454,7 @@ namespace Melnoro.Script.Generated
 		{
 			if ((object)this.sceneVar_General_Walking_Disable != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Disable).Play(null);
+				this.sceneVar_General_Walking_Disable.Play(null);
 			}
 			else
 			{
@@ -474,7 +474,7 @@ namespace Melnoro.Script.Generated
 		{
 			if ((object)this.sceneVar_General_Walking_Disable != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Disable).Play(null);
+				this.sceneVar_General_Walking_Disable.Play(null);
 			}
 			else
 			{
@@ -489,7 +489,7 @@ namespace Melnoro.Script.Generated
 		{
 			if ((object)this.sceneVar_General_Walking_Disable != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Disable).Play(null);
+				this.sceneVar_General_Walking_Disable.Play(null);
 			}
 			else
 			{
@@ -531,7 +531,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((object)this.sceneVar_FBI_MainStation_Printer_Look_EvidenceFormPrintOut_Conversation != null)
 				{
-					((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Printer_Look_EvidenceFormPrintOut_Conversation).Play(null);
+					this.sceneVar_FBI_MainStation_Printer_Look_EvidenceFormPrintOut_Conversation.Play(null);
 				}
 				else
 				{
@@ -542,7 +542,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((object)this.sceneVar_FBI_MainStation_Printer_Look_Empty_Conversation != null)
 				{
-					((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Printer_Look_Empty_Conversation).Play(null);
+					this.sceneVar_FBI_MainStation_Printer_Look_Empty_Conversation.Play(null);
 				}
 				else
 				{
@@ -559,7 +559,7 @@ namespace Melnoro.Script.Generated
 			var me = this;
 			if ((object)this.sceneVar_FBI_MainStation_Printer_Take_Conversation != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Printer_Take_Conversation).Play(null);
+				this.sceneVar_FBI_MainStation_Printer_Take_Conversation.Play(null);
 			}
 			else
 			{
@@ -567,7 +567,7 @@ namespace Melnoro.Script.Generated
 			}
 			if ((object)this.sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm).Play(null);
+				this.sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm.Play(null);
 			}
 			else
 			{
@@ -575,7 +575,7 @@ namespace Melnoro.Script.Generated
 			}
 			if ((object)this.sceneVar_HintBook_AddPage_FBI_Mainstation_8_GetEvidenceFromGwen != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_FBI_Mainstation_8_GetEvidenceFromGwen).Play(null);
+				this.sceneVar_HintBook_AddPage_FBI_Mainstation_8_GetEvidenceFromGwen.Play(null);
 			}
 			else
 			{
@@ -605,7 +605,7 @@ namespace Melnoro.Script.Generated
 		{
 			if ((object)this.sceneVar_FBI_MainStation_Elevator4Floor_Look_Conversation != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Elevator4Floor_Look_Conversation).Play(null);
+				this.sceneVar_FBI_MainStation_Elevator4Floor_Look_Conversation.Play(null);
 			}
 			else
 			{
@@ -616,7 +616,7 @@ namespace Melnoro.Script.Generated
 		{
 			if ((object)this.sceneVar_FBI_MainStation_Elevator1Floor_Look_Conversation != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Elevator1Floor_Look_Conversation).Play(null);
+				this.sceneVar_FBI_MainStation_Elevator1Floor_Look_Conversation.Play(null);
 			}
 			else
 			{
@@ -648,7 +648,7 @@ namespace Melnoro.Script.Generated
 			var me = this;
 			if ((object)this.sceneVar_FBI_MainStation_ElevatorButtonsZoomOut != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_ElevatorButtonsZoomOut).Play(point_de81e5f3_d05a_450f_93b9_fd287e54adf4_After);
+				this.sceneVar_FBI_MainStation_ElevatorButtonsZoomOut.Play(point_de81e5f3_d05a_450f_93b9_fd287e54adf4_After);
 			}
 			else
 			{
@@ -656,7 +656,7 @@ namespace Melnoro.Script.Generated
 			}
 			if ((object)this.sceneVar_General_Walking_Enable != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Enable).Play(null);
+				this.sceneVar_General_Walking_Enable.Play(null);
 			}
 			else
 			{
@@ -672,7 +672,7 @@ namespace Melnoro.Script.Generated
 		{
 			if ((object)this.sceneVar_FBI_MainStation_Elevator_Call != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_Elevator_Call).Play(null);
+				this.sceneVar_FBI_MainStation_Elevator_Call.Play(null);
 			}
 			else
 			{
@@ -680,7 +680,7 @@ namespace Melnoro.Script.Generated
 			}
 			if ((object)this.sceneVar_FBI_MainStation_GoTo_WorldMap != null)
 			{
-				((Melnoro.Sequence.ISequence)this.sceneVar_FBI_MainStation_GoTo_WorldMap).Play(null);
+				this.sceneVar_FBI_MainStation_GoTo_WorldMap.Play(null);
 			}
 			else
 			{

@@ -13,7 +13,7 @@ namespace Melnoro.Script.Generated {
 			if (!_GlobalVariables_.InCloseup) {
 				// Play Charlie animation
 				if (sceneVar_FBI_MainStation_WallofFame_Look_Conversation != null) {
-					((ISequence)sceneVar_FBI_MainStation_WallofFame_Look_Conversation).Play(null);
+					sceneVar_FBI_MainStation_WallofFame_Look_Conversation.Play(null);
 				} else {
 					// Every null sequence in this class is logged and skipped. Any completion
 					// callback tied to it is never called, so the chain after it stops there.
@@ -55,7 +55,7 @@ namespace Melnoro.Script.Generated {
 			_GlobalVariables_.InCloseup = true;
 			// Play Charlie animation
 			if (sceneVar_FBI_MainStation_WallofFame_Zoom_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_WallofFame_Zoom_Conversation).Play(null);
+				sceneVar_FBI_MainStation_WallofFame_Zoom_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -75,7 +75,7 @@ namespace Melnoro.Script.Generated {
 		public void point_3b52464e_e3b7_48b9_982e_0c22cea2a5c4_In([In] System.Object sender, [In] System.EventArgs args) {
 			// Play Charlie animation
 			if (sceneVar_FBI_MainStation_VargotDesk_Look_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_VargotDesk_Look_Conversation).Play(null);
+				sceneVar_FBI_MainStation_VargotDesk_Look_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -91,7 +91,7 @@ namespace Melnoro.Script.Generated {
 		public void point_aa78a49c_ced3_4118_84a7_88c13de4be64_In([In] System.Object sender, [In] System.EventArgs args) {
 			// Play Charlie animation
 			if (sceneVar_FBI_MainStation_AbbottDesk_Look_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_AbbottDesk_Look_Conversation).Play(null);
+				sceneVar_FBI_MainStation_AbbottDesk_Look_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -99,7 +99,7 @@ namespace Melnoro.Script.Generated {
 		public void point_efa8d332_a45c_4193_b675_d34585cdb15c_In([In] System.Object sender, [In] System.EventArgs args) {
 			// Play Charlie animation
 			if (sceneVar_FBI_MainStation_BostonMap_Look_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_BostonMap_Look_Conversation).Play(null);
+				sceneVar_FBI_MainStation_BostonMap_Look_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -115,7 +115,7 @@ namespace Melnoro.Script.Generated {
 		public void point_f7b2741f_45fb_4df5_8408_53e476a60c04_In([In] System.Object sender, [In] System.EventArgs args) {
 			// Play Charlie animation
 			if (sceneVar_FBI_MainStation_TrophyShelf_Look_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_TrophyShelf_Look_Conversation).Play(null);
+				sceneVar_FBI_MainStation_TrophyShelf_Look_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -137,7 +137,7 @@ namespace Melnoro.Script.Generated {
 		public void point_74971e64_a8c1_4dda_b584_fe045834fbfe_In([In] System.Object sender, [In] System.EventArgs args) {
 			// Play Charlie animation
 			if (sceneVar_FBI_MainStation_FireExit_Look_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_FireExit_Look_Conversation).Play(null);
+				sceneVar_FBI_MainStation_FireExit_Look_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -167,7 +167,7 @@ namespace Melnoro.Script.Generated {
 			if (_GlobalVariables_.FBIStation_MainStation_JohnJoiningInterrogation) {
 				// ↓ Yes ↓ 
 				if (sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_Conversation != null) {
-					((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_Conversation).Play(point_ded2e408_e359_4aa7_af34_70df5f2ae0c3_After);
+					sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_Conversation.Play(point_ded2e408_e359_4aa7_af34_70df5f2ae0c3_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -175,7 +175,7 @@ namespace Melnoro.Script.Generated {
 			} else {
 				// ↓ No ↓ 
 				if (sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_JohnInterrogation_Conversation != null) {
-					((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_JohnInterrogation_Conversation).Play(point_861418e3_7d83_436d_9cb1_15f78e4ae8ed_After);
+					sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_JohnInterrogation_Conversation.Play(point_861418e3_7d83_436d_9cb1_15f78e4ae8ed_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -197,7 +197,7 @@ namespace Melnoro.Script.Generated {
 		/// </summary>
 		public void point_861418e3_7d83_436d_9cb1_15f78e4ae8ed_After([In] System.Object sender, [In] System.EventArgs args) {
 			if (sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_Conversation).Play(point_ded2e408_e359_4aa7_af34_70df5f2ae0c3_After);
+				sceneVar_FBI_MainStation_JohnsDesk_Talk_AnthonyLongmore_Conversation.Play(point_ded2e408_e359_4aa7_af34_70df5f2ae0c3_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -205,7 +205,7 @@ namespace Melnoro.Script.Generated {
 		public void point_c624a375_5324_4446_ab0b_4609abe4ef38_In([In] System.Object sender, [In] System.EventArgs args) {
 			// Play Charlie animation
 			if (sceneVar_FBI_MainStation_JohnDesk_Zippo_Look_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_JohnDesk_Zippo_Look_Conversation).Play(null);
+				sceneVar_FBI_MainStation_JohnDesk_Zippo_Look_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -222,7 +222,7 @@ namespace Melnoro.Script.Generated {
 			_GlobalVariables_.FBIStation_MainStation_JohnJoiningInterrogation = false;
 			// Set all globals
 			if (sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceSully_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceSully_Conversation).Play(point_1bb4ffa0_eba4_4ae1_86ab_d6ae701490ec_After);
+				sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceSully_Conversation.Play(point_1bb4ffa0_eba4_4ae1_86ab_d6ae701490ec_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -237,7 +237,7 @@ namespace Melnoro.Script.Generated {
 		public void point_1bb4ffa0_eba4_4ae1_86ab_d6ae701490ec_After([In] System.Object sender, [In] System.EventArgs args) {
 			// go to interrogation room
 			if (sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom != null) {
-				((ISequence)sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom).Play(null);
+				sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -249,7 +249,7 @@ namespace Melnoro.Script.Generated {
 			// Completion goes on to point_4e6e20cd, which offers the Sully and John choices. If
 			// this sequence is null, neither choice is offered.
 			if (sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanBroughtIn_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanBroughtIn_Conversation).Play(point_23c0bc73_3a5a_46de_a7f2_1fa3b5b68ba3_After);
+				sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanBroughtIn_Conversation.Play(point_23c0bc73_3a5a_46de_a7f2_1fa3b5b68ba3_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -282,7 +282,7 @@ namespace Melnoro.Script.Generated {
 		public void point_eba14f75_b490_4a21_88bf_d096a6f4fc01_In([In] System.Object sender, [In] System.EventArgs args) {
 			flow_eba14f75_b490_4a21_88bf_d096a6f4fc01_.In(_GlobalVariables_.Lighter);
 			if (sceneVar_HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter != null) {
-				((ISequence)sceneVar_HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter).Play(null);
+				sceneVar_HintBook_RemovePage_AntiqueShop_Interior_3_NeedLighter.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -328,7 +328,7 @@ namespace Melnoro.Script.Generated {
 			_GlobalVariables_.FBIStation_MainStation_JohnJoiningInterrogation = true;
 			// Set all globals
 			if (sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceJohn_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceJohn_Conversation).Play(point_f3c7fa04_2206_41ce_b5ee_0b5469864e8f_After);
+				sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanChoiceJohn_Conversation.Play(point_f3c7fa04_2206_41ce_b5ee_0b5469864e8f_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -342,7 +342,7 @@ namespace Melnoro.Script.Generated {
 		/// </summary>
 		public void point_f3c7fa04_2206_41ce_b5ee_0b5469864e8f_After([In] System.Object sender, [In] System.EventArgs args) {
 			if (sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom != null) {
-				((ISequence)sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom).Play(null);
+				sceneVar_FBI_MainStation_GoTo_FBI_InterrogationRoom.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -356,7 +356,7 @@ namespace Melnoro.Script.Generated {
 		public void point_0ffee3de_0a13_4660_a91f_52e47a116bfb_In([In] System.Object sender, [In] System.EventArgs args) {
 			// Talk about Davies office
 			if (sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesShreddedPaper_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesShreddedPaper_Conversation).Play(point_0ffee3de_0a13_4660_a91f_52e47a116bfb_After);
+				sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesShreddedPaper_Conversation.Play(point_0ffee3de_0a13_4660_a91f_52e47a116bfb_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -383,7 +383,7 @@ namespace Melnoro.Script.Generated {
 					// ↓ Yes ↓ 
 					//     * NodeViewLabel
 					if ((sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterGivingDoughnut_RoseBranchB_Conversation != null)) {
-						((ISequence)sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterGivingDoughnut_RoseBranchB_Conversation).Play(null);
+						sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterGivingDoughnut_RoseBranchB_Conversation.Play(null);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 					}
@@ -393,7 +393,7 @@ namespace Melnoro.Script.Generated {
 					// ↓ No ↓ 
 					//     * NodeViewLabel
 					if ((sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_SecondTime_BranchRoseA_Conversation != null)) {
-						((ISequence)sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_SecondTime_BranchRoseA_Conversation).Play(null);
+						sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_SecondTime_BranchRoseA_Conversation.Play(null);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 					}
@@ -404,7 +404,7 @@ namespace Melnoro.Script.Generated {
 				// First time asking
 				//   * NodeViewLabel
 				if ((sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseA_Conversation != null)) {
-					((ISequence)sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseA_Conversation).Play(point_64162e3d_32dd_4a85_ad24_cc67c0c740e7_After);
+					sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseA_Conversation.Play(point_64162e3d_32dd_4a85_ad24_cc67c0c740e7_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -424,7 +424,7 @@ namespace Melnoro.Script.Generated {
 				// ↓ Yes ↓ 
 				//     * NodeViewLabel
 				if ((sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseB_Conversation != null)) {
-					((ISequence)sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseB_Conversation).Play(point_03a07d49_9a40_4b28_9529_d29f34a5b8e9_After);
+					sceneVar_FBI_MainStation_JohnDesk_Zippo_Ask_FirstTime_BranchRoseB_Conversation.Play(point_03a07d49_9a40_4b28_9529_d29f34a5b8e9_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -443,18 +443,18 @@ namespace Melnoro.Script.Generated {
 			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
 			// Option to take Zippo
 			if ((sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterTalking_RoseBranchA_Conversation != null)) {
-				((ISequence)sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterTalking_RoseBranchA_Conversation).Play(null);
+				sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterTalking_RoseBranchA_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
 			@this.point_6fc104af_8bc0_4fc8_9fde_ce3e47b9c8cb_In(sender, null);
 			if ((sceneVar_Sequence36 != null)) {
-				((ISequence)sceneVar_Sequence36).Play(null);
+				sceneVar_Sequence36.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
 			if ((sceneVar_Sequence35 != null)) {
-				((ISequence)sceneVar_Sequence35).Play(null);
+				sceneVar_Sequence35.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -473,7 +473,7 @@ namespace Melnoro.Script.Generated {
 				// ↓ Yes ↓ 
 				//     * NodeViewLabel
 				if ((sceneVar_HintBook_AddPage_AntiqueShop_Interior_1_TakeDonughts != null)) {
-					((ISequence)sceneVar_HintBook_AddPage_AntiqueShop_Interior_1_TakeDonughts).Play(null);
+					sceneVar_HintBook_AddPage_AntiqueShop_Interior_1_TakeDonughts.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -490,7 +490,7 @@ namespace Melnoro.Script.Generated {
 		public void point_298e7a61_369e_4343_9f1e_c6a6ebe8ce8d_In([In] System.Object sender, [In] System.EventArgs args) {
 			//   * NodeViewLabel
 			if (sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesOfficeIntro_Conversation != null) {
-				((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesOfficeIntro_Conversation).Play(point_298e7a61_369e_4343_9f1e_c6a6ebe8ce8d_After);
+				sceneVar_FBI_MainStation_JohnsDesk_Talk_DaviesOfficeIntro_Conversation.Play(point_298e7a61_369e_4343_9f1e_c6a6ebe8ce8d_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -505,7 +505,7 @@ namespace Melnoro.Script.Generated {
 				// ↓ Yes ↓ 
 				//     * NodeViewLabel
 				if (sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchA_Conversation != null) {
-					((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchA_Conversation).Play(point_8b3edb3e_3673_4e24_8034_ba45d62462e0_After);
+					sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchA_Conversation.Play(point_8b3edb3e_3673_4e24_8034_ba45d62462e0_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -514,7 +514,7 @@ namespace Melnoro.Script.Generated {
 				// ↓ No ↓ 
 				//     * NodeViewLabel
 				if (sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchB_Conversation != null) {
-					((ISequence)sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchB_Conversation).Play(point_9afe4e12_f3fe_4ee0_b89f_426a904794b0_After);
+					sceneVar_FBI_MainStation_JohnsDesk_Talk_RobertGoodmanInterrogationBranchB_Conversation.Play(point_9afe4e12_f3fe_4ee0_b89f_426a904794b0_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}

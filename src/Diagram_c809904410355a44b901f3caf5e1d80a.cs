@@ -90,7 +90,7 @@ namespace Melnoro.Script.Generated {
 
 		public void point_ef32a3b0_fd9e_49eb_b803_50939bbb6780_In(object sender, EventArgs args) {
 			if ((object)sceneVar_LogoScene_PlayReverbVideo != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_LogoScene_PlayReverbVideo).Play(point_ef32a3b0_fd9e_49eb_b803_50939bbb6780_After);
+				sceneVar_LogoScene_PlayReverbVideo.Play(point_ef32a3b0_fd9e_49eb_b803_50939bbb6780_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -102,7 +102,7 @@ namespace Melnoro.Script.Generated {
 		/// </summary>
 		public void point_ef32a3b0_fd9e_49eb_b803_50939bbb6780_After(object sender, EventArgs args) {
 			if ((object)sceneVar_LogoScene_PlayPOSLogo != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_LogoScene_PlayPOSLogo).Play(point_9194e541_8c87_4d90_82e7_7b1ad88516cd_After);
+				sceneVar_LogoScene_PlayPOSLogo.Play(point_9194e541_8c87_4d90_82e7_7b1ad88516cd_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -113,7 +113,7 @@ namespace Melnoro.Script.Generated {
 		/// </summary>
 		public void point_9194e541_8c87_4d90_82e7_7b1ad88516cd_After(object sender, EventArgs args) {
 			if ((object)sceneVar_LogoScene_ToSplash != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_LogoScene_ToSplash).Play((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_LogoScene_ToSplash.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}

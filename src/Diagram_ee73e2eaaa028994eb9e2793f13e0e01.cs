@@ -721,7 +721,7 @@ namespace Melnoro.Script.Generated {
                     InventoryItemStatus status = _GlobalVariables_.SarahNecklace.Status;
                     if (status == InventoryItemStatus.Unknown) {
                         if ((object) sceneVar_CemeteryGravesDay_EnterCemetery_AfterReadingSarahsCaseFile_Conversation != null) {
-                            ((ISequence) sceneVar_CemeteryGravesDay_EnterCemetery_AfterReadingSarahsCaseFile_Conversation).Play(null);
+                            sceneVar_CemeteryGravesDay_EnterCemetery_AfterReadingSarahsCaseFile_Conversation.Play(null);
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                         }
@@ -735,12 +735,12 @@ namespace Melnoro.Script.Generated {
                 // conversation plays only from that walk's completion callback.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaEntersFirstTime";
                 if ((object) sceneVar_Global_AutoWalkOnly != null) {
-                    ((ISequence) sceneVar_Global_AutoWalkOnly).Play(point_bc8e1e74_bb1f_4808_af09_fd6b7d891d10_After);
+                    sceneVar_Global_AutoWalkOnly.Play(point_bc8e1e74_bb1f_4808_af09_fd6b7d891d10_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 if ((object) sceneVar_HintBook_AddPage_Cemetery_GravesDay_1_TakeFlowers != null) {
-                    ((ISequence) sceneVar_HintBook_AddPage_Cemetery_GravesDay_1_TakeFlowers).Play(null);
+                    sceneVar_HintBook_AddPage_Cemetery_GravesDay_1_TakeFlowers.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -749,7 +749,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_bc8e1e74_bb1f_4808_af09_fd6b7d891d10_After([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_EnterCemetery_FirstTime_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_EnterCemetery_FirstTime_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_EnterCemetery_FirstTime_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -767,7 +767,7 @@ namespace Melnoro.Script.Generated {
             // The moved-leaves visual is replayed on load only if the flag was saved as true.
             if (localVar_Cemetery_GravesDay_LeavesMoved) {
                 if ((object) sceneVar_Cemetery_GravesDay_LeavesMoved != null) {
-                    ((ISequence) sceneVar_Cemetery_GravesDay_LeavesMoved).Play(null);
+                    sceneVar_Cemetery_GravesDay_LeavesMoved.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -790,12 +790,12 @@ namespace Melnoro.Script.Generated {
             // The Max-grave look switches on UsedRose, not on any Cordelia flag.
             if (localVar_CemeteryGravesDay_ScottGrave_UsedRose) {
                 if ((object) sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation).Play(null);
+                    sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             } else if ((object) sceneVar_CemeteryGravesDay_MaxsGrave_Look_BeforeMeetingCordelia_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_MaxsGrave_Look_BeforeMeetingCordelia_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_MaxsGrave_Look_BeforeMeetingCordelia_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -836,12 +836,12 @@ namespace Melnoro.Script.Generated {
         public void point_4e528e69_ab4e_44da_b44b_80d2e0f76351_In([In] object sender, [In] EventArgs args) {
             if (localVar_CemeteryGravesDay_ScottGrave_UsedRose) {
                 if ((object) sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation_Flowers != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation_Flowers).Play(null);
+                    sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation_Flowers.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             } else if ((object) sceneVar_CemeteryGravesDay_FlowersOnMaxsGrave_Look_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_FlowersOnMaxsGrave_Look_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_FlowersOnMaxsGrave_Look_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -868,7 +868,7 @@ namespace Melnoro.Script.Generated {
         public void point_32e50ee1_547d_4fdf_b7d3_d8dcc7feb806_In([In] object sender, [In] EventArgs args) {
             Diagram_ee73e2eaaa028994eb9e2793f13e0e01 diagram = this;
             if ((object) sceneVar_CemeteryGravesDay_Flowers_Take_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Flowers_Take_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_Flowers_Take_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -877,12 +877,12 @@ namespace Melnoro.Script.Generated {
             // from this one handler. The place-flowers page is added before the take-flowers page
             // is removed.
             if ((object) sceneVar_HintBook_AddPage_Cemetery_GravesDay_2_PlaceFlowers != null) {
-                ((ISequence) sceneVar_HintBook_AddPage_Cemetery_GravesDay_2_PlaceFlowers).Play(null);
+                sceneVar_HintBook_AddPage_Cemetery_GravesDay_2_PlaceFlowers.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_1_TakeFlowers != null) {
-                ((ISequence) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_1_TakeFlowers).Play(null);
+                sceneVar_HintBook_RemovePage_Cemetery_GravesDay_1_TakeFlowers.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -918,7 +918,7 @@ namespace Melnoro.Script.Generated {
             if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                 if (localVar_Cemetery_GravesDay_SarahGraveRecognized) {
                     if ((object) sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_SecondTime_Conversation != null) {
-                        ((ISequence) sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_SecondTime_Conversation).Play(null);
+                        sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_SecondTime_Conversation.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
@@ -928,12 +928,12 @@ namespace Melnoro.Script.Generated {
                     // changes.
                     localVar_Cemetery_GravesDay_SarahGraveRecognized = true;
                     if ((object) sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_FirstTime_Conversation != null) {
-                        ((ISequence) sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_FirstTime_Conversation).Play(null);
+                        sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_FirstTime_Conversation.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
                     if ((object) sceneVar_HintBook_AddPage_Cemetery_GravesDay_5_MoveLeaves != null) {
-                        ((ISequence) sceneVar_HintBook_AddPage_Cemetery_GravesDay_5_MoveLeaves).Play(null);
+                        sceneVar_HintBook_AddPage_Cemetery_GravesDay_5_MoveLeaves.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
@@ -942,13 +942,13 @@ namespace Melnoro.Script.Generated {
                     _GlobalVariables_.Hotspots_Cemetery_GravesDay_SarahGraveFloorInteraction_Index = 1;
                     _GlobalVariables_.Hotspots_Cemetery_GravesDay_SarahGraveInteraction_Index = 1;
                     if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_4_FindSarahsGrave != null) {
-                        ((ISequence) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_4_FindSarahsGrave).Play(null);
+                        sceneVar_HintBook_RemovePage_Cemetery_GravesDay_4_FindSarahsGrave.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
                 }
             } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -959,19 +959,19 @@ namespace Melnoro.Script.Generated {
             // completion and by the exit-closeup button.
             _GlobalVariables_.InCloseup = true;
             if ((object) sceneVar_CemeteryGravesDay_SarahsGrave_Zoom_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_SarahsGrave_Zoom_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_SarahsGrave_Zoom_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_General_Walking_Disable != null) {
-                ((ISequence) sceneVar_General_Walking_Disable).Play(null);
+                sceneVar_General_Walking_Disable.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             // Grave2 is hidden while zoomed. It is shown again only after the necklace is taken,
             // not when the exit-closeup button is used.
             if ((object) sceneVar_Cemetery_GravesDay_HideGrave2 != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_HideGrave2).Play(null);
+                sceneVar_Cemetery_GravesDay_HideGrave2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -979,7 +979,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_4ba06772_7b2f_432e_96ca_1e638ca55300_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Leaves_Look_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Leaves_Look_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_Leaves_Look_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1013,7 +1013,7 @@ namespace Melnoro.Script.Generated {
             // hint-page removal run only from the walk's completion callback.
             localVar_Cemetery_GravesDay_LeavesMoved = true;
             if ((object) sceneVar_Cemetery_GravesDay_Leaves_WalkTo != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_Leaves_WalkTo).Play(point_97e6182e_33fd_4ee1_8583_e6c05092a58d_After);
+                sceneVar_Cemetery_GravesDay_Leaves_WalkTo.Play(point_97e6182e_33fd_4ee1_8583_e6c05092a58d_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1021,12 +1021,12 @@ namespace Melnoro.Script.Generated {
 
         public void point_97e6182e_33fd_4ee1_8583_e6c05092a58d_After([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Leaves_Move_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Leaves_Move_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_Leaves_Move_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_5_MoveLeaves != null) {
-                ((ISequence) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_5_MoveLeaves).Play(null);
+                sceneVar_HintBook_RemovePage_Cemetery_GravesDay_5_MoveLeaves.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1060,7 +1060,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_8dc94f6e_2761_4922_9a46_f0764d1cf750_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Necklace_Look_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Necklace_Look_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_Necklace_Look_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1069,7 +1069,7 @@ namespace Melnoro.Script.Generated {
         public void point_ff80ab1c_3b3a_4e11_b38a_704c7b583732_In([In] object sender, [In] EventArgs args) {
             Diagram_ee73e2eaaa028994eb9e2793f13e0e01 diagram = this;
             if ((object) sceneVar_CemeteryGravesDay_Necklace_Take_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Necklace_Take_Conversation).Play(point_ff80ab1c_3b3a_4e11_b38a_704c7b583732_After);
+                sceneVar_CemeteryGravesDay_Necklace_Take_Conversation.Play(point_ff80ab1c_3b3a_4e11_b38a_704c7b583732_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1080,7 +1080,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_ff80ab1c_3b3a_4e11_b38a_704c7b583732_After([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_Cemetery_GravesDay_AfterSarahVision != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_AfterSarahVision).Play(null);
+                sceneVar_Cemetery_GravesDay_AfterSarahVision.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1088,17 +1088,17 @@ namespace Melnoro.Script.Generated {
             // no longer Unknown, though, so Zoom is not offered after this point.
             _GlobalVariables_.InCloseup = false;
             if ((object) sceneVar_Cemetery_GravesDay_HideNecklace != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_HideNecklace).Play(null);
+                sceneVar_Cemetery_GravesDay_HideNecklace.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_General_Walking_Enable_AfterNecklace != null) {
-                ((ISequence) sceneVar_General_Walking_Enable_AfterNecklace).Play(null);
+                sceneVar_General_Walking_Enable_AfterNecklace.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_Cemetery_GravesDay_ShowGrave2 != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_ShowGrave2).Play(null);
+                sceneVar_Cemetery_GravesDay_ShowGrave2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1138,7 +1138,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_a339b5fa_0777_4bf0_9c45_80a3f41e97da_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_ScottsGrave_Look_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_ScottsGrave_Look_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_ScottsGrave_Look_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1150,7 +1150,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_1b0f5793_205e_4852_b7e2_0ae0fe8d2451_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_Familiar_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_Familiar_Conversation).Play(point_1b0f5793_205e_4852_b7e2_0ae0fe8d2451_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_Familiar_Conversation.Play(point_1b0f5793_205e_4852_b7e2_0ae0fe8d2451_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1184,12 +1184,12 @@ namespace Melnoro.Script.Generated {
             // line.
             if (localVar_CemeteryGravesDay_ScottGrave_UsedRose) {
                 if ((object) sceneVar_CemeteryGravesDay_ScottsGrave_Zoom_Conversation != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_ScottsGrave_Zoom_Conversation).Play(null);
+                    sceneVar_CemeteryGravesDay_ScottsGrave_Zoom_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             } else if ((object) sceneVar_CemeteryGravesDay_ScottsGrave_Hand_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_ScottsGrave_Hand_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_ScottsGrave_Hand_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1205,7 +1205,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_6b6364a8_e01e_4e1c_836c_6ede97bb516d_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_BrotherDie_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_BrotherDie_Conversation).Play(point_6b6364a8_e01e_4e1c_836c_6ede97bb516d_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_BrotherDie_Conversation.Play(point_6b6364a8_e01e_4e1c_836c_6ede97bb516d_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1230,7 +1230,7 @@ namespace Melnoro.Script.Generated {
             // use-flower conversation starts only when the walk completes.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaGraveScottFlowerPlace";
             if ((object) sceneVar_Global_AutoWalkOnly_UseFlower != null) {
-                ((ISequence) sceneVar_Global_AutoWalkOnly_UseFlower).Play(point_3bda57b5_87ec_41f8_9e95_48d788b5d6c3_After);
+                sceneVar_Global_AutoWalkOnly_UseFlower.Play(point_3bda57b5_87ec_41f8_9e95_48d788b5d6c3_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1239,12 +1239,12 @@ namespace Melnoro.Script.Generated {
         public void point_3bda57b5_87ec_41f8_9e95_48d788b5d6c3_After([In] object sender, [In] EventArgs args) {
             Diagram_ee73e2eaaa028994eb9e2793f13e0e01 diagram = this;
             if ((object) sceneVar_CemeteryGravesDay_ScottsGrave_UseFlower_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_ScottsGrave_UseFlower_Conversation).Play(point_852e1695_dc7d_4049_99a9_bd7beaf82d6f_After);
+                sceneVar_CemeteryGravesDay_ScottsGrave_UseFlower_Conversation.Play(point_852e1695_dc7d_4049_99a9_bd7beaf82d6f_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_2_PlaceFlowers != null) {
-                ((ISequence) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_2_PlaceFlowers).Play(null);
+                sceneVar_HintBook_RemovePage_Cemetery_GravesDay_2_PlaceFlowers.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1263,7 +1263,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_852e1695_dc7d_4049_99a9_bd7beaf82d6f_After([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_Cemetery_GravesDay_CordeliaIntroVid != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_CordeliaIntroVid).Play(point_63f88828_7497_4f6d_84fc_b90d4396b08d_After);
+                sceneVar_Cemetery_GravesDay_CordeliaIntroVid.Play(point_63f88828_7497_4f6d_84fc_b90d4396b08d_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1271,7 +1271,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_63f88828_7497_4f6d_84fc_b90d4396b08d_After([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_Cemetery_GravesDay_AfterCordeliaIntro != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_AfterCordeliaIntro).Play(null);
+                sceneVar_Cemetery_GravesDay_AfterCordeliaIntro.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1287,7 +1287,7 @@ namespace Melnoro.Script.Generated {
             // run only on the first firing of this hello node. Later firings do nothing here.
             if (flow_9997cf73_ad09_4df5_ae2f_bd31dcb48e62_.FirstTime) {
                 if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_Conversation != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_Conversation).Play(point_0bf4f950_0421_452c_9f4c_15f9dd5c275b_After);
+                    sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_Conversation.Play(point_0bf4f950_0421_452c_9f4c_15f9dd5c275b_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -1296,17 +1296,17 @@ namespace Melnoro.Script.Generated {
 
         public void point_0bf4f950_0421_452c_9f4c_15f9dd5c275b_After([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_CardDrop_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_CardDrop_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_CardDrop_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_HintBook_AddPage_AntiqueShop_Interior_2_TalkToRose != null) {
-                ((ISequence) sceneVar_HintBook_AddPage_AntiqueShop_Interior_2_TalkToRose).Play(null);
+                sceneVar_HintBook_AddPage_AntiqueShop_Interior_2_TalkToRose.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_1_MustUseCogButHasntTrainedinCogOrTalkedWithCordy != null) {
-                ((ISequence) sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_1_MustUseCogButHasntTrainedinCogOrTalkedWithCordy).Play(null);
+                sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_1_MustUseCogButHasntTrainedinCogOrTalkedWithCordy.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1324,12 +1324,12 @@ namespace Melnoro.Script.Generated {
             // Unlocked_Regression only.
             if (!_GlobalVariables_.Unlocked_Regression) {
                 if ((object) sceneVar_CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation).Play(null);
+                    sceneVar_CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             } else if ((object) sceneVar_CemeteryGravesDay_Cordelia_Look_AfterVision_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Look_AfterVision_Conversation).Play(null);
+                sceneVar_CemeteryGravesDay_Cordelia_Look_AfterVision_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1352,7 +1352,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_39c087a5_6fda_4c86_bdee_5c160347ac86_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_3_TalkAboutVision != null) {
-                ((ISequence) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_3_TalkAboutVision).Play(null);
+                sceneVar_HintBook_RemovePage_Cemetery_GravesDay_3_TalkAboutVision.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1407,7 +1407,7 @@ namespace Melnoro.Script.Generated {
             flow_22781b86_53b4_4995_9e84_fbabcbe778c8_.In(localVar_Cemetery_GravesDay_CordeliaAgreestoCometoStation, localVar_CemeteryGraqvesDay_Cordelia_TalkedHands);
             if (flow_22781b86_53b4_4995_9e84_fbabcbe778c8_.True) {
                 if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterAgreeingToMeet_Conversation != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterAgreeingToMeet_Conversation).Play(null);
+                    sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterAgreeingToMeet_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -1418,7 +1418,7 @@ namespace Melnoro.Script.Generated {
                 // the first talk only.
                 if (_GlobalVariables_.Unlocked_Regression) {
                     if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_Greetings_Conversation != null) {
-                        ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_Greetings_Conversation).Play(point_f60010be_1528_400a_ac62_deeb0af61298_After);
+                        sceneVar_CemeteryGravesDay_Cordelia_Talk_Greetings_Conversation.Play(point_f60010be_1528_400a_ac62_deeb0af61298_After);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
@@ -1440,14 +1440,14 @@ namespace Melnoro.Script.Generated {
             // play the bench walk and the short conversation together.
             if (flow_1857eae7_00a4_4e2f_8070_27e3dbdb37d8_.FirstTime) {
                 if ((object) sceneVar_Cemetery_GravesDay_WalkToBench != null) {
-                    ((ISequence) sceneVar_Cemetery_GravesDay_WalkToBench).Play(point_52e07a23_647f_4695_a5d5_c6862e72e092_After);
+                    sceneVar_Cemetery_GravesDay_WalkToBench.Play(point_52e07a23_647f_4695_a5d5_c6862e72e092_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             }
             if (flow_1857eae7_00a4_4e2f_8070_27e3dbdb37d8_.Otherwise) {
                 if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterFirstTimeMeeting_Conversation != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterFirstTimeMeeting_Conversation).Play(null);
+                    sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterFirstTimeMeeting_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -1464,7 +1464,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_00fc2b18_cbc8_4c95_9ffb_3626ee8bed3e_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_DoingHere_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_DoingHere_Conversation).Play(point_00fc2b18_cbc8_4c95_9ffb_3626ee8bed3e_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_DoingHere_Conversation.Play(point_00fc2b18_cbc8_4c95_9ffb_3626ee8bed3e_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1493,7 +1493,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_f0bfc94e_50e3_4f79_9921_4c8b8743b0b3_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_Vision_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_Vision_Conversation).Play(point_f0bfc94e_50e3_4f79_9921_4c8b8743b0b3_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_Vision_Conversation.Play(point_f0bfc94e_50e3_4f79_9921_4c8b8743b0b3_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1508,7 +1508,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_52e07a23_647f_4695_a5d5_c6862e72e092_After([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_EricaSitsDown_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_EricaSitsDown_Conversation).Play(point_ccc7118f_7f50_4ebe_ad6f_f2109eb2ebdd_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_EricaSitsDown_Conversation.Play(point_ccc7118f_7f50_4ebe_ad6f_f2109eb2ebdd_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1533,7 +1533,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_40ab8a5b_bab7_4212_a304_0e1eaf1df925_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_EarlierThatDay_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_EarlierThatDay_Conversation).Play(point_40ab8a5b_bab7_4212_a304_0e1eaf1df925_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_EarlierThatDay_Conversation.Play(point_40ab8a5b_bab7_4212_a304_0e1eaf1df925_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1553,7 +1553,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_f96e5573_b950_4bd0_83bb_d3cde11ef664_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_SeeAnything_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_SeeAnything_Conversation).Play(point_f96e5573_b950_4bd0_83bb_d3cde11ef664_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_SeeAnything_Conversation.Play(point_f96e5573_b950_4bd0_83bb_d3cde11ef664_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1568,7 +1568,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_48efe913_09cf_4d8f_860c_2dc36a73d8ac_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_Hands_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_Hands_Conversation).Play(point_48efe913_09cf_4d8f_860c_2dc36a73d8ac_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_Hands_Conversation.Play(point_48efe913_09cf_4d8f_860c_2dc36a73d8ac_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1597,17 +1597,17 @@ namespace Melnoro.Script.Generated {
             if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                 if (localVar_Cemetery_GravesDay_SarahGraveRecognized) {
                     if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2 != null) {
-                        ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2).Play(null);
+                        sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
                 } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation).Play(null);
+                    sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2 != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2).Play(null);
+                sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1625,7 +1625,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_480a7857_2de5_4971_9315_7eb3b0a5efa4_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_ComeToStation_Conversation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_ComeToStation_Conversation).Play(point_480a7857_2de5_4971_9315_7eb3b0a5efa4_After);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_ComeToStation_Conversation.Play(point_480a7857_2de5_4971_9315_7eb3b0a5efa4_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1659,7 +1659,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_00cd817b_f4a9_4bf9_bbdf_735bc39c0d4f_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterStation != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterStation).Play(null);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterStation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1667,7 +1667,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_d6a7e2fe_ef98_4c6e_9c6d_ee3819963b6d_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterAgreeing != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterAgreeing).Play(null);
+                sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterAgreeing.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1687,17 +1687,17 @@ namespace Melnoro.Script.Generated {
             if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                 if (localVar_Cemetery_GravesDay_SarahGraveRecognized) {
                     if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3 != null) {
-                        ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3).Play(null);
+                        sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
                 } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave3 != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave3).Play(null);
+                    sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave3.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3 != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3).Play(null);
+                sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1707,17 +1707,17 @@ namespace Melnoro.Script.Generated {
             if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                 if (localVar_Cemetery_GravesDay_SarahGraveRecognized) {
                     if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4 != null) {
-                        ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4).Play(null);
+                        sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
                 } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave4 != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave4).Play(null);
+                    sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave4.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4 != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4).Play(null);
+                sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1738,7 +1738,7 @@ namespace Melnoro.Script.Generated {
             // hidden until the necklace is taken.
             _GlobalVariables_.InCloseup = false;
             if ((object) sceneVar_CemeteryGravesDay_SarahsGrave_ZoomOut != null) {
-                ((ISequence) sceneVar_CemeteryGravesDay_SarahsGrave_ZoomOut).Play(null);
+                sceneVar_CemeteryGravesDay_SarahsGrave_ZoomOut.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1746,7 +1746,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_143dfd05_14c2_43df_8a14_42c1ab84d631_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_Cemetery_GravesDay_ExitToMap != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_ExitToMap).Play(null);
+                sceneVar_Cemetery_GravesDay_ExitToMap.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1754,7 +1754,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_4000289a_8116_4256_b06b_e917a3ec7cc6_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_Cemetery_GravesDay_ExitToMap2 != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_ExitToMap2).Play(null);
+                sceneVar_Cemetery_GravesDay_ExitToMap2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1762,7 +1762,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_4ebc4dc0_b3c5_4ec0_85fe_4d5e221429b7_In([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_Cemetery_GravesDay_ExitToMap3 != null) {
-                ((ISequence) sceneVar_Cemetery_GravesDay_ExitToMap3).Play(null);
+                sceneVar_Cemetery_GravesDay_ExitToMap3.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1773,12 +1773,12 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public void point_9a580cb0_7d7b_4923_9a6b_a66a5b91e38c_Out([In] object sender, [In] EventArgs args) {
             if ((object) sceneVar_General_Walking_Enable != null) {
-                ((ISequence) sceneVar_General_Walking_Enable).Play(null);
+                sceneVar_General_Walking_Enable.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             if ((object) sceneVar_Global_FadeIn != null) {
-                ((ISequence) sceneVar_Global_FadeIn).Play(null);
+                sceneVar_Global_FadeIn.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -1794,14 +1794,14 @@ namespace Melnoro.Script.Generated {
             // sequence.
             if (localVar_CemeteryGravesDay_ScottGrave_UsedRose) {
                 if ((object) sceneVar_Cemetery_GravesDay_PlaceRose != null) {
-                    ((ISequence) sceneVar_Cemetery_GravesDay_PlaceRose).Play(null);
+                    sceneVar_Cemetery_GravesDay_PlaceRose.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 if (_GlobalVariables_.Unlocked_Regression) {
                     diagram.point_7b303cf8_9cfc_4080_9173_fc692e4a3833_In(sender, null);
                 } else if ((object) sceneVar_CemeteryGravesDay_Cordelia_Place != null) {
-                    ((ISequence) sceneVar_CemeteryGravesDay_Cordelia_Place).Play(null);
+                    sceneVar_CemeteryGravesDay_Cordelia_Place.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }

@@ -169,7 +169,7 @@ namespace Melnoro.Script.Generated
                     // A sequence that is not assigned in the scene is logged instead of played.
                     // The hint page is then skipped and no exception is thrown.
                     if (sceneVar_HintBook_AddPage_FBI_MainStation_18_AskJohnAboutGoodman != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBI_MainStation_18_AskJohnAboutGoodman).Play(null);  /* Play Sequence */
+                        sceneVar_HintBook_AddPage_FBI_MainStation_18_AskJohnAboutGoodman.Play(null);  /* Play Sequence */
                     }
                     else
                     {
@@ -181,7 +181,7 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     if (sceneVar_HintBook_AddPage_FBI_Mainstation_7_AskSullyAboutGoodman != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBI_Mainstation_7_AskSullyAboutGoodman).Play(null);  /* Play Sequence */
+                        sceneVar_HintBook_AddPage_FBI_Mainstation_7_AskSullyAboutGoodman.Play(null);  /* Play Sequence */
                     }
                     else
                     {
@@ -279,14 +279,14 @@ namespace Melnoro.Script.Generated
                 // The grave page is played before the evidence-form page. Both are played whenever
                 // this block runs.
                 if (sceneVar_HintBook_AddPage_Cemetery_GravesDay_4_FindSarahsGrave != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Cemetery_GravesDay_4_FindSarahsGrave).Play(null);  /* Play Sequence */
+                    sceneVar_HintBook_AddPage_Cemetery_GravesDay_4_FindSarahsGrave.Play(null);  /* Play Sequence */
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 if (sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm).Play(null);  /* Play Sequence */
+                    sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm.Play(null);  /* Play Sequence */
                 }
                 else
                 {
@@ -314,7 +314,7 @@ namespace Melnoro.Script.Generated
                 // As with the hint pages, a missing conversation is only logged. The rest of the
                 // first-time steps still run.
                 if (sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SarahGoodmanFile_Open_Conversation != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SarahGoodmanFile_Open_Conversation).Play(null);  /* Play Sequence */
+                    sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SarahGoodmanFile_Open_Conversation.Play(null);  /* Play Sequence */
                 }
                 else
                 {
@@ -324,14 +324,14 @@ namespace Melnoro.Script.Generated
                 // are removed.
                 point_a75a6b41_e3d4_4289_8806_5157ca948bb1_In(sender);
                 if (sceneVar_HintBook_RemovePage_FBI_Mainstation_15_RunSearchOnSarahGoodman != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_FBI_Mainstation_15_RunSearchOnSarahGoodman).Play(null);  /* Play Sequence */
+                    sceneVar_HintBook_RemovePage_FBI_Mainstation_15_RunSearchOnSarahGoodman.Play(null);  /* Play Sequence */
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 if (sceneVar_HintBook_RemovePage_FBI_Mainstation_14_DetermineHowSarahDied != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_FBI_Mainstation_14_DetermineHowSarahDied).Play(null);  /* Play Sequence */
+                    sceneVar_HintBook_RemovePage_FBI_Mainstation_14_DetermineHowSarahDied.Play(null);  /* Play Sequence */
                 }
                 else
                 {
@@ -383,7 +383,7 @@ namespace Melnoro.Script.Generated
             flow_8e001feb_5907_4398_a7a0_00e8646f34d0_.In(sceneVar_Cases_Search_Window_6);
             // Plays on every pass through this node. This conversation has no FirstTime check.
             if (sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_AmysFile_Open_FirstTime_Conversation != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_AmysFile_Open_FirstTime_Conversation).Play(null);  /* Play Sequence */
+                sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_AmysFile_Open_FirstTime_Conversation.Play(null);  /* Play Sequence */
             }
             else
             {
@@ -433,7 +433,7 @@ namespace Melnoro.Script.Generated
             // The too-many panel is shown first, and then its sequence plays.
             flow_f73e7660_e174_4f7f_8e41_1ec2478a65e9_.In(/*local*/sceneVar_Cases_Results_TooMany);
             if (sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_CombinationMurder_Hangman_NoSarahReference_Conversation != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_CombinationMurder_Hangman_NoSarahReference_Conversation).Play(null);  /* Play Sequence */
+                sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_CombinationMurder_Hangman_NoSarahReference_Conversation.Play(null);  /* Play Sequence */
             }
             else
             {
@@ -499,7 +499,7 @@ namespace Melnoro.Script.Generated
             // Shows the empty-result panel, then plays the wrong-combination line. That line is
             // written for the time after the photo has been acquired.
             if (sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_WrongCombination_AfterGettingSarasPicture_Conversation != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_WrongCombination_AfterGettingSarasPicture_Conversation).Play(null);  /* Play Sequence */
+                sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_WrongCombination_AfterGettingSarasPicture_Conversation.Play(null);  /* Play Sequence */
             }
             else
             {
@@ -538,7 +538,7 @@ namespace Melnoro.Script.Generated
                 // the category conversation.
                 case (Melnoro.Gameplay.InventoryItemStatus.Not_Acquired_Yet):
                     if (sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SearchCaseCategory_Conversation != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SearchCaseCategory_Conversation).Play(null);  /* Play Sequence */
+                        sceneVar_FBI_MainStation_ComputerInterface_CasesDatabase_SearchCaseCategory_Conversation.Play(null);  /* Play Sequence */
                     }
                     else
                     {
@@ -556,7 +556,7 @@ namespace Melnoro.Script.Generated
             // later press only plays the "already has it" conversation.
             if (_GlobalVariables_.FBIStation_MainStation_FormPrinted /* global */) { 
                 if (sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation).Play(null);  /* Play Sequence */
+                    sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation.Play(null);  /* Play Sequence */
                 }
                 else
                 {
@@ -569,7 +569,7 @@ namespace Melnoro.Script.Generated
                 // run therefore takes the "already has it" branch and cannot print a second form.
                 _GlobalVariables_.FBIStation_MainStation_FormPrinted = true;
                 if (sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_NeedsIt_Conversation != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_NeedsIt_Conversation).Play(null);  /* Play Sequence */
+                    sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_NeedsIt_Conversation.Play(null);  /* Play Sequence */
                 }
                 else
                 {
@@ -578,7 +578,7 @@ namespace Melnoro.Script.Generated
                 // Plays after the "needs it" conversation has been started, and only on the first
                 // print.
                 if (sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm_1 != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm_1).Play(null);  /* Play Sequence */
+                    sceneVar_HintBook_AddPage_FBI_Mainstation_4_GetEvidenceForm_1.Play(null);  /* Play Sequence */
                 }
                 else
                 {
@@ -592,7 +592,7 @@ namespace Melnoro.Script.Generated
                 
             // Plays only this one sequence. If it is not assigned, only the log line is written.
             if (sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_3 != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_3).Play(null);  /* Play Sequence */
+                sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_DoesntNeedIt_Conversation_3.Play(null);  /* Play Sequence */
             }
             else
             {

@@ -18,7 +18,7 @@ namespace Melnoro.Script.Generated
 				// When the name is already known, only the sequence in sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2 plays; no hint pages are
 				// added or removed on this path.
 				if(sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2 != null){
-				((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2).Play();
+				sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2.Play();
 				}
 				else
 				{
@@ -31,13 +31,13 @@ namespace Melnoro.Script.Generated
 				// Name still unknown: the wrong-zoom conversation plays, then hint page 13 is
 				// added, each independently of whether the other was null.
 				Debug.Log("Bracelet Not Found");if(sceneVar_FBI_Mainstation_ComputerInterface_SarahsPhoto_IncorrectZoom_Conversation != null){
-				((Melnoro.Sequence.ISequence)sceneVar_FBI_Mainstation_ComputerInterface_SarahsPhoto_IncorrectZoom_Conversation).Play();
+				sceneVar_FBI_Mainstation_ComputerInterface_SarahsPhoto_IncorrectZoom_Conversation.Play();
 				}
 				else
 				{
 				Debug.Log("Play Sequence: null sequence");
 				}if(sceneVar_HintBook_AddPage_FBI_Mainstation_13_FindNameOnBracelet != null){
-				((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBI_Mainstation_13_FindNameOnBracelet).Play();
+				sceneVar_HintBook_AddPage_FBI_Mainstation_13_FindNameOnBracelet.Play();
 				}
 				else
 				{
@@ -81,7 +81,7 @@ namespace Melnoro.Script.Generated
 				// Same known-name branch as the other In point, so revisiting after the name is
 				// found never replays the identification steps.
 				if(sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2 != null){
-				((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2).Play();
+				sceneVar_FBI_MainStation_ComputerInterface_EvidenceForm_Print_AlreadyHasIt_Conversation_2.Play();
 				}
 				else
 				{
@@ -94,7 +94,7 @@ namespace Melnoro.Script.Generated
 				// After point is passed as its completion callback; if the sequence is null, the
 				// name never becomes known on this path.
 				if(sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_FindBracelet_Conversation != null){
-				((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_FindBracelet_Conversation).Play(point_12af3056_ab24_4897_a6c1_a0a36300c2e7_After);
+				sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_FindBracelet_Conversation.Play(point_12af3056_ab24_4897_a6c1_a0a36300c2e7_After);
 				}
 				else
 				{
@@ -112,7 +112,7 @@ namespace Melnoro.Script.Generated
 			// Referenced Actions
 
 			if(sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_IdentifiesSarahsName_Conversation != null){
-			((Melnoro.Sequence.ISequence)sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_IdentifiesSarahsName_Conversation).Play();
+			sceneVar_FBI_MainStation_ComputerInterface_PhotoEvidence_IdentifiesSarahsName_Conversation.Play();
 			}
 			else
 			{
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
 			// Pages 14 and 15 are added and page 13 removed; each step is skipped with a log when
 			// its sequence is missing, so the hint book can end up partly updated.
 			if(sceneVar_HintBook_AddPage_FBI_Mainstation_14_DetermineHowSarahDied != null){
-			((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBI_Mainstation_14_DetermineHowSarahDied).Play();
+			sceneVar_HintBook_AddPage_FBI_Mainstation_14_DetermineHowSarahDied.Play();
 			}
 			else
 			{
@@ -133,7 +133,7 @@ namespace Melnoro.Script.Generated
 			}
 
 			if(sceneVar_HintBook_AddPage_FBI_Mainstation_15_RunSearchOnSarahGoodman != null){
-			((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBI_Mainstation_15_RunSearchOnSarahGoodman).Play();
+			sceneVar_HintBook_AddPage_FBI_Mainstation_15_RunSearchOnSarahGoodman.Play();
 			}
 			else
 			{
@@ -141,7 +141,7 @@ namespace Melnoro.Script.Generated
 			}
 
 			if(sceneVar_HintBook_RemovePage_FBI_Mainstation_13_FindNameOnBracelet != null){
-			((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_FBI_Mainstation_13_FindNameOnBracelet).Play();
+			sceneVar_HintBook_RemovePage_FBI_Mainstation_13_FindNameOnBracelet.Play();
 			}
 			else
 			{
@@ -184,7 +184,7 @@ namespace Melnoro.Script.Generated
 			// Referenced Actions
 
 			if(sceneVar_Hangman_Computer_ShortFade != null){
-			((Melnoro.Sequence.ISequence)sceneVar_Hangman_Computer_ShortFade).Play();
+			sceneVar_Hangman_Computer_ShortFade.Play();
 			}
 			else
 			{

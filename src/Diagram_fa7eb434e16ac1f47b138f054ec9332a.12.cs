@@ -39,7 +39,7 @@ namespace Melnoro.Script.Generated
             // this class.
             if (sceneVar_Hangman_Apartment_Documents_Look_BostonGroup_SarahGoodman_Conversation != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Documents_Look_BostonGroup_SarahGoodman_Conversation).Play(null);
+                sceneVar_Hangman_Apartment_Documents_Look_BostonGroup_SarahGoodman_Conversation.Play(null);
             }
             else
             {
@@ -104,7 +104,7 @@ namespace Melnoro.Script.Generated
             {
                 if (diagram.sceneVar_Hangman_Apartment_ExtraSullyClickable_1 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_ExtraSullyClickable_1).Play(null);
+                    diagram.sceneVar_Hangman_Apartment_ExtraSullyClickable_1.Play(null);
                 }
                 else
                 {
@@ -114,7 +114,7 @@ namespace Melnoro.Script.Generated
                 // is only logged, so SUllyKneeledDown still plays.
                 if (diagram.sceneVar_Hangman_Apartment_SUllyKneeledDown != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_SUllyKneeledDown).Play(null);
+                    diagram.sceneVar_Hangman_Apartment_SUllyKneeledDown.Play(null);
                 }
                 else
                 {
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
             {
                 if (diagram.sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_1 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_1).Play(null);
+                    diagram.sceneVar_Hangman_Apartment_Sully_LookAround_Kitchen_1.Play(null);
                 }
                 else
                 {
@@ -138,7 +138,7 @@ namespace Melnoro.Script.Generated
             {
                 if (diagram.sceneVar_Hangman_Apartment_Table_PutFoldersOnTable != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_Table_PutFoldersOnTable).Play(null);
+                    diagram.sceneVar_Hangman_Apartment_Table_PutFoldersOnTable.Play(null);
                 }
                 else
                 {
@@ -146,7 +146,7 @@ namespace Melnoro.Script.Generated
                 }
                 if (diagram.sceneVar_Hangman_Apartment_TableInteractive != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_TableInteractive).Play(null);
+                    diagram.sceneVar_Hangman_Apartment_TableInteractive.Play(null);
                 }
                 else
                 {
@@ -154,7 +154,7 @@ namespace Melnoro.Script.Generated
                 }
                 if (diagram.sceneVar_Hangman_Apartment_DestroySafe != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_DestroySafe).Play(null);
+                    diagram.sceneVar_Hangman_Apartment_DestroySafe.Play(null);
                 }
                 else
                 {
@@ -167,7 +167,7 @@ namespace Melnoro.Script.Generated
             {
                 if (diagram.sceneVar_Hangman_Apartment_Rug_Moved != null)
                 {
-                    ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_Rug_Moved).Play(null);
+                    diagram.sceneVar_Hangman_Apartment_Rug_Moved.Play(null);
                 }
                 else
                 {
@@ -182,7 +182,7 @@ namespace Melnoro.Script.Generated
                     case Melnoro.Gameplay.InventoryItemStatus.Equipped:
                         if (diagram.sceneVar_Hangman_Apartment_Compartment_MovePiece != null)
                         {
-                            ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_Compartment_MovePiece).Play(null);
+                            diagram.sceneVar_Hangman_Apartment_Compartment_MovePiece.Play(null);
                         }
                         else
                         {
@@ -192,7 +192,7 @@ namespace Melnoro.Script.Generated
                     case Melnoro.Gameplay.InventoryItemStatus.NotAcquired:
                         if (diagram.sceneVar_Hangman_Apartment_CompartmentClicky_1 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)diagram.sceneVar_Hangman_Apartment_CompartmentClicky_1).Play(null);
+                            diagram.sceneVar_Hangman_Apartment_CompartmentClicky_1.Play(null);
                         }
                         else
                         {
@@ -225,7 +225,7 @@ namespace Melnoro.Script.Generated
                     {
                         if (sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1).Play(null);
+                            sceneVar_Hangman_Apartment_Computer_MonitorReset_MemoryCard_1.Play(null);
                         }
                         else
                         {
@@ -235,7 +235,7 @@ namespace Melnoro.Script.Generated
                 }
                 else if (sceneVar_Hangman_Apartment_Computer_MonitorsReser != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Computer_MonitorsReser).Play(null);
+                    sceneVar_Hangman_Apartment_Computer_MonitorsReser.Play(null);
                 }
                 else
                 {
@@ -248,7 +248,7 @@ namespace Melnoro.Script.Generated
             {
                 if (sceneVar_Hangman_Apartment_Safe_ZoomIn_1 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Hangman_Apartment_Safe_ZoomIn_1).Play(null);
+                    sceneVar_Hangman_Apartment_Safe_ZoomIn_1.Play(null);
                 }
                 else
                 {

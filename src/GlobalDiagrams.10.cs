@@ -189,7 +189,7 @@ else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the inte
     if (num == 3) {
 _GlobalVariables_.EventArg1 = "LetterKPlane1";
 _GlobalVariables_.EventArg2 = "LetterLPlane1";
-if (sceneVar_Inventory_GadgetChangeDigit != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit != null) sceneVar_Inventory_GadgetChangeDigit.Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 // The counter goes up right after Play is started, not after the animation finishes, because Play
 // gets no completion callback.
@@ -261,7 +261,7 @@ switch(first)
 case 2:
 _GlobalVariables_.EventArg1 = "LetterGPlane1";
 _GlobalVariables_.EventArg2 = "LetterKPlane1";
-if (sceneVar_Inventory_GadgetChangeDigit_1 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_1).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_1 != null) sceneVar_Inventory_GadgetChangeDigit_1.Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 _GlobalVariables_.GadgetFirst = _GlobalVariables_.GadgetFirst + 1;
 if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ArrowUp1");
@@ -322,7 +322,7 @@ break;
     if (first < 2) {
 _GlobalVariables_.EventArg1 = "LetterSPlane1";
 _GlobalVariables_.EventArg2 = "LetterGPlane1";
-if (sceneVar_Inventory_GadgetChangeDigit_2 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_2).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_2 != null) sceneVar_Inventory_GadgetChangeDigit_2.Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 _GlobalVariables_.GadgetFirst = _GlobalVariables_.GadgetFirst + 1;
 if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ArrowUp1");
@@ -404,7 +404,7 @@ public void point_0e111ce0_2405_49e8_a9d9_c3b6698100cd_Set([System.Runtime.Inter
 // The subroutine return is passed as the completion callback, so ExitCloseupGadget finishes only
 // after the zoom-out ends. If the sequence is null, only a log line is written and the return
 // never happens.
-if (sceneVar_Inventory_GadgetZoomOut != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetZoomOut).Play(point_d6042653_ba89_420a_a2fc_9c443ce2ec47_After);
+if (sceneVar_Inventory_GadgetZoomOut != null) sceneVar_Inventory_GadgetZoomOut.Play(point_d6042653_ba89_420a_a2fc_9c443ce2ec47_After);
 else { Debug.Log("Play Sequence: null sequence"); }
     // Runs right after the zoom-out starts, without waiting for it to end.
     script.point_0e766416_eb87_4efe_84c7_0052ee87283b_In(sender, null);
@@ -432,7 +432,7 @@ public void point_98bb05e0_066d_4686_8340_80953016783b_In([System.Runtime.Intero
     if (first > 3) {
 _GlobalVariables_.EventArg1 = "LetterLPlane1";
 _GlobalVariables_.EventArg2 = "LetterKPlane1";
-if (sceneVar_Inventory_GadgetChangeDigit_4 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_4).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_4 != null) sceneVar_Inventory_GadgetChangeDigit_4.Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 // After this step, first still holds the old value 4, so the first == 3 test below stays false for
 // this press.
@@ -494,7 +494,7 @@ break;
     if (first == 3) {
 _GlobalVariables_.EventArg1 = "LetterKPlane1";
 _GlobalVariables_.EventArg2 = "LetterGPlane1";
-if (sceneVar_Inventory_GadgetChangeDigit_5 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_5).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_5 != null) sceneVar_Inventory_GadgetChangeDigit_5.Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 _GlobalVariables_.GadgetFirst = _GlobalVariables_.GadgetFirst - 1;
 if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ArrowDown1");
@@ -554,7 +554,7 @@ break;
     if (num == 2) {
 _GlobalVariables_.EventArg1 = "LetterGPlane1";
 _GlobalVariables_.EventArg2 = "LetterSPlane1";
-if (sceneVar_Inventory_GadgetChangeDigit_3 != null) ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_3).Play(null);
+if (sceneVar_Inventory_GadgetChangeDigit_3 != null) sceneVar_Inventory_GadgetChangeDigit_3.Play(null);
 else { Debug.Log("Play Sequence: null sequence"); }
 _GlobalVariables_.GadgetFirst = _GlobalVariables_.GadgetFirst - 1;
 if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ArrowDown1");

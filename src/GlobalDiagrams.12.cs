@@ -34,7 +34,7 @@ namespace Melnoro.Script.Generated
                 // A missing sequence only logs a message. The dial still moves and the combination
                 // is still checked, so game state and the visible dial can drift apart.
                 if (sceneVar_Inventory_GadgetChangeDigit_16 != null) {
-                    ((ISequence)sceneVar_Inventory_GadgetChangeDigit_16).Play(null);
+                    sceneVar_Inventory_GadgetChangeDigit_16.Play(null);
                 }
                 else
                 {
@@ -128,7 +128,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg1 = "Number8Plane3";
                     _GlobalVariables_.EventArg2 = "Number7Plane3";
                     if (sceneVar_Inventory_GadgetChangeDigit_17 != null) {
-                        ((ISequence)sceneVar_Inventory_GadgetChangeDigit_17).Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_17.Play(null);
                     }
                     else
                     {
@@ -203,7 +203,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg1 = "Number7Plane3";
                     _GlobalVariables_.EventArg2 = "Number6Plane3";
                     if (sceneVar_Inventory_GadgetChangeDigit_17 != null) {
-                        ((ISequence)sceneVar_Inventory_GadgetChangeDigit_17).Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_17.Play(null);
                     }
                     else
                     {
@@ -279,7 +279,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg1 = "Number6Plane3";
                         _GlobalVariables_.EventArg2 = "Number5Plane3";
                         if (sceneVar_Inventory_GadgetChangeDigit_18 != null) {
-                            ((ISequence)sceneVar_Inventory_GadgetChangeDigit_18).Play(null);
+                            sceneVar_Inventory_GadgetChangeDigit_18.Play(null);
                         }
                         else
                         {
@@ -353,7 +353,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg1 = "Number5Plane3";
                         _GlobalVariables_.EventArg2 = "Number4Plane3";
                         if (sceneVar_Inventory_GadgetChangeDigit_18 != null) {
-                            ((ISequence)sceneVar_Inventory_GadgetChangeDigit_18).Play(null);
+                            sceneVar_Inventory_GadgetChangeDigit_18.Play(null);
                         }
                         else
                         {
@@ -433,7 +433,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg1 = "Number4Plane3";
                             _GlobalVariables_.EventArg2 = "Number3Plane3";
                             if (sceneVar_Inventory_GadgetChangeDigit_19 != null) {
-                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_19).Play(null);
+                                sceneVar_Inventory_GadgetChangeDigit_19.Play(null);
                             }
                             else
                             {
@@ -506,7 +506,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg1 = "Number3Plane3";
                             _GlobalVariables_.EventArg2 = "Number2Plane3";
                             if (sceneVar_Inventory_GadgetChangeDigit_19 != null) {
-                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_19).Play(null);
+                                sceneVar_Inventory_GadgetChangeDigit_19.Play(null);
                             }
                             else
                             {
@@ -584,7 +584,7 @@ namespace Melnoro.Script.Generated
                                 _GlobalVariables_.EventArg1 = "Number2Plane3";
                                 _GlobalVariables_.EventArg2 = "Number1Plane3";
                                 if (sceneVar_Inventory_GadgetChangeDigit_19 != null) {
-                                    ((ISequence)sceneVar_Inventory_GadgetChangeDigit_19).Play(null);
+                                    sceneVar_Inventory_GadgetChangeDigit_19.Play(null);
                                 }
                                 else
                                 {

@@ -58,7 +58,7 @@ namespace Melnoro.Script.Generated
                 // runs.
                 if (sceneVar_Inventory_GadgetChangeDigit_20 != null)
                 {
-                    ((ISequence)sceneVar_Inventory_GadgetChangeDigit_20).Play(null);
+                    sceneVar_Inventory_GadgetChangeDigit_20.Play(null);
                 }
                 else
                 {
@@ -177,7 +177,7 @@ namespace Melnoro.Script.Generated
                     }
                     if (sceneVar_Inventory_GadgetChangeDigit_21 != null)
                     {
-                        ((ISequence)sceneVar_Inventory_GadgetChangeDigit_21).Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_21.Play(null);
                     }
                     else
                     {
@@ -284,7 +284,7 @@ namespace Melnoro.Script.Generated
                     }
                     if (sceneVar_Inventory_GadgetChangeDigit_21 != null)
                     {
-                        ((ISequence)sceneVar_Inventory_GadgetChangeDigit_21).Play(null);
+                        sceneVar_Inventory_GadgetChangeDigit_21.Play(null);
                     }
                     else
                     {
@@ -390,7 +390,7 @@ namespace Melnoro.Script.Generated
                         }
                         if (sceneVar_Inventory_GadgetChangeDigit_22 != null)
                         {
-                            ((ISequence)sceneVar_Inventory_GadgetChangeDigit_22).Play(null);
+                            sceneVar_Inventory_GadgetChangeDigit_22.Play(null);
                         }
                         else
                         {
@@ -488,7 +488,7 @@ namespace Melnoro.Script.Generated
                         }
                         if (sceneVar_Inventory_GadgetChangeDigit_22 != null)
                         {
-                            ((ISequence)sceneVar_Inventory_GadgetChangeDigit_22).Play(null);
+                            sceneVar_Inventory_GadgetChangeDigit_22.Play(null);
                         }
                         else
                         {
@@ -590,7 +590,7 @@ namespace Melnoro.Script.Generated
                             }
                             if (sceneVar_Inventory_GadgetChangeDigit_23 != null)
                             {
-                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_23).Play(null);
+                                sceneVar_Inventory_GadgetChangeDigit_23.Play(null);
                             }
                             else
                             {
@@ -685,7 +685,7 @@ namespace Melnoro.Script.Generated
                             }
                             if (sceneVar_Inventory_GadgetChangeDigit_23 != null)
                             {
-                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_23).Play(null);
+                                sceneVar_Inventory_GadgetChangeDigit_23.Play(null);
                             }
                             else
                             {
@@ -781,7 +781,7 @@ namespace Melnoro.Script.Generated
                             }
                             if (sceneVar_Inventory_GadgetChangeDigit_23 != null)
                             {
-                                ((ISequence)sceneVar_Inventory_GadgetChangeDigit_23).Play(null);
+                                sceneVar_Inventory_GadgetChangeDigit_23.Play(null);
                             }
                             else
                             {

@@ -44,7 +44,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg2 = "Number9Plane5";
 				// A missing sequence is only logged. The digit still advances and the combination
 				// is still checked.
-				if (sceneVar_Inventory_GadgetChangeDigit_28 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_28).Play(null);
+				if (sceneVar_Inventory_GadgetChangeDigit_28 != null) sceneVar_Inventory_GadgetChangeDigit_28.Play(null);
 				else Debug.Log("Play Sequence: null sequence");
 
 				// The increment has to come before the check below, because the check reads the
@@ -120,7 +120,7 @@ namespace Melnoro.Script.Generated
 				if (positionBelow8 > 6) {
 					_GlobalVariables_.EventArg1 = "Number7Plane5";
 					_GlobalVariables_.EventArg2 = "Number8Plane5";
-					if (sceneVar_Inventory_GadgetChangeDigit_29 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_29).Play(null);
+					if (sceneVar_Inventory_GadgetChangeDigit_29 != null) sceneVar_Inventory_GadgetChangeDigit_29.Play(null);
 					else Debug.Log("Play Sequence: null sequence");
 					_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -183,7 +183,7 @@ namespace Melnoro.Script.Generated
 				if (positionBelow8 == 6) {
 					_GlobalVariables_.EventArg1 = "Number6Plane5";
 					_GlobalVariables_.EventArg2 = "Number7Plane5";
-					if (sceneVar_Inventory_GadgetChangeDigit_29 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_29).Play(null);
+					if (sceneVar_Inventory_GadgetChangeDigit_29 != null) sceneVar_Inventory_GadgetChangeDigit_29.Play(null);
 					else Debug.Log("Play Sequence: null sequence");
 					_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -248,7 +248,7 @@ namespace Melnoro.Script.Generated
 					if (positionBelow6 > 4) {
 						_GlobalVariables_.EventArg1 = "Number5Plane5";
 						_GlobalVariables_.EventArg2 = "Number6Plane5";
-						if (sceneVar_Inventory_GadgetChangeDigit_30 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_30).Play(null);
+						if (sceneVar_Inventory_GadgetChangeDigit_30 != null) sceneVar_Inventory_GadgetChangeDigit_30.Play(null);
 						else Debug.Log("Play Sequence: null sequence");
 						_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -308,7 +308,7 @@ namespace Melnoro.Script.Generated
 					if (positionBelow6 == 4) {
 						_GlobalVariables_.EventArg1 = "Number4Plane5";
 						_GlobalVariables_.EventArg2 = "Number5Plane5";
-						if (sceneVar_Inventory_GadgetChangeDigit_30 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_30).Play(null);
+						if (sceneVar_Inventory_GadgetChangeDigit_30 != null) sceneVar_Inventory_GadgetChangeDigit_30.Play(null);
 						else Debug.Log("Play Sequence: null sequence");
 						_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -373,7 +373,7 @@ namespace Melnoro.Script.Generated
 						if (positionBelow4 > 2) {
 							_GlobalVariables_.EventArg1 = "Number3Plane5";
 							_GlobalVariables_.EventArg2 = "Number4Plane5";
-							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_31).Play(null);
+							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) sceneVar_Inventory_GadgetChangeDigit_31.Play(null);
 							else Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -433,7 +433,7 @@ namespace Melnoro.Script.Generated
 						if (positionBelow4 == 2) {
 							_GlobalVariables_.EventArg1 = "Number2Plane5";
 							_GlobalVariables_.EventArg2 = "Number3Plane5";
-							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_31).Play(null);
+							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) sceneVar_Inventory_GadgetChangeDigit_31.Play(null);
 							else Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 
@@ -495,7 +495,7 @@ namespace Melnoro.Script.Generated
 						if (positionBelow4 < 2) {
 							_GlobalVariables_.EventArg1 = "Number1Plane5";
 							_GlobalVariables_.EventArg2 = "Number2Plane5";
-							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) ((ISequence)sceneVar_Inventory_GadgetChangeDigit_31).Play(null);
+							if (sceneVar_Inventory_GadgetChangeDigit_31 != null) sceneVar_Inventory_GadgetChangeDigit_31.Play(null);
 							else Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.GadgetFifth = _GlobalVariables_.GadgetFifth + 1;
 

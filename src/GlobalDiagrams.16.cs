@@ -28,7 +28,7 @@ public void point_bceeb2ae_6313_4a9e_97fc_c236778a7b1e_In([In]  object sender, [
  	_GlobalVariables_.EventArg1 = (string) "Number9Plane5";
  	_GlobalVariables_.EventArg2 = (string) "Number8Plane5";
  	if ((sceneVar_Inventory_GadgetChangeDigit_32 != null)) {
- 		((ISequence)sceneVar_Inventory_GadgetChangeDigit_32).Play(null);
+ 		sceneVar_Inventory_GadgetChangeDigit_32.Play(null);
 }
  	else {
  		// A missing sequence is only logged. The digit is still decremented and the check still
@@ -88,7 +88,7 @@ if ((startFifth < 9)){
  		_GlobalVariables_.EventArg1 = (string) "Number8Plane5";
  		_GlobalVariables_.EventArg2 = (string) "Number7Plane5";
  		if ((sceneVar_Inventory_GadgetChangeDigit_33 != null)) {
- 			((ISequence)sceneVar_Inventory_GadgetChangeDigit_33).Play(null);
+ 			sceneVar_Inventory_GadgetChangeDigit_33.Play(null);
 }
  		else {
  			Debug.Log((string) "Play Sequence: null sequence");
@@ -137,7 +137,7 @@ if ((startFifth < 9)){
  		_GlobalVariables_.EventArg1 = (string) "Number7Plane5";
  		_GlobalVariables_.EventArg2 = (string) "Number6Plane5";
  		if ((sceneVar_Inventory_GadgetChangeDigit_33 != null)) {
- 			((ISequence)sceneVar_Inventory_GadgetChangeDigit_33).Play(null);
+ 			sceneVar_Inventory_GadgetChangeDigit_33.Play(null);
 }
  		else {
  			Debug.Log((string) "Play Sequence: null sequence");
@@ -186,7 +186,7 @@ if ((startFifth < 9)){
  			_GlobalVariables_.EventArg1 = (string) "Number6Plane5";
  			_GlobalVariables_.EventArg2 = (string) "Number5Plane5";
  			if ((sceneVar_Inventory_GadgetChangeDigit_34 != null)) {
- 				((ISequence)sceneVar_Inventory_GadgetChangeDigit_34).Play(null);
+ 				sceneVar_Inventory_GadgetChangeDigit_34.Play(null);
 }
  			else {
  				Debug.Log((string) "Play Sequence: null sequence");
@@ -234,7 +234,7 @@ if ((startFifth < 9)){
  			_GlobalVariables_.EventArg1 = (string) "Number5Plane5";
  			_GlobalVariables_.EventArg2 = (string) "Number4Plane5";
  			if ((sceneVar_Inventory_GadgetChangeDigit_34 != null)) {
- 				((ISequence)sceneVar_Inventory_GadgetChangeDigit_34).Play(null);
+ 				sceneVar_Inventory_GadgetChangeDigit_34.Play(null);
 }
  			else {
  				Debug.Log((string) "Play Sequence: null sequence");
@@ -283,7 +283,7 @@ if ((startFifth < 9)){
  				_GlobalVariables_.EventArg1 = (string) "Number4Plane5";
  				_GlobalVariables_.EventArg2 = (string) "Number3Plane5";
  				if ((sceneVar_Inventory_GadgetChangeDigit_35 != null)) {
- 					((ISequence)sceneVar_Inventory_GadgetChangeDigit_35).Play(null);
+ 					sceneVar_Inventory_GadgetChangeDigit_35.Play(null);
 }
  				else {
  					Debug.Log((string) "Play Sequence: null sequence");
@@ -331,7 +331,7 @@ if ((startFifth < 9)){
  				_GlobalVariables_.EventArg1 = (string) "Number3Plane5";
  				_GlobalVariables_.EventArg2 = (string) "Number2Plane5";
  				if ((sceneVar_Inventory_GadgetChangeDigit_35 != null)) {
- 					((ISequence)sceneVar_Inventory_GadgetChangeDigit_35).Play(null);
+ 					sceneVar_Inventory_GadgetChangeDigit_35.Play(null);
 }
  				else {
  					Debug.Log((string) "Play Sequence: null sequence");
@@ -380,7 +380,7 @@ if ((startFifth < 9)){
  					_GlobalVariables_.EventArg1 = (string) "Number2Plane5";
  					_GlobalVariables_.EventArg2 = (string) "Number1Plane5";
  					if ((sceneVar_Inventory_GadgetChangeDigit_35 != null)) {
- 						((ISequence)sceneVar_Inventory_GadgetChangeDigit_35).Play(null);
+ 						sceneVar_Inventory_GadgetChangeDigit_35.Play(null);
 }
  					else {
  						Debug.Log((string) "Play Sequence: null sequence");

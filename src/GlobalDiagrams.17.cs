@@ -59,7 +59,7 @@ namespace Melnoro.Script.Generated
                 // displayed dial and the stored digit can then differ.
                 if (sceneVar_Inventory_GadgetChangeDigit_36 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_36).Play( null );
+                    sceneVar_Inventory_GadgetChangeDigit_36.Play( null );
                 }
                 else
                 {
@@ -147,7 +147,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "Number8Plane6";
                     if (sceneVar_Inventory_GadgetChangeDigit_37 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_37).Play( null );
+                        sceneVar_Inventory_GadgetChangeDigit_37.Play( null );
                     }
                     else
                     {
@@ -222,7 +222,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "Number7Plane6";
                     if (sceneVar_Inventory_GadgetChangeDigit_37 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_37).Play( null );
+                        sceneVar_Inventory_GadgetChangeDigit_37.Play( null );
                     }
                     else
                     {
@@ -299,7 +299,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "Number6Plane6";
                         if (sceneVar_Inventory_GadgetChangeDigit_38 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_38).Play( null );
+                            sceneVar_Inventory_GadgetChangeDigit_38.Play( null );
                         }
                         else
                         {
@@ -371,7 +371,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "Number5Plane6";
                         if (sceneVar_Inventory_GadgetChangeDigit_38 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_38).Play( null );
+                            sceneVar_Inventory_GadgetChangeDigit_38.Play( null );
                         }
                         else
                         {
@@ -448,7 +448,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "Number4Plane6";
                             if (sceneVar_Inventory_GadgetChangeDigit_39 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_39).Play( null );
+                                sceneVar_Inventory_GadgetChangeDigit_39.Play( null );
                             }
                             else
                             {
@@ -522,7 +522,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "Number3Plane6";
                             if (sceneVar_Inventory_GadgetChangeDigit_39 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_39).Play( null );
+                                sceneVar_Inventory_GadgetChangeDigit_39.Play( null );
                             }
                             else
                             {
@@ -599,7 +599,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "Number2Plane6";
                             if (sceneVar_Inventory_GadgetChangeDigit_39 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Inventory_GadgetChangeDigit_39).Play( null );
+                                sceneVar_Inventory_GadgetChangeDigit_39.Play( null );
                             }
                             else
                             {

@@ -34,7 +34,7 @@ namespace Melnoro.Script.Generated
 
 				//# play 150 (null) (Sequence378_2) fdf6aef1-e155-437d-9512-0b4a807db241
         //DEGInstance id="397d7cdf-0a47-4427-8d83-cdb54802a584"
-				if (this.sceneVar_Inventory_GadgetChangeDigit_40 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_40).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+				if (this.sceneVar_Inventory_GadgetChangeDigit_40 != null) { this.sceneVar_Inventory_GadgetChangeDigit_40.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 				//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="bb3826e8-2675-4e7b-8114-59c089c636dc"
 				_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated
 
 					//# play 206 (null) (Sequence378_3) 7d58cc22-14e9-48f3-8aa0-feadf1bd91ed
         //DEGInstance id="f656e3fd-afd0-4661-9c5a-e39830b49d05"
-					if (this.sceneVar_Inventory_GadgetChangeDigit_41 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_41).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+					if (this.sceneVar_Inventory_GadgetChangeDigit_41 != null) { this.sceneVar_Inventory_GadgetChangeDigit_41.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 					//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="9e7a0ef1-7479-4939-a5e2-4a0f46e4d1ab"
 					_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -286,7 +286,7 @@ namespace Melnoro.Script.Generated
 
 					//# play 229 (null) (Sequence378_3) 7d58cc22-14e9-48f3-8aa0-feadf1bd91ed
         //DEGInstance id="e44d1c5e-4edc-4ec7-874d-5f7642139429"
-					if (this.sceneVar_Inventory_GadgetChangeDigit_41 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_41).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+					if (this.sceneVar_Inventory_GadgetChangeDigit_41 != null) { this.sceneVar_Inventory_GadgetChangeDigit_41.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 					//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="03824eeb-91b9-4620-8e0d-1fd7d3e04b88"
 					_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -411,7 +411,7 @@ namespace Melnoro.Script.Generated
 
 						//# play 252 (null) (Sequence378_5) 7ca7aa27-f03c-45b7-8610-daf804ef8e32
         //DEGInstance id="47c128a7-1660-4773-bc25-83385e28c3b8"
-						if (this.sceneVar_Inventory_GadgetChangeDigit_42 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_42).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+						if (this.sceneVar_Inventory_GadgetChangeDigit_42 != null) { this.sceneVar_Inventory_GadgetChangeDigit_42.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="1d1e9e8f-5240-4969-bee6-f84c97f1054d"
 						_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -533,7 +533,7 @@ namespace Melnoro.Script.Generated
 
 						//# play 275 (null) (Sequence378_5) 7ca7aa27-f03c-45b7-8610-daf804ef8e32
         //DEGInstance id="dad13eea-e3cc-4f78-8a3e-8e1c1ff3f002"
-						if (this.sceneVar_Inventory_GadgetChangeDigit_42 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_42).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+						if (this.sceneVar_Inventory_GadgetChangeDigit_42 != null) { this.sceneVar_Inventory_GadgetChangeDigit_42.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="88c8f6c3-4bd0-4da6-bbbb-454a27a1ff68"
 						_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -662,7 +662,7 @@ namespace Melnoro.Script.Generated
 
 							//# play 299 (null) (Sequence378_6) 607cba09-eca8-4792-bf79-417719b9462e
         //DEGInstance id="9d60a3f6-af40-4ad1-b7d4-01f0fac16bfe"
-							if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_43).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+							if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { this.sceneVar_Inventory_GadgetChangeDigit_43.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 							//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="6eadf690-3b6f-47b0-8cdf-01406e3dc13e"
 							_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -783,7 +783,7 @@ namespace Melnoro.Script.Generated
 
 							//# play 322 (null) (Sequence378_6) 607cba09-eca8-4792-bf79-417719b9462e
         //DEGInstance id="f8cff0c4-ff1b-4c36-adf5-ea048ba20b30"
-							if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_43).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+							if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { this.sceneVar_Inventory_GadgetChangeDigit_43.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 							//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="37496cd2-1e58-4d0b-9abe-1058d51c30ed"
 							_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -911,7 +911,7 @@ namespace Melnoro.Script.Generated
 
 								//# play 346 (null) (Sequence378_6) 607cba09-eca8-4792-bf79-417719b9462e
         //DEGInstance id="efb2d72c-836b-42f6-8081-722c2c2fe115"
-								if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetChangeDigit_43).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+								if (this.sceneVar_Inventory_GadgetChangeDigit_43 != null) { this.sceneVar_Inventory_GadgetChangeDigit_43.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 								//# $_GlobalVariables_.GadgetSixth -= #1 
         //DEGInstance id="721b8687-0f9b-47e1-9fa9-4dfe1c774dde"
 								_GlobalVariables_.GadgetSixth = (_GlobalVariables_.GadgetSixth - 1);
@@ -1231,7 +1231,7 @@ namespace Melnoro.Script.Generated
 
 				//# play 919 (null) (Gadget_EnlargeClockwise6) 9405e468-15ca-4097-8d53-5a3c5876fb3d callback 920
         //DEGInstance id="6d224d1f-73ae-4966-abf1-52345c51d84d"
-				if (this.sceneVar_Inventory_HangmanGameRotate != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_HangmanGameRotate).Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+				if (this.sceneVar_Inventory_HangmanGameRotate != null) { this.sceneVar_Inventory_HangmanGameRotate.Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			}
 		
 			//# if 923 $_GlobalVariables_.HangmanGame_ButtonFacing == #5 
@@ -1247,7 +1247,7 @@ namespace Melnoro.Script.Generated
 
 				//# play 925 (null) (Gadget_EnlargeClockwise1) 9405e468-15ca-4097-8d53-5a3c5876fb3d callback 926
         //DEGInstance id="6fb56978-0c32-4ad1-b909-3937dc8ea4c5"
-				if (this.sceneVar_Inventory_HangmanGameRotate != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_HangmanGameRotate).Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+				if (this.sceneVar_Inventory_HangmanGameRotate != null) { this.sceneVar_Inventory_HangmanGameRotate.Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			}
 		
 			//# if 929 $_GlobalVariables_.HangmanGame_ButtonFacing < #5 
@@ -1270,7 +1270,7 @@ namespace Melnoro.Script.Generated
 
 					//# play 932 (null) (Gadget_EnlargeClockwise2) 9405e468-15ca-4097-8d53-5a3c5876fb3d callback 933
         //DEGInstance id="4c507aeb-7d32-4ce9-bb31-f09e0d28a746"
-					if (this.sceneVar_Inventory_HangmanGameRotate != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_HangmanGameRotate).Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+					if (this.sceneVar_Inventory_HangmanGameRotate != null) { this.sceneVar_Inventory_HangmanGameRotate.Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 				}
 		
 				//# if 936 $_GlobalVariables_.HangmanGame_ButtonFacing == #3 
@@ -1286,7 +1286,7 @@ namespace Melnoro.Script.Generated
 
 					//# play 938 (null) (Gadget_EnlargeClockwise3) 9405e468-15ca-4097-8d53-5a3c5876fb3d callback 939
         //DEGInstance id="fd37f80a-0175-4edd-8a5c-2b6527f977f3"
-					if (this.sceneVar_Inventory_HangmanGameRotate != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_HangmanGameRotate).Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+					if (this.sceneVar_Inventory_HangmanGameRotate != null) { this.sceneVar_Inventory_HangmanGameRotate.Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 				}
 		
 				//# if 942 $_GlobalVariables_.HangmanGame_ButtonFacing < #3 
@@ -1310,7 +1310,7 @@ namespace Melnoro.Script.Generated
 
 						//# play 945 (null) (Gadget_EnlargeClockwise4) 9405e468-15ca-4097-8d53-5a3c5876fb3d callback 946
         //DEGInstance id="9584ea93-0a03-47a7-8833-638bb57200d2"
-						if (this.sceneVar_Inventory_HangmanGameRotate != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_HangmanGameRotate).Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+						if (this.sceneVar_Inventory_HangmanGameRotate != null) { this.sceneVar_Inventory_HangmanGameRotate.Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 					}
 		
 					//# if 949 $_GlobalVariables_.HangmanGame_ButtonFacing == #1 
@@ -1326,7 +1326,7 @@ namespace Melnoro.Script.Generated
 
 						//# play 951 (null) (Gadget_EnlargeClockwise5) 9405e468-15ca-4097-8d53-5a3c5876fb3d callback 952
         //DEGInstance id="8f8b35b0-eb05-40bd-9941-3047afa538c8"
-						if (this.sceneVar_Inventory_HangmanGameRotate != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_HangmanGameRotate).Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+						if (this.sceneVar_Inventory_HangmanGameRotate != null) { this.sceneVar_Inventory_HangmanGameRotate.Play(new Melnoro.Sequence.SequenceEnded(point_d184292c_ab15_44a3_945a_4e52eaa2a1c4_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 					}
 				}
 			}
@@ -1362,7 +1362,7 @@ namespace Melnoro.Script.Generated
 		{
 			//# play null fingerprints_replicator_sequence (null) (AntonyLongmoreFingerprints_GlintDatum_Interact2) 607cba09-eca8-4792-bf79-417719b9462e callback 0
         //DEGInstance id="5dcae54e-01a0-4f4b-9aa7-15bcb7c92eea"
-			if (this.sceneVar_Inventory_LightGadget_Look_1 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_LightGadget_Look_1).Play(new Melnoro.Sequence.SequenceEnded(point_6d0d4d46_55bc_4ba5_9d2e_db075bd09e48_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+			if (this.sceneVar_Inventory_LightGadget_Look_1 != null) { this.sceneVar_Inventory_LightGadget_Look_1.Play(new Melnoro.Sequence.SequenceEnded(point_6d0d4d46_55bc_4ba5_9d2e_db075bd09e48_After)); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 		}
 
 		//# EventPoint 364
@@ -1376,7 +1376,7 @@ namespace Melnoro.Script.Generated
 		
 				//# play 0 (null) (Glint_Test_SequenceTwo) f931640f-8f6f-4bb0-a272-89d1d819027f
         //DEGInstance id="af3d0ae3-af21-4f39-968b-1b3996a6ece3"
-				if (this.sceneVar_Inventory_GadgetFingerprints_Look_1 != null) { ((Melnoro.Sequence.ISequence)this.sceneVar_Inventory_GadgetFingerprints_Look_1).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
+				if (this.sceneVar_Inventory_GadgetFingerprints_Look_1 != null) { this.sceneVar_Inventory_GadgetFingerprints_Look_1.Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg1 = "RotateCounter2";
                 if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                 {
-                    ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                    sceneVar_Inventory_HangmanGameRotate_1.Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                 }
                 else
                 {
@@ -45,7 +45,7 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg1 = "RotateCounter1";
                 if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                 {
-                    ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                    sceneVar_Inventory_HangmanGameRotate_1.Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                 }
                 else
                 {
@@ -64,7 +64,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg1 = "RotateCounter6";
                     if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                     {
-                        ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                        sceneVar_Inventory_HangmanGameRotate_1.Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                     }
                     else
                     {
@@ -78,7 +78,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg1 = "RotateCounter5";
                     if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                     {
-                        ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                        sceneVar_Inventory_HangmanGameRotate_1.Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                     }
                     else
                     {
@@ -97,7 +97,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg1 = "RotateCounter4";
                         if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                         {
-                            ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                            sceneVar_Inventory_HangmanGameRotate_1.Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                         }
                         else
                         {
@@ -111,7 +111,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg1 = "RotateCounter3";
                         if (sceneVar_Inventory_HangmanGameRotate_1 != null)
                         {
-                            ((ISequence)sceneVar_Inventory_HangmanGameRotate_1).Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
+                            sceneVar_Inventory_HangmanGameRotate_1.Play(point_a5cc2cb1_dda2_4318_a196_52dffc487b62_After);
                         }
                         else
                         {
@@ -171,7 +171,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "RotateLetter6";
                     if (sceneVar_Inventory_HangmanLetterRotate != null)
                     {
-                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate).Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
+                        sceneVar_Inventory_HangmanLetterRotate.Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
                     }
                     else
                     {
@@ -185,7 +185,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "RotateLetter5";
                     if (sceneVar_Inventory_HangmanLetterRotate != null)
                     {
-                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate).Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
+                        sceneVar_Inventory_HangmanLetterRotate.Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
                     }
                     else
                     {
@@ -202,7 +202,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "RotateLetter4";
                         if (sceneVar_Inventory_HangmanLetterRotate != null)
                         {
-                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate).Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
+                            sceneVar_Inventory_HangmanLetterRotate.Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
                         }
                         else
                         {
@@ -216,7 +216,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "RotateLetter3";
                         if (sceneVar_Inventory_HangmanLetterRotate != null)
                         {
-                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate).Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
+                            sceneVar_Inventory_HangmanLetterRotate.Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
                         }
                         else
                         {
@@ -235,7 +235,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "RotateLetter2";
                             if (sceneVar_Inventory_HangmanLetterRotate != null)
                             {
-                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate).Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
+                                sceneVar_Inventory_HangmanLetterRotate.Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
                             }
                             else
                             {
@@ -251,7 +251,7 @@ namespace Melnoro.Script.Generated
                             // subroutine then stays open and the solution check is skipped.
                             if (sceneVar_Inventory_HangmanLetterRotate != null)
                             {
-                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate).Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
+                                sceneVar_Inventory_HangmanLetterRotate.Play(point_185260ef_c70e_468a_a107_0b75f79b0737_After);
                             }
                             else
                             {
@@ -268,7 +268,7 @@ namespace Melnoro.Script.Generated
                 // returned from right here.
                 if (sceneVar_Inventory_Hangman_ZoomIn_4 != null)
                 {
-                    ((ISequence)sceneVar_Inventory_Hangman_ZoomIn_4).Play((Sequence.SequenceEnded)null);
+                    sceneVar_Inventory_Hangman_ZoomIn_4.Play((Sequence.SequenceEnded)null);
                 }
                 else
                 {
@@ -328,7 +328,7 @@ namespace Melnoro.Script.Generated
                                     // its completion handler wait.
                                     if (sceneVar_Inventory_Hangman_PuzzleSolve != null)
                                     {
-                                        ((ISequence)sceneVar_Inventory_Hangman_PuzzleSolve).Play(point_e158d9f8_2a1a_44b7_98cb_f2a6ed428529_After);
+                                        sceneVar_Inventory_Hangman_PuzzleSolve.Play(point_e158d9f8_2a1a_44b7_98cb_f2a6ed428529_After);
                                     }
                                     else
                                     {
@@ -340,7 +340,7 @@ namespace Melnoro.Script.Generated
                                     this_.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver != null)
                                     {
-                                        ((ISequence)sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver).Play((Sequence.SequenceEnded)null);
+                                        sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver.Play((Sequence.SequenceEnded)null);
                                     }
                                     else
                                     {
@@ -350,7 +350,7 @@ namespace Melnoro.Script.Generated
                                     this_.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
                                     {
-                                        ((ISequence)sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle).Play((Sequence.SequenceEnded)null);
+                                        sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((Sequence.SequenceEnded)null);
                                     }
                                     else
                                     {
@@ -377,7 +377,7 @@ namespace Melnoro.Script.Generated
             // given true is never entered.
             if (sceneVar_Inventory_MemoryCard_Look_1 != null)
             {
-                ((ISequence)sceneVar_Inventory_MemoryCard_Look_1).Play(point_d851051e_a2b6_4bd5_bb7f_a662495c836f_After);
+                sceneVar_Inventory_MemoryCard_Look_1.Play(point_d851051e_a2b6_4bd5_bb7f_a662495c836f_After);
             }
             else
             {
@@ -386,7 +386,7 @@ namespace Melnoro.Script.Generated
 
             if (sceneVar_Inventory_HideMemoryCard != null)
             {
-                ((ISequence)sceneVar_Inventory_HideMemoryCard).Play((Sequence.SequenceEnded)null);
+                sceneVar_Inventory_HideMemoryCard.Play((Sequence.SequenceEnded)null);
             }
             else
             {
@@ -403,7 +403,7 @@ namespace Melnoro.Script.Generated
             GlobalDiagrams this_ = this;
             if (sceneVar_Inventory_ExitHangmanCloseup_1 != null)
             {
-                ((ISequence)sceneVar_Inventory_ExitHangmanCloseup_1).Play((Sequence.SequenceEnded)null);
+                sceneVar_Inventory_ExitHangmanCloseup_1.Play((Sequence.SequenceEnded)null);
             }
             else
             {
@@ -449,7 +449,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "RotateLetter6";
                     if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                     {
-                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                        sceneVar_Inventory_HangmanLetterRotate_1.Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                     }
                     else
                     {
@@ -463,7 +463,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "RotateLetter5";
                     if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                     {
-                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                        sceneVar_Inventory_HangmanLetterRotate_1.Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                     }
                     else
                     {
@@ -480,7 +480,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "RotateLetter4";
                         if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                         {
-                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                            sceneVar_Inventory_HangmanLetterRotate_1.Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                         }
                         else
                         {
@@ -494,7 +494,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "RotateLetter3";
                         if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                         {
-                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                            sceneVar_Inventory_HangmanLetterRotate_1.Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                         }
                         else
                         {
@@ -513,7 +513,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "RotateLetter2";
                             if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                             {
-                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                                sceneVar_Inventory_HangmanLetterRotate_1.Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                             }
                             else
                             {
@@ -527,7 +527,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "RotateLetter1";
                             if (sceneVar_Inventory_HangmanLetterRotate_1 != null)
                             {
-                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate_1).Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
+                                sceneVar_Inventory_HangmanLetterRotate_1.Play(point_d644da48_d385_40f7_8000_192ceda5ec2a_After);
                             }
                             else
                             {
@@ -544,7 +544,7 @@ namespace Melnoro.Script.Generated
                 // returned from immediately.
                 if (sceneVar_Inventory_Hangman_ZoomIn_3 != null)
                 {
-                    ((ISequence)sceneVar_Inventory_Hangman_ZoomIn_3).Play((Sequence.SequenceEnded)null);
+                    sceneVar_Inventory_Hangman_ZoomIn_3.Play((Sequence.SequenceEnded)null);
                 }
                 else
                 {
@@ -601,7 +601,7 @@ namespace Melnoro.Script.Generated
                                     // still playing.
                                     if (sceneVar_Inventory_Hangman_PuzzleSolve != null)
                                     {
-                                        ((ISequence)sceneVar_Inventory_Hangman_PuzzleSolve).Play(point_e158d9f8_2a1a_44b7_98cb_f2a6ed428529_After);
+                                        sceneVar_Inventory_Hangman_PuzzleSolve.Play(point_e158d9f8_2a1a_44b7_98cb_f2a6ed428529_After);
                                     }
                                     else
                                     {
@@ -611,7 +611,7 @@ namespace Melnoro.Script.Generated
                                     this_.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver != null)
                                     {
-                                        ((ISequence)sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver).Play((Sequence.SequenceEnded)null);
+                                        sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver.Play((Sequence.SequenceEnded)null);
                                     }
                                     else
                                     {
@@ -621,7 +621,7 @@ namespace Melnoro.Script.Generated
                                     this_.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
                                     {
-                                        ((ISequence)sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle).Play((Sequence.SequenceEnded)null);
+                                        sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((Sequence.SequenceEnded)null);
                                     }
                                     else
                                     {
@@ -669,7 +669,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "RotateLetter6";
                     if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                     {
-                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                        sceneVar_Inventory_HangmanLetterRotate_2.Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                     }
                     else
                     {
@@ -683,7 +683,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "RotateLetter5";
                     if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                     {
-                        ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                        sceneVar_Inventory_HangmanLetterRotate_2.Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                     }
                     else
                     {
@@ -700,7 +700,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "RotateLetter4";
                         if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                         {
-                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                            sceneVar_Inventory_HangmanLetterRotate_2.Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                         }
                         else
                         {
@@ -714,7 +714,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "RotateLetter3";
                         if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                         {
-                            ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                            sceneVar_Inventory_HangmanLetterRotate_2.Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                         }
                         else
                         {
@@ -733,7 +733,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "RotateLetter2";
                             if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                             {
-                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                                sceneVar_Inventory_HangmanLetterRotate_2.Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                             }
                             else
                             {
@@ -747,7 +747,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "RotateLetter1";
                             if (sceneVar_Inventory_HangmanLetterRotate_2 != null)
                             {
-                                ((ISequence)sceneVar_Inventory_HangmanLetterRotate_2).Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
+                                sceneVar_Inventory_HangmanLetterRotate_2.Play(point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After);
                             }
                             else
                             {
@@ -764,7 +764,7 @@ namespace Melnoro.Script.Generated
                 // returned from immediately.
                 if (sceneVar_Inventory_Hangman_ZoomIn_2 != null)
                 {
-                    ((ISequence)sceneVar_Inventory_Hangman_ZoomIn_2).Play((Sequence.SequenceEnded)null);
+                    sceneVar_Inventory_Hangman_ZoomIn_2.Play((Sequence.SequenceEnded)null);
                 }
                 else
                 {
@@ -820,7 +820,7 @@ namespace Melnoro.Script.Generated
                                     // still playing.
                                     if (sceneVar_Inventory_Hangman_PuzzleSolve != null)
                                     {
-                                        ((ISequence)sceneVar_Inventory_Hangman_PuzzleSolve).Play(point_e158d9f8_2a1a_44b7_98cb_f2a6ed428529_After);
+                                        sceneVar_Inventory_Hangman_PuzzleSolve.Play(point_e158d9f8_2a1a_44b7_98cb_f2a6ed428529_After);
                                     }
                                     else
                                     {
@@ -830,7 +830,7 @@ namespace Melnoro.Script.Generated
                                     this_.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver != null)
                                     {
-                                        ((ISequence)sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver).Play((Sequence.SequenceEnded)null);
+                                        sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver.Play((Sequence.SequenceEnded)null);
                                     }
                                     else
                                     {
@@ -840,7 +840,7 @@ namespace Melnoro.Script.Generated
                                     this_.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
                                     {
-                                        ((ISequence)sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle).Play((Sequence.SequenceEnded)null);
+                                        sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((Sequence.SequenceEnded)null);
                                     }
                                     else
                                     {

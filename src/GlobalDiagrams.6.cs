@@ -52,7 +52,7 @@ public void point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_In([In] object sender, [I
 	// left without a return.
 	if ((object)sceneVar_Inventory_ContactsDad_Call != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsDad_Call).Play(point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_After);
+		sceneVar_Inventory_ContactsDad_Call.Play(point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -82,7 +82,7 @@ public void point_e6cfdbd4_616a_4910_973c_7232d1dec972_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactsDad_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsDad_Look).Play(point_e6cfdbd4_616a_4910_973c_7232d1dec972_After);
+		sceneVar_Inventory_ContactsDad_Look.Play(point_e6cfdbd4_616a_4910_973c_7232d1dec972_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -105,7 +105,7 @@ public void point_f8f0594c_c2ac_4a20_8546_87054eb78050_In([In] object sender, [I
 	// "Phone_CallCoronersOffice", which is what ties it to that contact.
 	if ((object)sceneVar_Inventory_ContactCoronersOffice_Call_1 != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactCoronersOffice_Call_1).Play(point_f8f0594c_c2ac_4a20_8546_87054eb78050_After);
+		sceneVar_Inventory_ContactCoronersOffice_Call_1.Play(point_f8f0594c_c2ac_4a20_8546_87054eb78050_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -133,7 +133,7 @@ public void point_83f10588_58e7_4442_a2a5_21ef2639766f_In([In] object sender, [I
 	// below.
 	if ((object)sceneVar_General_NoReasonToDoThatNow_1 != null)
 	{
-		((ISequence)sceneVar_General_NoReasonToDoThatNow_1).Play(point_83f10588_58e7_4442_a2a5_21ef2639766f_After);
+		sceneVar_General_NoReasonToDoThatNow_1.Play(point_83f10588_58e7_4442_a2a5_21ef2639766f_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -162,7 +162,7 @@ public void point_3568316e_7084_4fe2_badd_d0ab400ba1b5_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactSully_Call != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactSully_Call).Play(point_3568316e_7084_4fe2_badd_d0ab400ba1b5_After);
+		sceneVar_Inventory_ContactSully_Call.Play(point_3568316e_7084_4fe2_badd_d0ab400ba1b5_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -185,7 +185,7 @@ public void point_d5d0f365_0101_4b57_b416_2a247afcc785_In([In] object sender, [I
 	// returns from "Phone_CallMcCoy", so the two are linked only by name.
 	if ((object)sceneVar_Inventory_ContactSully_Call != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactSully_Call).Play(point_d5d0f365_0101_4b57_b416_2a247afcc785_After);
+		sceneVar_Inventory_ContactSully_Call.Play(point_d5d0f365_0101_4b57_b416_2a247afcc785_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -211,7 +211,7 @@ public void point_2fc9855d_13e2_4148_b285_5d217add60a9_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactDavies_Call != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactDavies_Call).Play(point_2fc9855d_13e2_4148_b285_5d217add60a9_After);
+		sceneVar_Inventory_ContactDavies_Call.Play(point_2fc9855d_13e2_4148_b285_5d217add60a9_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -236,7 +236,7 @@ public void point_a608ba62_c528_457d_bf50_ea8193c1ca20_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactsMcAdams_Call != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsMcAdams_Call).Play(point_a608ba62_c528_457d_bf50_ea8193c1ca20_After);
+		sceneVar_Inventory_ContactsMcAdams_Call.Play(point_a608ba62_c528_457d_bf50_ea8193c1ca20_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -266,7 +266,7 @@ public void point_13756813_b8d9_4a1c_85d5_934710c90579_In([In] object sender, [I
 	// The field here is paired with the "Phone_CallTerence" return below.
 	if ((object)sceneVar_Inventory_ContactSully_Call_1 != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactSully_Call_1).Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
+		sceneVar_Inventory_ContactSully_Call_1.Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -289,7 +289,7 @@ public void point_d638a9d9_20ee_484d_b921_0cec411b3f86_In([In] object sender, [I
 	// "Phone_CallWork", the name opened by the work call flow.
 	if ((object)sceneVar_Inventory_ContactCoronersOffice_Call != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactCoronersOffice_Call).Play(point_d638a9d9_20ee_484d_b921_0cec411b3f86_After);
+		sceneVar_Inventory_ContactCoronersOffice_Call.Play(point_d638a9d9_20ee_484d_b921_0cec411b3f86_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -316,7 +316,7 @@ public void point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_In([In] object sender, [I
 	// The coroner's office look sequence returns from "Phone_LookCoronersOffice".
 	if ((object)sceneVar_Inventory_ContactsCoronerOffice_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsCoronerOffice_Look).Play(point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_After);
+		sceneVar_Inventory_ContactsCoronerOffice_Look.Play(point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -342,7 +342,7 @@ public void point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_In([In] object sender, [I
 	// The Gallagher "Direct" look sequence closes "Phone_LookGallagher".
 	if ((object)sceneVar_Inventory_ContactsGallagherDirect_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsGallagherDirect_Look).Play(point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_After);
+		sceneVar_Inventory_ContactsGallagherDirect_Look.Play(point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -367,7 +367,7 @@ public void point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactSully_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactSully_Look).Play(point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_After);
+		sceneVar_Inventory_ContactSully_Look.Play(point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -394,7 +394,7 @@ public void point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_In([In] object sender, [I
 	// flow opened below.
 	if ((object)sceneVar_Inventory_ContactsJohn_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsJohn_Look).Play(point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_After);
+		sceneVar_Inventory_ContactsJohn_Look.Play(point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -419,7 +419,7 @@ public void point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactsDavies_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsDavies_Look).Play(point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_After);
+		sceneVar_Inventory_ContactsDavies_Look.Play(point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -444,7 +444,7 @@ public void point_7ab7316a_f581_4eb1_84ca_39086335f187_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactsMcAdams_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsMcAdams_Look).Play(point_7ab7316a_f581_4eb1_84ca_39086335f187_After);
+		sceneVar_Inventory_ContactsMcAdams_Look.Play(point_7ab7316a_f581_4eb1_84ca_39086335f187_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -473,7 +473,7 @@ public void point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactsTerence_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsTerence_Look).Play(point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_After);
+		sceneVar_Inventory_ContactsTerence_Look.Play(point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -498,7 +498,7 @@ public void point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_In([In] object sender, [I
 {
 	if ((object)sceneVar_Inventory_ContactsWork_Look != null)
 	{
-		((ISequence)sceneVar_Inventory_ContactsWork_Look).Play(point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_After);
+		sceneVar_Inventory_ContactsWork_Look.Play(point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -520,7 +520,7 @@ public void point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_In([In] object sender, [I
 	// The "nothing found" sequence closes "Phone_NoSearchOptions", the name its flow opens below.
 	if ((object)sceneVar_Inventory_RestaurantSearch_Nothing != null)
 	{
-		((ISequence)sceneVar_Inventory_RestaurantSearch_Nothing).Play(point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_After);
+		sceneVar_Inventory_RestaurantSearch_Nothing.Play(point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -546,7 +546,7 @@ public void point_6a3eebce_c218_48ab_8637_05584e71dfd5_In([In] object sender, [I
 	// The "wrong search" sequence closes "Phone_NoSearchResults", the name its flow opens below.
 	if ((object)sceneVar_Inventory_RestaurantSearch_Wrong != null)
 	{
-		((ISequence)sceneVar_Inventory_RestaurantSearch_Wrong).Play(point_6a3eebce_c218_48ab_8637_05584e71dfd5_After);
+		sceneVar_Inventory_RestaurantSearch_Wrong.Play(point_6a3eebce_c218_48ab_8637_05584e71dfd5_After);
 	}
 	else
 	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -594,7 +594,7 @@ public void point_0755a7c0_b68f_4fc6_a967_52f5a83f5060_In([In] object sender, [I
 		// "Phone_StartedRestaurantSearch" stays open until something else ends it.
 		if ((object)sceneVar_Inventory_RestaurantSearch_Start != null)
 		{
-			((ISequence)sceneVar_Inventory_RestaurantSearch_Start).Play(point_15a3c4ac_2a39_4137_afb9_8b77920edb3d_After);
+			sceneVar_Inventory_RestaurantSearch_Start.Play(point_15a3c4ac_2a39_4137_afb9_8b77920edb3d_After);
 		}
 		else
 		{
