@@ -44,7 +44,7 @@ namespace Melnoro.Script.Generated
                         // point_ea521a3e_..._After.
                         if (localVar_FBIStation_InterrogationRoom_RobertDonutsReceived)
                         {
-                            if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation != null)
+                            if (sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation != null)
                             {
                                 sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation.Play(point_ea521a3e_af89_419d_9a4a_f6af4f21317c_After);
                             }
@@ -60,7 +60,7 @@ namespace Melnoro.Script.Generated
                             // Still missing the sweet food: the hint page asking for doughnuts is
                             // added alongside the wants-sweet dialogue. It is started right after
                             // the conversation, without waiting for it to end.
-                            if ((object)sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation != null)
+                            if (sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation != null)
                             {
                                 sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation.Play(null);
                             }
@@ -68,7 +68,7 @@ namespace Melnoro.Script.Generated
                             {
                                 Debug.Log("Play Sequence: null sequence");
                             }
-                            if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts != null)
+                            if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts != null)
                             {
                                 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts.Play(null);
                             }
@@ -83,7 +83,7 @@ namespace Melnoro.Script.Generated
                         // Without the joining flag, the hint page pointing to the talk with Robert
                         // is added next to this dialogue. The conversation's end callback is
                         // point_ef6656f6_..._After.
-                        if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation != null)
+                        if (sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation != null)
                         {
                             sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation.Play(point_ef6656f6_0d08_47fb_a688_ddebe9432e76_After);
                         }
@@ -91,7 +91,7 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
                         }
-                        if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob != null)
+                        if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob != null)
                         {
                             sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob.Play(null);
                         }
@@ -103,7 +103,7 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation != null)
+                    if (sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation != null)
                     {
                         sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation.Play(null);
                     }
@@ -111,7 +111,7 @@ namespace Melnoro.Script.Generated
                     {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                    if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
+                    if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
                     {
                         sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert.Play(null);
                     }
@@ -123,7 +123,7 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
+                if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
                 {
                     sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1.Play(null);
                 }
@@ -136,7 +136,7 @@ namespace Melnoro.Script.Generated
                 // nothing plays after ls.
                 if (localVar_FBIStation_InterrogationRoom_RobertDetailsNotAsked)
                 {
-                    if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation != null)
+                    if (sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation != null)
                     {
                         sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation.Play(point_201ed718_5e7a_458d_a62c_5b8752dc49a7_After);
                     }
@@ -147,7 +147,7 @@ namespace Melnoro.Script.Generated
                 }
                 else if (localVar_FBIStation_InterrogationRoom_RobertVictimPhotoNotShown)
                 {
-                    if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture != null)
+                    if (sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture != null)
                     {
                         sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture.Play(null);
                     }
@@ -160,7 +160,7 @@ namespace Melnoro.Script.Generated
                 {
                     if (!_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned)
                     {
-                        if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
+                        if (sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
                         {
                             sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1.Play(null);
                         }
@@ -185,7 +185,7 @@ namespace Melnoro.Script.Generated
                 // The doughnuts conversation ends in point_fa6770e6_..._After, which hands the
                 // doughnut items to their flow nodes. The hint page asking for doughnuts is
                 // removed at the same time.
-                if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation != null)
+                if (sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation != null)
                 {
                     sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation.Play(point_fa6770e6_a2ba_4345_947a_4a25ab5155e7_After);
                 }
@@ -193,7 +193,7 @@ namespace Melnoro.Script.Generated
                 {
                     Debug.Log("Play Sequence: null sequence");
                 }
-                if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts != null)
+                if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts != null)
                 {
                     sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts.Play(null);
                 }
@@ -204,7 +204,7 @@ namespace Melnoro.Script.Generated
             }
             if (flow_b3532ec2_e4ce_43ca_a689_aa0699856268_.False)
             {
-                if ((object)sceneVar_General_NoReasonToDoThatNow != null)
+                if (sceneVar_General_NoReasonToDoThatNow != null)
                 {
                     sceneVar_General_NoReasonToDoThatNow.Play(null);
                 }
@@ -262,7 +262,7 @@ namespace Melnoro.Script.Generated
                     {
                         if (localVar_FBIStation_InterrogationRoom_RobertDonutsReceived)
                         {
-                            if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation != null)
+                            if (sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation != null)
                             {
                                 sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterSandwichChipsBranchB_Conversation.Play(point_ea521a3e_af89_419d_9a4a_f6af4f21317c_After);
                             }
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated
                         }
                         else
                         {
-                            if ((object)sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation != null)
+                            if (sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation != null)
                             {
                                 sceneVar_FBI_InterrogationRoom_Robert_WantsSweet_Conversation.Play(null);
                             }
@@ -281,7 +281,7 @@ namespace Melnoro.Script.Generated
                             {
                                 Debug.Log("Play Sequence: null sequence");
                             }
-                            if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts != null)
+                            if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts != null)
                             {
                                 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_13_GetDonuts.Play(null);
                             }
@@ -293,7 +293,7 @@ namespace Melnoro.Script.Generated
                     }
                     else
                     {
-                        if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation != null)
+                        if (sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation != null)
                         {
                             sceneVar_FBI_InterrogationRoom_Robert_Talk_NotGivenFoodBranchB_Conversation.Play(point_ef6656f6_0d08_47fb_a688_ddebe9432e76_After);
                         }
@@ -301,7 +301,7 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
                         }
-                        if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob != null)
+                        if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob != null)
                         {
                             sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_12_SullytalkTorob.Play(null);
                         }
@@ -313,7 +313,7 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation != null)
+                    if (sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation != null)
                     {
                         sceneVar_FBI_InterrogationRoom_Robert_Talk_HalfwayThereWithFood_BringRobertIn_BranchA_Conversation.Play(null);
                     }
@@ -321,7 +321,7 @@ namespace Melnoro.Script.Generated
                     {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                    if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
+                    if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
                     {
                         sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_1_BringFoodToRobert.Play(null);
                     }
@@ -333,7 +333,7 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
+                if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1 != null)
                 {
                     sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_10_NeedFoodPlusSandwich_1.Play(null);
                 }
@@ -343,7 +343,7 @@ namespace Melnoro.Script.Generated
                 }
                 if (localVar_FBIStation_InterrogationRoom_RobertDetailsNotAsked)
                 {
-                    if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation != null)
+                    if (sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation != null)
                     {
                         sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterFeedingHimSullyConvincedHimShownSarahPicture_GreetingSecondTime_Conversation.Play(point_201ed718_5e7a_458d_a62c_5b8752dc49a7_After);
                     }
@@ -354,7 +354,7 @@ namespace Melnoro.Script.Generated
                 }
                 else if (localVar_FBIStation_InterrogationRoom_RobertVictimPhotoNotShown)
                 {
-                    if ((object)sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture != null)
+                    if (sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture != null)
                     {
                         sceneVar_FBI_InterrogationRoom_Robert_Talk_AfterDiscussingDetailsNotShownVictimPicture.Play(null);
                     }
@@ -367,7 +367,7 @@ namespace Melnoro.Script.Generated
                 {
                     if (!_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned)
                     {
-                        if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
+                        if (sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1 != null)
                         {
                             sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation_1.Play(null);
                         }
@@ -407,7 +407,7 @@ namespace Melnoro.Script.Generated
                 }
                 else if (localVar_FBIStation_InterrogationRoom_RobertChipsReceived)
                 {
-                    if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation != null)
+                    if (sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation != null)
                     {
                         sceneVar_FBI_InterrogationRoom_Robert_UseDoughnuts_Conversation.Play(point_fa6770e6_a2ba_4345_947a_4a25ab5155e7_After);
                     }
@@ -415,7 +415,7 @@ namespace Melnoro.Script.Generated
                     {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                    if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts != null)
+                    if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts != null)
                     {
                         sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_13_GetDonuts.Play(null);
                     }
@@ -428,7 +428,7 @@ namespace Melnoro.Script.Generated
                 {
                     // Refusal when chips have not been received yet. No flag or hint page changes
                     // on this path.
-                    if ((object)sceneVar_General_NoReasonToDoThatNow != null)
+                    if (sceneVar_General_NoReasonToDoThatNow != null)
                     {
                         sceneVar_General_NoReasonToDoThatNow.Play(null);
                     }
@@ -440,7 +440,7 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                if ((object)sceneVar_General_NoReasonToDoThatNow != null)
+                if (sceneVar_General_NoReasonToDoThatNow != null)
                 {
                     sceneVar_General_NoReasonToDoThatNow.Play(null);
                 }
@@ -460,7 +460,7 @@ namespace Melnoro.Script.Generated
             var self = this;
             if (_GlobalVariables_.FBIStation_InterrogationRoom_RobertHungry)
             {
-                if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation != null)
+                if (sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation != null)
                 {
                     sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation.Play(point_f39778a8_b88b_4ab1_a677_dce60bc48897_After);
                 }
@@ -480,7 +480,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_f39778a8_b88b_4ab1_a677_dce60bc48897_After([In] object sender, [In] EventArgs args)
         {
-            if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1 != null)
+            if (sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1 != null)
             {
                 sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation_1.Play(null);
             }
@@ -500,7 +500,7 @@ namespace Melnoro.Script.Generated
             {
                 // kn is followed by the not-fed-yet necklace dialogue through
                 // point_59479c6c_..._After.
-                if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1 != null)
+                if (sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1 != null)
                 {
                     sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotCooperating_Conversation_1.Play(point_59479c6c_212b_4ddb_99e8_e0011b70471b_After);
                 }
@@ -514,7 +514,7 @@ namespace Melnoro.Script.Generated
                 // Cleared before the dialogue starts, so any later use of the photo goes to the
                 // second-time branch. Nothing shown here sets it back to true.
                 localVar_FBIStation_InterrogationRoom_RobertVictimPictureShowFirstTime = false;
-                if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_Conversation != null)
+                if (sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_Conversation != null)
                 {
                     sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_Conversation.Play(null);
                 }
@@ -530,7 +530,7 @@ namespace Melnoro.Script.Generated
                 localVar_FBIstation_interrogationRoom_CanAskNotOpeningUp = false;
                 // One hint page is swapped for another: the show-photo page is removed and the
                 // page about using cognition on Robert is added.
-                if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_11_ShowVictimPhotoToRob != null)
+                if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_11_ShowVictimPhotoToRob != null)
                 {
                     sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_11_ShowVictimPhotoToRob.Play(null);
                 }
@@ -538,7 +538,7 @@ namespace Melnoro.Script.Generated
                 {
                     Debug.Log("Play Sequence: null sequence");
                 }
-                if ((object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert != null)
+                if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert != null)
                 {
                     sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_8_UseCognitionOnRobert.Play(null);
                 }
@@ -550,7 +550,7 @@ namespace Melnoro.Script.Generated
             else
             {
                 // Repeat use of the photo only replays a line and changes no state.
-                if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation != null)
+                if (sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation != null)
                 {
                     sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasShownSarahPictureSullyTalkedToHim_SecondTime_Conversation.Play(null);
                 }
@@ -563,7 +563,7 @@ namespace Melnoro.Script.Generated
         
         public void point_59479c6c_212b_4ddb_99e8_e0011b70471b_After([In] object sender, [In] EventArgs args)
         {
-            if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation != null)
+            if (sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation != null)
             {
                 sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_NotFedYet_Conversation.Play(null);
             }
@@ -582,7 +582,7 @@ namespace Melnoro.Script.Generated
             var self = this;
             if (localVar_FBIStation_InterrogationRoom_RobertVictimPictureShowFirstTime)
             {
-                if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation != null)
+                if (sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation != null)
                 {
                     sceneVar_FBI_InterrogationRoom_Robert_UseVictimPicture_HasNOTShownSarahPicture_Conversation.Play(null);
                 }
@@ -595,7 +595,7 @@ namespace Melnoro.Script.Generated
             {
                 // When that dialogue ends, point_b3fdf144_..._After plays the necklace being put
                 // down.
-                if ((object)sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_HasShownSarahPictureSullyTalkedToHim_Conversation != null)
+                if (sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_HasShownSarahPictureSullyTalkedToHim_Conversation != null)
                 {
                     sceneVar_FBI_InterrogationRoom_Robert_UseNecklace_HasShownSarahPictureSullyTalkedToHim_Conversation.Play(point_b3fdf144_6c9a_4527_b47e_ce59ff5f38aa_After);
                 }
@@ -606,7 +606,7 @@ namespace Melnoro.Script.Generated
                 // The necklace state and hint page are updated as soon as the dialogue starts, not
                 // when it ends.
                 localVar_FBIStation_InterrogationRoom_RobertNecklaceNotGiven = false;
-                if ((object)sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_2_ShowNecklace != null)
+                if (sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_2_ShowNecklace != null)
                 {
                     sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_2_ShowNecklace.Play(null);
                 }
@@ -622,7 +622,7 @@ namespace Melnoro.Script.Generated
         
         public void point_b3fdf144_6c9a_4527_b47e_ce59ff5f38aa_After([In] object sender, [In] EventArgs args)
         {
-            if ((object)sceneVar_FBI_InterrogationRoom_Robert_NecklacePutDown != null)
+            if (sceneVar_FBI_InterrogationRoom_Robert_NecklacePutDown != null)
             {
                 sceneVar_FBI_InterrogationRoom_Robert_NecklacePutDown.Play(null);
             }

@@ -69,14 +69,14 @@ namespace Melnoro.Script.Generated {
 		public void point_044f0e77_957a_453d_8ecf_5a801136ba3d_Out(object sender, EventArgs args) {
 			// The fade-in is played with no callback, so nothing waits on it; the credits start in
 			// the same call.
-			if ((object)sceneVar_Global_FadeIn != null) {
+			if (sceneVar_Global_FadeIn != null) {
 				sceneVar_Global_FadeIn.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
 			// Only the credits carry the callback that leads to the demo end, so a missing credits
 			// sequence stops the chain here.
-			if ((object)sceneVar_IntroCredits_PlayCredits != null) {
+			if (sceneVar_IntroCredits_PlayCredits != null) {
 				sceneVar_IntroCredits_PlayCredits.Play(point_fbeda015_d133_44f3_bddd_3b4a78c78f82_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
@@ -84,7 +84,7 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public void point_fbeda015_d133_44f3_bddd_3b4a78c78f82_After(object sender, EventArgs args) {
-			if ((object)sceneVar_Global_ToDemoEnd != null) {
+			if (sceneVar_Global_ToDemoEnd != null) {
 				sceneVar_Global_ToDemoEnd.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");

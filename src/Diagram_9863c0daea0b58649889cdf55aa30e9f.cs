@@ -83,12 +83,12 @@ namespace Melnoro.Script.Generated {
 			var _ = this;
 			// The intro is played first with a completion callback; the fade-in below starts right
 			// after without waiting, so both run together.
-			if ((object)sceneVar_Cine_Intro_PlayIntro != null) {
+			if (sceneVar_Cine_Intro_PlayIntro != null) {
 				sceneVar_Cine_Intro_PlayIntro.Play(point_d7126e64_1a68_4819_8db0_1409726cbbe6_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
-			if ((object)sceneVar_Global_FadeIn != null) {
+			if (sceneVar_Global_FadeIn != null) {
 				sceneVar_Global_FadeIn.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
@@ -102,7 +102,7 @@ namespace Melnoro.Script.Generated {
 		/// exit never plays.
 		/// </summary>
 		public void point_d7126e64_1a68_4819_8db0_1409726cbbe6_After(object sender, EventArgs args) {
-			if ((object)sceneVar_Cine_Intro_ExitToGate != null) {
+			if (sceneVar_Cine_Intro_ExitToGate != null) {
 				sceneVar_Cine_Intro_ExitToGate.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");

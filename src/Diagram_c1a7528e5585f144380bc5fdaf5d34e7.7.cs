@@ -18,7 +18,7 @@ namespace Melnoro.Script.Generated
 			// below runs, which may add the take-change hint page.
 			if (this.localVar_FBIStation_MainStation_VendingMachineStuck)
 			{
-				if ((object)this.sceneVar_FBI_MainStation_VendingMachine_Look_ChipsStuck_Conversation != null)
+				if (this.sceneVar_FBI_MainStation_VendingMachine_Look_ChipsStuck_Conversation != null)
 				{
 					this.sceneVar_FBI_MainStation_VendingMachine_Look_ChipsStuck_Conversation.Play(null);
 				}
@@ -29,7 +29,7 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if ((object)this.sceneVar_FBI_MainStation_VendingMachine_Look_Conversation != null)
+				if (this.sceneVar_FBI_MainStation_VendingMachine_Look_Conversation != null)
 				{
 					this.sceneVar_FBI_MainStation_VendingMachine_Look_Conversation.Play(null);
 				}
@@ -59,7 +59,7 @@ namespace Melnoro.Script.Generated
 				// later pass either, because FirstTime is already spent.
 				if (_GlobalVariables_.FBIStation_InterrogationRoom_RobertHungry)
 				{
-					if ((object)this.sceneVar_HintBook_AddPage_FBI_Mainstation_11_TakeChange != null)
+					if (this.sceneVar_HintBook_AddPage_FBI_Mainstation_11_TakeChange != null)
 					{
 						this.sceneVar_HintBook_AddPage_FBI_Mainstation_11_TakeChange.Play(null);
 					}
@@ -80,7 +80,7 @@ namespace Melnoro.Script.Generated
 			// The marker name has to be set before the auto-walk plays, because that sequence
 			// walks to whatever marker is stored at that moment.
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_VendingMachine";
-			if ((object)this.sceneVar_Global_AutoWalkOnly != null)
+			if (this.sceneVar_Global_AutoWalkOnly != null)
 			{
 				this.sceneVar_Global_AutoWalkOnly.Play(point_0038b534_a35e_4339_9586_c871ef7f0e2d_After);
 			}
@@ -97,7 +97,7 @@ namespace Melnoro.Script.Generated
 		public void point_0038b534_a35e_4339_9586_c871ef7f0e2d_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			var me = this;
-			if ((object)this.sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation != null)
+			if (this.sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation.Play(null);
 			}
@@ -105,7 +105,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			if ((object)this.sceneVar_Sequence32 != null)
+			if (this.sceneVar_Sequence32 != null)
 			{
 				this.sceneVar_Sequence32.Play(null);
 			}
@@ -116,7 +116,7 @@ namespace Melnoro.Script.Generated
 			// Hands the chips item to the flow node. This is the only place in this scene where
 			// the chips are passed on.
 			me.point_ee875866_0a78_4319_ae74_a28d4b6f0c52_In(sender, null);
-			if ((object)this.sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending != null)
+			if (this.sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending != null)
 			{
 				this.sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending.Play(null);
 			}
@@ -124,7 +124,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			if ((object)this.sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
+			if (this.sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert != null)
 			{
 				this.sceneVar_HintBook_RemovePage_FBIStation_InterrogationRoom_1_BringFoodToRobert.Play(null);
 			}
@@ -140,7 +140,7 @@ namespace Melnoro.Script.Generated
 		public void point_4a8b477d_05cf_4dfb_8280_79770094b862_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			var me = this;
-			if ((object)this.sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation != null)
+			if (this.sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation.Play(null);
 			}
@@ -163,7 +163,7 @@ namespace Melnoro.Script.Generated
 				// The flag is set before the conversation plays, so a look that happens during
 				// that conversation already sees the jammed machine.
 				this.localVar_FBIStation_MainStation_VendingMachineStuck = true;
-				if ((object)this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_AfterRobert_Conversation != null)
+				if (this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_AfterRobert_Conversation != null)
 				{
 					this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_AfterRobert_Conversation.Play(null);
 				}
@@ -174,7 +174,7 @@ namespace Melnoro.Script.Generated
 				// The change item is passed on here while the machine is jammed. The take-change
 				// hint elsewhere points the player at this same item.
 				me.point_1f5b6259_cd4e_4cba_b226_f4d1ee50ffad_In(sender, null);
-				if ((object)this.sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending != null)
+				if (this.sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending != null)
 				{
 					this.sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending.Play(null);
 				}
@@ -185,7 +185,7 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if ((object)this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_BeforeRobert_Conversation != null)
+				if (this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_BeforeRobert_Conversation != null)
 				{
 					this.sceneVar_FBI_MainStation_VendingMachine_UseCoins_BeforeRobert_Conversation.Play(null);
 				}
@@ -201,7 +201,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_d70ad4b5_3436_4a3d_ae4d_84bb1b22e65a_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if ((object)this.sceneVar_FBI_MainStation_Elevator_Look_Conversation != null)
+			if (this.sceneVar_FBI_MainStation_Elevator_Look_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_Elevator_Look_Conversation.Play(null);
 			}
@@ -265,7 +265,7 @@ namespace Melnoro.Script.Generated
 												// The sceneVar_Sequence06/sceneVar_Sequence07/sceneVar_Sequence23/sceneVar_Sequence24 sequences are played as given.
 												// sceneVar_Sequence07's callback disables walking. sceneVar_Sequence24's callback
 												// feeds the d60b1fd7 node with false.
-												if ((object)this.sceneVar_Sequence07 != null)
+												if (this.sceneVar_Sequence07 != null)
 												{
 													this.sceneVar_Sequence07.Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
 												}
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated
 												{
 													UnityEngine.Debug.Log("Play Sequence: null sequence");
 												}
-												if ((object)this.sceneVar_Sequence24 != null)
+												if (this.sceneVar_Sequence24 != null)
 												{
 													this.sceneVar_Sequence24.Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
 												}
@@ -284,7 +284,7 @@ namespace Melnoro.Script.Generated
 											}
 											else
 											{
-												if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation != null)
+												if (this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation != null)
 												{
 													this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation.Play(null);
 												}
@@ -296,7 +296,7 @@ namespace Melnoro.Script.Generated
 										}
 										else
 										{
-											if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation != null)
+											if (this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation != null)
 											{
 												this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation.Play(null);
 											}
@@ -308,7 +308,7 @@ namespace Melnoro.Script.Generated
 									}
 									else
 									{
-										if ((object)this.sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation != null)
+										if (this.sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation != null)
 										{
 											this.sceneVar_FBI_Mainstation_Exit_DidntTalkToJohnAboutAmyLewisMessage_Conversation.Play(null);
 										}
@@ -324,7 +324,7 @@ namespace Melnoro.Script.Generated
 									{
 										if (this.localVar_FBIStation_MainStation_ReadAntonyLongmoreFileTalkedToSully)
 										{
-											if ((object)this.sceneVar_Sequence07 != null)
+											if (this.sceneVar_Sequence07 != null)
 											{
 												this.sceneVar_Sequence07.Play(point_7081115b_4b0b_4456_9d01_477a122d56ba_After);
 											}
@@ -332,7 +332,7 @@ namespace Melnoro.Script.Generated
 											{
 												UnityEngine.Debug.Log("Play Sequence: null sequence");
 											}
-											if ((object)this.sceneVar_Sequence24 != null)
+											if (this.sceneVar_Sequence24 != null)
 											{
 												this.sceneVar_Sequence24.Play(point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After);
 											}
@@ -343,7 +343,7 @@ namespace Melnoro.Script.Generated
 										}
 										else
 										{
-											if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation != null)
+											if (this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation != null)
 											{
 												this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyTalkedToJohnNotTalkedToSully_Conversation.Play(null);
 											}
@@ -355,7 +355,7 @@ namespace Melnoro.Script.Generated
 									}
 									else
 									{
-										if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation != null)
+										if (this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation != null)
 										{
 											this.sceneVar_FBI_MainStation_Button_Push_Elevator1Floor_FoundAntonyNotTalkedToJohn_Conversation.Play(null);
 										}
@@ -368,7 +368,7 @@ namespace Melnoro.Script.Generated
 							}
 							else
 							{
-								if ((object)this.sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation != null)
+								if (this.sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation != null)
 								{
 									this.sceneVar_FBI_MainStation_ElevatorCall_Haven_tReadAmyFiles_Conversation.Play(null);
 								}
@@ -383,7 +383,7 @@ namespace Melnoro.Script.Generated
 							// Antony's name has not been learned yet. sceneVar_Sequence06 plays with a callback
 							// that disables walking, sceneVar_Sequence23 plays right after, and the 2f95c84c node
 							// is fed false without waiting for either one.
-							if ((object)this.sceneVar_Sequence06 != null)
+							if (this.sceneVar_Sequence06 != null)
 							{
 								this.sceneVar_Sequence06.Play(point_fd0af865_0909_4457_bad1_15db11c022f6_After);
 							}
@@ -391,7 +391,7 @@ namespace Melnoro.Script.Generated
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
-							if ((object)this.sceneVar_Sequence23 != null)
+							if (this.sceneVar_Sequence23 != null)
 							{
 								this.sceneVar_Sequence23.Play(null);
 							}
@@ -404,7 +404,7 @@ namespace Melnoro.Script.Generated
 					}
 					else
 					{
-						if ((object)this.sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation != null)
+						if (this.sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation != null)
 						{
 							this.sceneVar_FBI_MainStation_Button_Push_Elevator3Floor_RobertIsThereNotTalkedToJohn_Conversation.Play(null);
 						}
@@ -419,7 +419,7 @@ namespace Melnoro.Script.Generated
 					// The zoom-in callback disables walking after the camera settles.
 					// Hide-everything and the c1e2f520 node start at once, without waiting for the
 					// zoom.
-					if ((object)this.sceneVar_FBI_MainStation_ElevatorButtonsZoomIn != null)
+					if (this.sceneVar_FBI_MainStation_ElevatorButtonsZoomIn != null)
 					{
 						this.sceneVar_FBI_MainStation_ElevatorButtonsZoomIn.Play(point_1f9de4d7_be04_4f9b_a80c_7a67ab5eefa0_After);
 					}
@@ -427,7 +427,7 @@ namespace Melnoro.Script.Generated
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
-					if ((object)this.sceneVar_FBIStation_MainStation_HideEverything != null)
+					if (this.sceneVar_FBIStation_MainStation_HideEverything != null)
 					{
 						this.sceneVar_FBIStation_MainStation_HideEverything.Play(null);
 					}
@@ -440,7 +440,7 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if ((object)this.sceneVar_FBI_MainStation_Button_Push_NotCheckedWithDavies_Conversation != null)
+				if (this.sceneVar_FBI_MainStation_Button_Push_NotCheckedWithDavies_Conversation != null)
 				{
 					this.sceneVar_FBI_MainStation_Button_Push_NotCheckedWithDavies_Conversation.Play(null);
 				}
@@ -452,7 +452,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_7081115b_4b0b_4456_9d01_477a122d56ba_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if ((object)this.sceneVar_General_Walking_Disable != null)
+			if (this.sceneVar_General_Walking_Disable != null)
 			{
 				this.sceneVar_General_Walking_Disable.Play(null);
 			}
@@ -472,7 +472,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_fd0af865_0909_4457_bad1_15db11c022f6_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if ((object)this.sceneVar_General_Walking_Disable != null)
+			if (this.sceneVar_General_Walking_Disable != null)
 			{
 				this.sceneVar_General_Walking_Disable.Play(null);
 			}
@@ -487,7 +487,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_1f9de4d7_be04_4f9b_a80c_7a67ab5eefa0_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if ((object)this.sceneVar_General_Walking_Disable != null)
+			if (this.sceneVar_General_Walking_Disable != null)
 			{
 				this.sceneVar_General_Walking_Disable.Play(null);
 			}
@@ -529,7 +529,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (_GlobalVariables_.FBIStation_MainStation_FormPrinted)
 			{
-				if ((object)this.sceneVar_FBI_MainStation_Printer_Look_EvidenceFormPrintOut_Conversation != null)
+				if (this.sceneVar_FBI_MainStation_Printer_Look_EvidenceFormPrintOut_Conversation != null)
 				{
 					this.sceneVar_FBI_MainStation_Printer_Look_EvidenceFormPrintOut_Conversation.Play(null);
 				}
@@ -540,7 +540,7 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if ((object)this.sceneVar_FBI_MainStation_Printer_Look_Empty_Conversation != null)
+				if (this.sceneVar_FBI_MainStation_Printer_Look_Empty_Conversation != null)
 				{
 					this.sceneVar_FBI_MainStation_Printer_Look_Empty_Conversation.Play(null);
 				}
@@ -557,7 +557,7 @@ namespace Melnoro.Script.Generated
 		public void point_958592b8_94f4_47e1_beda_130be062e5e9_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			var me = this;
-			if ((object)this.sceneVar_FBI_MainStation_Printer_Take_Conversation != null)
+			if (this.sceneVar_FBI_MainStation_Printer_Take_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_Printer_Take_Conversation.Play(null);
 			}
@@ -565,7 +565,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			if ((object)this.sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm != null)
+			if (this.sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm != null)
 			{
 				this.sceneVar_HintBook_RemovePage_FBI_Mainstation_4_GetEvidenceForm.Play(null);
 			}
@@ -573,7 +573,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			if ((object)this.sceneVar_HintBook_AddPage_FBI_Mainstation_8_GetEvidenceFromGwen != null)
+			if (this.sceneVar_HintBook_AddPage_FBI_Mainstation_8_GetEvidenceFromGwen != null)
 			{
 				this.sceneVar_HintBook_AddPage_FBI_Mainstation_8_GetEvidenceFromGwen.Play(null);
 			}
@@ -603,7 +603,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_fa3ae05a_89f5_4120_8de4_81faa8529663_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if ((object)this.sceneVar_FBI_MainStation_Elevator4Floor_Look_Conversation != null)
+			if (this.sceneVar_FBI_MainStation_Elevator4Floor_Look_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_Elevator4Floor_Look_Conversation.Play(null);
 			}
@@ -614,7 +614,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_ab317d6b_6b70_43a3_b7fa_7da6c49abfd4_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if ((object)this.sceneVar_FBI_MainStation_Elevator1Floor_Look_Conversation != null)
+			if (this.sceneVar_FBI_MainStation_Elevator1Floor_Look_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_Elevator1Floor_Look_Conversation.Play(null);
 			}
@@ -646,7 +646,7 @@ namespace Melnoro.Script.Generated
 		public void point_de81e5f3_d05a_450f_93b9_fd287e54adf4_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			var me = this;
-			if ((object)this.sceneVar_FBI_MainStation_ElevatorButtonsZoomOut != null)
+			if (this.sceneVar_FBI_MainStation_ElevatorButtonsZoomOut != null)
 			{
 				this.sceneVar_FBI_MainStation_ElevatorButtonsZoomOut.Play(point_de81e5f3_d05a_450f_93b9_fd287e54adf4_After);
 			}
@@ -654,7 +654,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			if ((object)this.sceneVar_General_Walking_Enable != null)
+			if (this.sceneVar_General_Walking_Enable != null)
 			{
 				this.sceneVar_General_Walking_Enable.Play(null);
 			}
@@ -670,7 +670,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_de81e5f3_d05a_450f_93b9_fd287e54adf4_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			if ((object)this.sceneVar_FBI_MainStation_Elevator_Call != null)
+			if (this.sceneVar_FBI_MainStation_Elevator_Call != null)
 			{
 				this.sceneVar_FBI_MainStation_Elevator_Call.Play(null);
 			}
@@ -678,7 +678,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			if ((object)this.sceneVar_FBI_MainStation_GoTo_WorldMap != null)
+			if (this.sceneVar_FBI_MainStation_GoTo_WorldMap != null)
 			{
 				this.sceneVar_FBI_MainStation_GoTo_WorldMap.Play(null);
 			}

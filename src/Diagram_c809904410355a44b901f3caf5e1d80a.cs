@@ -89,7 +89,7 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public void point_ef32a3b0_fd9e_49eb_b803_50939bbb6780_In(object sender, EventArgs args) {
-			if ((object)sceneVar_LogoScene_PlayReverbVideo != null) {
+			if (sceneVar_LogoScene_PlayReverbVideo != null) {
 				sceneVar_LogoScene_PlayReverbVideo.Play(point_ef32a3b0_fd9e_49eb_b803_50939bbb6780_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
@@ -101,7 +101,7 @@ namespace Melnoro.Script.Generated {
 		/// the splash transition.
 		/// </summary>
 		public void point_ef32a3b0_fd9e_49eb_b803_50939bbb6780_After(object sender, EventArgs args) {
-			if ((object)sceneVar_LogoScene_PlayPOSLogo != null) {
+			if (sceneVar_LogoScene_PlayPOSLogo != null) {
 				sceneVar_LogoScene_PlayPOSLogo.Play(point_9194e541_8c87_4d90_82e7_7b1ad88516cd_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
@@ -112,7 +112,7 @@ namespace Melnoro.Script.Generated {
 		/// The last step: the splash transition has no callback, so the flow ends once it starts.
 		/// </summary>
 		public void point_9194e541_8c87_4d90_82e7_7b1ad88516cd_After(object sender, EventArgs args) {
-			if ((object)sceneVar_LogoScene_ToSplash != null) {
+			if (sceneVar_LogoScene_ToSplash != null) {
 				sceneVar_LogoScene_ToSplash.Play((Melnoro.Sequence.SequenceEnded)null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");

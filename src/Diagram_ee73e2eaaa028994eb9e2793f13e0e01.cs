@@ -720,7 +720,7 @@ namespace Melnoro.Script.Generated {
                 if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                     InventoryItemStatus status = _GlobalVariables_.SarahNecklace.Status;
                     if (status == InventoryItemStatus.Unknown) {
-                        if ((object) sceneVar_CemeteryGravesDay_EnterCemetery_AfterReadingSarahsCaseFile_Conversation != null) {
+                        if (sceneVar_CemeteryGravesDay_EnterCemetery_AfterReadingSarahsCaseFile_Conversation != null) {
                             sceneVar_CemeteryGravesDay_EnterCemetery_AfterReadingSarahsCaseFile_Conversation.Play(null);
                         } else {
                             Debug.Log("Play Sequence: null sequence");
@@ -734,12 +734,12 @@ namespace Melnoro.Script.Generated {
                 // The marker is assigned before the auto-walk sequence starts, and the first-time
                 // conversation plays only from that walk's completion callback.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaEntersFirstTime";
-                if ((object) sceneVar_Global_AutoWalkOnly != null) {
+                if (sceneVar_Global_AutoWalkOnly != null) {
                     sceneVar_Global_AutoWalkOnly.Play(point_bc8e1e74_bb1f_4808_af09_fd6b7d891d10_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-                if ((object) sceneVar_HintBook_AddPage_Cemetery_GravesDay_1_TakeFlowers != null) {
+                if (sceneVar_HintBook_AddPage_Cemetery_GravesDay_1_TakeFlowers != null) {
                     sceneVar_HintBook_AddPage_Cemetery_GravesDay_1_TakeFlowers.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
@@ -748,7 +748,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_bc8e1e74_bb1f_4808_af09_fd6b7d891d10_After([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_EnterCemetery_FirstTime_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_EnterCemetery_FirstTime_Conversation != null) {
                 sceneVar_CemeteryGravesDay_EnterCemetery_FirstTime_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -766,7 +766,7 @@ namespace Melnoro.Script.Generated {
         public void point_489de52f_1bd2_4025_bad8_26e3b58a8f03_In([In] object sender, [In] EventArgs args) {
             // The moved-leaves visual is replayed on load only if the flag was saved as true.
             if (localVar_Cemetery_GravesDay_LeavesMoved) {
-                if ((object) sceneVar_Cemetery_GravesDay_LeavesMoved != null) {
+                if (sceneVar_Cemetery_GravesDay_LeavesMoved != null) {
                     sceneVar_Cemetery_GravesDay_LeavesMoved.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
@@ -789,12 +789,12 @@ namespace Melnoro.Script.Generated {
         public void point_520564d2_8364_4dd5_b227_78c7c3f18d59_In([In] object sender, [In] EventArgs args) {
             // The Max-grave look switches on UsedRose, not on any Cordelia flag.
             if (localVar_CemeteryGravesDay_ScottGrave_UsedRose) {
-                if ((object) sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation != null) {
+                if (sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation != null) {
                     sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object) sceneVar_CemeteryGravesDay_MaxsGrave_Look_BeforeMeetingCordelia_Conversation != null) {
+            } else if (sceneVar_CemeteryGravesDay_MaxsGrave_Look_BeforeMeetingCordelia_Conversation != null) {
                 sceneVar_CemeteryGravesDay_MaxsGrave_Look_BeforeMeetingCordelia_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -835,12 +835,12 @@ namespace Melnoro.Script.Generated {
 
         public void point_4e528e69_ab4e_44da_b44b_80d2e0f76351_In([In] object sender, [In] EventArgs args) {
             if (localVar_CemeteryGravesDay_ScottGrave_UsedRose) {
-                if ((object) sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation_Flowers != null) {
+                if (sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation_Flowers != null) {
                     sceneVar_CemeteryGravesDay_MaxsGrave_Look_AfterMeetingCordelia_Conversation_Flowers.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object) sceneVar_CemeteryGravesDay_FlowersOnMaxsGrave_Look_Conversation != null) {
+            } else if (sceneVar_CemeteryGravesDay_FlowersOnMaxsGrave_Look_Conversation != null) {
                 sceneVar_CemeteryGravesDay_FlowersOnMaxsGrave_Look_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -867,7 +867,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_32e50ee1_547d_4fdf_b7d3_d8dcc7feb806_In([In] object sender, [In] EventArgs args) {
             Diagram_ee73e2eaaa028994eb9e2793f13e0e01 diagram = this;
-            if ((object) sceneVar_CemeteryGravesDay_Flowers_Take_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Flowers_Take_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Flowers_Take_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -876,12 +876,12 @@ namespace Melnoro.Script.Generated {
             // The take-flowers conversation, the item add and both hint-page swaps are all started
             // from this one handler. The place-flowers page is added before the take-flowers page
             // is removed.
-            if ((object) sceneVar_HintBook_AddPage_Cemetery_GravesDay_2_PlaceFlowers != null) {
+            if (sceneVar_HintBook_AddPage_Cemetery_GravesDay_2_PlaceFlowers != null) {
                 sceneVar_HintBook_AddPage_Cemetery_GravesDay_2_PlaceFlowers.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_1_TakeFlowers != null) {
+            if (sceneVar_HintBook_RemovePage_Cemetery_GravesDay_1_TakeFlowers != null) {
                 sceneVar_HintBook_RemovePage_Cemetery_GravesDay_1_TakeFlowers.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -917,7 +917,7 @@ namespace Melnoro.Script.Generated {
             // recognition cannot be set.
             if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                 if (localVar_Cemetery_GravesDay_SarahGraveRecognized) {
-                    if ((object) sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_SecondTime_Conversation != null) {
+                    if (sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_SecondTime_Conversation != null) {
                         sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_SecondTime_Conversation.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
@@ -927,12 +927,12 @@ namespace Melnoro.Script.Generated {
                     // take the second-time branch and do not repeat the hint-page and hotspot
                     // changes.
                     localVar_Cemetery_GravesDay_SarahGraveRecognized = true;
-                    if ((object) sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_FirstTime_Conversation != null) {
+                    if (sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_FirstTime_Conversation != null) {
                         sceneVar_CemeteryGravesDay_SarahsGrave_Look_AfterReadingFile_FirstTime_Conversation.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                    if ((object) sceneVar_HintBook_AddPage_Cemetery_GravesDay_5_MoveLeaves != null) {
+                    if (sceneVar_HintBook_AddPage_Cemetery_GravesDay_5_MoveLeaves != null) {
                         sceneVar_HintBook_AddPage_Cemetery_GravesDay_5_MoveLeaves.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
@@ -941,13 +941,13 @@ namespace Melnoro.Script.Generated {
                     // together. Keep both assignments in step with the reload handler.
                     _GlobalVariables_.Hotspots_Cemetery_GravesDay_SarahGraveFloorInteraction_Index = 1;
                     _GlobalVariables_.Hotspots_Cemetery_GravesDay_SarahGraveInteraction_Index = 1;
-                    if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_4_FindSarahsGrave != null) {
+                    if (sceneVar_HintBook_RemovePage_Cemetery_GravesDay_4_FindSarahsGrave != null) {
                         sceneVar_HintBook_RemovePage_Cemetery_GravesDay_4_FindSarahsGrave.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
                 }
-            } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation != null) {
+            } else if (sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation != null) {
                 sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -958,19 +958,19 @@ namespace Melnoro.Script.Generated {
             // InCloseup gates the leaves and necklace hotspots. It is cleared by the necklace
             // completion and by the exit-closeup button.
             _GlobalVariables_.InCloseup = true;
-            if ((object) sceneVar_CemeteryGravesDay_SarahsGrave_Zoom_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_SarahsGrave_Zoom_Conversation != null) {
                 sceneVar_CemeteryGravesDay_SarahsGrave_Zoom_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_General_Walking_Disable != null) {
+            if (sceneVar_General_Walking_Disable != null) {
                 sceneVar_General_Walking_Disable.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             // Grave2 is hidden while zoomed. It is shown again only after the necklace is taken,
             // not when the exit-closeup button is used.
-            if ((object) sceneVar_Cemetery_GravesDay_HideGrave2 != null) {
+            if (sceneVar_Cemetery_GravesDay_HideGrave2 != null) {
                 sceneVar_Cemetery_GravesDay_HideGrave2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -978,7 +978,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_4ba06772_7b2f_432e_96ca_1e638ca55300_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Leaves_Look_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Leaves_Look_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Leaves_Look_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1012,7 +1012,7 @@ namespace Melnoro.Script.Generated {
             // LeavesMoved is set before the walk to the leaves starts. The move conversation and
             // hint-page removal run only from the walk's completion callback.
             localVar_Cemetery_GravesDay_LeavesMoved = true;
-            if ((object) sceneVar_Cemetery_GravesDay_Leaves_WalkTo != null) {
+            if (sceneVar_Cemetery_GravesDay_Leaves_WalkTo != null) {
                 sceneVar_Cemetery_GravesDay_Leaves_WalkTo.Play(point_97e6182e_33fd_4ee1_8583_e6c05092a58d_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1020,12 +1020,12 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_97e6182e_33fd_4ee1_8583_e6c05092a58d_After([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Leaves_Move_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Leaves_Move_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Leaves_Move_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_5_MoveLeaves != null) {
+            if (sceneVar_HintBook_RemovePage_Cemetery_GravesDay_5_MoveLeaves != null) {
                 sceneVar_HintBook_RemovePage_Cemetery_GravesDay_5_MoveLeaves.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1059,7 +1059,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_8dc94f6e_2761_4922_9a46_f0764d1cf750_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Necklace_Look_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Necklace_Look_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Necklace_Look_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1068,7 +1068,7 @@ namespace Melnoro.Script.Generated {
 
         public void point_ff80ab1c_3b3a_4e11_b38a_704c7b583732_In([In] object sender, [In] EventArgs args) {
             Diagram_ee73e2eaaa028994eb9e2793f13e0e01 diagram = this;
-            if ((object) sceneVar_CemeteryGravesDay_Necklace_Take_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Necklace_Take_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Necklace_Take_Conversation.Play(point_ff80ab1c_3b3a_4e11_b38a_704c7b583732_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1079,7 +1079,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_ff80ab1c_3b3a_4e11_b38a_704c7b583732_After([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_Cemetery_GravesDay_AfterSarahVision != null) {
+            if (sceneVar_Cemetery_GravesDay_AfterSarahVision != null) {
                 sceneVar_Cemetery_GravesDay_AfterSarahVision.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1087,17 +1087,17 @@ namespace Melnoro.Script.Generated {
             // Leaving the closeup here lets the Sarah grave zoom logic run again. The necklace is
             // no longer Unknown, though, so Zoom is not offered after this point.
             _GlobalVariables_.InCloseup = false;
-            if ((object) sceneVar_Cemetery_GravesDay_HideNecklace != null) {
+            if (sceneVar_Cemetery_GravesDay_HideNecklace != null) {
                 sceneVar_Cemetery_GravesDay_HideNecklace.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_General_Walking_Enable_AfterNecklace != null) {
+            if (sceneVar_General_Walking_Enable_AfterNecklace != null) {
                 sceneVar_General_Walking_Enable_AfterNecklace.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_Cemetery_GravesDay_ShowGrave2 != null) {
+            if (sceneVar_Cemetery_GravesDay_ShowGrave2 != null) {
                 sceneVar_Cemetery_GravesDay_ShowGrave2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1137,7 +1137,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_a339b5fa_0777_4bf0_9c45_80a3f41e97da_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_ScottsGrave_Look_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_ScottsGrave_Look_Conversation != null) {
                 sceneVar_CemeteryGravesDay_ScottsGrave_Look_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1149,7 +1149,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_1b0f5793_205e_4852_b7e2_0ae0fe8d2451_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_Familiar_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_Familiar_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_Familiar_Conversation.Play(point_1b0f5793_205e_4852_b7e2_0ae0fe8d2451_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1183,12 +1183,12 @@ namespace Melnoro.Script.Generated {
             // After the rose, Hand on the Scott grave plays the zoom line instead of the hand
             // line.
             if (localVar_CemeteryGravesDay_ScottGrave_UsedRose) {
-                if ((object) sceneVar_CemeteryGravesDay_ScottsGrave_Zoom_Conversation != null) {
+                if (sceneVar_CemeteryGravesDay_ScottsGrave_Zoom_Conversation != null) {
                     sceneVar_CemeteryGravesDay_ScottsGrave_Zoom_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object) sceneVar_CemeteryGravesDay_ScottsGrave_Hand_Conversation != null) {
+            } else if (sceneVar_CemeteryGravesDay_ScottsGrave_Hand_Conversation != null) {
                 sceneVar_CemeteryGravesDay_ScottsGrave_Hand_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1204,7 +1204,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_6b6364a8_e01e_4e1c_836c_6ede97bb516d_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_BrotherDie_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_BrotherDie_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_BrotherDie_Conversation.Play(point_6b6364a8_e01e_4e1c_836c_6ede97bb516d_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1229,7 +1229,7 @@ namespace Melnoro.Script.Generated {
             // The use-flower path sets its own marker before starting its auto-walk. The
             // use-flower conversation starts only when the walk completes.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaGraveScottFlowerPlace";
-            if ((object) sceneVar_Global_AutoWalkOnly_UseFlower != null) {
+            if (sceneVar_Global_AutoWalkOnly_UseFlower != null) {
                 sceneVar_Global_AutoWalkOnly_UseFlower.Play(point_3bda57b5_87ec_41f8_9e95_48d788b5d6c3_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1238,12 +1238,12 @@ namespace Melnoro.Script.Generated {
 
         public void point_3bda57b5_87ec_41f8_9e95_48d788b5d6c3_After([In] object sender, [In] EventArgs args) {
             Diagram_ee73e2eaaa028994eb9e2793f13e0e01 diagram = this;
-            if ((object) sceneVar_CemeteryGravesDay_ScottsGrave_UseFlower_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_ScottsGrave_UseFlower_Conversation != null) {
                 sceneVar_CemeteryGravesDay_ScottsGrave_UseFlower_Conversation.Play(point_852e1695_dc7d_4049_99a9_bd7beaf82d6f_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_2_PlaceFlowers != null) {
+            if (sceneVar_HintBook_RemovePage_Cemetery_GravesDay_2_PlaceFlowers != null) {
                 sceneVar_HintBook_RemovePage_Cemetery_GravesDay_2_PlaceFlowers.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1262,7 +1262,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_852e1695_dc7d_4049_99a9_bd7beaf82d6f_After([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_Cemetery_GravesDay_CordeliaIntroVid != null) {
+            if (sceneVar_Cemetery_GravesDay_CordeliaIntroVid != null) {
                 sceneVar_Cemetery_GravesDay_CordeliaIntroVid.Play(point_63f88828_7497_4f6d_84fc_b90d4396b08d_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1270,7 +1270,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_63f88828_7497_4f6d_84fc_b90d4396b08d_After([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_Cemetery_GravesDay_AfterCordeliaIntro != null) {
+            if (sceneVar_Cemetery_GravesDay_AfterCordeliaIntro != null) {
                 sceneVar_Cemetery_GravesDay_AfterCordeliaIntro.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1286,7 +1286,7 @@ namespace Melnoro.Script.Generated {
             // The first-time goodbye and its card-drop follow-up, with their hint-page changes,
             // run only on the first firing of this hello node. Later firings do nothing here.
             if (flow_9997cf73_ad09_4df5_ae2f_bd31dcb48e62_.FirstTime) {
-                if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_Conversation != null) {
+                if (sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_Conversation != null) {
                     sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_Conversation.Play(point_0bf4f950_0421_452c_9f4c_15f9dd5c275b_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
@@ -1295,17 +1295,17 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_0bf4f950_0421_452c_9f4c_15f9dd5c275b_After([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_CardDrop_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_CardDrop_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeFirstTime_CardDrop_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_HintBook_AddPage_AntiqueShop_Interior_2_TalkToRose != null) {
+            if (sceneVar_HintBook_AddPage_AntiqueShop_Interior_2_TalkToRose != null) {
                 sceneVar_HintBook_AddPage_AntiqueShop_Interior_2_TalkToRose.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_1_MustUseCogButHasntTrainedinCogOrTalkedWithCordy != null) {
+            if (sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_1_MustUseCogButHasntTrainedinCogOrTalkedWithCordy != null) {
                 sceneVar_HintBook_RemovePage_CrimeSceneHangman_Interior_1_MustUseCogButHasntTrainedinCogOrTalkedWithCordy.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1323,12 +1323,12 @@ namespace Melnoro.Script.Generated {
             // The choice between the before-vision and after-vision looks follows
             // Unlocked_Regression only.
             if (!_GlobalVariables_.Unlocked_Regression) {
-                if ((object) sceneVar_CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation != null) {
+                if (sceneVar_CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation != null) {
                     sceneVar_CemeteryGravesDay_Cordelia_Look_BeforeVision_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object) sceneVar_CemeteryGravesDay_Cordelia_Look_AfterVision_Conversation != null) {
+            } else if (sceneVar_CemeteryGravesDay_Cordelia_Look_AfterVision_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Look_AfterVision_Conversation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1351,7 +1351,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_39c087a5_6fda_4c86_bdee_5c160347ac86_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_HintBook_RemovePage_Cemetery_GravesDay_3_TalkAboutVision != null) {
+            if (sceneVar_HintBook_RemovePage_Cemetery_GravesDay_3_TalkAboutVision != null) {
                 sceneVar_HintBook_RemovePage_Cemetery_GravesDay_3_TalkAboutVision.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1406,7 +1406,7 @@ namespace Melnoro.Script.Generated {
             // separately, not as an else.
             flow_22781b86_53b4_4995_9e84_fbabcbe778c8_.In(localVar_Cemetery_GravesDay_CordeliaAgreestoCometoStation, localVar_CemeteryGraqvesDay_Cordelia_TalkedHands);
             if (flow_22781b86_53b4_4995_9e84_fbabcbe778c8_.True) {
-                if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterAgreeingToMeet_Conversation != null) {
+                if (sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterAgreeingToMeet_Conversation != null) {
                     sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterAgreeingToMeet_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
@@ -1417,7 +1417,7 @@ namespace Melnoro.Script.Generated {
                 // rebuilds the topic list. Otherwise the first-hello path walks to the bench on
                 // the first talk only.
                 if (_GlobalVariables_.Unlocked_Regression) {
-                    if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_Greetings_Conversation != null) {
+                    if (sceneVar_CemeteryGravesDay_Cordelia_Talk_Greetings_Conversation != null) {
                         sceneVar_CemeteryGravesDay_Cordelia_Talk_Greetings_Conversation.Play(point_f60010be_1528_400a_ac62_deeb0af61298_After);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
@@ -1439,14 +1439,14 @@ namespace Melnoro.Script.Generated {
             // FirstTime and Otherwise are tested independently. A node that reported both would
             // play the bench walk and the short conversation together.
             if (flow_1857eae7_00a4_4e2f_8070_27e3dbdb37d8_.FirstTime) {
-                if ((object) sceneVar_Cemetery_GravesDay_WalkToBench != null) {
+                if (sceneVar_Cemetery_GravesDay_WalkToBench != null) {
                     sceneVar_Cemetery_GravesDay_WalkToBench.Play(point_52e07a23_647f_4695_a5d5_c6862e72e092_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
             }
             if (flow_1857eae7_00a4_4e2f_8070_27e3dbdb37d8_.Otherwise) {
-                if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterFirstTimeMeeting_Conversation != null) {
+                if (sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterFirstTimeMeeting_Conversation != null) {
                     sceneVar_CemeteryGravesDay_Cordelia_Talk_AfterFirstTimeMeeting_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
@@ -1463,7 +1463,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_00fc2b18_cbc8_4c95_9ffb_3626ee8bed3e_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_DoingHere_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_DoingHere_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_DoingHere_Conversation.Play(point_00fc2b18_cbc8_4c95_9ffb_3626ee8bed3e_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1492,7 +1492,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_f0bfc94e_50e3_4f79_9921_4c8b8743b0b3_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_Vision_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_Vision_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_Vision_Conversation.Play(point_f0bfc94e_50e3_4f79_9921_4c8b8743b0b3_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1507,7 +1507,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_52e07a23_647f_4695_a5d5_c6862e72e092_After([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_EricaSitsDown_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_EricaSitsDown_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_EricaSitsDown_Conversation.Play(point_ccc7118f_7f50_4ebe_ad6f_f2109eb2ebdd_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1532,7 +1532,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_40ab8a5b_bab7_4212_a304_0e1eaf1df925_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_EarlierThatDay_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_EarlierThatDay_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_EarlierThatDay_Conversation.Play(point_40ab8a5b_bab7_4212_a304_0e1eaf1df925_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1552,7 +1552,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_f96e5573_b950_4bd0_83bb_d3cde11ef664_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_SeeAnything_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_SeeAnything_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_SeeAnything_Conversation.Play(point_f96e5573_b950_4bd0_83bb_d3cde11ef664_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1567,7 +1567,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_48efe913_09cf_4d8f_860c_2dc36a73d8ac_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_Hands_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_Hands_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_Hands_Conversation.Play(point_48efe913_09cf_4d8f_860c_2dc36a73d8ac_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1596,17 +1596,17 @@ namespace Melnoro.Script.Generated {
             // recognition flag. Each picks the field named for its grave.
             if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                 if (localVar_Cemetery_GravesDay_SarahGraveRecognized) {
-                    if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2 != null) {
+                    if (sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2 != null) {
                         sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation != null) {
+                } else if (sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation != null) {
                     sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2 != null) {
+            } else if (sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2 != null) {
                 sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1624,7 +1624,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_480a7857_2de5_4971_9315_7eb3b0a5efa4_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_ComeToStation_Conversation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_ComeToStation_Conversation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_ComeToStation_Conversation.Play(point_480a7857_2de5_4971_9315_7eb3b0a5efa4_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1658,7 +1658,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_00cd817b_f4a9_4bf9_bbdf_735bc39c0d4f_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterStation != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterStation != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterStation.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1666,7 +1666,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_d6a7e2fe_ef98_4c6e_9c6d_ee3819963b6d_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterAgreeing != null) {
+            if (sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterAgreeing != null) {
                 sceneVar_CemeteryGravesDay_Cordelia_Talk_GoodbyeSecondTime_Conversation_AfterAgreeing.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1686,17 +1686,17 @@ namespace Melnoro.Script.Generated {
         public void point_e21fd03f_12af_454f_a9ef_b33512d782d6_In([In] object sender, [In] EventArgs args) {
             if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                 if (localVar_Cemetery_GravesDay_SarahGraveRecognized) {
-                    if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3 != null) {
+                    if (sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3 != null) {
                         sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave3 != null) {
+                } else if (sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave3 != null) {
                     sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave3.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3 != null) {
+            } else if (sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3 != null) {
                 sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave3.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1706,17 +1706,17 @@ namespace Melnoro.Script.Generated {
         public void point_8d2d4ff2_a454_4941_a3c3_2ff2667dcc7b_In([In] object sender, [In] EventArgs args) {
             if (_GlobalVariables_.FBI_MainStation_ReadSarahFile) {
                 if (localVar_Cemetery_GravesDay_SarahGraveRecognized) {
-                    if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4 != null) {
+                    if (sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4 != null) {
                         sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }
-                } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave4 != null) {
+                } else if (sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave4 != null) {
                     sceneVar_CemeteryGravesDay_OtherGraves_Look_AfterReadingFile_Conversation_Grave4.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object) sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4 != null) {
+            } else if (sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4 != null) {
                 sceneVar_CemeteryGravesDay_OtherGraves_Look_BeforeReadingFile_Conversation_Grave4.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1737,7 +1737,7 @@ namespace Melnoro.Script.Generated {
             // Clearing InCloseup disables the leaves and necklace hotspots again. Grave2 stays
             // hidden until the necklace is taken.
             _GlobalVariables_.InCloseup = false;
-            if ((object) sceneVar_CemeteryGravesDay_SarahsGrave_ZoomOut != null) {
+            if (sceneVar_CemeteryGravesDay_SarahsGrave_ZoomOut != null) {
                 sceneVar_CemeteryGravesDay_SarahsGrave_ZoomOut.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1745,7 +1745,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_143dfd05_14c2_43df_8a14_42c1ab84d631_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_Cemetery_GravesDay_ExitToMap != null) {
+            if (sceneVar_Cemetery_GravesDay_ExitToMap != null) {
                 sceneVar_Cemetery_GravesDay_ExitToMap.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1753,7 +1753,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_4000289a_8116_4256_b06b_e917a3ec7cc6_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_Cemetery_GravesDay_ExitToMap2 != null) {
+            if (sceneVar_Cemetery_GravesDay_ExitToMap2 != null) {
                 sceneVar_Cemetery_GravesDay_ExitToMap2.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1761,7 +1761,7 @@ namespace Melnoro.Script.Generated {
         }
 
         public void point_4ebc4dc0_b3c5_4ec0_85fe_4d5e221429b7_In([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_Cemetery_GravesDay_ExitToMap3 != null) {
+            if (sceneVar_Cemetery_GravesDay_ExitToMap3 != null) {
                 sceneVar_Cemetery_GravesDay_ExitToMap3.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1772,12 +1772,12 @@ namespace Melnoro.Script.Generated {
         /// Walking is enabled before the fade-in, on every scene start.
         /// </summary>
         public void point_9a580cb0_7d7b_4923_9a6b_a66a5b91e38c_Out([In] object sender, [In] EventArgs args) {
-            if ((object) sceneVar_General_Walking_Enable != null) {
+            if (sceneVar_General_Walking_Enable != null) {
                 sceneVar_General_Walking_Enable.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
-            if ((object) sceneVar_Global_FadeIn != null) {
+            if (sceneVar_Global_FadeIn != null) {
                 sceneVar_Global_FadeIn.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
@@ -1793,14 +1793,14 @@ namespace Melnoro.Script.Generated {
             // either through the hello node, when Unlocked_Regression is set, or by the place
             // sequence.
             if (localVar_CemeteryGravesDay_ScottGrave_UsedRose) {
-                if ((object) sceneVar_Cemetery_GravesDay_PlaceRose != null) {
+                if (sceneVar_Cemetery_GravesDay_PlaceRose != null) {
                     sceneVar_Cemetery_GravesDay_PlaceRose.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 if (_GlobalVariables_.Unlocked_Regression) {
                     diagram.point_7b303cf8_9cfc_4080_9173_fc692e4a3833_In(sender, null);
-                } else if ((object) sceneVar_CemeteryGravesDay_Cordelia_Place != null) {
+                } else if (sceneVar_CemeteryGravesDay_Cordelia_Place != null) {
                     sceneVar_CemeteryGravesDay_Cordelia_Place.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");

@@ -50,7 +50,7 @@ public void point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_In([In] object sender, [I
 {
 	// A null sequence is only logged, and its completion callback never runs, so the subroutine is
 	// left without a return.
-	if ((object)sceneVar_Inventory_ContactsDad_Call != null)
+	if (sceneVar_Inventory_ContactsDad_Call != null)
 	{
 		sceneVar_Inventory_ContactsDad_Call.Play(point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_After);
 	}
@@ -80,7 +80,7 @@ public void point_bf60b579_721b_477e_9378_dc67a149cd7c_In([In] object sender, [I
 }
 public void point_e6cfdbd4_616a_4910_973c_7232d1dec972_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactsDad_Look != null)
+	if (sceneVar_Inventory_ContactsDad_Look != null)
 	{
 		sceneVar_Inventory_ContactsDad_Look.Play(point_e6cfdbd4_616a_4910_973c_7232d1dec972_After);
 	}
@@ -103,7 +103,7 @@ public void point_f8f0594c_c2ac_4a20_8546_87054eb78050_In([In] object sender, [I
 {
 	// This sequence field is the second one of the call; its handler returns from
 	// "Phone_CallCoronersOffice", which is what ties it to that contact.
-	if ((object)sceneVar_Inventory_ContactCoronersOffice_Call_1 != null)
+	if (sceneVar_Inventory_ContactCoronersOffice_Call_1 != null)
 	{
 		sceneVar_Inventory_ContactCoronersOffice_Call_1.Play(point_f8f0594c_c2ac_4a20_8546_87054eb78050_After);
 	}
@@ -131,7 +131,7 @@ public void point_83f10588_58e7_4442_a2a5_21ef2639766f_In([In] object sender, [I
 {
 	// The field here is paired with the "Phone_CallGallagher" return in the handler
 	// below.
-	if ((object)sceneVar_General_NoReasonToDoThatNow_1 != null)
+	if (sceneVar_General_NoReasonToDoThatNow_1 != null)
 	{
 		sceneVar_General_NoReasonToDoThatNow_1.Play(point_83f10588_58e7_4442_a2a5_21ef2639766f_After);
 	}
@@ -160,7 +160,7 @@ public void point_de47ff7d_43bd_4490_be45_ec7ad3c4baea_In([In] object sender, [I
 }
 public void point_3568316e_7084_4fe2_badd_d0ab400ba1b5_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactSully_Call != null)
+	if (sceneVar_Inventory_ContactSully_Call != null)
 	{
 		sceneVar_Inventory_ContactSully_Call.Play(point_3568316e_7084_4fe2_badd_d0ab400ba1b5_After);
 	}
@@ -183,7 +183,7 @@ public void point_d5d0f365_0101_4b57_b416_2a247afcc785_In([In] object sender, [I
 {
 	// This plays the same Sully call sequence as the Sully handler above, but its completion
 	// returns from "Phone_CallMcCoy", so the two are linked only by name.
-	if ((object)sceneVar_Inventory_ContactSully_Call != null)
+	if (sceneVar_Inventory_ContactSully_Call != null)
 	{
 		sceneVar_Inventory_ContactSully_Call.Play(point_d5d0f365_0101_4b57_b416_2a247afcc785_After);
 	}
@@ -209,7 +209,7 @@ public void point_a9080ff9_7587_464c_8bbb_a9e959fa6954_In([In] object sender, [I
 }
 public void point_2fc9855d_13e2_4148_b285_5d217add60a9_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactDavies_Call != null)
+	if (sceneVar_Inventory_ContactDavies_Call != null)
 	{
 		sceneVar_Inventory_ContactDavies_Call.Play(point_2fc9855d_13e2_4148_b285_5d217add60a9_After);
 	}
@@ -234,7 +234,7 @@ public void point_d7fad932_3ce9_423e_b6eb_294479921ab7_In([In] object sender, [I
 }
 public void point_a608ba62_c528_457d_bf50_ea8193c1ca20_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactsMcAdams_Call != null)
+	if (sceneVar_Inventory_ContactsMcAdams_Call != null)
 	{
 		sceneVar_Inventory_ContactsMcAdams_Call.Play(point_a608ba62_c528_457d_bf50_ea8193c1ca20_After);
 	}
@@ -264,7 +264,7 @@ public void point_5a42cdd0_dbc1_426c_9b97_aeb0767666a2_In([In] object sender, [I
 public void point_13756813_b8d9_4a1c_85d5_934710c90579_In([In] object sender, [In] EventArgs args)
 {
 	// The field here is paired with the "Phone_CallTerence" return below.
-	if ((object)sceneVar_Inventory_ContactSully_Call_1 != null)
+	if (sceneVar_Inventory_ContactSully_Call_1 != null)
 	{
 		sceneVar_Inventory_ContactSully_Call_1.Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
 	}
@@ -287,7 +287,7 @@ public void point_d638a9d9_20ee_484d_b921_0cec411b3f86_In([In] object sender, [I
 {
 	// The sequence is named for the coroner's office, but completion returns from
 	// "Phone_CallWork", the name opened by the work call flow.
-	if ((object)sceneVar_Inventory_ContactCoronersOffice_Call != null)
+	if (sceneVar_Inventory_ContactCoronersOffice_Call != null)
 	{
 		sceneVar_Inventory_ContactCoronersOffice_Call.Play(point_d638a9d9_20ee_484d_b921_0cec411b3f86_After);
 	}
@@ -314,7 +314,7 @@ public void point_d37ba577_fc80_4168_9ac6_403de49834fe_In([In] object sender, [I
 public void point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_In([In] object sender, [In] EventArgs args)
 {
 	// The coroner's office look sequence returns from "Phone_LookCoronersOffice".
-	if ((object)sceneVar_Inventory_ContactsCoronerOffice_Look != null)
+	if (sceneVar_Inventory_ContactsCoronerOffice_Look != null)
 	{
 		sceneVar_Inventory_ContactsCoronerOffice_Look.Play(point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_After);
 	}
@@ -340,7 +340,7 @@ public void point_e644af5a_c657_4e46_970c_f78c3fd69800_In([In] object sender, [I
 public void point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_In([In] object sender, [In] EventArgs args)
 {
 	// The Gallagher "Direct" look sequence closes "Phone_LookGallagher".
-	if ((object)sceneVar_Inventory_ContactsGallagherDirect_Look != null)
+	if (sceneVar_Inventory_ContactsGallagherDirect_Look != null)
 	{
 		sceneVar_Inventory_ContactsGallagherDirect_Look.Play(point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_After);
 	}
@@ -365,7 +365,7 @@ public void point_a6f6b6bf_dacd_49c1_8892_95af4b41fd20_In([In] object sender, [I
 }
 public void point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactSully_Look != null)
+	if (sceneVar_Inventory_ContactSully_Look != null)
 	{
 		sceneVar_Inventory_ContactSully_Look.Play(point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_After);
 	}
@@ -392,7 +392,7 @@ public void point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_In([In] object sender, [I
 {
 	// The sequence is named for John, but completion returns from "Phone_LookMcCoy", matching the
 	// flow opened below.
-	if ((object)sceneVar_Inventory_ContactsJohn_Look != null)
+	if (sceneVar_Inventory_ContactsJohn_Look != null)
 	{
 		sceneVar_Inventory_ContactsJohn_Look.Play(point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_After);
 	}
@@ -417,7 +417,7 @@ public void point_2b3ad382_0ec2_4f34_8cad_b208900db7e9_In([In] object sender, [I
 }
 public void point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactsDavies_Look != null)
+	if (sceneVar_Inventory_ContactsDavies_Look != null)
 	{
 		sceneVar_Inventory_ContactsDavies_Look.Play(point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_After);
 	}
@@ -442,7 +442,7 @@ public void point_2df42383_177d_4dfe_994e_9838ac72a9a6_In([In] object sender, [I
 }
 public void point_7ab7316a_f581_4eb1_84ca_39086335f187_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactsMcAdams_Look != null)
+	if (sceneVar_Inventory_ContactsMcAdams_Look != null)
 	{
 		sceneVar_Inventory_ContactsMcAdams_Look.Play(point_7ab7316a_f581_4eb1_84ca_39086335f187_After);
 	}
@@ -471,7 +471,7 @@ public void point_830b6c44_d69f_47ae_86e6_ad4aac020a97_In([In] object sender, [I
 }
 public void point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactsTerence_Look != null)
+	if (sceneVar_Inventory_ContactsTerence_Look != null)
 	{
 		sceneVar_Inventory_ContactsTerence_Look.Play(point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_After);
 	}
@@ -496,7 +496,7 @@ public void point_a7e9eb13_c9d7_4f00_ae83_a8facd766204_In([In] object sender, [I
 }
 public void point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_In([In] object sender, [In] EventArgs args)
 {
-	if ((object)sceneVar_Inventory_ContactsWork_Look != null)
+	if (sceneVar_Inventory_ContactsWork_Look != null)
 	{
 		sceneVar_Inventory_ContactsWork_Look.Play(point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_After);
 	}
@@ -518,7 +518,7 @@ public void point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_After([In] object sender,
 public void point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_In([In] object sender, [In] EventArgs args)
 {
 	// The "nothing found" sequence closes "Phone_NoSearchOptions", the name its flow opens below.
-	if ((object)sceneVar_Inventory_RestaurantSearch_Nothing != null)
+	if (sceneVar_Inventory_RestaurantSearch_Nothing != null)
 	{
 		sceneVar_Inventory_RestaurantSearch_Nothing.Play(point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_After);
 	}
@@ -544,7 +544,7 @@ public void point_51ec6162_a02d_43da_8c2b_80c2096c9492_In([In] object sender, [I
 public void point_6a3eebce_c218_48ab_8637_05584e71dfd5_In([In] object sender, [In] EventArgs args)
 {
 	// The "wrong search" sequence closes "Phone_NoSearchResults", the name its flow opens below.
-	if ((object)sceneVar_Inventory_RestaurantSearch_Wrong != null)
+	if (sceneVar_Inventory_RestaurantSearch_Wrong != null)
 	{
 		sceneVar_Inventory_RestaurantSearch_Wrong.Play(point_6a3eebce_c218_48ab_8637_05584e71dfd5_After);
 	}
@@ -592,7 +592,7 @@ public void point_0755a7c0_b68f_4fc6_a967_52f5a83f5060_In([In] object sender, [I
 	{
 		// If the intro sequence is null, only a log line is written and no return is issued, so
 		// "Phone_StartedRestaurantSearch" stays open until something else ends it.
-		if ((object)sceneVar_Inventory_RestaurantSearch_Start != null)
+		if (sceneVar_Inventory_RestaurantSearch_Start != null)
 		{
 			sceneVar_Inventory_RestaurantSearch_Start.Play(point_15a3c4ac_2a39_4137_afb9_8b77920edb3d_After);
 		}
