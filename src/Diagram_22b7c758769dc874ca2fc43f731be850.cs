@@ -79,15 +79,15 @@ namespace Melnoro.Script.Generated {
       // Runs the first load check before any Loaded() call below. Its True and False handlers are
       // subscribed above, so they must stay ahead of this call or the fade-in never starts.
       c.point_e4730b59_ebb0_4d1a_86b7_fc446c1dea0e_Out(null, null);
-      ((PosScriptLogic)flow_bc92ad7f_a7f8_40ed_9c9d_5b8959c1cb73_).Loaded();
-      ((PosScriptLogic)flow_5eb8e2fb_2082_44aa_bdae_5fe6ad0918bc_).Loaded();
-      ((PosScriptLogic)flow_4e37adf5_2acf_4fa5_abf5_68f7e75d5252_).Loaded();
-      ((PosScriptLogic)flow_09d7841d_231f_483c_af16_b0f9d9687066_).Loaded();
-      ((PosScriptLogic)flow_3dd8240b_d7cb_4113_a536_368bed1b784b_).Loaded();
-      ((PosScriptLogic)flow_be2a0bbe_029d_42a6_acc4_a431149e4a72_).Loaded();
-      ((PosScriptLogic)flow_a63ac5d6_b003_4b9b_b4d7_439888bebc18_).Loaded();
-      ((PosScriptLogic)flow_59aef23c_dcae_4e8d_9fae_8fc3451b9b75_).Loaded();
-      ((PosScriptLogic)flow_1fec4371_9c21_48b1_a280_1e192ff9f57d_).Loaded();
+      flow_bc92ad7f_a7f8_40ed_9c9d_5b8959c1cb73_.Loaded();
+      flow_5eb8e2fb_2082_44aa_bdae_5fe6ad0918bc_.Loaded();
+      flow_4e37adf5_2acf_4fa5_abf5_68f7e75d5252_.Loaded();
+      flow_09d7841d_231f_483c_af16_b0f9d9687066_.Loaded();
+      flow_3dd8240b_d7cb_4113_a536_368bed1b784b_.Loaded();
+      flow_be2a0bbe_029d_42a6_acc4_a431149e4a72_.Loaded();
+      flow_a63ac5d6_b003_4b9b_b4d7_439888bebc18_.Loaded();
+      flow_59aef23c_dcae_4e8d_9fae_8fc3451b9b75_.Loaded();
+      flow_1fec4371_9c21_48b1_a280_1e192ff9f57d_.Loaded();
       // The second load check runs only after every logic node has received Loaded(). Only its
       // True output is wired, so on False walking is never enabled from here.
       c.point_1200107c_1d16_4d4d_8789_06c2979cb262_Out(null, null);

@@ -254,100 +254,100 @@ namespace Melnoro.Script.Generated
             // Last subscription. Every handler must be attached above this point, before the
             // Loaded sequence that follows.
             this.flow_693fbbd3_64ba_4ead_8c66_74441cf2f790_.Triggered += new System.EventHandler(this.point_80a1054e_142a_4bf4_ad02_7e9869044a00_In);
-            ((global::PosScriptLogic) this.flow_551cdf96_1de3_4ca6_892f_f66b5fe50895_).Loaded();
-            ((global::PosScriptLogic) this.flow_9188f5f1_6fa8_4f28_9368_54f6ec71f332_).Loaded();
-            ((global::PosScriptLogic) this.flow_b4ad7f96_7f40_4b53_94b4_6e165dacc877_).Loaded();
-            ((global::PosScriptLogic) this.flow_f153d245_c5c7_419a_ad81_59ecffba4c3a_).Loaded();
+            this.flow_551cdf96_1de3_4ca6_892f_f66b5fe50895_.Loaded();
+            this.flow_9188f5f1_6fa8_4f28_9368_54f6ec71f332_.Loaded();
+            this.flow_b4ad7f96_7f40_4b53_94b4_6e165dacc877_.Loaded();
+            this.flow_f153d245_c5c7_419a_ad81_59ecffba4c3a_.Loaded();
             // This Out point runs after the first four nodes have loaded and before the two load
             // checks do. At this point those checks have not been through Loaded yet.
             diagram_.point_e3715522_255c_4f26_8ce2_cd31c940976c_Out(null, null);
-            ((global::PosScriptLogic) this.flow_91b0d54e_49c9_4acd_87a1_c562eeb31fba_).Loaded();
-            ((global::PosScriptLogic) this.flow_2001f01b_3ca2_43db_87e1_44a44dbbc68e_).Loaded();
+            this.flow_91b0d54e_49c9_4acd_87a1_c562eeb31fba_.Loaded();
+            this.flow_2001f01b_3ca2_43db_87e1_44a44dbbc68e_.Loaded();
             // Runs right after both load checks have loaded, and before the Propose and Build
             // nodes that follow them.
             diagram_.point_824feb0b_902d_4d03_9aca_cd9ca46cdf47_Out(null, null);
-            ((global::PosScriptLogic) this.flow_d882b039_969c_4626_9b85_f18b1c034d9b_).Loaded();
-            ((global::PosScriptLogic) this.flow_85fc5403_a5e5_4a70_afba_cdbfa590bbe9_).Loaded();
-            ((global::PosScriptLogic) this.flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_).Loaded();
-            ((global::PosScriptLogic) this.flow_93864781_0903_489c_bde0_a334880c92c4_).Loaded();
-            ((global::PosScriptLogic) this.flow_fb1e75d8_2fa9_47c1_be3f_ea546cfd08b6_).Loaded();
-            ((global::PosScriptLogic) this.flow_18e82aab_7546_4e8b_be61_4ff15f83afd9_).Loaded();
-            ((global::PosScriptLogic) this.flow_a16dec89_d8dd_44de_96a6_6382799494ef_).Loaded();
-            ((global::PosScriptLogic) this.flow_966360f7_44b3_46ae_bdf7_28a78ac73a9c_).Loaded();
-            ((global::PosScriptLogic) this.flow_6e74bc19_37ac_499f_9d09_c2d2fb441f79_).Loaded();
-            ((global::PosScriptLogic) this.flow_ebf1647b_8987_41a7_ba68_7edf235f7d52_).Loaded();
-            ((global::PosScriptLogic) this.flow_be13bf89_4bbe_4413_8364_c91e16084e53_).Loaded();
-            ((global::PosScriptLogic) this.flow_4f6badf8_6077_43cb_9ddb_c505ff3f70e8_).Loaded();
-            ((global::PosScriptLogic) this.flow_0893bc96_a363_4ff8_8425_540ef3c2b2f6_).Loaded();
+            this.flow_d882b039_969c_4626_9b85_f18b1c034d9b_.Loaded();
+            this.flow_85fc5403_a5e5_4a70_afba_cdbfa590bbe9_.Loaded();
+            this.flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_.Loaded();
+            this.flow_93864781_0903_489c_bde0_a334880c92c4_.Loaded();
+            this.flow_fb1e75d8_2fa9_47c1_be3f_ea546cfd08b6_.Loaded();
+            this.flow_18e82aab_7546_4e8b_be61_4ff15f83afd9_.Loaded();
+            this.flow_a16dec89_d8dd_44de_96a6_6382799494ef_.Loaded();
+            this.flow_966360f7_44b3_46ae_bdf7_28a78ac73a9c_.Loaded();
+            this.flow_6e74bc19_37ac_499f_9d09_c2d2fb441f79_.Loaded();
+            this.flow_ebf1647b_8987_41a7_ba68_7edf235f7d52_.Loaded();
+            this.flow_be13bf89_4bbe_4413_8364_c91e16084e53_.Loaded();
+            this.flow_4f6badf8_6077_43cb_9ddb_c505ff3f70e8_.Loaded();
+            this.flow_0893bc96_a363_4ff8_8425_540ef3c2b2f6_.Loaded();
             // Runs after the third load check has loaded, between it and the next group of nodes.
             diagram_.point_6dada1a6_c9b2_45f8_8704_7e9a7b552680_Out(null, null);
-            ((global::PosScriptLogic) this.flow_0d0c51f1_d402_4804_a9f0_de4664c8110b_).Loaded();
-            ((global::PosScriptLogic) this.flow_f7336871_f170_4740_990b_0aef6f1ed8ef_).Loaded();
-            ((global::PosScriptLogic) this.flow_7ef1451b_60a2_4980_8080_2884790497d5_).Loaded();
-            ((global::PosScriptLogic) this.flow_13091cc5_434f_417c_b055_798495a104f0_).Loaded();
-            ((global::PosScriptLogic) this.flow_709f109f_dff4_4e02_9aae_a6b3f67f7a56_).Loaded();
-            ((global::PosScriptLogic) this.flow_0ef14c5a_122f_4ac5_a073_89600b28b0fa_).Loaded();
-            ((global::PosScriptLogic) this.flow_fa7928bf_57c1_4398_a5a7_7c493d0d8bc6_).Loaded();
-            ((global::PosScriptLogic) this.flow_80a97d54_643d_42df_a84c_62a5b1890cff_).Loaded();
-            ((global::PosScriptLogic) this.flow_0c4a4c5f_6af8_41ed_87b5_f8343e9d995e_).Loaded();
+            this.flow_0d0c51f1_d402_4804_a9f0_de4664c8110b_.Loaded();
+            this.flow_f7336871_f170_4740_990b_0aef6f1ed8ef_.Loaded();
+            this.flow_7ef1451b_60a2_4980_8080_2884790497d5_.Loaded();
+            this.flow_13091cc5_434f_417c_b055_798495a104f0_.Loaded();
+            this.flow_709f109f_dff4_4e02_9aae_a6b3f67f7a56_.Loaded();
+            this.flow_0ef14c5a_122f_4ac5_a073_89600b28b0fa_.Loaded();
+            this.flow_fa7928bf_57c1_4398_a5a7_7c493d0d8bc6_.Loaded();
+            this.flow_80a97d54_643d_42df_a84c_62a5b1890cff_.Loaded();
+            this.flow_0c4a4c5f_6af8_41ed_87b5_f8343e9d995e_.Loaded();
             // Runs after the first topic and the first set-post-cognition node have loaded. It
             // comes before the wait and effects nodes they lead to.
             diagram_.point_334a6f00_fc03_4a70_94be_3d20a87e67bb_Out(null, null);
-            ((global::PosScriptLogic) this.flow_3b1adfc9_b43e_4fa8_a9b2_53daf2a2e14f_).Loaded();
-            ((global::PosScriptLogic) this.flow_c0856ac5_759b_4adf_8e74_5dc8047a103f_).Loaded();
-            ((global::PosScriptLogic) this.flow_2b8bf46a_2a91_4a8d_a375_c531594baef8_).Loaded();
-            ((global::PosScriptLogic) this.flow_41c2fc0b_0dc9_4a33_85db_fb79d46af71d_).Loaded();
-            ((global::PosScriptLogic) this.flow_69e7f045_021b_40de_8852_bd196d1a648a_).Loaded();
-            ((global::PosScriptLogic) this.flow_bd57eafc_3584_4b68_90d3_7d73a5bcaf47_).Loaded();
-            ((global::PosScriptLogic) this.flow_288d807e_583c_419f_9830_4dad419f61dc_).Loaded();
-            ((global::PosScriptLogic) this.flow_8daa5b36_efbf_40e1_b68d_ad6c13d61d03_).Loaded();
-            ((global::PosScriptLogic) this.flow_c5b1d7d2_4282_4b96_a66e_d55a5e20998a_).Loaded();
-            ((global::PosScriptLogic) this.flow_fe7204cb_b021_4563_9aba_657f505d97cd_).Loaded();
-            ((global::PosScriptLogic) this.flow_d476a8c1_7743_4288_abc7_a441efe1f00d_).Loaded();
-            ((global::PosScriptLogic) this.flow_aed9dfec_9dc1_4c77_a613_cc6d301bcb94_).Loaded();
-            ((global::PosScriptLogic) this.flow_e28caa33_bef3_46bb_b909_3e84f673a030_).Loaded();
-            ((global::PosScriptLogic) this.flow_b287d2ec_f393_41d2_a67c_4fc21c492bb5_).Loaded();
-            ((global::PosScriptLogic) this.flow_4ac74e4f_5d31_4242_9623_95e7e7edd020_).Loaded();
-            ((global::PosScriptLogic) this.flow_e39745f2_3e39_4856_99f5_13f787e145b6_).Loaded();
-            ((global::PosScriptLogic) this.flow_949111a1_eb23_46c6_a199_84a241ffc554_).Loaded();
-            ((global::PosScriptLogic) this.flow_11791086_7cd3_4e65_a4f7_e12f5a365fc3_).Loaded();
-            ((global::PosScriptLogic) this.flow_19b4d423_2e53_439c_ab15_4158e54bf718_).Loaded();
-            ((global::PosScriptLogic) this.flow_079791ca_4be1_490b_a97d_bbc6b5cf8439_).Loaded();
-            ((global::PosScriptLogic) this.flow_7d199a19_eafa_4339_91ad_17489e6058fa_).Loaded();
-            ((global::PosScriptLogic) this.flow_177ccb0b_cb9c_437f_b3da_9a83607755e3_).Loaded();
-            ((global::PosScriptLogic) this.flow_63397f2e_bf03_41c1_b7fb_dde81f7ba759_).Loaded();
+            this.flow_3b1adfc9_b43e_4fa8_a9b2_53daf2a2e14f_.Loaded();
+            this.flow_c0856ac5_759b_4adf_8e74_5dc8047a103f_.Loaded();
+            this.flow_2b8bf46a_2a91_4a8d_a375_c531594baef8_.Loaded();
+            this.flow_41c2fc0b_0dc9_4a33_85db_fb79d46af71d_.Loaded();
+            this.flow_69e7f045_021b_40de_8852_bd196d1a648a_.Loaded();
+            this.flow_bd57eafc_3584_4b68_90d3_7d73a5bcaf47_.Loaded();
+            this.flow_288d807e_583c_419f_9830_4dad419f61dc_.Loaded();
+            this.flow_8daa5b36_efbf_40e1_b68d_ad6c13d61d03_.Loaded();
+            this.flow_c5b1d7d2_4282_4b96_a66e_d55a5e20998a_.Loaded();
+            this.flow_fe7204cb_b021_4563_9aba_657f505d97cd_.Loaded();
+            this.flow_d476a8c1_7743_4288_abc7_a441efe1f00d_.Loaded();
+            this.flow_aed9dfec_9dc1_4c77_a613_cc6d301bcb94_.Loaded();
+            this.flow_e28caa33_bef3_46bb_b909_3e84f673a030_.Loaded();
+            this.flow_b287d2ec_f393_41d2_a67c_4fc21c492bb5_.Loaded();
+            this.flow_4ac74e4f_5d31_4242_9623_95e7e7edd020_.Loaded();
+            this.flow_e39745f2_3e39_4856_99f5_13f787e145b6_.Loaded();
+            this.flow_949111a1_eb23_46c6_a199_84a241ffc554_.Loaded();
+            this.flow_11791086_7cd3_4e65_a4f7_e12f5a365fc3_.Loaded();
+            this.flow_19b4d423_2e53_439c_ab15_4158e54bf718_.Loaded();
+            this.flow_079791ca_4be1_490b_a97d_bbc6b5cf8439_.Loaded();
+            this.flow_7d199a19_eafa_4339_91ad_17489e6058fa_.Loaded();
+            this.flow_177ccb0b_cb9c_437f_b3da_9a83607755e3_.Loaded();
+            this.flow_63397f2e_bf03_41c1_b7fb_dde81f7ba759_.Loaded();
             // Runs after the first subroutine node has loaded. The second topic still loads after
             // it.
             diagram_.point_5aa14ef9_6f8e_4e09_8242_d6c8db8d8248_Out(null, null);
-            ((global::PosScriptLogic) this.flow_3958e5d0_66df_4e5f_9b3d_d23f9bed6381_).Loaded();
+            this.flow_3958e5d0_66df_4e5f_9b3d_d23f9bed6381_.Loaded();
             // Runs once the second topic has loaded and before the second subroutine node.
             diagram_.point_3958ef46_3cc6_4d9f_9fa1_35386c88ef1e_Out(null, null);
-            ((global::PosScriptLogic) this.flow_21d00e96_c2b1_4628_be43_b0a16753ce95_).Loaded();
-            ((global::PosScriptLogic) this.flow_0c60a8e5_b786_4568_b45c_3018b0c58c47_).Loaded();
-            ((global::PosScriptLogic) this.flow_d559d86d_ca36_4d99_ba6e_c465a35b4f9b_).Loaded();
-            ((global::PosScriptLogic) this.flow_3b1fc622_6032_449c_be0e_6c70668183f9_).Loaded();
-            ((global::PosScriptLogic) this.flow_01cb9d4f_a53a_44fe_91aa_63b659150dec_).Loaded();
-            ((global::PosScriptLogic) this.flow_e2603fef_276a_4019_8aa9_6c259464bfec_).Loaded();
-            ((global::PosScriptLogic) this.flow_78c65c8e_8248_424c_ac95_91c9ea19a33b_).Loaded();
-            ((global::PosScriptLogic) this.flow_32540ae2_b07c_4cfd_b67c_c1e5411a68a2_).Loaded();
-            ((global::PosScriptLogic) this.flow_59d85b2c_24b8_439d_816a_48953cae467f_).Loaded();
-            ((global::PosScriptLogic) this.flow_00bdf89a_43ff_40b8_b792_7da09dc75766_).Loaded();
-            ((global::PosScriptLogic) this.flow_97fd73b9_6268_4dd5_b4fb_25aa59ff73ba_).Loaded();
-            ((global::PosScriptLogic) this.flow_344a3dd1_ef3e_4ae7_8802_c93740d3584e_).Loaded();
-            ((global::PosScriptLogic) this.flow_f1ac5204_20e2_492d_9e6a_74515cbdb261_).Loaded();
-            ((global::PosScriptLogic) this.flow_edb70a98_00fa_467d_91a2_f3bc308b2bc5_).Loaded();
-            ((global::PosScriptLogic) this.flow_da18bd70_ad9b_427a_9029_6637c373bbb9_).Loaded();
-            ((global::PosScriptLogic) this.flow_c7716d4f_a2cd_4efa_bf06_c6d065ddfc52_).Loaded();
-            ((global::PosScriptLogic) this.flow_d3b7056e_db11_4a0d_8b60_e03f40282768_).Loaded();
-            ((global::PosScriptLogic) this.flow_a96cb8f8_3715_4241_a0c7_8c4c3a634cd9_).Loaded();
-            ((global::PosScriptLogic) this.flow_39054e39_6f91_4028_a5bb_ad5d0730a8d0_).Loaded();
-            ((global::PosScriptLogic) this.flow_eefcc17e_4d22_4a64_b30f_e90a0bbc7800_).Loaded();
-            ((global::PosScriptLogic) this.flow_2095cd37_c33e_410d_86d7_0ccf226ff81d_).Loaded();
-            ((global::PosScriptLogic) this.flow_118444b0_cfbc_4dff_89a7_92a8229f66e8_).Loaded();
+            this.flow_21d00e96_c2b1_4628_be43_b0a16753ce95_.Loaded();
+            this.flow_0c60a8e5_b786_4568_b45c_3018b0c58c47_.Loaded();
+            this.flow_d559d86d_ca36_4d99_ba6e_c465a35b4f9b_.Loaded();
+            this.flow_3b1fc622_6032_449c_be0e_6c70668183f9_.Loaded();
+            this.flow_01cb9d4f_a53a_44fe_91aa_63b659150dec_.Loaded();
+            this.flow_e2603fef_276a_4019_8aa9_6c259464bfec_.Loaded();
+            this.flow_78c65c8e_8248_424c_ac95_91c9ea19a33b_.Loaded();
+            this.flow_32540ae2_b07c_4cfd_b67c_c1e5411a68a2_.Loaded();
+            this.flow_59d85b2c_24b8_439d_816a_48953cae467f_.Loaded();
+            this.flow_00bdf89a_43ff_40b8_b792_7da09dc75766_.Loaded();
+            this.flow_97fd73b9_6268_4dd5_b4fb_25aa59ff73ba_.Loaded();
+            this.flow_344a3dd1_ef3e_4ae7_8802_c93740d3584e_.Loaded();
+            this.flow_f1ac5204_20e2_492d_9e6a_74515cbdb261_.Loaded();
+            this.flow_edb70a98_00fa_467d_91a2_f3bc308b2bc5_.Loaded();
+            this.flow_da18bd70_ad9b_427a_9029_6637c373bbb9_.Loaded();
+            this.flow_c7716d4f_a2cd_4efa_bf06_c6d065ddfc52_.Loaded();
+            this.flow_d3b7056e_db11_4a0d_8b60_e03f40282768_.Loaded();
+            this.flow_a96cb8f8_3715_4241_a0c7_8c4c3a634cd9_.Loaded();
+            this.flow_39054e39_6f91_4028_a5bb_ad5d0730a8d0_.Loaded();
+            this.flow_eefcc17e_4d22_4a64_b30f_e90a0bbc7800_.Loaded();
+            this.flow_2095cd37_c33e_410d_86d7_0ccf226ff81d_.Loaded();
+            this.flow_118444b0_cfbc_4dff_89a7_92a8229f66e8_.Loaded();
             // Runs after the third save toggle at 135 has loaded. It comes before the last
             // set-post-cognition node.
             diagram_.point_0cd494a7_0606_4779_8af9_d3de84d37f1a_Out(null, null);
-            ((global::PosScriptLogic) this.flow_693fbbd3_64ba_4ead_8c66_74441cf2f790_).Loaded();
+            this.flow_693fbbd3_64ba_4ead_8c66_74441cf2f790_.Loaded();
             // Last step of Init. It runs after every node created with new has loaded.
             diagram_.point_08243d8f_e28c_4886_a6cd_20a231e34fd9_Out(null, null);
         }

@@ -41,8 +41,8 @@ namespace Melnoro.Script.Generated
 			// Order matters here: the fade and overlay hide run before either node's Loaded, while
 			// the reader is only shown after both have loaded.
 			_this.point_21571942_bdd6_498f_a950_ec46fafbb32b_Out(null, null);
-			((PosScriptLogic)flow_ed205cbd_128e_48d2_af54_a55f181f8deb_).Loaded();
-			((PosScriptLogic)flow_181e467c_ffc4_4a68_9b9c_71d4fdd668e9_).Loaded();
+			flow_ed205cbd_128e_48d2_af54_a55f181f8deb_.Loaded();
+			flow_181e467c_ffc4_4a68_9b9c_71d4fdd668e9_.Loaded();
 			_this.point_ec17db42_4e65_4d1b_a646_9b345ee339fe_Out(null, null);
 		}
 

@@ -32,10 +32,10 @@ namespace Melnoro.Script.Generated
 			flow_1d05ec4f_a015_46cf_80e4_92f6964d0b78_ = new global::PosScriptMeta_HideOverlayGUI();
 						
 			// Load flow
-			((PosScriptLogic)flow_a1529ef5_7573_4056_ae32_0298d33d1b84_).Loaded();
+			flow_a1529ef5_7573_4056_ae32_0298d33d1b84_.Loaded();
 			// Events sent on the first frame
 			_this.point_f0de572f_0a2a_4aef_9126_69ed7e6b5b91_Out(null, null);
-			((PosScriptLogic)flow_1d05ec4f_a015_46cf_80e4_92f6964d0b78_).Loaded();
+			flow_1d05ec4f_a015_46cf_80e4_92f6964d0b78_.Loaded();
 		}
 
 	    public override void Save([In]IContextSaver saver)
