@@ -14,9 +14,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_5aefd775_3366_4992_8ad8_187b1f94a464_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_03be688f_f7dd_4091_b4f6_fcaa96148099_In(sender, null);
+			point_03be688f_f7dd_4091_b4f6_fcaa96148099_In(sender, null);
 		}
 		public void point_539740fd_6452_4920_9aa4_d4e8ae4127fa_In([In] object sender, [In] EventArgs args)
 		{
@@ -47,19 +45,13 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_142344a0_4371_4689_9fbe_1def8388df9e_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
+			point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
 		}
 		public void point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
 			flow_4524e5ed_80f9_4748_810e_4afc0aafbc52_.In(false, 0, false);
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_91e94bf1_e368_4cd2_9add_a3dc79ae48f0_In(sender, null);
+			point_91e94bf1_e368_4cd2_9add_a3dc79ae48f0_In(sender, null);
 		}
 		/// <summary>
 		/// Rebuilds the topic menu from the current flags each time a conversation returns here.
@@ -68,18 +60,16 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_91e94bf1_e368_4cd2_9add_a3dc79ae48f0_In([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
 			flow_91e94bf1_e368_4cd2_9add_a3dc79ae48f0_.In(false, 0, false);
 			// Only shown while the panels are not zoomed.
 			if (!localVar_FBIStation_InterrogationRoom_PanelsZoomed)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_c4467d49_6721_4479_8414_4c3dc0ef239c_In(sender, null);
+				point_c4467d49_6721_4479_8414_4c3dc0ef239c_In(sender, null);
 			}
 
 			if (localVar_FBIStation_InterrogationRoom_Panel1Opened)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_40ae09d2_14b0_4606_a4e3_76dc56c4fce0_In(sender, null);
+				point_40ae09d2_14b0_4606_a4e3_76dc56c4fce0_In(sender, null);
 			}
 
 			// The dress topic has three outcomes. Before the Karina talk it uses one entry; after
@@ -90,61 +80,61 @@ namespace Melnoro.Script.Generated
 				{
 					if (localVar_FBIStation_InterrogationRoom_TopicSarahDressFirstTime)
 					{
-						sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_539740fd_6452_4920_9aa4_d4e8ae4127fa_In(sender, null);
+						point_539740fd_6452_4920_9aa4_d4e8ae4127fa_In(sender, null);
 					}
 
 					else
 					{
-						sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_cc772a98_c596_46b4_85a2_17703d531d28_In(sender, null);
+						point_cc772a98_c596_46b4_85a2_17703d531d28_In(sender, null);
 					}
 				}
 
 				else
 				{
-					sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_610d3264_5353_41e6_af6d_790427f74746_In(sender, null);
+					point_610d3264_5353_41e6_af6d_790427f74746_In(sender, null);
 				}
 			}
 
 			if (localVar_FBIStation_InterrogationRoom_Panel2Opened)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_dc23152d_c4f4_4ed0_adad_c9aa0f7a711b_In(sender, null);
+				point_dc23152d_c4f4_4ed0_adad_c9aa0f7a711b_In(sender, null);
 			}
 
 			if (_GlobalVariables_.FBIStation_InterrogationRoom_DateSeen)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_bea3126b_475c_4f77_8b58_1c1c4a4a874c_In(sender, null);
+				point_bea3126b_475c_4f77_8b58_1c1c4a4a874c_In(sender, null);
 			}
 
 			if (localVar_FBIStation_InterrogationRoom_TimeLookedAt)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_de775aad_7f4c_41c9_958d_793c60998a8a_In(sender, null);
+				point_de775aad_7f4c_41c9_958d_793c60998a8a_In(sender, null);
 			}
 
 			if (localVar_FBIStation_InterrogationRoom_Panel3Opened)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_efd7aec2_0149_44e7_b6ed_36f7f97d0390_In(sender, null);
+				point_efd7aec2_0149_44e7_b6ed_36f7f97d0390_In(sender, null);
 			}
 
 			if (localVar_FBIStation_InterrogationRoom_StationNameLookedAt)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_e53a77b4_b288_4077_b0cc_83b4817a8c7f_In(sender, null);
+				point_e53a77b4_b288_4077_b0cc_83b4817a8c7f_In(sender, null);
 			}
 
 			// The restaurant topic appears at most once. The phone-list flag takes priority over
 			// knowing John's restaurant.
 			if (_GlobalVariables_.FBIStation_InterrogationRoom_CellPhoneRestaurantListFound)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_90b05cab_6a53_401c_a5bb_f82e622101ef_In(sender, null);
+				point_90b05cab_6a53_401c_a5bb_f82e622101ef_In(sender, null);
 			}
 
 			else if (localVar_FBIStation_InterrogationRoom_JohnRestaurantKnown)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_7b08d875_bd7d_45fe_862f_a99573891a36_In(sender, null);
+				point_7b08d875_bd7d_45fe_862f_a99573891a36_In(sender, null);
 			}
 
 			if (localVar_FBIStation_InterrogationRoom_NapkinLookedAt)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_de29e8fa_bcc0_4ef4_a58e_bcd0e8210aa3_In(sender, null);
+				point_de29e8fa_bcc0_4ef4_a58e_bcd0e8210aa3_In(sender, null);
 			}
 
 			// The note topic stays hidden once the song has been heard.
@@ -152,16 +142,16 @@ namespace Melnoro.Script.Generated
 			{
 				if (!localVar_FBIStation_InterrogationRoom_RobertSongHeard)
 				{
-					sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_d15b385f_906c_4482_b58c_10a556d9fca1_In(sender, null);
+					point_d15b385f_906c_4482_b58c_10a556d9fca1_In(sender, null);
 				}
 			}
 
 			if (_GlobalVariables_.FBIStation_InterrogationRoom_CellPhoneSongAvailable)
 			{
-				sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_3095617b_3330_4a84_9d04_1a7c0a613daa_In(sender, null);
+				point_3095617b_3330_4a84_9d04_1a7c0a613daa_In(sender, null);
 			}
 
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_2b1ba759_ddbc_4138_9e8a_4ac5506e476d_In(sender, null);
+			point_2b1ba759_ddbc_4138_9e8a_4ac5506e476d_In(sender, null);
 		}
 		public void point_cc772a98_c596_46b4_85a2_17703d531d28_In([In] object sender, [In] EventArgs args)
 		{
@@ -184,11 +174,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_90782f3b_a409_440e_acb1_66b563beec42_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
+			point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
 		}
 		public void point_610d3264_5353_41e6_af6d_790427f74746_In([In] object sender, [In] EventArgs args)
 		{
@@ -228,19 +214,11 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_147c1d75_9f39_4dbf_9f88_f43aff0f3c29_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
+			point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
 		}
 		public void point_ee1b34dc_1f18_4ca1_ba2c_2740d0898fd5_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
+			point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
 		}
 		public void point_01d18ea8_dd99_4aac_92a5_64f9e063284c_In([In] object sender, [In] EventArgs args)
 		{
@@ -260,10 +238,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_01d18ea8_dd99_4aac_92a5_64f9e063284c_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
 			localVar_FBIStation_InterrogationRoom_Panel3Unlocked = true;
 			
 			// The value is passed through a shared global, so any later write to EventArg1
@@ -279,7 +253,7 @@ namespace Melnoro.Script.Generated
 				Debug.Log("Play Sequence: null sequence");
 			}
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
+			point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
 		}
 		/// <summary>
 		/// Shared exit used after date, time, station and panel-2 conversations.
@@ -348,11 +322,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_9d20724a_d145_4050_ac7b_b3e87a408341_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
+			point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
 		}
 		/// <summary>
 		/// Picks the conversation from the time-known flag. Both endings go to the same next step.
@@ -381,19 +351,11 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_4b08268f_e5bd_44e9_a052_7a7f6f319dc2_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
+			point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
 		}
 		public void point_350db1d2_be20_40d9_9ca5_98b564133c84_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
+			point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
 		}
 		/// <summary>
 		/// Plays the page removal with no callback, so this handler does not continue the flow on
@@ -426,13 +388,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_c30d4c22_6a9b_4a8d_9cae_b2e5f9219ae4_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
 			localVar_FBIStation_InterrogationRoom_TopicSarahDressVisible = true;
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
+			point_4524e5ed_80f9_4748_810e_4afc0aafbc52_In(sender, null);
 		}
 		public void point_1e6de696_da12_4b89_8c91_ee06b0088bd5_In([In] object sender, [In] EventArgs args)
 		{
@@ -494,11 +452,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_b87abc72_c953_4aaf_8446_db8e1170dbb4_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_398dc91c_794b_406e_95a1_5cb6b9a152a5_In(sender, null);
+			point_398dc91c_794b_406e_95a1_5cb6b9a152a5_In(sender, null);
 		}
 		public void point_398dc91c_794b_406e_95a1_5cb6b9a152a5_In([In] object sender, [In] EventArgs args)
 		{
@@ -506,19 +460,11 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_1cd50e53_88fd_42f6_a746_e981b7901b60_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_398dc91c_794b_406e_95a1_5cb6b9a152a5_In(sender, null);
+			point_398dc91c_794b_406e_95a1_5cb6b9a152a5_In(sender, null);
 		}
 		public void point_4380aada_eff8_44a1_aa0c_87a3d018b04e_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_398dc91c_794b_406e_95a1_5cb6b9a152a5_In(sender, null);
+			point_398dc91c_794b_406e_95a1_5cb6b9a152a5_In(sender, null);
 		}
 		/// <summary>
 		/// Once the restaurant name has been found, a shorter station conversation plays. It skips
@@ -548,11 +494,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_3f3fb6d5_f647_4907_9a52_a6eaa4833200_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
+			point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
 		}
 		/// <summary>
 		/// Runs the first time the station topic ends, while the restaurant name is still unknown.
@@ -561,13 +503,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_27caf8b6_3c57_4313_93fe_86f255545465_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
 			_GlobalVariables_.FBIStation_InterrogationRoom_CellPhoneRestaurantListAvailable = true;
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
+			point_2e93e058_351b_4234_8e1a_6f1c129560f1_In(sender, null);
 			
 			if (sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_5_SearchThaiRestaurant != null)
 			{
@@ -640,11 +578,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_b0f0e4e0_e0c6_4b0f_8301_5afd32b5e99b_After([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_6d12cf51_a2ff_490c_a15c_33cb6694d44c_In(sender, null);
+			point_6d12cf51_a2ff_490c_a15c_33cb6694d44c_In(sender, null);
 		}
 		/// <summary>
 		/// Builds the restaurant-name choice list. Each option receives the flow node as sender
@@ -652,23 +586,19 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_6d12cf51_a2ff_490c_a15c_33cb6694d44c_In([In] object sender, [In] EventArgs args)
 		{
-			Diagram_458aaaaa380c7024bb972e8a74aebe15 sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2;
-			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2 = this;
-			
 			// Opened before the options are added, which follows the same order as the main topic
 			// menu.
 			flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_.In(false, 0, false);
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_1e6de696_da12_4b89_8c91_ee06b0088bd5_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
+			point_1e6de696_da12_4b89_8c91_ee06b0088bd5_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_390ec92e_0376_40ab_8995_6a9f26541138_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
+			point_390ec92e_0376_40ab_8995_6a9f26541138_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_2980c186_afef_467a_a7cb_8830fa10e3f1_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
+			point_2980c186_afef_467a_a7cb_8830fa10e3f1_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_5bf03758_57bc_48be_8bf4_9d835a46b434_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
+			point_5bf03758_57bc_48be_8bf4_9d835a46b434_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
 			
-			sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition_2.point_8858f347_fd97_49c6_bf93_1ddf1445408e_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
+			point_8858f347_fd97_49c6_bf93_1ddf1445408e_In(flow_6d12cf51_a2ff_490c_a15c_33cb6694d44c_, null);
 		}
 		public void point_2980c186_afef_467a_a7cb_8830fa10e3f1_In([In] object sender, [In] EventArgs args)
 		{

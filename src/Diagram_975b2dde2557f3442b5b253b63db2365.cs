@@ -175,7 +175,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public override void Init([In()] GameObject go)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_528ed440_f1cd_4edc_809f_91b0f704bf25_ = new global::PosScriptEvent_LoadCheck();
             this.flow_26e8866d_5aaa_447d_ad5e_0ee3e2da6282_ = new global::PosScriptSubroutine_Call();
             this.flow_d98bd4a4_9663_484e_8b70_b60b03927547_ = new global::PosScriptSeq_Wait();
@@ -273,23 +272,23 @@ namespace Melnoro.Script.Generated
             this.flow_84b74ae0_44ef_4813_9504_fe71ff8b3a34_.Out += new System.EventHandler(this.point_6f89a789_f02a_4332_b7de_9e21e3a6deb1_In);
             ((global::PosScriptLogic)(this.flow_528ed440_f1cd_4edc_809f_91b0f704bf25_)).Loaded();
             // Entry point: runs the load check, then adds the FBI badge to the inventory.
-            @as.point_cbb17876_a896_4c74_9f0e_054d91ed3703_Out(null, null);
+            point_cbb17876_a896_4c74_9f0e_054d91ed3703_Out(null, null);
             // Entry point: restores the tape-crossed triggers when a save already has the tape
             // crossed.
-            @as.point_8c9e2e8d_41b9_436e_880e_3f394011eb79_Out(null, null);
+            point_8c9e2e8d_41b9_436e_880e_3f394011eb79_Out(null, null);
             // Entry point: starts the fade-in. The background loop begins only when the fade has
             // finished.
-            @as.point_5379e056_53f3_423c_a58a_5697a1e5646a_Out(null, null);
+            point_5379e056_53f3_423c_a58a_5697a1e5646a_Out(null, null);
             ((global::PosScriptLogic)(this.flow_26e8866d_5aaa_447d_ad5e_0ee3e2da6282_)).Loaded();
             ((global::PosScriptLogic)(this.flow_d98bd4a4_9663_484e_8b70_b60b03927547_)).Loaded();
             ((global::PosScriptLogic)(this.flow_6d1d2323_6f22_4b58_9908_0d231d8052ce_)).Loaded();
             ((global::PosScriptLogic)(this.flow_04ad88e9_27a2_4710_a41b_69409805d2ed_)).Loaded();
             // Registers the background subroutine body. This happens before the wait node fires
             // for the first time, and that wait is only started after the fade-in.
-            @as.point_346f98cd_5366_4304_8453_82c22b62cfdd_Out(null, null);
+            point_346f98cd_5366_4304_8453_82c22b62cfdd_Out(null, null);
             ((global::PosScriptLogic)(this.flow_13b9de51_5b50_4c8d_8d73_49c2593a93eb_)).Loaded();
             // Entry point: decides whether to run the intro, and always runs the tape check.
-            @as.point_0a3fca83_dd48_429f_b0b8_da2129fc1ed6_Out(null, null);
+            point_0a3fca83_dd48_429f_b0b8_da2129fc1ed6_Out(null, null);
             ((global::PosScriptLogic)(this.flow_bffd417b_7e25_41d7_967d_5c479e7d9526_)).Loaded();
             ((global::PosScriptLogic)(this.flow_8d632438_6baf_4b1c_8929_e7d9563889dd_)).Loaded();
             ((global::PosScriptLogic)(this.flow_ae2f2cdb_0e1c_4984_8c8c_3301c2fd4d31_)).Loaded();
@@ -597,8 +596,7 @@ namespace Melnoro.Script.Generated
 
         public void point_1dfa1f72_59a7_4134_afbc_a81616eb5e78_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_d98bd4a4_9663_484e_8b70_b60b03927547_Wait(sender, null);
+            point_d98bd4a4_9663_484e_8b70_b60b03927547_Wait(sender, null);
         }
 
         /// <summary>
@@ -699,9 +697,8 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_8d632438_6baf_4b1c_8929_e7d9563889dd_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_8d632438_6baf_4b1c_8929_e7d9563889dd_.In(false);
-            @as.point_bffd417b_7e25_41d7_967d_5c479e7d9526_In(this.flow_8d632438_6baf_4b1c_8929_e7d9563889dd_, null);
+            point_bffd417b_7e25_41d7_967d_5c479e7d9526_In(this.flow_8d632438_6baf_4b1c_8929_e7d9563889dd_, null);
         }
 
         public void point_3d535666_83cd_4dae_94d5_818dcaa4c27f_In([In()] object sender, [In()] EventArgs args)
@@ -762,9 +759,8 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_8c349159_2cef_44a7_a82e_aaea352ecf13_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_8c349159_2cef_44a7_a82e_aaea352ecf13_.In(false);
-            @as.point_0fbcb131_d883_45e9_8322_e5948420185a_In(this.flow_8c349159_2cef_44a7_a82e_aaea352ecf13_, null);
+            point_0fbcb131_d883_45e9_8322_e5948420185a_In(this.flow_8c349159_2cef_44a7_a82e_aaea352ecf13_, null);
         }
 
         public void point_6dc270f3_b970_4ca4_b86e_228fe1a38ac3_In([In()] object sender, [In()] EventArgs args)
@@ -790,10 +786,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_.In(false);
-            @as.point_7fd0e7b4_3461_45b8_9f0b_0342ae51112a_In(this.flow_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_, null);
-            @as.point_9128de6c_879a_43b1_93e6_0eb798dde4c0_In(this.flow_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_, null);
+            point_7fd0e7b4_3461_45b8_9f0b_0342ae51112a_In(this.flow_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_, null);
+            point_9128de6c_879a_43b1_93e6_0eb798dde4c0_In(this.flow_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_, null);
         }
 
         public void point_9128de6c_879a_43b1_93e6_0eb798dde4c0_In([In()] object sender, [In()] EventArgs args)
@@ -807,10 +802,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_07458679_09b6_48d1_8362_43398a4435f9_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             if ((this._GlobalVariables_.CrimeSceneHangman_Exterior_TapeCrossed == true))
             {
-                @as.point_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_In(sender, null);
+                point_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_In(sender, null);
             }
         }
 
@@ -844,10 +838,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_.In(false);
-            @as.point_ea9a6657_ef41_41bb_8c93_0d9c21ca8d51_In(this.flow_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_, null);
-            @as.point_10d0d7ce_c9be_43b1_a933_6814faf5225c_In(this.flow_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_, null);
+            point_ea9a6657_ef41_41bb_8c93_0d9c21ca8d51_In(this.flow_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_, null);
+            point_10d0d7ce_c9be_43b1_a933_6814faf5225c_In(this.flow_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_, null);
         }
 
         public void point_ea9a6657_ef41_41bb_8c93_0d9c21ca8d51_In([In()] object sender, [In()] EventArgs args)
@@ -878,9 +871,8 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_f08b5f96_5ec9_4f66_905f_1b4b1c2d0d58_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_f08b5f96_5ec9_4f66_905f_1b4b1c2d0d58_.In(false);
-            @as.point_8a0348b3_04d6_4431_9bd3_00f43fe0cf8a_In(this.flow_f08b5f96_5ec9_4f66_905f_1b4b1c2d0d58_, null);
+            point_8a0348b3_04d6_4431_9bd3_00f43fe0cf8a_In(this.flow_f08b5f96_5ec9_4f66_905f_1b4b1c2d0d58_, null);
         }
 
         public void point_8a0348b3_04d6_4431_9bd3_00f43fe0cf8a_In([In()] object sender, [In()] EventArgs args)
@@ -959,13 +951,12 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_3b469717_abea_4788_b06d_da7dd021ccf1_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_3b469717_abea_4788_b06d_da7dd021ccf1_.In(true);
-            @as.point_da8a59e7_4e34_46ea_85bf_8a2413fc4f3d_In(this.flow_3b469717_abea_4788_b06d_da7dd021ccf1_, null);
-            @as.point_f33561d1_5f38_40ce_b0f1_69c54455d7a7_In(this.flow_3b469717_abea_4788_b06d_da7dd021ccf1_, null);
+            point_da8a59e7_4e34_46ea_85bf_8a2413fc4f3d_In(this.flow_3b469717_abea_4788_b06d_da7dd021ccf1_, null);
+            point_f33561d1_5f38_40ce_b0f1_69c54455d7a7_In(this.flow_3b469717_abea_4788_b06d_da7dd021ccf1_, null);
             if ((this.localVar_CrimeSceneHangman_Exterior_BadgeShownToDuffer == false))
             {
-                @as.point_01baf173_74cc_40cc_b609_e9e59a02f796_In(sender, null);
+                point_01baf173_74cc_40cc_b609_e9e59a02f796_In(sender, null);
             }
         }
 
@@ -985,10 +976,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_bd64d1c7_5d73_4e2e_a0ca_7e79d5ebd3b8_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             if ((this._GlobalVariables_.CrimeSceneHangman_Exterior_TapeCrossed == false))
             {
-                @as.point_3b469717_abea_4788_b06d_da7dd021ccf1_In(sender, null);
+                point_3b469717_abea_4788_b06d_da7dd021ccf1_In(sender, null);
             }
         }
 
@@ -1070,8 +1060,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_59761057_db9c_455d_93ac_ea5004ce6615_After([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_2d9b2638_0214_4a2d_80c8_8e64a6614239_In(sender, null);
+            point_2d9b2638_0214_4a2d_80c8_8e64a6614239_In(sender, null);
         }
 
         /// <summary>
@@ -1080,12 +1069,11 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_2d9b2638_0214_4a2d_80c8_8e64a6614239_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_.In(false, 0, false);
-            @as.point_bbece93e_68bc_434b_b8e4_82456f9065a0_In(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_, null);
-            @as.point_cfde7be3_6e13_47bb_a8e2_10162d49ceb7_In(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_, null);
-            @as.point_714c2ec8_af2c_4874_a536_0ff9213d966b_In(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_, null);
-            @as.point_5e392314_5945_4c62_a9aa_be8984fa786f_In(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_, null);
+            point_bbece93e_68bc_434b_b8e4_82456f9065a0_In(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_, null);
+            point_cfde7be3_6e13_47bb_a8e2_10162d49ceb7_In(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_, null);
+            point_714c2ec8_af2c_4874_a536_0ff9213d966b_In(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_, null);
+            point_5e392314_5945_4c62_a9aa_be8984fa786f_In(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_, null);
         }
 
         public void point_7c4eb308_7c7b_45ab_914e_df42e4e8fc7d_In([In()] object sender, [In()] EventArgs args)
@@ -1105,8 +1093,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_7c4eb308_7c7b_45ab_914e_df42e4e8fc7d_After([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_f51ed589_7e99_470f_b543_07b71e9c645f_In(sender, null);
+            point_f51ed589_7e99_470f_b543_07b71e9c645f_In(sender, null);
         }
 
         public void point_f51ed589_7e99_470f_b543_07b71e9c645f_In([In()] object sender, [In()] EventArgs args)
@@ -1133,8 +1120,7 @@ namespace Melnoro.Script.Generated
 
         public void point_c2f8db06_5243_46e8_89ef_4861caadce00_After([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_d587c349_9424_4d8f_9c1a_ba916bd33171_In(sender, null);
+            point_d587c349_9424_4d8f_9c1a_ba916bd33171_In(sender, null);
         }
 
         public void point_d587c349_9424_4d8f_9c1a_ba916bd33171_In([In()] object sender, [In()] EventArgs args)
@@ -1215,8 +1201,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_257dd15f_cdb9_43f0_825d_5f07db570d72_After([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_2d9b2638_0214_4a2d_80c8_8e64a6614239_In(sender, null);
+            point_2d9b2638_0214_4a2d_80c8_8e64a6614239_In(sender, null);
             if ((this.sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_2_CantCrossTape != null))
             {
                 ((Melnoro.Sequence.ISequence)(this.sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_2_CantCrossTape)).Play(null);
@@ -1241,8 +1226,7 @@ namespace Melnoro.Script.Generated
 
         public void point_13c036b8_1179_4a84_9163_c13918cb25dc_After([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_a12f0a4a_b528_4bc1_89af_1c122d7eb531_In(sender, null);
+            point_a12f0a4a_b528_4bc1_89af_1c122d7eb531_In(sender, null);
         }
 
         public void point_a12f0a4a_b528_4bc1_89af_1c122d7eb531_In([In()] object sender, [In()] EventArgs args)
@@ -1299,10 +1283,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_In([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             this.flow_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_.In(false);
-            @as.point_9ffe5fc3_c752_4155_b8dc_eafbb3c19727_In(this.flow_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_, null);
-            @as.point_40eb1472_6d8c_4d17_a485_a3c7988e888f_In(this.flow_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_, null);
+            point_9ffe5fc3_c752_4155_b8dc_eafbb3c19727_In(this.flow_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_, null);
+            point_40eb1472_6d8c_4d17_a485_a3c7988e888f_In(this.flow_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_, null);
         }
 
         public void point_9ffe5fc3_c752_4155_b8dc_eafbb3c19727_In([In()] object sender, [In()] EventArgs args)
@@ -1366,9 +1349,8 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_cbb17876_a896_4c74_9f0e_054d91ed3703_Out([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_528ed440_f1cd_4edc_809f_91b0f704bf25_In(sender, null);
-            @as.point_6d1d2323_6f22_4b58_9908_0d231d8052ce_In(sender, null);
+            point_528ed440_f1cd_4edc_809f_91b0f704bf25_In(sender, null);
+            point_6d1d2323_6f22_4b58_9908_0d231d8052ce_In(sender, null);
         }
 
         /// <summary>
@@ -1412,14 +1394,12 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_12ea64cf_64b7_485c_a419_f8e43eeee589_After([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_26e8866d_5aaa_447d_ad5e_0ee3e2da6282_In(sender, null);
+            point_26e8866d_5aaa_447d_ad5e_0ee3e2da6282_In(sender, null);
         }
 
         public void point_346f98cd_5366_4304_8453_82c22b62cfdd_Out([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
-            @as.point_13b9de51_5b50_4c8d_8d73_49c2593a93eb_In(sender, null);
+            point_13b9de51_5b50_4c8d_8d73_49c2593a93eb_In(sender, null);
         }
 
         /// <summary>
@@ -1429,13 +1409,12 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_0a3fca83_dd48_429f_b0b8_da2129fc1ed6_Out([In()] object sender, [In()] EventArgs args)
         {
-            Diagram_975b2dde2557f3442b5b253b63db2365 @as = this;
             if (((this._GlobalVariables_.InAct3 == false) 
                         && (this._GlobalVariables_.CrimeSceneHangman_Interior_DaviesClosesCaseScene == false)))
             {
-                @as.point_04ad88e9_27a2_4710_a41b_69409805d2ed_In(sender, null);
+                point_04ad88e9_27a2_4710_a41b_69409805d2ed_In(sender, null);
             }
-            @as.point_ae2f2cdb_0e1c_4984_8c8c_3301c2fd4d31_In(sender, null);
+            point_ae2f2cdb_0e1c_4984_8c8c_3301c2fd4d31_In(sender, null);
         }
     }
 }

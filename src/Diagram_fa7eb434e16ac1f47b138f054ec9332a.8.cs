@@ -206,8 +206,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_645b47d4_1a2f_4d9b_8ef8_7c69b6e6356e_After([In]object sender, [In]System.EventArgs args)
 		{
-			var go = this;
-			
 			localVar_Hangman_Apartment_KneelingNearRug = false;
 			
 			if (localVar_Hangman_Apartment_EricaKnowsKiller)
@@ -227,7 +225,7 @@ namespace Melnoro.Script.Generated
 				
 				localVar_Hangman_Apartment_IfFoundTools = true;
 				
-				go.point_9e6f8481_d15c_4435_a592_bc6f567522c3_In(sender, null);
+				point_9e6f8481_d15c_4435_a592_bc6f567522c3_In(sender, null);
 				
 				// The assemble-the-antique hint page is added only when pieces 1, 2 and 3 are each
 				// either used or held. Any other status on any of the three adds nothing. Piece 4
@@ -462,8 +460,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_993f804a_01c7_4104_b60a_445c9bb39236_In([In]object sender, [In]System.EventArgs args)
 		{
-			var go = this;
-			
 			var status = _GlobalVariables_.AntonyLongmoreFingerprints.Status;
 			
 			if (status == InventoryItemStatus.Used || status == InventoryItemStatus.InInventory)
@@ -479,7 +475,7 @@ namespace Melnoro.Script.Generated
 				
 				// Called right after Play, not in its callback, so the item flow and hint-page
 				// removal happen even when the conversation is missing.
-				go.point_770f7d18_2a8f_489b_986d_ebf11919e345_In(sender, null);
+				point_770f7d18_2a8f_489b_986d_ebf11919e345_In(sender, null);
 			}
 			
 			if (status == InventoryItemStatus.NotAcquired)
@@ -558,8 +554,6 @@ namespace Melnoro.Script.Generated
 		
 		public void point_97407f04_a558_44a6_aea0_4a2c842963ff_In([In]object sender, [In]System.EventArgs args)
 		{
-			var go = this;
-			
 			if (sceneVar_Hangman_Apartment_FingerprintDevice_Look_Conversation != null)
 			{
 				sceneVar_Hangman_Apartment_FingerprintDevice_Look_Conversation.Play();
@@ -570,7 +564,7 @@ namespace Melnoro.Script.Generated
 			}
 			
 			
-			go.point_be1910d1_5180_4006_847b_913f42450055_In(sender, null);
+			point_be1910d1_5180_4006_847b_913f42450055_In(sender, null);
 		}
 		
 		/// <summary>
@@ -601,23 +595,21 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_9e7b1774_3251_4c4e_a13f_508c19645420_In([In]object sender, [In]System.EventArgs args)
 		{
-			var go = this;
-			
 			flow_9e7b1774_3251_4c4e_a13f_508c19645420_.In(false);
 			
 			if (!_GlobalVariables_.Hangman_Apartment_HasInputFingerprint)
 			{
-				go.point_58caa539_ad28_4597_914e_9a2c3c866f50_In(sender, null);
+				point_58caa539_ad28_4597_914e_9a2c3c866f50_In(sender, null);
 			}
 			
 			if (!_GlobalVariables_.Hangman_Apartment_HasInputFingerprint)
 			{
-				go.point_e5e0ae5c_d87c_4fc6_b3a1_d918cdda4e95_In(sender, null);
+				point_e5e0ae5c_d87c_4fc6_b3a1_d918cdda4e95_In(sender, null);
 			}
 			
-			go.point_6379337d_0931_438f_9ea9_16e05f8e3e7f_In(flow_9e7b1774_3251_4c4e_a13f_508c19645420_, null);
+			point_6379337d_0931_438f_9ea9_16e05f8e3e7f_In(flow_9e7b1774_3251_4c4e_a13f_508c19645420_, null);
 			
-			go.point_2e318a32_bc33_4f5f_9796_7ed0866503f2_In(flow_9e7b1774_3251_4c4e_a13f_508c19645420_, null);
+			point_2e318a32_bc33_4f5f_9796_7ed0866503f2_In(flow_9e7b1774_3251_4c4e_a13f_508c19645420_, null);
 		}
 		
 		public void point_6379337d_0931_438f_9ea9_16e05f8e3e7f_In([In]object sender, [In]System.EventArgs args)
@@ -653,8 +645,6 @@ namespace Melnoro.Script.Generated
 		
 		public void point_738b1e13_3930_40e8_920d_382a6217030b_In([In]object sender, [In]System.EventArgs args)
 		{
-			var go = this;
-			
 			if (sceneVar_Hangman_Apartment_FingerprintDevice_Thumb_Conversation != null)
 			{
 				sceneVar_Hangman_Apartment_FingerprintDevice_Thumb_Conversation.Play();
@@ -665,7 +655,7 @@ namespace Melnoro.Script.Generated
 			}
 			
 			
-			go.point_be1910d1_5180_4006_847b_913f42450055_In(sender, null);
+			point_be1910d1_5180_4006_847b_913f42450055_In(sender, null);
 		}
 		
 		public void point_50a40804_9599_4bfa_80e5_03c2b18fc711_In([In]object sender, [In]System.EventArgs args)
@@ -678,13 +668,11 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_7ce7c8d5_fcc8_41f3_b507_7eb9b89b7115_In([In]object sender, [In]System.EventArgs args)
 		{
-			var go = this;
-			
 			flow_7ce7c8d5_fcc8_41f3_b507_7eb9b89b7115_.In(false);
 			
 			if (localVar_Hangman_Apartment_OpenedSafe)
 			{
-				go.point_50a40804_9599_4bfa_80e5_03c2b18fc711_In(sender, null);
+				point_50a40804_9599_4bfa_80e5_03c2b18fc711_In(sender, null);
 			}
 		}
 		
