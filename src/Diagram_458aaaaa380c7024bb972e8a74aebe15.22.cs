@@ -16,7 +16,7 @@ namespace Melnoro.Script.Generated {
             flow_8352c1f3_027c_442d_978e_6af3019bde03_.In(true);
             if (localVar_FBIStation_InterrogationRoom_CurrentlySitting) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_Projection_Notebook_ZoomOut != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_Projection_Notebook_ZoomOut).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_Projection_Notebook_ZoomOut.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -24,7 +24,7 @@ namespace Melnoro.Script.Generated {
             }
             else {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_Projection_Notebook_ZoomOutFar != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_Projection_Notebook_ZoomOutFar).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_Projection_Notebook_ZoomOutFar.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -33,7 +33,7 @@ namespace Melnoro.Script.Generated {
         }
         public void point_1d4cc8cb_686d_477a_907a_39da11a1da83_In([In] System.Object sender, [In] System.EventArgs args) {
             if ((System.Object)sceneVar_FBI_InterrogationRoom_Projection_Image_SullyDavies_Conversation != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_Projection_Image_SullyDavies_Conversation).Play(null);
+                sceneVar_FBI_InterrogationRoom_Projection_Image_SullyDavies_Conversation.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -52,7 +52,7 @@ namespace Melnoro.Script.Generated {
         }
         public void point_7864b5ae_0597_44c3_80df_098c30294b18_In([In] System.Object sender, [In] System.EventArgs args) {
             if ((System.Object)sceneVar_FBIStation_InterrogationRoom_Cognition_Exit != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_Cognition_Exit).Play(null);
+                sceneVar_FBIStation_InterrogationRoom_Cognition_Exit.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -60,7 +60,7 @@ namespace Melnoro.Script.Generated {
             // Only this sequence carries a completion callback; the projection and post-cognition
             // unlocks happen when it ends, not when the exit starts, and never if lr is null.
             if ((System.Object)sceneVar_FBIStation_InterrogationRoom_HidePowers_2 != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_HidePowers_2).Play(new Melnoro.Sequence.SequenceEnded(point_cb66b6c6_e42a_4638_be19_49eaebe8b83c_After));
+                sceneVar_FBIStation_InterrogationRoom_HidePowers_2.Play(new Melnoro.Sequence.SequenceEnded(point_cb66b6c6_e42a_4638_be19_49eaebe8b83c_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -69,7 +69,7 @@ namespace Melnoro.Script.Generated {
             // re-entering after learning it skips it.
             if (!_GlobalVariables_.FBIStation_MainStation_AntonyLongmoreNameLearned) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_2 != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_2).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_SetMusic_ResetMainTrack_2.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -94,13 +94,13 @@ namespace Melnoro.Script.Generated {
         }
         public void point_89ff5b12_bd47_4102_b960_7f9f98439bc3_In([In] System.Object sender, [In] System.EventArgs args) {
             if ((System.Object)sceneVar_Global_ProjectionReminder != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_Global_ProjectionReminder).Play(new Melnoro.Sequence.SequenceEnded(point_89ff5b12_bd47_4102_b960_7f9f98439bc3_After));
+                sceneVar_Global_ProjectionReminder.Play(new Melnoro.Sequence.SequenceEnded(point_89ff5b12_bd47_4102_b960_7f9f98439bc3_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
             if ((System.Object)sceneVar_FBIStation_InterrogationRoom_HidePowers_4 != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_HidePowers_4).Play(null);
+                sceneVar_FBIStation_InterrogationRoom_HidePowers_4.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -113,7 +113,7 @@ namespace Melnoro.Script.Generated {
         public void point_89ff5b12_bd47_4102_b960_7f9f98439bc3_After([In] System.Object sender, [In] System.EventArgs args) {
             if (localVar_FBIStation_InterrogationRoom_CurrentlySitting) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_SetProjectionBack != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_SetProjectionBack).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_SetProjectionBack.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -130,7 +130,7 @@ namespace Melnoro.Script.Generated {
             instance.point_b1aaf10a_2f12_4a74_a522_81faa7221d70_In(sender, null);
             instance.point_179af9f6_5b46_4815_bdaf_ca5a33a9286b_In(sender, null);
             if ((System.Object)sceneVar_General_Walking_Disable != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
+                sceneVar_General_Walking_Disable.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -142,7 +142,7 @@ namespace Melnoro.Script.Generated {
             // With regression unlocked the cognition exit button is hidden.
             if (_GlobalVariables_.Unlocked_Regression) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_Cognition_ExitButtonHide != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_Cognition_ExitButtonHide).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_Cognition_ExitButtonHide.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -153,7 +153,7 @@ namespace Melnoro.Script.Generated {
             if (!_GlobalVariables_.Unlocked_Regression) {
                 if (localVar_FBIStation_InterrogationRoom_RobertChipsReceived) {
                     if ((System.Object)sceneVar_FBI_InterrogationRoom_FoodChipsOnTable != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_FoodChipsOnTable).Play(null);
+                        sceneVar_FBI_InterrogationRoom_FoodChipsOnTable.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -161,7 +161,7 @@ namespace Melnoro.Script.Generated {
                 }
                 if (localVar_FBIStation_InterrogationRoom_RobertSandwhichReceived) {
                     if ((System.Object)sceneVar_FBI_InterrogationRoom_FoodSandwichOnTable != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_FoodSandwichOnTable).Play(null);
+                        sceneVar_FBI_InterrogationRoom_FoodSandwichOnTable.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -169,7 +169,7 @@ namespace Melnoro.Script.Generated {
                 }
                 if (localVar_FBIStation_InterrogationRoom_RobertDonutsReceived) {
                     if ((System.Object)sceneVar_FBI_InterrogationRoom_FoodDonutOnTable != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_FoodDonutOnTable).Play(null);
+                        sceneVar_FBI_InterrogationRoom_FoodDonutOnTable.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -178,7 +178,7 @@ namespace Melnoro.Script.Generated {
             }
             if (localVar_FBIStation_InterrogationRoom_RobertGivenPhoto) {
                 if ((System.Object)sceneVar_FBI_InterrogationRoom_SarahPictureOnTable != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_SarahPictureOnTable).Play(null);
+                    sceneVar_FBI_InterrogationRoom_SarahPictureOnTable.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -187,7 +187,7 @@ namespace Melnoro.Script.Generated {
             // The mp sequence plays only after a successful regression.
             if (_GlobalVariables_.FBIStation_InterrogationRoom_RobertRegressionSuccessful) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_DestroyRegression_2 != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_DestroyRegression_2).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_DestroyRegression_2.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -196,7 +196,7 @@ namespace Melnoro.Script.Generated {
             // The flag is negated, so the necklace is moved when RobertNecklaceNotGiven is false.
             if (!localVar_FBIStation_InterrogationRoom_RobertNecklaceNotGiven) {
                 if ((System.Object)sceneVar_FBI_InterrogationRoom_NecklaceTeleport != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_NecklaceTeleport).Play(null);
+                    sceneVar_FBI_InterrogationRoom_NecklaceTeleport.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -207,7 +207,7 @@ namespace Melnoro.Script.Generated {
             if (localVar_FBIStation_MainStation_EntranceFirstTimePlayed) {
                 if (_GlobalVariables_.FBIStation_MainStation_JohnJoiningInterrogation) {
                     if ((System.Object)sceneVar_FBIStation_InterrogationRoom_John_Teleport != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_John_Teleport).Play(new Melnoro.Sequence.SequenceEnded(point_df395311_9411_47f4_9416_4b5f407d87ea_After));
+                        sceneVar_FBIStation_InterrogationRoom_John_Teleport.Play(new Melnoro.Sequence.SequenceEnded(point_df395311_9411_47f4_9416_4b5f407d87ea_After));
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -215,7 +215,7 @@ namespace Melnoro.Script.Generated {
                 }
                 else {
                     if ((System.Object)sceneVar_FBIStation_InterrogationRoom_Sully_Teleport != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_Sully_Teleport).Play(new Melnoro.Sequence.SequenceEnded(point_bf234ac0_7199_437b_ae2f_cd8ca1fa4bdb_After));
+                        sceneVar_FBIStation_InterrogationRoom_Sully_Teleport.Play(new Melnoro.Sequence.SequenceEnded(point_bf234ac0_7199_437b_ae2f_cd8ca1fa4bdb_After));
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -232,7 +232,7 @@ namespace Melnoro.Script.Generated {
             // unlocked.
             if (_GlobalVariables_.Unlocked_Regression) {
                 if ((System.Object)sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelsRotatingUnlock != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelsRotatingUnlock).Play(null);
+                    sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionPanelsRotatingUnlock.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -245,7 +245,7 @@ namespace Melnoro.Script.Generated {
             }
             else {
                 if ((System.Object)sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionSarahDressCycle != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionSarahDressCycle).Play(new Melnoro.Sequence.SequenceEnded(point_faf73c7d_5c76_4c07_96c2_5a9d43c53966_After));
+                    sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionSarahDressCycle.Play(new Melnoro.Sequence.SequenceEnded(point_faf73c7d_5c76_4c07_96c2_5a9d43c53966_After));
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -259,7 +259,7 @@ namespace Melnoro.Script.Generated {
         public void point_df395311_9411_47f4_9416_4b5f407d87ea_After([In] System.Object sender, [In] System.EventArgs args) {
             if (localVar_FBIStation_InterrogationRoom_InsideRoom == true) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_John_TurnsTowardsRobertNotBusy != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_John_TurnsTowardsRobertNotBusy).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_John_TurnsTowardsRobertNotBusy.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated {
         public void point_bf234ac0_7199_437b_ae2f_cd8ca1fa4bdb_After([In] System.Object sender, [In] System.EventArgs args) {
             if (localVar_FBIStation_InterrogationRoom_InsideRoom == true) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_Sully_TurnTowardsRobertNotBusy != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_Sully_TurnTowardsRobertNotBusy).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_Sully_TurnTowardsRobertNotBusy.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -292,7 +292,7 @@ namespace Melnoro.Script.Generated {
                 // value.
                 _GlobalVariables_.EventArg1 = "TimeInteraction";
                 if ((System.Object)sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2 != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2).Play(new Melnoro.Sequence.SequenceEnded(point_0167df3a_cf08_4e60_8287_87e91b3b5f22_After));
+                    sceneVar_FBI_InterrogationRoom_Robert_Cognition_RegressionInteractionDeactivate_2.Play(new Melnoro.Sequence.SequenceEnded(point_0167df3a_cf08_4e60_8287_87e91b3b5f22_After));
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -320,13 +320,13 @@ namespace Melnoro.Script.Generated {
         public void point_83499dde_3509_42de_8848_bb4bc80b2034_Out([In] System.Object sender, [In] System.EventArgs args) {
             if (_GlobalVariables_.FBIStation_MainStation_JohnJoiningInterrogation) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_HideSully != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_HideSully).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_HideSully.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_PlaceJohn != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_PlaceJohn).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_PlaceJohn.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -334,13 +334,13 @@ namespace Melnoro.Script.Generated {
             }
             else {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_HideJohn != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_HideJohn).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_HideJohn.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_PlaceSully != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_PlaceSully).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_PlaceSully.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -349,7 +349,7 @@ namespace Melnoro.Script.Generated {
         }
         public void point_8cbdd3a5_7fd6_4252_a3ee_eb207d2978d9_Out([In] System.Object sender, [In] System.EventArgs args) {
             if ((System.Object)sceneVar_Global_FadeIn != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn).Play(null);
+                sceneVar_Global_FadeIn.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -361,7 +361,7 @@ namespace Melnoro.Script.Generated {
         public void point_1ed3403f_188d_4cd1_8663_7c0aa6427831_Out([In] System.Object sender, [In] System.EventArgs args) {
             if (localVar_FBIStation_InterrogationRoom_NapkinLookedAt == true) {
                 if ((System.Object)sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy_1 != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy_1).Play(null);
+                    sceneVar_FBI_InterrogationRoom_NapkinInteraction_Destroy_1.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -376,7 +376,7 @@ namespace Melnoro.Script.Generated {
             Diagram_458aaaaa380c7024bb972e8a74aebe15 instance = this;
             if (localVar_FBIStation_InterrogationRoom_TimeKnown) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_TapeRecorder_Place != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TapeRecorder_Place).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_TapeRecorder_Place.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -385,7 +385,7 @@ namespace Melnoro.Script.Generated {
             }
             if (localVar_FBIStation_InterrogationRoom_Mug_Placed == true) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_Mug_Placed != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_Mug_Placed).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_Mug_Placed.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -429,7 +429,7 @@ namespace Melnoro.Script.Generated {
         public void point_c88a98e2_0a0a_43ab_abaf_dad54751b105_Out([In] System.Object sender, [In] System.EventArgs args) {
             if (_GlobalVariables_.Unlocked_Regression) {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_DestroyCognition != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_DestroyCognition).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_DestroyCognition.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -437,7 +437,7 @@ namespace Melnoro.Script.Generated {
             }
             else {
                 if ((System.Object)sceneVar_FBIStation_InterrogationRoom_DestroyRegression != null) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_DestroyRegression).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_DestroyRegression.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -451,7 +451,7 @@ namespace Melnoro.Script.Generated {
             Diagram_458aaaaa380c7024bb972e8a74aebe15 instance = this;
             instance.point_2b8e30fe_aa95_4aa7_8927_53a29b00074d_In(sender, null);
             if ((System.Object)sceneVar_General_Walking_Disable_1 != null) {
-                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable_1).Play(null);
+                sceneVar_General_Walking_Disable_1.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -466,7 +466,7 @@ namespace Melnoro.Script.Generated {
                 _GlobalVariables_.FBIStation_InterrogationRoom_VisitedOnce = true;
                 if (_GlobalVariables_.FBIStation_interrogationRoom_ListenedToTape) {
                     if ((System.Object)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition != null) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition).Play(null);
+                        sceneVar_HintBook_AddPage_FBIStation_InterrogationRoom_7_AreaCognition.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");

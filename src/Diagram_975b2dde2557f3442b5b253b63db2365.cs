@@ -550,7 +550,7 @@ namespace Melnoro.Script.Generated
                     this.localVar_CrimeSceneHangman_Exterior_KillerShown = true;
                     if ((this.sceneVar_CrimeSceneHangman_Exterior_KillerWatches != null))
                     {
-                        ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_KillerWatches)).Play(null);
+                        this.sceneVar_CrimeSceneHangman_Exterior_KillerWatches.Play(null);
                     }
                     else
                     {
@@ -577,7 +577,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_General_Walking_Enable != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_General_Walking_Enable)).Play(null);
+                this.sceneVar_General_Walking_Enable.Play(null);
             }
             else
             {
@@ -608,7 +608,7 @@ namespace Melnoro.Script.Generated
             this.flow_6d1d2323_6f22_4b58_9908_0d231d8052ce_.In(this._GlobalVariables_.FBIBadge);
             if ((this.sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_1_DadIntroduction != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_1_DadIntroduction)).Play(null);
+                this.sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_1_DadIntroduction.Play(null);
             }
             else
             {
@@ -624,7 +624,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Enter_FirstTime != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Enter_FirstTime)).Play(new Melnoro.Sequence.SequenceEnded(this.point_965c63a6_c343_4bc9_add2_717b9b909e45_After));
+                this.sceneVar_CrimeSceneHangman_Exterior_Enter_FirstTime.Play(new Melnoro.Sequence.SequenceEnded(this.point_965c63a6_c343_4bc9_add2_717b9b909e45_After));
             }
             else
             {
@@ -636,7 +636,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_General_Walking_Enable_AfterIntro != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_General_Walking_Enable_AfterIntro)).Play(null);
+                this.sceneVar_General_Walking_Enable_AfterIntro.Play(null);
             }
             else
             {
@@ -657,7 +657,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_BGCharacters != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_BGCharacters)).Play(new Melnoro.Sequence.SequenceEnded(this.point_622b2178_5d2c_4411_9275_ba1a6e78485e_After));
+                this.sceneVar_CrimeSceneHangman_Exterior_BGCharacters.Play(new Melnoro.Sequence.SequenceEnded(this.point_622b2178_5d2c_4411_9275_ba1a6e78485e_After));
             }
             else
             {
@@ -705,7 +705,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Poster_Look_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Poster_Look_Conversation)).Play(null);
+                this.sceneVar_CrimeSceneHangman_Exterior_Poster_Look_Conversation.Play(null);
             }
             else
             {
@@ -722,7 +722,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Gate_Look_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Gate_Look_Conversation)).Play(null);
+                this.sceneVar_CrimeSceneHangman_Exterior_Gate_Look_Conversation.Play(null);
             }
             else
             {
@@ -745,7 +745,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_DestroyTrigger != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_DestroyTrigger)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_DestroyTrigger.Play(null);
                 }
                 else
                 {
@@ -767,7 +767,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Door_Look_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Door_Look_Conversation)).Play(null);
+                this.sceneVar_CrimeSceneHangman_Exterior_Door_Look_Conversation.Play(null);
             }
             else
             {
@@ -812,7 +812,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Door_Hand != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Door_Hand)).Play(null);
+                this.sceneVar_CrimeSceneHangman_Exterior_Door_Hand.Play(null);
             }
             else
             {
@@ -824,7 +824,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Agents_Look_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Agents_Look_Conversation)).Play(null);
+                this.sceneVar_CrimeSceneHangman_Exterior_Agents_Look_Conversation.Play(null);
             }
             else
             {
@@ -857,7 +857,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Agents_Talk_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Agents_Talk_Conversation)).Play(null);
+                this.sceneVar_CrimeSceneHangman_Exterior_Agents_Talk_Conversation.Play(null);
             }
             else
             {
@@ -890,7 +890,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_ShownBadge != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_ShownBadge)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_ShownBadge.Play(null);
                 }
                 else
                 {
@@ -901,7 +901,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_NotShownBadge_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_NotShownBadge_Conversation)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_Tape_Hand_NotShownBadge_Conversation.Play(null);
                 }
                 else
                 {
@@ -920,7 +920,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_AfterTalking_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_AfterTalking_Conversation)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_AfterTalking_Conversation.Play(null);
                 }
                 else
                 {
@@ -931,7 +931,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_BeforeTalking_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_BeforeTalking_Conversation)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Look_BeforeTalking_Conversation.Play(null);
                 }
                 else
                 {
@@ -994,7 +994,7 @@ namespace Melnoro.Script.Generated
                 this._GlobalVariables_.AutoWalkMarker = "EventMarker_EricaTalksOfficerDuffer";
                 if ((this.sceneVar_Global_AutoWalkOnly != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_Global_AutoWalkOnly)).Play(new Melnoro.Sequence.SequenceEnded(this.point_527294a4_00cc_492a_90ac_c354f5119e53_After));
+                    this.sceneVar_Global_AutoWalkOnly.Play(new Melnoro.Sequence.SequenceEnded(this.point_527294a4_00cc_492a_90ac_c354f5119e53_After));
                 }
                 else
                 {
@@ -1007,7 +1007,7 @@ namespace Melnoro.Script.Generated
                 this._GlobalVariables_.AutoWalkMarker = "EventMarker_EricaTalksOfficerDuffer";
                 if ((this.sceneVar_Global_AutoWalkOnly != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_Global_AutoWalkOnly)).Play(new Melnoro.Sequence.SequenceEnded(this.point_527294a4_00cc_492a_90ac_c354f5119e53_After));
+                    this.sceneVar_Global_AutoWalkOnly.Play(new Melnoro.Sequence.SequenceEnded(this.point_527294a4_00cc_492a_90ac_c354f5119e53_After));
                 }
                 else
                 {
@@ -1027,7 +1027,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Greetings_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Greetings_Conversation)).Play(new Melnoro.Sequence.SequenceEnded(this.point_59761057_db9c_455d_93ac_ea5004ce6615_After));
+                    this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Greetings_Conversation.Play(new Melnoro.Sequence.SequenceEnded(this.point_59761057_db9c_455d_93ac_ea5004ce6615_After));
                 }
                 else
                 {
@@ -1038,7 +1038,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_NotShownBadge_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_NotShownBadge_Conversation)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_NotShownBadge_Conversation.Play(null);
                 }
                 else
                 {
@@ -1046,7 +1046,7 @@ namespace Melnoro.Script.Generated
                 }
                 if ((this.sceneVar_HintBook_AddPage_CrimeSceneHangman_Exterior_2_CantCrossTape != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_HintBook_AddPage_CrimeSceneHangman_Exterior_2_CantCrossTape)).Play(null);
+                    this.sceneVar_HintBook_AddPage_CrimeSceneHangman_Exterior_2_CantCrossTape.Play(null);
                 }
                 else
                 {
@@ -1080,7 +1080,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhatHappened_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhatHappened_Conversation)).Play(new Melnoro.Sequence.SequenceEnded(this.point_7c4eb308_7c7b_45ab_914e_df42e4e8fc7d_After));
+                this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhatHappened_Conversation.Play(new Melnoro.Sequence.SequenceEnded(this.point_7c4eb308_7c7b_45ab_914e_df42e4e8fc7d_After));
             }
             else
             {
@@ -1110,7 +1110,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhoFoundBody_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhoFoundBody_Conversation)).Play(new Melnoro.Sequence.SequenceEnded(this.point_c2f8db06_5243_46e8_89ef_4861caadce00_After));
+                this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_WhoFoundBody_Conversation.Play(new Melnoro.Sequence.SequenceEnded(this.point_c2f8db06_5243_46e8_89ef_4861caadce00_After));
             }
             else
             {
@@ -1154,7 +1154,7 @@ namespace Melnoro.Script.Generated
             this._GlobalVariables_.AutoWalkMarker = "EventMarker_EricaTalksOfficerDuffer";
             if ((this.sceneVar_Global_AutoWalkOnly_ShowBadge != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_Global_AutoWalkOnly_ShowBadge)).Play(new Melnoro.Sequence.SequenceEnded(this.point_538377e4_23f1_49f4_b944_3101d938d28f_After));
+                this.sceneVar_Global_AutoWalkOnly_ShowBadge.Play(new Melnoro.Sequence.SequenceEnded(this.point_538377e4_23f1_49f4_b944_3101d938d28f_After));
             }
             else
             {
@@ -1171,7 +1171,7 @@ namespace Melnoro.Script.Generated
             this.localVar_CrimeSceneHangman_Exterior_BadgeShownToDuffer = true;
             if ((this.sceneVar_CrimeSceneHangman_Exterior_DufferStopsErica != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_DufferStopsErica)).Play(new Melnoro.Sequence.SequenceEnded(this.point_d9b9107a_744f_48ef_a0b7_876ada8a4f8c_After));
+                this.sceneVar_CrimeSceneHangman_Exterior_DufferStopsErica.Play(new Melnoro.Sequence.SequenceEnded(this.point_d9b9107a_744f_48ef_a0b7_876ada8a4f8c_After));
             }
             else
             {
@@ -1187,7 +1187,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_ShowBadge_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_ShowBadge_Conversation)).Play(new Melnoro.Sequence.SequenceEnded(this.point_257dd15f_cdb9_43f0_825d_5f07db570d72_After));
+                this.sceneVar_CrimeSceneHangman_Exterior_Duffer_ShowBadge_Conversation.Play(new Melnoro.Sequence.SequenceEnded(this.point_257dd15f_cdb9_43f0_825d_5f07db570d72_After));
             }
             else
             {
@@ -1204,7 +1204,7 @@ namespace Melnoro.Script.Generated
             point_2d9b2638_0214_4a2d_80c8_8e64a6614239_In(sender, null);
             if ((this.sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_2_CantCrossTape != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_2_CantCrossTape)).Play(null);
+                this.sceneVar_HintBook_RemovePage_CrimeSceneHangman_Exterior_2_CantCrossTape.Play(null);
             }
             else
             {
@@ -1216,7 +1216,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_AnyOtherWitness_Conversation != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_AnyOtherWitness_Conversation)).Play(new Melnoro.Sequence.SequenceEnded(this.point_13c036b8_1179_4a84_9163_c13918cb25dc_After));
+                this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_AnyOtherWitness_Conversation.Play(new Melnoro.Sequence.SequenceEnded(this.point_13c036b8_1179_4a84_9163_c13918cb25dc_After));
             }
             else
             {
@@ -1246,7 +1246,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Goodbye_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Goodbye_Conversation)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_Goodbye_Conversation.Play(null);
                 }
                 else
                 {
@@ -1257,7 +1257,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_GoodbyeSecondTime_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_GoodbyeSecondTime_Conversation)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_Duffer_Talk_GoodbyeSecondTime_Conversation.Play(null);
                 }
                 else
                 {
@@ -1270,7 +1270,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_Look_John != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_Look_John)).Play(null);
+                this.sceneVar_CrimeSceneHangman_Exterior_Look_John.Play(null);
             }
             else
             {
@@ -1308,7 +1308,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_John_Talk_SecondTime_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_John_Talk_SecondTime_Conversation)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_John_Talk_SecondTime_Conversation.Play(null);
                 }
                 else
                 {
@@ -1320,7 +1320,7 @@ namespace Melnoro.Script.Generated
                 this.localVar_CrimeSceneHangman_Exterior_TalkedToJohnOnce = true;
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_John_Talk_FirstTime_Conversation != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_John_Talk_FirstTime_Conversation)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_John_Talk_FirstTime_Conversation.Play(null);
                 }
                 else
                 {
@@ -1336,7 +1336,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_CrimeSceneHangman_Exterior_GoTo_Map != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_GoTo_Map)).Play(null);
+                this.sceneVar_CrimeSceneHangman_Exterior_GoTo_Map.Play(null);
             }
             else
             {
@@ -1363,7 +1363,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_CrimeSceneHangman_Exterior_SetTapeCrossedTriggers != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(this.sceneVar_CrimeSceneHangman_Exterior_SetTapeCrossedTriggers)).Play(null);
+                    this.sceneVar_CrimeSceneHangman_Exterior_SetTapeCrossedTriggers.Play(null);
                 }
                 else
                 {
@@ -1380,7 +1380,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_Global_FadeIn != null))
             {
-                ((Melnoro.Sequence.ISequence)(this.sceneVar_Global_FadeIn)).Play(new Melnoro.Sequence.SequenceEnded(this.point_12ea64cf_64b7_485c_a419_f8e43eeee589_After));
+                this.sceneVar_Global_FadeIn.Play(new Melnoro.Sequence.SequenceEnded(this.point_12ea64cf_64b7_485c_a419_f8e43eeee589_After));
             }
             else
             {
