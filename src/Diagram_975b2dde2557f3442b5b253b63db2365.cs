@@ -270,7 +270,7 @@ namespace Melnoro.Script.Generated
             this.flow_0f864b3c_c2ef_4bcd_8b20_cae66bbdfe4b_.Out += new System.EventHandler(this.point_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_In);
             this.flow_40eb1472_6d8c_4d17_a485_a3c7988e888f_.Triggered += new System.EventHandler(this.point_0988db8c_0b46_48ce_8443_25653112c554_In);
             this.flow_84b74ae0_44ef_4813_9504_fe71ff8b3a34_.Out += new System.EventHandler(this.point_6f89a789_f02a_4332_b7de_9e21e3a6deb1_In);
-            ((global::PosScriptLogic)(this.flow_528ed440_f1cd_4edc_809f_91b0f704bf25_)).Loaded();
+            this.flow_528ed440_f1cd_4edc_809f_91b0f704bf25_.Loaded();
             // Entry point: runs the load check, then adds the FBI badge to the inventory.
             point_cbb17876_a896_4c74_9f0e_054d91ed3703_Out(null, null);
             // Entry point: restores the tape-crossed triggers when a save already has the tape
@@ -279,45 +279,45 @@ namespace Melnoro.Script.Generated
             // Entry point: starts the fade-in. The background loop begins only when the fade has
             // finished.
             point_5379e056_53f3_423c_a58a_5697a1e5646a_Out(null, null);
-            ((global::PosScriptLogic)(this.flow_26e8866d_5aaa_447d_ad5e_0ee3e2da6282_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_d98bd4a4_9663_484e_8b70_b60b03927547_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_6d1d2323_6f22_4b58_9908_0d231d8052ce_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_04ad88e9_27a2_4710_a41b_69409805d2ed_)).Loaded();
+            this.flow_26e8866d_5aaa_447d_ad5e_0ee3e2da6282_.Loaded();
+            this.flow_d98bd4a4_9663_484e_8b70_b60b03927547_.Loaded();
+            this.flow_6d1d2323_6f22_4b58_9908_0d231d8052ce_.Loaded();
+            this.flow_04ad88e9_27a2_4710_a41b_69409805d2ed_.Loaded();
             // Registers the background subroutine body. This happens before the wait node fires
             // for the first time, and that wait is only started after the fade-in.
             point_346f98cd_5366_4304_8453_82c22b62cfdd_Out(null, null);
-            ((global::PosScriptLogic)(this.flow_13b9de51_5b50_4c8d_8d73_49c2593a93eb_)).Loaded();
+            this.flow_13b9de51_5b50_4c8d_8d73_49c2593a93eb_.Loaded();
             // Entry point: decides whether to run the intro, and always runs the tape check.
             point_0a3fca83_dd48_429f_b0b8_da2129fc1ed6_Out(null, null);
-            ((global::PosScriptLogic)(this.flow_bffd417b_7e25_41d7_967d_5c479e7d9526_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_8d632438_6baf_4b1c_8929_e7d9563889dd_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_ae2f2cdb_0e1c_4984_8c8c_3301c2fd4d31_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_0fbcb131_d883_45e9_8322_e5948420185a_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_8c349159_2cef_44a7_a82e_aaea352ecf13_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_7fd0e7b4_3461_45b8_9f0b_0342ae51112a_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_9128de6c_879a_43b1_93e6_0eb798dde4c0_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_ea9a6657_ef41_41bb_8c93_0d9c21ca8d51_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_10d0d7ce_c9be_43b1_a933_6814faf5225c_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_f08b5f96_5ec9_4f66_905f_1b4b1c2d0d58_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_8a0348b3_04d6_4431_9bd3_00f43fe0cf8a_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_da8a59e7_4e34_46ea_85bf_8a2413fc4f3d_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_3b469717_abea_4788_b06d_da7dd021ccf1_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_f33561d1_5f38_40ce_b0f1_69c54455d7a7_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_f51ed589_7e99_470f_b543_07b71e9c645f_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_bbece93e_68bc_434b_b8e4_82456f9065a0_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_cfde7be3_6e13_47bb_a8e2_10162d49ceb7_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_d587c349_9424_4d8f_9c1a_ba916bd33171_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_01baf173_74cc_40cc_b609_e9e59a02f796_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_714c2ec8_af2c_4874_a536_0ff9213d966b_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_a12f0a4a_b528_4bc1_89af_1c122d7eb531_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_5e392314_5945_4c62_a9aa_be8984fa786f_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_f9b8952d_4a5b_4d6a_b14b_15cabef098ca_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_9ffe5fc3_c752_4155_b8dc_eafbb3c19727_)).Loaded();
-            ((global::PosScriptLogic)(this.flow_40eb1472_6d8c_4d17_a485_a3c7988e888f_)).Loaded();
+            this.flow_bffd417b_7e25_41d7_967d_5c479e7d9526_.Loaded();
+            this.flow_8d632438_6baf_4b1c_8929_e7d9563889dd_.Loaded();
+            this.flow_ae2f2cdb_0e1c_4984_8c8c_3301c2fd4d31_.Loaded();
+            this.flow_0fbcb131_d883_45e9_8322_e5948420185a_.Loaded();
+            this.flow_8c349159_2cef_44a7_a82e_aaea352ecf13_.Loaded();
+            this.flow_7fd0e7b4_3461_45b8_9f0b_0342ae51112a_.Loaded();
+            this.flow_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_.Loaded();
+            this.flow_9128de6c_879a_43b1_93e6_0eb798dde4c0_.Loaded();
+            this.flow_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_.Loaded();
+            this.flow_ea9a6657_ef41_41bb_8c93_0d9c21ca8d51_.Loaded();
+            this.flow_10d0d7ce_c9be_43b1_a933_6814faf5225c_.Loaded();
+            this.flow_f08b5f96_5ec9_4f66_905f_1b4b1c2d0d58_.Loaded();
+            this.flow_8a0348b3_04d6_4431_9bd3_00f43fe0cf8a_.Loaded();
+            this.flow_da8a59e7_4e34_46ea_85bf_8a2413fc4f3d_.Loaded();
+            this.flow_3b469717_abea_4788_b06d_da7dd021ccf1_.Loaded();
+            this.flow_f33561d1_5f38_40ce_b0f1_69c54455d7a7_.Loaded();
+            this.flow_f51ed589_7e99_470f_b543_07b71e9c645f_.Loaded();
+            this.flow_bbece93e_68bc_434b_b8e4_82456f9065a0_.Loaded();
+            this.flow_cfde7be3_6e13_47bb_a8e2_10162d49ceb7_.Loaded();
+            this.flow_2d9b2638_0214_4a2d_80c8_8e64a6614239_.Loaded();
+            this.flow_d587c349_9424_4d8f_9c1a_ba916bd33171_.Loaded();
+            this.flow_01baf173_74cc_40cc_b609_e9e59a02f796_.Loaded();
+            this.flow_714c2ec8_af2c_4874_a536_0ff9213d966b_.Loaded();
+            this.flow_a12f0a4a_b528_4bc1_89af_1c122d7eb531_.Loaded();
+            this.flow_5e392314_5945_4c62_a9aa_be8984fa786f_.Loaded();
+            this.flow_f9b8952d_4a5b_4d6a_b14b_15cabef098ca_.Loaded();
+            this.flow_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_.Loaded();
+            this.flow_9ffe5fc3_c752_4155_b8dc_eafbb3c19727_.Loaded();
+            this.flow_40eb1472_6d8c_4d17_a485_a3c7988e888f_.Loaded();
         }
 
         /// <summary>
