@@ -224,24 +224,24 @@ namespace Melnoro.Script.Generated {
 			// The fade-in is started before the load check runs, so the screen starts fading in
 			// whatever the check decides about the entrance sequence.
 			_this.point_ae13c658_1956_44d9_8cc2_7b29a7bbba11_Out(null, null);
-			( ( global::PosScriptLogic )this.flow_8df67e7d_e62e_41c0_9204_57a5c59290a7_ ).Loaded();
+			this.flow_8df67e7d_e62e_41c0_9204_57a5c59290a7_.Loaded();
 			// Only this call forwards to the load check's In. When the check raises False, the
 			// witness's entrance sequence plays. Any other outcome leaves him where the scene
 			// placed him.
 			_this.point_65834faf_4ffd_4950_9109_7910ad0c92e1_Out(null, null);
-			( ( global::PosScriptLogic )this.flow_14edc6a2_b499_4348_b7c3_9c5d53548766_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_e2cc6264_e467_411d_b124_ff1069dae012_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_1125aa70_210e_4b26_96ec_5a1882863a46_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_7fe8b630_1a47_4a01_a531_af767737d6b6_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_9d83b7c5_8f75_4fac_a5cb_3644a73c09f5_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_dd3b9ab8_ed9b_4928_bb71_4d4cc3916255_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_37e65645_b980_44e4_a64e_7721e3c8baa3_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_39ba047f_0b36_4480_bf51_ced9e726b815_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_71ffe1d7_8fac_4dee_a8e4_b6c2470c86a9_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_437cce37_ed9f_424d_8433_103e48acd51d_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_82d64ed0_b934_4a6a_8f54_efc2bc49f03b_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_c2df21ca_9fbd_4b37_91ee_74db42504940_ ).Loaded();
-			( ( global::PosScriptLogic )this.flow_1d45fbef_491c_40aa_853a_ec8c2ec42d78_ ).Loaded();
+			this.flow_14edc6a2_b499_4348_b7c3_9c5d53548766_.Loaded();
+			this.flow_e2cc6264_e467_411d_b124_ff1069dae012_.Loaded();
+			this.flow_1125aa70_210e_4b26_96ec_5a1882863a46_.Loaded();
+			this.flow_7fe8b630_1a47_4a01_a531_af767737d6b6_.Loaded();
+			this.flow_9d83b7c5_8f75_4fac_a5cb_3644a73c09f5_.Loaded();
+			this.flow_dd3b9ab8_ed9b_4928_bb71_4d4cc3916255_.Loaded();
+			this.flow_37e65645_b980_44e4_a64e_7721e3c8baa3_.Loaded();
+			this.flow_39ba047f_0b36_4480_bf51_ced9e726b815_.Loaded();
+			this.flow_71ffe1d7_8fac_4dee_a8e4_b6c2470c86a9_.Loaded();
+			this.flow_437cce37_ed9f_424d_8433_103e48acd51d_.Loaded();
+			this.flow_82d64ed0_b934_4a6a_8f54_efc2bc49f03b_.Loaded();
+			this.flow_c2df21ca_9fbd_4b37_91ee_74db42504940_.Loaded();
+			this.flow_1d45fbef_491c_40aa_853a_ec8c2ec42d78_.Loaded();
 		}
 
 		public override void Save([System.Runtime.InteropServices.In] Melnoro.Script.IContextSaver
