@@ -13,13 +13,13 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     public void point_5cb3f9ef_02ae_4495_b27a_e60f75955140_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         // The flow node runs before the sequences, so they start after whatever it sets up.
         this.flow_5cb3f9ef_02ae_4495_b27a_e60f75955140_.In(null, this.sceneVar_Login_Password_Text_2);
-        if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Use_WrongPassword) != null) {
+        if(this.sceneVar_FBI_DaviesOffice_Computer_Use_WrongPassword != null) {
             this.sceneVar_FBI_DaviesOffice_Computer_Use_WrongPassword.Play();
         }
         else {
             UnityEngine.Debug.Log(message: "Play Sequence: null sequence");
         }
-        if(((object)this.sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_4_ComputerPassword) != null) {
+        if(this.sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_4_ComputerPassword != null) {
             this.sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_4_ComputerPassword.Play();
         }
         else {
@@ -79,13 +79,13 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     public void point_f6261f7b_a19d_45a6_a747_b3e0b7a35677_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         this.flow_f6261f7b_a19d_45a6_a747_b3e0b7a35677_.In();
         if(this.flow_f6261f7b_a19d_45a6_a747_b3e0b7a35677_.FirstTime) {
-            if(((object)this.sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence) != null) {
+            if(this.sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence != null) {
                 this.sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence.Play();
             }
             else {
                 UnityEngine.Debug.Log(message: "Play Sequence: null sequence");
             }
-            if(((object)this.sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA_1) != null) {
+            if(this.sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA_1 != null) {
                 this.sceneVar_HintBook_AddPage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA_1.Play();
             }
             else {
@@ -103,7 +103,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
             // The global flag is set before the dialogue plays, so it is already true while the
             // conversation runs and stays true even if the sequence is null.
             _GlobalVariables_.FBIStation_DaviesOffice_SeenDaviesEmail = (bool)(true);
-            if(((object)this.sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Read_Conversation) != null) {
+            if(this.sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Read_Conversation != null) {
                 // The follow-up in the After callback runs only when this conversation finishes.
                 // If the sequence is null, the follow-up never runs.
                 this.sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Read_Conversation.Play(this.point_a4feef99_5383_41ce_bf76_42cb331e4553_After);
@@ -127,7 +127,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
                 diagram.point_f6261f7b_a19d_45a6_a747_b3e0b7a35677_In(sender, null);
             }
             else {
-                if(((object)this.sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Look_Conversation) != null) {
+                if(this.sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Look_Conversation != null) {
                     this.sceneVar_FBI_DaviesOffice_Computer_TerenceEmail_Look_Conversation.Play();
                 }
                 else {
@@ -154,7 +154,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     public void point_5be99a84_10ee_4fa5_8621_8acad84c4eb5_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         this.flow_5be99a84_10ee_4fa5_8621_8acad84c4eb5_.In(this.sceneVar_Email_Inbox_Emails_2);
         _GlobalVariables_.FBIStation_DaviesOffice_SentDaviesEmail = (bool)(true);
-        if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_1) != null) {
+        if(this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_1 != null) {
             // Starts a strict chain: conversation 1 leads to the transition view and conversation
             // 2, then to the transition content and conversation 3, and finally to conversation 4.
             // Each step waits for the previous conversation's After callback, so a null sequence
@@ -171,7 +171,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     }
     public void point_baeee141_a9bb_4f09_a513_06a61e1f0211_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         this.flow_baeee141_a9bb_4f09_a513_06a61e1f0211_.In(this.sceneVar_Email_Inbox_Davies_Transition);
-        if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_2) != null) {
+        if(this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_2 != null) {
             this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_2.Play(this.point_6b064a22_ed7c_427d_a068_2efdd2b2da7c_After);
         }
         else {
@@ -186,13 +186,13 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         // The hint page for sending the Gallagher email is removed right when conversation 3
         // starts, not when it finishes. It is removed even if conversation 3 is null.
         this.flow_4b95ad34_9b09_44e5_80f1_e527ee7959c3_.In(this.sceneVar_Email_Inbox_Davies_Transition_Content);
-        if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_3) != null) {
+        if(this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_3 != null) {
             this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_EmailToGallagher_HelpBowlbyBranchB_Conversation_3.Play(this.point_33351cb8_bd09_40f9_990b_475339d65ce0_After);
         }
         else {
             UnityEngine.Debug.Log(message: "Play Sequence: null sequence");
         }
-        if(((object)this.sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_6_SendGallagherEmail) != null) {
+        if(this.sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_6_SendGallagherEmail != null) {
             this.sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_6_SendGallagherEmail.Play();
         }
         else {
@@ -209,7 +209,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     /// </summary>
     public void point_0c2c1c26_5aa2_4be4_bcd3_82b28964d7a8_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         this.flow_0c2c1c26_5aa2_4be4_bcd3_82b28964d7a8_.In(this.sceneVar_Email_Inbox_Emails_8);
-        if(((object)this.sceneVar_FBI_Workstation_Computer_EmailTypeEmailToGallagher_HelpBowlbyBranchB_Conversation_4) != null) {
+        if(this.sceneVar_FBI_Workstation_Computer_EmailTypeEmailToGallagher_HelpBowlbyBranchB_Conversation_4 != null) {
             this.sceneVar_FBI_Workstation_Computer_EmailTypeEmailToGallagher_HelpBowlbyBranchB_Conversation_4.Play();
         }
         else {
@@ -224,7 +224,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
     public void point_74e76b43_3acf_47a7_952f_05f2222cd484_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
         var diagram = this;
         if((bool)_GlobalVariables_.FBIStation_DaviesOffice_SentDaviesEmail) {
-            if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation) != null) {
+            if(this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation != null) {
                 this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation.Play();
             }
             else {
@@ -237,7 +237,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
                 // Both Owned and OwnedEvenIfNotHalf count as having the piece. Any status other
                 // than these two and NotOwned matches neither check and plays nothing.
                 if(vInventoryItemStatus == Melnoro.Gameplay.InventoryItemStatus.Owned || vInventoryItemStatus == Melnoro.Gameplay.InventoryItemStatus.OwnedEvenIfNotHalf) {
-                    if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation) != null) {
+                    if(this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation != null) {
                         this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation.Play();
                     }
                     else {
@@ -249,7 +249,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
                 }
             }
             else {
-                if(((object)this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation) != null) {
+                if(this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation != null) {
                     this.sceneVar_FBI_DaviesOffice_Computer_Email_Type_NoNeed_Conversation.Play();
                 }
                 else {
@@ -288,7 +288,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         this.flow_d9fa5531_0349_4bbb_9c63_1646045ed80b_.In(this.localVar_Case_Name_Sarah_Goodman, this.sceneVar_Case_Search_CaseNumber_SearchBar_Text_1);
     }
     public void point_28f98b6e_efe9_4192_be85_32ac304db5be_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        if(((object)this.sceneVar_Inventory_ContactSully_Call_1) != null) {
+        if(this.sceneVar_Inventory_ContactSully_Call_1 != null) {
             this.sceneVar_Inventory_ContactSully_Call_1.Play();
         }
         else {
@@ -316,7 +316,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         this.flow_35edd3d2_95bc_4220_82ac_34ee39bab4b0_.In(this.sceneVar_Email_Inbox_Attachment_Overlays);
     }
     public void point_9a2e20a5_ec30_4a71_9469_6e4bb32c64f8_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        if(((object)this.sceneVar_FBI_Workstation_EricaLooksAtHerContact) != null) {
+        if(this.sceneVar_FBI_Workstation_EricaLooksAtHerContact != null) {
             this.sceneVar_FBI_Workstation_EricaLooksAtHerContact.Play();
         }
         else {
@@ -353,7 +353,7 @@ public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.
         this.flow_581f3edf_d4af_421a_9948_1068b764a2ed_.In(this.localVar_CaseType_Murder, this.sceneVar_Case_Search_CaseType_SearchBar_Text);
     }
     public void point_45db0055_304e_4bd3_a57d_fd34795c5837_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-        if(((object)this.sceneVar_Inventory_Contacts_Woman_2) != null) {
+        if(this.sceneVar_Inventory_Contacts_Woman_2 != null) {
             this.sceneVar_Inventory_Contacts_Woman_2.Play();
         }
         else {
