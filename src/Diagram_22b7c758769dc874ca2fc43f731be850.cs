@@ -145,12 +145,12 @@ namespace Melnoro.Script.Generated {
       if(sceneVar_AntiqueShop_Exterior_EricaWalksIntoScene != null) {
         sceneVar_AntiqueShop_Exterior_EricaWalksIntoScene.Play(null);
       } else {
-        UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
       if(sceneVar_Global_FadeIn != null) {
         sceneVar_Global_FadeIn.Play(null);
       } else {
-        UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
     }
     /// <summary>
@@ -164,11 +164,11 @@ namespace Melnoro.Script.Generated {
       if(sceneVar_Global_FadeIn != null) {
         sceneVar_Global_FadeIn.Play(null);
       } else {
-        UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
     }
     public void point_c9a28981_5b01_4f5e_b42d_3910d9f31083_In(object sender, EventArgs args) {
-      UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+      UnityEngine.Debug.Log("Play Sequence: null sequence");
     }
     /// <summary>
     /// The Build node must receive In(false) before the proposal is added, so "Look" is attached to
@@ -186,7 +186,7 @@ namespace Melnoro.Script.Generated {
       if(sceneVar_Downtown_Boston_Map_AntiqueShop_Look_Conversation != null) {
         sceneVar_Downtown_Boston_Map_AntiqueShop_Look_Conversation.Play(null);
       } else {
-        UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
     }
     /// <summary>
@@ -205,7 +205,7 @@ namespace Melnoro.Script.Generated {
       if(sceneVar_AntiqueShop_Exterior_Door_Look_Conversation != null) {
         sceneVar_AntiqueShop_Exterior_Door_Look_Conversation.Play(null);
       } else {
-        UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
     }
     public void point_be2a0bbe_029d_42a6_acc4_a431149e4a72_In(object sender, EventArgs args) {
@@ -229,14 +229,14 @@ namespace Melnoro.Script.Generated {
       if(sceneVar_AntiqueShop_Exterior_EricaEntersShop != null) {
         sceneVar_AntiqueShop_Exterior_EricaEntersShop.Play(null);
       } else {
-        UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
     }
     public void point_2df50e14_8932_42e5_880e_fbdeda91c3b0_In(object sender, EventArgs args) {
       if(sceneVar_General_Walking_Enable != null) {
         sceneVar_General_Walking_Enable.Play(null);
       } else {
-        UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
       }
     }
     public void point_1fec4371_9c21_48b1_a280_1e192ff9f57d_In(object sender, EventArgs args) {

@@ -55,7 +55,7 @@ public void point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_In([In] object sender, [I
 		sceneVar_Inventory_ContactsDad_Call.Play(point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 /// <summary>
@@ -71,7 +71,7 @@ public void point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_bf60b579_721b_477e_9378_dc67a149cd7c_In([In] object sender, [In] EventArgs args)
@@ -85,7 +85,7 @@ public void point_e6cfdbd4_616a_4910_973c_7232d1dec972_In([In] object sender, [I
 		sceneVar_Inventory_ContactsDad_Look.Play(point_e6cfdbd4_616a_4910_973c_7232d1dec972_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_e6cfdbd4_616a_4910_973c_7232d1dec972_After([In] object sender, [In] EventArgs args)
@@ -96,7 +96,7 @@ public void point_e6cfdbd4_616a_4910_973c_7232d1dec972_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_f8f0594c_c2ac_4a20_8546_87054eb78050_In([In] object sender, [In] EventArgs args)
@@ -108,7 +108,7 @@ public void point_f8f0594c_c2ac_4a20_8546_87054eb78050_In([In] object sender, [I
 		sceneVar_Inventory_ContactCoronersOffice_Call_1.Play(point_f8f0594c_c2ac_4a20_8546_87054eb78050_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_f8f0594c_c2ac_4a20_8546_87054eb78050_After([In] object sender, [In] EventArgs args)
@@ -120,7 +120,7 @@ public void point_f8f0594c_c2ac_4a20_8546_87054eb78050_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_fde66af5_dbb6_4bb0_bee5_06a8ad1e0fa5_In([In] object sender, [In] EventArgs args)
@@ -136,7 +136,7 @@ public void point_83f10588_58e7_4442_a2a5_21ef2639766f_In([In] object sender, [I
 		sceneVar_General_NoReasonToDoThatNow_1.Play(point_83f10588_58e7_4442_a2a5_21ef2639766f_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_83f10588_58e7_4442_a2a5_21ef2639766f_After([In] object sender, [In] EventArgs args)
@@ -147,7 +147,7 @@ public void point_83f10588_58e7_4442_a2a5_21ef2639766f_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_7f85c722_1377_4b90_904a_5036ae936961_In([In] object sender, [In] EventArgs args)
@@ -165,7 +165,7 @@ public void point_3568316e_7084_4fe2_badd_d0ab400ba1b5_In([In] object sender, [I
 		sceneVar_Inventory_ContactSully_Call.Play(point_3568316e_7084_4fe2_badd_d0ab400ba1b5_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_3568316e_7084_4fe2_badd_d0ab400ba1b5_After([In] object sender, [In] EventArgs args)
@@ -176,7 +176,7 @@ public void point_3568316e_7084_4fe2_badd_d0ab400ba1b5_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_d5d0f365_0101_4b57_b416_2a247afcc785_In([In] object sender, [In] EventArgs args)
@@ -188,7 +188,7 @@ public void point_d5d0f365_0101_4b57_b416_2a247afcc785_In([In] object sender, [I
 		sceneVar_Inventory_ContactSully_Call.Play(point_d5d0f365_0101_4b57_b416_2a247afcc785_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_d5d0f365_0101_4b57_b416_2a247afcc785_After([In] object sender, [In] EventArgs args)
@@ -200,7 +200,7 @@ public void point_d5d0f365_0101_4b57_b416_2a247afcc785_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_a9080ff9_7587_464c_8bbb_a9e959fa6954_In([In] object sender, [In] EventArgs args)
@@ -214,7 +214,7 @@ public void point_2fc9855d_13e2_4148_b285_5d217add60a9_In([In] object sender, [I
 		sceneVar_Inventory_ContactDavies_Call.Play(point_2fc9855d_13e2_4148_b285_5d217add60a9_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_2fc9855d_13e2_4148_b285_5d217add60a9_After([In] object sender, [In] EventArgs args)
@@ -225,7 +225,7 @@ public void point_2fc9855d_13e2_4148_b285_5d217add60a9_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_d7fad932_3ce9_423e_b6eb_294479921ab7_In([In] object sender, [In] EventArgs args)
@@ -239,7 +239,7 @@ public void point_a608ba62_c528_457d_bf50_ea8193c1ca20_In([In] object sender, [I
 		sceneVar_Inventory_ContactsMcAdams_Call.Play(point_a608ba62_c528_457d_bf50_ea8193c1ca20_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_a608ba62_c528_457d_bf50_ea8193c1ca20_After([In] object sender, [In] EventArgs args)
@@ -250,7 +250,7 @@ public void point_a608ba62_c528_457d_bf50_ea8193c1ca20_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_87cf4edb_91bb_48a3_9666_e3fd06b3ebad_In([In] object sender, [In] EventArgs args)
@@ -269,7 +269,7 @@ public void point_13756813_b8d9_4a1c_85d5_934710c90579_In([In] object sender, [I
 		sceneVar_Inventory_ContactSully_Call_1.Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_13756813_b8d9_4a1c_85d5_934710c90579_After([In] object sender, [In] EventArgs args)
@@ -280,7 +280,7 @@ public void point_13756813_b8d9_4a1c_85d5_934710c90579_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_d638a9d9_20ee_484d_b921_0cec411b3f86_In([In] object sender, [In] EventArgs args)
@@ -292,7 +292,7 @@ public void point_d638a9d9_20ee_484d_b921_0cec411b3f86_In([In] object sender, [I
 		sceneVar_Inventory_ContactCoronersOffice_Call.Play(point_d638a9d9_20ee_484d_b921_0cec411b3f86_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_d638a9d9_20ee_484d_b921_0cec411b3f86_After([In] object sender, [In] EventArgs args)
@@ -304,7 +304,7 @@ public void point_d638a9d9_20ee_484d_b921_0cec411b3f86_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_d37ba577_fc80_4168_9ac6_403de49834fe_In([In] object sender, [In] EventArgs args)
@@ -319,7 +319,7 @@ public void point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_In([In] object sender, [I
 		sceneVar_Inventory_ContactsCoronerOffice_Look.Play(point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_After([In] object sender, [In] EventArgs args)
@@ -330,7 +330,7 @@ public void point_4ecf64bc_dec7_46b5_a1db_aebcc6ab8283_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_e644af5a_c657_4e46_970c_f78c3fd69800_In([In] object sender, [In] EventArgs args)
@@ -345,7 +345,7 @@ public void point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_In([In] object sender, [I
 		sceneVar_Inventory_ContactsGallagherDirect_Look.Play(point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_After([In] object sender, [In] EventArgs args)
@@ -356,7 +356,7 @@ public void point_1fa0c0e8_ad10_4328_8fa1_b925bbd2474e_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_a6f6b6bf_dacd_49c1_8892_95af4b41fd20_In([In] object sender, [In] EventArgs args)
@@ -370,7 +370,7 @@ public void point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_In([In] object sender, [I
 		sceneVar_Inventory_ContactSully_Look.Play(point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_After([In] object sender, [In] EventArgs args)
@@ -381,7 +381,7 @@ public void point_fc0507e4_9226_4ef1_9f5d_0e39106bb596_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_c9f73d8c_ca8c_4999_ba81_94fb941c325f_In([In] object sender, [In] EventArgs args)
@@ -397,7 +397,7 @@ public void point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_In([In] object sender, [I
 		sceneVar_Inventory_ContactsJohn_Look.Play(point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_After([In] object sender, [In] EventArgs args)
@@ -408,7 +408,7 @@ public void point_94f31bac_960a_4d68_8ce9_1c16ce3a9af0_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_2b3ad382_0ec2_4f34_8cad_b208900db7e9_In([In] object sender, [In] EventArgs args)
@@ -422,7 +422,7 @@ public void point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_In([In] object sender, [I
 		sceneVar_Inventory_ContactsDavies_Look.Play(point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_After([In] object sender, [In] EventArgs args)
@@ -433,7 +433,7 @@ public void point_a11aeb63_10d9_4b91_8e47_5dfd1a568249_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_2df42383_177d_4dfe_994e_9838ac72a9a6_In([In] object sender, [In] EventArgs args)
@@ -447,7 +447,7 @@ public void point_7ab7316a_f581_4eb1_84ca_39086335f187_In([In] object sender, [I
 		sceneVar_Inventory_ContactsMcAdams_Look.Play(point_7ab7316a_f581_4eb1_84ca_39086335f187_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_7ab7316a_f581_4eb1_84ca_39086335f187_After([In] object sender, [In] EventArgs args)
@@ -458,7 +458,7 @@ public void point_7ab7316a_f581_4eb1_84ca_39086335f187_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_04c4380a_7555_4d78_b8ed_7bd536f153a2_In([In] object sender, [In] EventArgs args)
@@ -476,7 +476,7 @@ public void point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_In([In] object sender, [I
 		sceneVar_Inventory_ContactsTerence_Look.Play(point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_After([In] object sender, [In] EventArgs args)
@@ -487,7 +487,7 @@ public void point_3edc3668_f517_49f1_80c5_5cd49c7ddac1_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_a7e9eb13_c9d7_4f00_ae83_a8facd766204_In([In] object sender, [In] EventArgs args)
@@ -501,7 +501,7 @@ public void point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_In([In] object sender, [I
 		sceneVar_Inventory_ContactsWork_Look.Play(point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_After([In] object sender, [In] EventArgs args)
@@ -512,7 +512,7 @@ public void point_e4e9cfa5_34ca_48d5_9a6a_30fc568a9ea5_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_In([In] object sender, [In] EventArgs args)
@@ -523,7 +523,7 @@ public void point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_In([In] object sender, [I
 		sceneVar_Inventory_RestaurantSearch_Nothing.Play(point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_After([In] object sender, [In] EventArgs args)
@@ -534,7 +534,7 @@ public void point_de2c5809_1490_4e6e_8fe1_a0f7fbbd3bb5_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_51ec6162_a02d_43da_8c2b_80c2096c9492_In([In] object sender, [In] EventArgs args)
@@ -549,7 +549,7 @@ public void point_6a3eebce_c218_48ab_8637_05584e71dfd5_In([In] object sender, [I
 		sceneVar_Inventory_RestaurantSearch_Wrong.Play(point_6a3eebce_c218_48ab_8637_05584e71dfd5_After);
 	}
 	else
-	{	UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+	{	UnityEngine.Debug.Log("Play Sequence: null sequence");
 	}
 }
 public void point_6a3eebce_c218_48ab_8637_05584e71dfd5_After([In] object sender, [In] EventArgs args)
@@ -561,7 +561,7 @@ public void point_6a3eebce_c218_48ab_8637_05584e71dfd5_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_a47d7d44_d1a8_4b3a_a22a_059e70694426_In([In] object sender, [In] EventArgs args)
@@ -585,7 +585,7 @@ public void point_0755a7c0_b68f_4fc6_a967_52f5a83f5060_In([In] object sender, [I
 		}
 		else
 		{
-			UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+			UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 		}
 	}
 	else
@@ -598,7 +598,7 @@ public void point_0755a7c0_b68f_4fc6_a967_52f5a83f5060_In([In] object sender, [I
 		}
 		else
 		{
-			UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+			UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
 	}
 }
@@ -614,7 +614,7 @@ public void point_15a3c4ac_2a39_4137_afb9_8b77920edb3d_After([In] object sender,
 	}
 	else
 	{
-		UnityEngine.Debug.LogWarning((object)"Failed to return from subroutine. Can't obtain the interface manager.");
+		UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}
 }
 public void point_0c166208_9399_4825_a958_c3d7085be8cc_In([In] object sender, [In] EventArgs args)
