@@ -24,9 +24,8 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public override void Init(GameObject go) {
-			var _ = this;
 			// The whole flow starts on Init; there is no flow object to create or load first.
-			_.point_044f0e77_957a_453d_8ecf_5a801136ba3d_Out(null, null);
+			point_044f0e77_957a_453d_8ecf_5a801136ba3d_Out(null, null);
 		}
 		
 

@@ -41,7 +41,6 @@ namespace Melnoro.Script.Generated {
     /// object found in Reset, and each is tagged with the "AntiqueShop_Exterior" diagram name.
     /// </summary>
     public override void Init(GameObject go) {
-      var c = this;
       flow_bc92ad7f_a7f8_40ed_9c9d_5b8959c1cb73_ = new PosScriptEvent_LoadCheck();
       flow_17a397a8_b264_41ca_b8cd_802b722d1e0d_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_AwningInteraction);
       ((PosClickableObject)flow_17a397a8_b264_41ca_b8cd_802b722d1e0d_).SetDiagramName("AntiqueShop_Exterior");
@@ -78,7 +77,7 @@ namespace Melnoro.Script.Generated {
       flow_1fec4371_9c21_48b1_a280_1e192ff9f57d_.True += point_2df50e14_8932_42e5_880e_fbdeda91c3b0_In;
       // Runs the first load check before any Loaded() call below. Its True and False handlers are
       // subscribed above, so they must stay ahead of this call or the fade-in never starts.
-      c.point_e4730b59_ebb0_4d1a_86b7_fc446c1dea0e_Out(null, null);
+      point_e4730b59_ebb0_4d1a_86b7_fc446c1dea0e_Out(null, null);
       flow_bc92ad7f_a7f8_40ed_9c9d_5b8959c1cb73_.Loaded();
       flow_5eb8e2fb_2082_44aa_bdae_5fe6ad0918bc_.Loaded();
       flow_4e37adf5_2acf_4fa5_abf5_68f7e75d5252_.Loaded();
@@ -90,7 +89,7 @@ namespace Melnoro.Script.Generated {
       flow_1fec4371_9c21_48b1_a280_1e192ff9f57d_.Loaded();
       // The second load check runs only after every logic node has received Loaded(). Only its
       // True output is wired, so on False walking is never enabled from here.
-      c.point_1200107c_1d16_4d4d_8789_06c2979cb262_Out(null, null);
+      point_1200107c_1d16_4d4d_8789_06c2979cb262_Out(null, null);
     }
     
     /// <summary>
@@ -175,9 +174,8 @@ namespace Melnoro.Script.Generated {
     /// this hover. The awning offers only that single action.
     /// </summary>
     public void point_5eb8e2fb_2082_44aa_bdae_5fe6ad0918bc_In(object sender, EventArgs args) {
-      var c = this;
       flow_5eb8e2fb_2082_44aa_bdae_5fe6ad0918bc_.In(false);
-      c.point_4e37adf5_2acf_4fa5_abf5_68f7e75d5252_In(flow_5eb8e2fb_2082_44aa_bdae_5fe6ad0918bc_, null);
+      point_4e37adf5_2acf_4fa5_abf5_68f7e75d5252_In(flow_5eb8e2fb_2082_44aa_bdae_5fe6ad0918bc_, null);
     }
     public void point_4e37adf5_2acf_4fa5_abf5_68f7e75d5252_In(object sender, EventArgs args) {
       flow_4e37adf5_2acf_4fa5_abf5_68f7e75d5252_.In("Look");
@@ -194,9 +192,8 @@ namespace Melnoro.Script.Generated {
     /// conversation.
     /// </summary>
     public void point_09d7841d_231f_483c_af16_b0f9d9687066_In(object sender, EventArgs args) {
-      var c = this;
       flow_09d7841d_231f_483c_af16_b0f9d9687066_.In(false);
-      c.point_3dd8240b_d7cb_4113_a536_368bed1b784b_In(flow_09d7841d_231f_483c_af16_b0f9d9687066_, null);
+      point_3dd8240b_d7cb_4113_a536_368bed1b784b_In(flow_09d7841d_231f_483c_af16_b0f9d9687066_, null);
     }
     public void point_3dd8240b_d7cb_4113_a536_368bed1b784b_In(object sender, EventArgs args) {
       flow_3dd8240b_d7cb_4113_a536_368bed1b784b_.In("Look");
@@ -217,10 +214,9 @@ namespace Melnoro.Script.Generated {
     /// cutscene.
     /// </summary>
     public void point_a63ac5d6_b003_4b9b_b4d7_439888bebc18_In(object sender, EventArgs args) {
-      var c = this;
       flow_a63ac5d6_b003_4b9b_b4d7_439888bebc18_.In(false);
-      c.point_be2a0bbe_029d_42a6_acc4_a431149e4a72_In(flow_a63ac5d6_b003_4b9b_b4d7_439888bebc18_, null);
-      c.point_59aef23c_dcae_4e8d_9fae_8fc3451b9b75_In(flow_a63ac5d6_b003_4b9b_b4d7_439888bebc18_, null);
+      point_be2a0bbe_029d_42a6_acc4_a431149e4a72_In(flow_a63ac5d6_b003_4b9b_b4d7_439888bebc18_, null);
+      point_59aef23c_dcae_4e8d_9fae_8fc3451b9b75_In(flow_a63ac5d6_b003_4b9b_b4d7_439888bebc18_, null);
     }
     public void point_59aef23c_dcae_4e8d_9fae_8fc3451b9b75_In(object sender, EventArgs args) {
       flow_59aef23c_dcae_4e8d_9fae_8fc3451b9b75_.In("Hand");
@@ -246,15 +242,13 @@ namespace Melnoro.Script.Generated {
     /// This entry point forwards to the first load check. Init calls it with a null sender.
     /// </summary>
     public void point_e4730b59_ebb0_4d1a_86b7_fc446c1dea0e_Out(object sender, EventArgs args) {
-      var c = this;
-      c.point_bc92ad7f_a7f8_40ed_9c9d_5b8959c1cb73_In(sender, null);
+      point_bc92ad7f_a7f8_40ed_9c9d_5b8959c1cb73_In(sender, null);
     }
     /// <summary>
     /// This entry point forwards to the second load check, the one that gates enabling walking.
     /// </summary>
     public void point_1200107c_1d16_4d4d_8789_06c2979cb262_Out(object sender, EventArgs args) {
-      var c = this;
-      c.point_1fec4371_9c21_48b1_a280_1e192ff9f57d_In(sender, null);
+      point_1fec4371_9c21_48b1_a280_1e192ff9f57d_In(sender, null);
     }
   }
 }

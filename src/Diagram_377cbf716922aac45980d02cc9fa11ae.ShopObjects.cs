@@ -247,9 +247,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_09fa36e5_c123_4064_a806_36710d6e9c31_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			flow_09fa36e5_c123_4064_a806_36710d6e9c31_.In(false);
-			it.point_8b61b900_f7ab_4cea_944c_09fb51005847_In(flow_09fa36e5_c123_4064_a806_36710d6e9c31_, null);
+			point_8b61b900_f7ab_4cea_944c_09fb51005847_In(flow_09fa36e5_c123_4064_a806_36710d6e9c31_, null);
 		}
 
 		public void point_55665158_8c0d_42b9_a688_25509c8d5d3e_In([In] object sender, [In] EventArgs args)
@@ -260,9 +259,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_54a07cfe_6e58_40ed_97f1_4d9542426f83_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			flow_54a07cfe_6e58_40ed_97f1_4d9542426f83_.In(false);
-			it.point_8af1d8d1_ffff_4381_a837_dda4b281aeec_In(flow_54a07cfe_6e58_40ed_97f1_4d9542426f83_, null);
+			point_8af1d8d1_ffff_4381_a837_dda4b281aeec_In(flow_54a07cfe_6e58_40ed_97f1_4d9542426f83_, null);
 		}
 
 		public void point_8af1d8d1_ffff_4381_a837_dda4b281aeec_In([In] object sender, [In] EventArgs args)
@@ -295,9 +293,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_bb231953_1fad_424c_a7db_812c194b8625_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			flow_bb231953_1fad_424c_a7db_812c194b8625_.In(false);
-			it.point_6d874c82_fe22_45a1_a3d5_36379cb5f44c_In(flow_bb231953_1fad_424c_a7db_812c194b8625_, null);
+			point_6d874c82_fe22_45a1_a3d5_36379cb5f44c_In(flow_bb231953_1fad_424c_a7db_812c194b8625_, null);
 		}
 
 		/// <summary>
@@ -326,13 +323,12 @@ namespace Melnoro.Script.Generated
 
 		public void point_0fca7dcd_b6ed_4e6d_8d5e_3abb4d532104_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			flow_0fca7dcd_b6ed_4e6d_8d5e_3abb4d532104_.In(false);
-			it.point_c8aa5f66_79a8_4d07_a825_7e4585910827_In(flow_0fca7dcd_b6ed_4e6d_8d5e_3abb4d532104_, null);
+			point_c8aa5f66_79a8_4d07_a825_7e4585910827_In(flow_0fca7dcd_b6ed_4e6d_8d5e_3abb4d532104_, null);
 			// The hand action is offered only outside training, so during the memory puzzle this
 			// object can be looked at but not taken.
 			if(!localVar_AntiqueShop_Interior_InTraining){
-			it.point_885e8db1_46c8_4ce6_81c2_e89604872ac4_In(sender, null);}
+			point_885e8db1_46c8_4ce6_81c2_e89604872ac4_In(sender, null);}
 		}
 
 		public void point_c8aa5f66_79a8_4d07_a825_7e4585910827_In([In] object sender, [In] EventArgs args)
@@ -347,13 +343,12 @@ namespace Melnoro.Script.Generated
 
 		public void point_6c3d54e6_42d6_40ce_958f_d914ba64c84e_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			if (sceneVar_AntiqueShop_Interior_Doughnuts_Take_Conversation != null) { sceneVar_AntiqueShop_Interior_Doughnuts_Take_Conversation.Play(); }
 			else Debug.Log("Play Sequence: null sequence");
 			// The take dialogue is started first and the inventory step is passed the global
 			// Donuts item right away. Play here is given no completion callback, so the item step
 			// does not wait for the dialogue to finish.
-			it.point_8dbaf2c3_7c48_4d52_836a_a36eca975b89_In(sender, null);
+			point_8dbaf2c3_7c48_4d52_836a_a36eca975b89_In(sender, null);
 		}
 
 		public void point_8dbaf2c3_7c48_4d52_836a_a36eca975b89_In([In] object sender, [In] EventArgs args)
@@ -379,15 +374,14 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_2149bdfa_00bd_41ec_9d26_fb56ebe4032e_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			flow_2149bdfa_00bd_41ec_9d26_fb56ebe4032e_.In(false);
 			// The status is read after the flow has been entered with false, so whatever that call
 			// does runs before this check.
 			InventoryItemStatus e1 = _GlobalVariables_.Donuts.Status;
 			if (e1 == InventoryItemStatus.NotAvailable){
 			if(!localVar_AntiqueShop_Interior_InTraining){
-			it.point_885e8db1_46c8_4ce6_81c2_e89604872ac4_In(sender, null);}}
-			it.point_cbcc9562_1273_42fb_84bc_1044def8c530_In(flow_2149bdfa_00bd_41ec_9d26_fb56ebe4032e_, null);
+			point_885e8db1_46c8_4ce6_81c2_e89604872ac4_In(sender, null);}}
+			point_cbcc9562_1273_42fb_84bc_1044def8c530_In(flow_2149bdfa_00bd_41ec_9d26_fb56ebe4032e_, null);
 		}
 
 		public void point_bd22d70b_4b37_4648_a5a3_a9d66e42e562_In([In] object sender, [In] EventArgs args)
@@ -403,9 +397,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_833bb7f9_aac0_4246_b46d_874690979eb3_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			flow_833bb7f9_aac0_4246_b46d_874690979eb3_.In(false);
-			it.point_02f9b599_1e38_4f0a_a09d_9e52d6dfa5a4_In(flow_833bb7f9_aac0_4246_b46d_874690979eb3_, null);
+			point_02f9b599_1e38_4f0a_a09d_9e52d6dfa5a4_In(flow_833bb7f9_aac0_4246_b46d_874690979eb3_, null);
 		}
 
 		/// <summary>
@@ -445,7 +438,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_ff37a49c_a2ff_463b_9725_91be77173785_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			int e1 = localVar_AntiqueShopInterior_JacketStatus;
 			// The new status is written before its sequence plays and before the match test, so
 			// the test always sees the updated value rather than the one read into e1.
@@ -457,9 +449,9 @@ namespace Melnoro.Script.Generated
 				// The jacket was just set to 0, so this check can never pass here; it only
 				// forwards the False signal so the puzzle node still gets told the result.
 				if (localVar_AntiqueShopInterior_JacketStatus == 2 && localVar_AntiqueShop_Interior_FaceStatus == 2)
-				it.point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_True(sender, null);
+				point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_True(sender, null);
 				else
-				it.point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_False(sender, null);
+				point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_False(sender, null);
 			}
 			else if (e1 == 2)
 			{
@@ -469,9 +461,9 @@ namespace Melnoro.Script.Generated
 				// The jacket was just set to 3, so this branch always takes False, which keeps the
 				// False path firing after each change.
 				if (localVar_AntiqueShopInterior_JacketStatus == 2 && localVar_AntiqueShop_Interior_FaceStatus == 2)
-				it.point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_True(sender, null);
+				point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_True(sender, null);
 				else
-				it.point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_False(sender, null);
+				point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_False(sender, null);
 			}
 			else if (e1 == 1)
 			{
@@ -482,9 +474,9 @@ namespace Melnoro.Script.Generated
 				// on a press that moves the jacket from 1 to 2 while the face status already
 				// equals 2.
 				if (localVar_AntiqueShopInterior_JacketStatus == 2 && localVar_AntiqueShop_Interior_FaceStatus == 2)
-				it.point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_True(sender, null);
+				point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_True(sender, null);
 				else
-				it.point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_False(sender, null);
+				point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_False(sender, null);
 			}
 			else if (e1 < 1)
 			{
@@ -494,9 +486,9 @@ namespace Melnoro.Script.Generated
 				// The jacket was just set to 1, so the pass condition cannot hold and only False
 				// is signalled.
 				if (localVar_AntiqueShopInterior_JacketStatus == 2 && localVar_AntiqueShop_Interior_FaceStatus == 2)
-				it.point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_True(sender, null);
+				point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_True(sender, null);
 				else
-				it.point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_False(sender, null);
+				point_50c43da3_ee37_4fd6_8c52_c6550b2c7498_False(sender, null);
 			}
 		}
 
@@ -517,9 +509,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_5a88a979_efbf_44ee_bf0b_aa5b10752a32_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			if(_GlobalVariables_.Unlocked_Projection){
-			it.point_06affad7_127f_4725_ab12_700a83ca64e0_In(sender, null);}
+			point_06affad7_127f_4725_ab12_700a83ca64e0_In(sender, null);}
 			else
 			{
 			if (sceneVar_AntiqueShop_Interior_Door_Exit_Copy != null) { sceneVar_AntiqueShop_Interior_Door_Exit_Copy.Play(); }
@@ -528,9 +519,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_5cdd7154_4869_46fc_858c_914411bd28d4_In([In] object sender, [In] EventArgs args)
 		{
-			var it = this;
 			flow_5cdd7154_4869_46fc_858c_914411bd28d4_.In(false);
-			it.point_084ece2c_7c17_4239_8ac2_ef3147e172a7_In(flow_5cdd7154_4869_46fc_858c_914411bd28d4_, null);
+			point_084ece2c_7c17_4239_8ac2_ef3147e172a7_In(flow_5cdd7154_4869_46fc_858c_914411bd28d4_, null);
 		}
 
 		public void point_084ece2c_7c17_4239_8ac2_ef3147e172a7_In([In] object sender, [In] EventArgs args)

@@ -48,9 +48,8 @@ namespace Melnoro.Script.Generated
 		{
 			// The flow gets false before the Look flow is triggered, and the flow object itself is
 			// passed as sender.
-			Diagram_377cbf716922aac45980d02cc9fa11ae that = this;
 			flow_62288d3c_ffee_4197_9ee0_42e2d429800f_.In(false);
-			that.point_71709fc0_7947_4900_aa64_75e623ce51c7_In(flow_62288d3c_ffee_4197_9ee0_42e2d429800f_, null);
+			point_71709fc0_7947_4900_aa64_75e623ce51c7_In(flow_62288d3c_ffee_4197_9ee0_42e2d429800f_, null);
 		}
 		public void point_b688f3f4_493c_41f5_84fa_c08ad44e4aa8_Set([In] System.Object sender, [In] System.EventArgs args)
 		{
@@ -130,7 +129,6 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_8563228d_68e1_4710_9111_cfd6aa412101_Out([In] System.Object sender, [In] System.EventArgs args)
 		{
-			Diagram_377cbf716922aac45980d02cc9fa11ae that = this;
 			if (null != (object)sceneVar_Global_FadeIn)
 			{
 				sceneVar_Global_FadeIn.Play(null);
@@ -145,7 +143,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (localVar_AntiqueShop_Interior_Act3EnteredOnce)
 				{
-					that.point_d2770526_027b_486e_84bb_30b05cfff1aa_In(sender, null);
+					point_d2770526_027b_486e_84bb_30b05cfff1aa_In(sender, null);
 				}
 				else
 				{
@@ -235,21 +233,18 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_e6c78843_f0ee_4a2e_8dd1_3616838fbc50_After([In] System.Object sender, [In] System.EventArgs args)
 		{
-			Diagram_377cbf716922aac45980d02cc9fa11ae that = this;
-			that.point_1c32ef90_f665_4ecf_b9b6_bc6e6d53c788_In(sender, null);
+			point_1c32ef90_f665_4ecf_b9b6_bc6e6d53c788_In(sender, null);
 		}
 		public void point_500fc13b_5667_4918_afbe_b3b990f212f0_Out([In] System.Object sender, [In] System.EventArgs args)
 		{
-			Diagram_377cbf716922aac45980d02cc9fa11ae that = this;
-			that.point_8bbb8a90_0151_4de5_97b1_535f1c67ad27_In(sender, null);
+			point_8bbb8a90_0151_4de5_97b1_535f1c67ad27_In(sender, null);
 		}
 		public void point_cd25a1ce_f71a_4905_9622_9cca0bdab328_Out([In] System.Object sender, [In] System.EventArgs args)
 		{
-			Diagram_377cbf716922aac45980d02cc9fa11ae that = this;
 			// Without the projection unlock, this output does nothing.
 			if (_GlobalVariables_.Unlocked_Projection)
 			{
-				that.point_e62622e4_3632_4712_b026_070c84fa4ba0_In(sender, null);
+				point_e62622e4_3632_4712_b026_070c84fa4ba0_In(sender, null);
 			}
 		}
 

@@ -38,13 +38,11 @@ namespace Melnoro.Script.Generated
 
 		public void point_b98c9400_c857_4ccf_bc6c_312dfcd66cd4_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
-			_.point_8aff67ef_84a9_4d73_b599_3748ecb47350_In(sender, null);
+			point_8aff67ef_84a9_4d73_b599_3748ecb47350_In(sender, null);
 		}
 
 		public void point_8aff67ef_84a9_4d73_b599_3748ecb47350_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			// The topic menu flow is reset here before any option is added, so the options below
 			// fill a fresh list each time.
 			flow_8aff67ef_84a9_4d73_b599_3748ecb47350_.In(
@@ -58,7 +56,7 @@ namespace Melnoro.Script.Generated
 			{
 				if(_GlobalVariables_.FBIStation_InterrogationRoom_CanAskAboutFood)
 				{
-					_.point_95c9db8f_c912_4d7a_89de_bb7d609d8f80_In(sender, null);
+					point_95c9db8f_c912_4d7a_89de_bb7d609d8f80_In(sender, null);
 				}
 				// Help with Robert and Memories are offered only when Robert is not hungry; the
 				// food question above is checked on its own and can appear with them or alone.
@@ -66,13 +64,13 @@ namespace Melnoro.Script.Generated
 				{
 					if(localVar_FBIstation_interrogationRoom_CanAskNotOpeningUp)
 					{
-						_.point_07ac5eee_0b47_4513_b75c_9ef25a6cc489_In(sender, null);
+						point_07ac5eee_0b47_4513_b75c_9ef25a6cc489_In(sender, null);
 					}
 					// Memories needs both the victim photo flag and the regression flag false;
 					// setting either one hides the option.
 					if(!localVar_FBIStation_InterrogationRoom_RobertVictimPhotoNotShown && !_GlobalVariables_.AntiqueShop_Interior_ReadyToLearnRegression)
 					{
-						_.point_b80cf2c3_da13_465d_ae28_8f82e24001ba_In(sender, null);
+						point_b80cf2c3_da13_465d_ae28_8f82e24001ba_In(sender, null);
 					}
 				}
 				// The restaurant option appears only while the list is available and the name is
@@ -81,7 +79,7 @@ namespace Melnoro.Script.Generated
 				{
 					if(!localVar_FBIStation_InterrogationRoom_CellPhoneRestaurantNameFound)
 					{
-						_.point_28d89e8a_7dd2_44f3_963c_a867585b184c_In(sender, null);
+						point_28d89e8a_7dd2_44f3_963c_a867585b184c_In(sender, null);
 					}
 				}
 				// The note option needs the napkin looked at and the song not yet heard.
@@ -89,13 +87,13 @@ namespace Melnoro.Script.Generated
 				{
 					if(!localVar_FBIStation_InterrogationRoom_RobertSongHeard)
 					{
-						_.point_038ca11e_9cf6_4c13_a318_f9f77b21b205_In(sender, null);
+						point_038ca11e_9cf6_4c13_a318_f9f77b21b205_In(sender, null);
 					}
 				}
 			}
 			// Goodbye is offered after every topic check and is the only option passed true as its
 			// last argument, so the menu always has a way out.
-			_.point_dfe5794f_0ef1_4e31_b744_aa3f56e073fa_In(flow_8aff67ef_84a9_4d73_b599_3748ecb47350_, null);
+			point_dfe5794f_0ef1_4e31_b744_aa3f56e073fa_In(flow_8aff67ef_84a9_4d73_b599_3748ecb47350_, null);
 		}
 
 		public void point_95c9db8f_c912_4d7a_89de_bb7d609d8f80_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -122,8 +120,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_fcc59967_f25a_4323_9334_16b1aa47b790_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
-			_.point_0adbd32e_7380_48af_beb0_fc4620d06c21_In(sender, null);
+			point_0adbd32e_7380_48af_beb0_fc4620d06c21_In(sender, null);
 		}
 
 		public void point_0adbd32e_7380_48af_beb0_fc4620d06c21_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -193,8 +190,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_e774bf0c_36b4_4d7f_81e6_36f5cc9f0b21_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
-			_.point_dbe2b6ed_1334_46dc_a7d3_80f04e9212e5_In(sender, null);
+			point_dbe2b6ed_1334_46dc_a7d3_80f04e9212e5_In(sender, null);
 		}
 
 		public void point_dbe2b6ed_1334_46dc_a7d3_80f04e9212e5_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -208,7 +204,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_33807225_a507_46be_b300_4085ab973203_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			flow_33807225_a507_46be_b300_4085ab973203_.In(false);
 			if (sceneVar_FBI_InterrogationRoom_Projection_Image_Notebook_Conversation != null)
 			{
@@ -220,7 +215,7 @@ namespace Melnoro.Script.Generated
 			}
 			// Setting this flag makes the cell phone song available for later checks elsewhere.
 			_GlobalVariables_.FBIStation_InterrogationRoom_CellPhoneSongAvailable = true;
-			_.point_af2603e9_8293_45d6_bd28_877ebc15bd05_In(sender, null);
+			point_af2603e9_8293_45d6_bd28_877ebc15bd05_In(sender, null);
 		}
 
 		public void point_af2603e9_8293_45d6_bd28_877ebc15bd05_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -243,9 +238,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_93a90b06_3d1e_4af6_b31d_04c1d33813ae_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			flow_93a90b06_3d1e_4af6_b31d_04c1d33813ae_.In(false);
-			_.point_465a9531_0dd6_49d1_8e5d_8cbf42569a84_In(flow_93a90b06_3d1e_4af6_b31d_04c1d33813ae_, null);
+			point_465a9531_0dd6_49d1_8e5d_8cbf42569a84_In(flow_93a90b06_3d1e_4af6_b31d_04c1d33813ae_, null);
 		}
 
 		public void point_465a9531_0dd6_49d1_8e5d_8cbf42569a84_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -281,10 +275,9 @@ namespace Melnoro.Script.Generated
 
 		public void point_f6a2af1f_1b4f_4a1b_87fa_dd012e55bd40_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			// Memories ends at the same node as Help with Robert, so both topics finish through
 			// one shared flow.
-			_.point_dbe2b6ed_1334_46dc_a7d3_80f04e9212e5_In(sender, null);
+			point_dbe2b6ed_1334_46dc_a7d3_80f04e9212e5_In(sender, null);
 		}
 
 		public void point_4fc32706_b34b_4e9e_a042_5ecda26ceea7_Set([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -314,8 +307,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_9e942ea1_4f55_4332_b392_65b62aff36c6_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
-			_.point_2e3f97a8_3c15_4b45_955c_9e7b7ff3e579_In(sender, null);
+			point_2e3f97a8_3c15_4b45_955c_9e7b7ff3e579_In(sender, null);
 		}
 
 		public void point_2e3f97a8_3c15_4b45_955c_9e7b7ff3e579_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -348,10 +340,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_41751191_c2ca_4036_89d5_d224985eb57e_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			flow_41751191_c2ca_4036_89d5_d224985eb57e_.In(false);
-			_.point_f6b946b1_0bb9_4a7f_a9bb_cb7dd6a260b2_In(flow_41751191_c2ca_4036_89d5_d224985eb57e_, null);
-			_.point_62fc2403_0af4_45b3_8342_1a7549d38564_In(flow_41751191_c2ca_4036_89d5_d224985eb57e_, null);
+			point_f6b946b1_0bb9_4a7f_a9bb_cb7dd6a260b2_In(flow_41751191_c2ca_4036_89d5_d224985eb57e_, null);
+			point_62fc2403_0af4_45b3_8342_1a7549d38564_In(flow_41751191_c2ca_4036_89d5_d224985eb57e_, null);
 		}
 
 		public void point_62fc2403_0af4_45b3_8342_1a7549d38564_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -376,8 +367,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_42e89b47_f920_4587_bf1d_184fc54898ae_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
-			_.point_91b49072_a1d0_46ca_a511_55c00f4e6e95_In(sender, null);
+			point_91b49072_a1d0_46ca_a511_55c00f4e6e95_In(sender, null);
 		}
 
 		public void point_91b49072_a1d0_46ca_a511_55c00f4e6e95_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -391,7 +381,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_9a479a25_2194_4f96_a829_c255fd85cc14_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			if (sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_2 != null)
 			{
 				sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_2.Play(point_9a479a25_2194_4f96_a829_c255fd85cc14_After);
@@ -404,17 +393,16 @@ namespace Melnoro.Script.Generated
 			// the recorder.
 			if(localVar_FBIStation_InterrogationRoom_TimeKnown)
 			{
-				_.point_3b504e01_5cf3_4efa_adda_072cdf910a56_In(sender, null);
+				point_3b504e01_5cf3_4efa_adda_072cdf910a56_In(sender, null);
 			}
 		}
 
 		public void point_9a479a25_2194_4f96_a829_c255fd85cc14_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			// The ability is unlocked only after kb finishes; if kb is null, the After callback
 			// never runs and the ability stays locked.
 			_GlobalVariables_.Unlocked_Post_Cognition = true;
-			_.point_07043e14_c994_4656_b8cd_44a240bb151b_In(sender, null);
+			point_07043e14_c994_4656_b8cd_44a240bb151b_In(sender, null);
 		}
 
 		public void point_07043e14_c994_4656_b8cd_44a240bb151b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -453,10 +441,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_652b1b40_381e_46b9_aecb_9396d4387ce4_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			flow_652b1b40_381e_46b9_aecb_9396d4387ce4_.In(false);
-			_.point_a876b69f_6198_4952_8de6_5aaaac001da3_In(flow_652b1b40_381e_46b9_aecb_9396d4387ce4_, null);
-			_.point_01401325_ea2e_413f_a7cb_28d00a7d5821_In(flow_652b1b40_381e_46b9_aecb_9396d4387ce4_, null);
+			point_a876b69f_6198_4952_8de6_5aaaac001da3_In(flow_652b1b40_381e_46b9_aecb_9396d4387ce4_, null);
+			point_01401325_ea2e_413f_a7cb_28d00a7d5821_In(flow_652b1b40_381e_46b9_aecb_9396d4387ce4_, null);
 		}
 
 		public void point_a876b69f_6198_4952_8de6_5aaaac001da3_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -491,7 +478,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_769ce063_0922_43b7_bd16_6da2c930303b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			if (sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_1 != null)
 			{
 				sceneVar_FBI_InterrogationRoom_ElevatorButtonsZoomOut_1.Play(point_769ce063_0922_43b7_bd16_6da2c930303b_After);
@@ -502,16 +488,15 @@ namespace Melnoro.Script.Generated
 			}
 			if(localVar_FBIStation_InterrogationRoom_TimeKnown)
 			{
-				_.point_3b504e01_5cf3_4efa_adda_072cdf910a56_In(sender, null);
+				point_3b504e01_5cf3_4efa_adda_072cdf910a56_In(sender, null);
 			}
 		}
 
 		public void point_769ce063_0922_43b7_bd16_6da2c930303b_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			// Post-cognition is unlocked here as well, so either ending path grants it.
 			_GlobalVariables_.Unlocked_Post_Cognition = true;
-			_.point_3dbb324b_1ab6_495d_9fe7_1d58f838228c_In(sender, null);
+			point_3dbb324b_1ab6_495d_9fe7_1d58f838228c_In(sender, null);
 		}
 
 		public void point_3dbb324b_1ab6_495d_9fe7_1d58f838228c_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -546,10 +531,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_77b2aca5_5df5_4f3d_a4b7_ff16cc1e6d72_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			flow_77b2aca5_5df5_4f3d_a4b7_ff16cc1e6d72_.In(false);
-			_.point_ed459cbc_4327_41c8_b918_dd073b8f5ddf_In(flow_77b2aca5_5df5_4f3d_a4b7_ff16cc1e6d72_, null);
-			_.point_d430c61e_4661_4225_9ed1_01c2bdbaeb98_In(flow_77b2aca5_5df5_4f3d_a4b7_ff16cc1e6d72_, null);
+			point_ed459cbc_4327_41c8_b918_dd073b8f5ddf_In(flow_77b2aca5_5df5_4f3d_a4b7_ff16cc1e6d72_, null);
+			point_d430c61e_4661_4225_9ed1_01c2bdbaeb98_In(flow_77b2aca5_5df5_4f3d_a4b7_ff16cc1e6d72_, null);
 		}
 
 		public void point_ed459cbc_4327_41c8_b918_dd073b8f5ddf_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -606,8 +590,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_74b7c98d_3953_4d4d_954a_4390d0544c5d_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
-			_.point_5f882b52_925d_4232_b607_f49a5de24de1_In(sender, null);
+			point_5f882b52_925d_4232_b607_f49a5de24de1_In(sender, null);
 		}
 
 		public void point_5f882b52_925d_4232_b607_f49a5de24de1_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -629,9 +612,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_d99d1aa5_f63c_4488_a7ac_c9fb2cbe4b0b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
 			flow_d99d1aa5_f63c_4488_a7ac_c9fb2cbe4b0b_.In(false);
-			_.point_5fb309e6_9fac_49c7_bf08_f44e0aa8a286_In(flow_d99d1aa5_f63c_4488_a7ac_c9fb2cbe4b0b_, null);
+			point_5fb309e6_9fac_49c7_bf08_f44e0aa8a286_In(flow_d99d1aa5_f63c_4488_a7ac_c9fb2cbe4b0b_, null);
 		}
 
 		public void point_4fb154bc_f5fe_4bb0_b691_c3caaf910fcc_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -675,8 +657,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_267916c4_1498_4591_8c5d_52088caa704d_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var _ = this;
-			_.point_69d332ad_098c_4358_910f_677c9e338921_In(sender, null);
+			point_69d332ad_098c_4358_910f_677c9e338921_In(sender, null);
 		}
 
 		public void point_69d332ad_098c_4358_910f_677c9e338921_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)

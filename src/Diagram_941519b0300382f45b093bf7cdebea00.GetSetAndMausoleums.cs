@@ -265,9 +265,8 @@ namespace Melnoro.Script.Generated
     /// </summary>
     public void point_9188f5f1_6fa8_4f28_9368_54f6ec71f332_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       flow_9188f5f1_6fa8_4f28_9368_54f6ec71f332_.In( _GlobalVariables_.Wheel );
-      self__.point_551cdf96_1de3_4ca6_892f_f66b5fe50895_In( flow_9188f5f1_6fa8_4f28_9368_54f6ec71f332_, null);
+      point_551cdf96_1de3_4ca6_892f_f66b5fe50895_In( flow_9188f5f1_6fa8_4f28_9368_54f6ec71f332_, null);
     }
     
 
@@ -329,9 +328,8 @@ namespace Melnoro.Script.Generated
     /// </summary>
     public void point_f153d245_c5c7_419a_ad81_59ecffba4c3a_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       flow_f153d245_c5c7_419a_ad81_59ecffba4c3a_.In( false );
-      self__.point_b4ad7f96_7f40_4b53_94b4_6e165dacc877_In( flow_f153d245_c5c7_419a_ad81_59ecffba4c3a_, null);
+      point_b4ad7f96_7f40_4b53_94b4_6e165dacc877_In( flow_f153d245_c5c7_419a_ad81_59ecffba4c3a_, null);
     }
     
 
@@ -384,9 +382,8 @@ namespace Melnoro.Script.Generated
 
     public void point_85fc5403_a5e5_4a70_afba_cdbfa590bbe9_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       flow_85fc5403_a5e5_4a70_afba_cdbfa590bbe9_.In( false );
-      self__.point_d882b039_969c_4626_9b85_f18b1c034d9b_In( flow_85fc5403_a5e5_4a70_afba_cdbfa590bbe9_, null);
+      point_d882b039_969c_4626_9b85_f18b1c034d9b_In( flow_85fc5403_a5e5_4a70_afba_cdbfa590bbe9_, null);
     }
     
 
@@ -405,11 +402,10 @@ namespace Melnoro.Script.Generated
 
     public void point_c0e9ed90_ac7e_4c06_866e_aefb71673753_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       // Two statements share this line. The node is fed false and the "Look" handler runs, then
       // the next line adds a "Zoom" handler, so this object offers both actions.
-      flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_.In( false );  self__.point_93864781_0903_489c_bde0_a334880c92c4_In( flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_, null);
-      self__.point_a16dec89_d8dd_44de_96a6_6382799494ef_In( flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_, null);
+      flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_.In( false );  point_93864781_0903_489c_bde0_a334880c92c4_In( flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_, null);
+      point_a16dec89_d8dd_44de_96a6_6382799494ef_In( flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_, null);
     }
     
 
@@ -441,9 +437,8 @@ namespace Melnoro.Script.Generated
 
     public void point_18e82aab_7546_4e8b_be61_4ff15f83afd9_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       flow_18e82aab_7546_4e8b_be61_4ff15f83afd9_.In( false );
-      self__.point_fb1e75d8_2fa9_47c1_be3f_ea546cfd08b6_In( flow_18e82aab_7546_4e8b_be61_4ff15f83afd9_, null);
+      point_fb1e75d8_2fa9_47c1_be3f_ea546cfd08b6_In( flow_18e82aab_7546_4e8b_be61_4ff15f83afd9_, null);
     }
     
 
@@ -454,12 +449,11 @@ namespace Melnoro.Script.Generated
     /// </summary>
     public void point_d2481fd2_e714_46d6_afb7_7e4c4c401e40_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       if (sceneVar_Cemetery_SquareNight_TombZoomIn != null) sceneVar_Cemetery_SquareNight_TombZoomIn.Play(point_d2481fd2_e714_46d6_afb7_7e4c4c401e40_After);
       else UnityEngine.Debug.Log("Play Sequence: null sequence");
       // This runs right after Play is called, not when the zoom ends. It also runs even if the
       // zoom sequence is null.
-      self__.point_966360f7_44b3_46ae_bdf7_28a78ac73a9c_In(sender, null); 
+      point_966360f7_44b3_46ae_bdf7_28a78ac73a9c_In(sender, null); 
     }
     
     /// <summary>
@@ -488,9 +482,8 @@ namespace Melnoro.Script.Generated
 
     public void point_6e74bc19_37ac_499f_9d09_c2d2fb441f79_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       flow_6e74bc19_37ac_499f_9d09_c2d2fb441f79_.In( false );
-      self__.point_ebf1647b_8987_41a7_ba68_7edf235f7d52_In( flow_6e74bc19_37ac_499f_9d09_c2d2fb441f79_, null);
+      point_ebf1647b_8987_41a7_ba68_7edf235f7d52_In( flow_6e74bc19_37ac_499f_9d09_c2d2fb441f79_, null);
     }
     
 
@@ -509,9 +502,8 @@ namespace Melnoro.Script.Generated
 
     public void point_be13bf89_4bbe_4413_8364_c91e16084e53_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       flow_be13bf89_4bbe_4413_8364_c91e16084e53_.In( false );
-      self__.point_4f6badf8_6077_43cb_9ddb_c505ff3f70e8_In( flow_be13bf89_4bbe_4413_8364_c91e16084e53_, null);
+      point_4f6badf8_6077_43cb_9ddb_c505ff3f70e8_In( flow_be13bf89_4bbe_4413_8364_c91e16084e53_, null);
     }
     
 
@@ -564,9 +556,8 @@ namespace Melnoro.Script.Generated
     /// </summary>
     public void point_f7336871_f170_4740_990b_0aef6f1ed8ef_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
-      flow_f7336871_f170_4740_990b_0aef6f1ed8ef_.In( false );  self__.point_0d0c51f1_d402_4804_a9f0_de4664c8110b_In( flow_f7336871_f170_4740_990b_0aef6f1ed8ef_, null);
-      self__.point_709f109f_dff4_4e02_9aae_a6b3f67f7a56_In( flow_f7336871_f170_4740_990b_0aef6f1ed8ef_, null);
+      flow_f7336871_f170_4740_990b_0aef6f1ed8ef_.In( false );  point_0d0c51f1_d402_4804_a9f0_de4664c8110b_In( flow_f7336871_f170_4740_990b_0aef6f1ed8ef_, null);
+      point_709f109f_dff4_4e02_9aae_a6b3f67f7a56_In( flow_f7336871_f170_4740_990b_0aef6f1ed8ef_, null);
     }
     
 
@@ -585,9 +576,8 @@ namespace Melnoro.Script.Generated
 
     public void point_7ef1451b_60a2_4980_8080_2884790497d5_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      var self__ = this;
       flow_7ef1451b_60a2_4980_8080_2884790497d5_.In( false );
-      self__.point_13091cc5_434f_417c_b055_798495a104f0_In( flow_7ef1451b_60a2_4980_8080_2884790497d5_, null);
+      point_13091cc5_434f_417c_b055_798495a104f0_In( flow_7ef1451b_60a2_4980_8080_2884790497d5_, null);
     }
     
 

@@ -25,13 +25,12 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public override void Init(GameObject go) {
-			var _ = this;
 			// The autosave flow must exist before the entry point runs, because the entry point
 			// calls its In().
 			flow_1ac34b91_1d1c_478d_a5bc_5b14d8b70898_ = new global::PosScriptMainMenu_AutoSave();
 			// The entry point runs before the flow's Loaded(), so the autosave's In() is reached
 			// before it has been told it is loaded.
-			_.point_044f0e77_957a_453d_8ecf_5a801136ba3d_Out(null, null);
+			point_044f0e77_957a_453d_8ecf_5a801136ba3d_Out(null, null);
 			flow_1ac34b91_1d1c_478d_a5bc_5b14d8b70898_.Loaded();
 		}
 		
@@ -80,7 +79,6 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public void point_044f0e77_957a_453d_8ecf_5a801136ba3d_Out(object sender, EventArgs args) {
-			var _ = this;
 			// The intro is played first with a completion callback; the fade-in below starts right
 			// after without waiting, so both run together.
 			if (sceneVar_Cine_Intro_PlayIntro != null) {
@@ -94,7 +92,7 @@ namespace Melnoro.Script.Generated {
 				Debug.Log("Play Sequence: null sequence");
 			}
 			// The autosave is entered right after both sequences start, not after the intro ends.
-			_.point_1ac34b91_1d1c_478d_a5bc_5b14d8b70898_In(sender, null);
+			point_1ac34b91_1d1c_478d_a5bc_5b14d8b70898_In(sender, null);
 		}
 
 		/// <summary>

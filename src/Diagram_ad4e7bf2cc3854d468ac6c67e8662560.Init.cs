@@ -19,7 +19,6 @@ namespace Melnoro.Script.Generated
             // Init works in three phases that must stay in this order: create every node and hover
             // component, subscribe handlers to node events, then call Loaded on each node. A node
             // that gets no Loaded call here never receives one from this method.
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @this = this;
             // Every field used by the subscriptions and Loaded calls below must be assigned in
             // this block first, or those lines fail with a null reference.
             this.flow_cdbfef40_6bec_4bff_9e1b_0df5e5e394eb_ = new global::PosScriptInv_AddItem();

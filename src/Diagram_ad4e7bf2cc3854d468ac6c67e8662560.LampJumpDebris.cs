@@ -14,13 +14,11 @@ namespace Melnoro.Script.Generated
 		// ========================================================================
 		public void point_8c5b3488_e791_408d_84c5_7c1b2c676d78_After([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			// The distract-killer hint page is removed before the gun is handed to its flow.
 			if(this.sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_3_NeedToDistractKillerToJump != null) this.sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_3_NeedToDistractKillerToJump.Play();
 			else Debug.Log("Play Sequence: null sequence");
 
-			_this_.point_f688f59a_0c77_4624_a7a4_66784e20ec16_In(sender, null);
+			point_f688f59a_0c77_4624_a7a4_66784e20ec16_In(sender, null);
 		}
 
 		public void point_f688f59a_0c77_4624_a7a4_66784e20ec16_In([In] System.Object sender, [In] EventArgs args)
@@ -30,14 +28,12 @@ namespace Melnoro.Script.Generated
 
 		public void point_a286ee33_72a6_4b2b_ac5d_ed78a254166b_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			// A random aisle index bounded by TargetAisleMax is written into TargetAisle. The
 			// bullet effect is set up only when the flow reports Out.
 			this.flow_a286ee33_72a6_4b2b_ac5d_ed78a254166b_.In("TargetRandom", this.localVar_OSMH_Interior_TargetAisleMax, null, null, null, ref this.localVar_OSMH_Interior_TargetAisle);
 			if(this.flow_a286ee33_72a6_4b2b_ac5d_ed78a254166b_.Out)
 			{
-				_this_.point_9a5cabff_9294_4219_8093_30d514a00b9f_Set(this.flow_a286ee33_72a6_4b2b_ac5d_ed78a254166b_, null);
+				point_9a5cabff_9294_4219_8093_30d514a00b9f_Set(this.flow_a286ee33_72a6_4b2b_ac5d_ed78a254166b_, null);
 			}
 		}
 
@@ -81,8 +77,6 @@ namespace Melnoro.Script.Generated
 
 		public void point_9e8e05d2_c6c0_489f_a49e_b68f6d6f7e56_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			// Jumping from the other side branches on the presenter state. With it on, the
 			// presenter is switched off and the player ends on the left side before the jump
 			// sequences play.
@@ -115,37 +109,31 @@ namespace Melnoro.Script.Generated
 			else
 			{
 				// With the presenter off, the jump goes through a random aisle shot first.
-				_this_.point_e2e8add9_1458_41b6_9067_3103c5fb7bac_In(sender, null);
+				point_e2e8add9_1458_41b6_9067_3103c5fb7bac_In(sender, null);
 			}
 		}
 
 		public void point_e2e8add9_1458_41b6_9067_3103c5fb7bac_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			this.flow_e2e8add9_1458_41b6_9067_3103c5fb7bac_.In("TargetRandom", this.localVar_OSMH_Interior_TargetAisleMax, null, null, null, ref this.localVar_OSMH_Interior_TargetAisle);
 			if(this.flow_e2e8add9_1458_41b6_9067_3103c5fb7bac_.Out)
 			{
-				_this_.point_275be747_f933_4c4f_a3a1_0ab237552605_Set(this.flow_e2e8add9_1458_41b6_9067_3103c5fb7bac_, null);
+				point_275be747_f933_4c4f_a3a1_0ab237552605_Set(this.flow_e2e8add9_1458_41b6_9067_3103c5fb7bac_, null);
 			}
 		}
 
 		public void point_ca4370be_45af_4e4e_9647_26db5073d60c_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			this.flow_ca4370be_45af_4e4e_9647_26db5073d60c_.In(false);
-			_this_.point_296b7859_438d_47c4_97e0_bdf179d00a01_In(this.flow_ca4370be_45af_4e4e_9647_26db5073d60c_, null);
+			point_296b7859_438d_47c4_97e0_bdf179d00a01_In(this.flow_ca4370be_45af_4e4e_9647_26db5073d60c_, null);
 		}
 
 		public void point_2cb220d3_68c7_4095_9ce7_fee3f1fa6983_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			// Turning left is only offered while the player is not already on the left side.
 			if(this.localVar_OSMH_Interior_OnLeftSide != true)
 			{
-				_this_.point_ca4370be_45af_4e4e_9647_26db5073d60c_In(sender, null);
+				point_ca4370be_45af_4e4e_9647_26db5073d60c_In(sender, null);
 			}
 		}
 
@@ -173,21 +161,17 @@ namespace Melnoro.Script.Generated
 
 		public void point_65093c26_602e_48e7_a69c_347a2f33b065_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			// The hand action stays available only until the lamp is plugged in.
 			if(this.localVar_OSMH_Interior_LampPluggedIn != true)
 			{
-				_this_.point_b933007c_504e_4670_9f24_5e9cee0c9cbc_In(sender, null);
+				point_b933007c_504e_4670_9f24_5e9cee0c9cbc_In(sender, null);
 			}
 		}
 
 		public void point_b933007c_504e_4670_9f24_5e9cee0c9cbc_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			this.flow_b933007c_504e_4670_9f24_5e9cee0c9cbc_.In(false);
-			_this_.point_ccca29e5_9164_4ffa_b050_5afdb82262ab_In(this.flow_b933007c_504e_4670_9f24_5e9cee0c9cbc_, null);
+			point_ccca29e5_9164_4ffa_b050_5afdb82262ab_In(this.flow_b933007c_504e_4670_9f24_5e9cee0c9cbc_, null);
 		}
 
 		public void point_5bc8fca9_ab21_4f04_8fb4_08ad19e04bff_In([In] System.Object sender, [In] EventArgs args)
@@ -222,10 +206,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_b9ef119e_3227_4189_9bb0_02ffd833ecc5_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			this.flow_b9ef119e_3227_4189_9bb0_02ffd833ecc5_.In(false);
-			_this_.point_005cafff_bf00_43ca_b455_5393331e4d05_In(this.flow_b9ef119e_3227_4189_9bb0_02ffd833ecc5_, null);
+			point_005cafff_bf00_43ca_b455_5393331e4d05_In(this.flow_b9ef119e_3227_4189_9bb0_02ffd833ecc5_, null);
 		}
 
 		public void point_005cafff_bf00_43ca_b455_5393331e4d05_In([In] System.Object sender, [In] EventArgs args)
@@ -242,24 +224,20 @@ namespace Melnoro.Script.Generated
 
 		public void point_51f97012_574e_4565_bd3f_9da122a4f9b2_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			// These options are offered only while the lamp is off. Look is shown, and the lamp's
 			// plugged and side flags are passed on to their flows.
 			if(this.localVar_OSMH_Interior_LampOn != true)
 			{
-				_this_.point_aca309cb_0b21_4389_a65a_3f65e6862a4f_In(sender, null);
+				point_aca309cb_0b21_4389_a65a_3f65e6862a4f_In(sender, null);
 			}
 		}
 
 		public void point_aca309cb_0b21_4389_a65a_3f65e6862a4f_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			this.flow_aca309cb_0b21_4389_a65a_3f65e6862a4f_.In(false);
-			_this_.point_7d402c81_f055_4bdc_bf09_077cb6e6aeaa_In(this.flow_aca309cb_0b21_4389_a65a_3f65e6862a4f_, null);
-			_this_.point_554aa870_2f4d_42df_b30c_5f96d5a2522a_In(sender, null);
-			_this_.point_c3101bc0_641e_4ac3_8938_bbd28f9454b3_In(sender, null);
+			point_7d402c81_f055_4bdc_bf09_077cb6e6aeaa_In(this.flow_aca309cb_0b21_4389_a65a_3f65e6862a4f_, null);
+			point_554aa870_2f4d_42df_b30c_5f96d5a2522a_In(sender, null);
+			point_c3101bc0_641e_4ac3_8938_bbd28f9454b3_In(sender, null);
 		}
 
 		public void point_5caebb89_cddf_41ce_b6bb_a9c890503a90_In([In] System.Object sender, [In] EventArgs args)
@@ -286,8 +264,6 @@ namespace Melnoro.Script.Generated
 
 		public void point_4b7e1f92_bcc1_4c99_b3c6_45a393b6d600_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			if(this.localVar_OSMH_Interior_OnLeftSide)
 			{
 				
@@ -308,7 +284,7 @@ namespace Melnoro.Script.Generated
 						if(this.sceneVar_OldSouthMeetingHall_Interior_Debris_Take != null) this.sceneVar_OldSouthMeetingHall_Interior_Debris_Take.Play();
 						else Debug.Log("Play Sequence: null sequence");
 
-						_this_.point_02279dd4_7cb9_41ed_b776_125bfbb06a82_In(sender, null);
+						point_02279dd4_7cb9_41ed_b776_125bfbb06a82_In(sender, null);
 					} break;
 				}
 			}
@@ -316,12 +292,10 @@ namespace Melnoro.Script.Generated
 
 		public void point_02279dd4_7cb9_41ed_b776_125bfbb06a82_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			// The debris item is handed to two flows in sequence, and the take-debris hint page is
 			// removed afterward.
 			this.flow_02279dd4_7cb9_41ed_b776_125bfbb06a82_.In(_GlobalVariables_.Debris);
-			_this_.point_2442d181_445a_4dac_b6b8_57a06e47c091_In(this.flow_02279dd4_7cb9_41ed_b776_125bfbb06a82_, null);
+			point_2442d181_445a_4dac_b6b8_57a06e47c091_In(this.flow_02279dd4_7cb9_41ed_b776_125bfbb06a82_, null);
 			
 			if(this.sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_5_TakeDebris != null) this.sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_5_TakeDebris.Play();
 			else Debug.Log("Play Sequence: null sequence");
@@ -355,14 +329,12 @@ namespace Melnoro.Script.Generated
 
 		public void point_06dcfb4b_434e_4ce3_b7d7_300fb77579af_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			Melnoro.Gameplay.InventoryItemStatus value_GlobalVariables_Debris = _GlobalVariables_.Debris.Status;
             switch(value_GlobalVariables_Debris){
 				case Melnoro.Gameplay.InventoryItemStatus.None:
 				case Melnoro.Gameplay.InventoryItemStatus.Used:
 				{
-					_this_.point_e0856cd3_f0a4_49c5_80d5_1b369257096c_In(sender, null);
+					point_e0856cd3_f0a4_49c5_80d5_1b369257096c_In(sender, null);
 				} break;
 			}
 		}
@@ -386,11 +358,9 @@ namespace Melnoro.Script.Generated
 
 		public void point_30c9ea99_99ba_405d_af97_1654710fe9da_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			this.flow_30c9ea99_99ba_405d_af97_1654710fe9da_.In(false);
-			_this_.point_def1aca4_2ec4_47d2_993e_3ec69f456c4e_In(this.flow_30c9ea99_99ba_405d_af97_1654710fe9da_, null);
-			_this_.point_a1c66004_2405_440e_9f76_d679c4f2b123_In(this.flow_30c9ea99_99ba_405d_af97_1654710fe9da_, null);
+			point_def1aca4_2ec4_47d2_993e_3ec69f456c4e_In(this.flow_30c9ea99_99ba_405d_af97_1654710fe9da_, null);
+			point_a1c66004_2405_440e_9f76_d679c4f2b123_In(this.flow_30c9ea99_99ba_405d_af97_1654710fe9da_, null);
 		}
 
 		public void point_a1c66004_2405_440e_9f76_d679c4f2b123_In([In] System.Object sender, [In] EventArgs args)
@@ -400,8 +370,6 @@ namespace Melnoro.Script.Generated
 
 		public void point_2f84a31b_f0c6_4d85_a522_f26a37646a41_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			if(this.localVar_OSMH_Interior_OnLeftSide)
 			{
 				if(this.localVar_OSMH_Interior_LampPluggedIn)
@@ -437,7 +405,7 @@ namespace Melnoro.Script.Generated
 									// deferred through the one-unit wait rather than taken now.
 									if(this.localVar_OSMH_Interior_AimModeEricaActive)
 									{
-										_this_.point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
+										point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
 									}
 									else
 									{
@@ -501,7 +469,7 @@ namespace Melnoro.Script.Generated
 									// The counter advances by one per pass and then waits; after
 									// 15 increments it stops at the maximum.
 									this.localVar_OSMH_Interior_CounterHatkillerCurrent = this.localVar_OSMH_Interior_CounterHatkillerCurrent + 1;
-									_this_.point_ee3cf8cb_7a2a_48c0_84a0_398131e5f066_Wait(sender, null);
+									point_ee3cf8cb_7a2a_48c0_84a0_398131e5f066_Wait(sender, null);
 								}
 							}
 						}
@@ -536,7 +504,7 @@ namespace Melnoro.Script.Generated
 					if(this.sceneVar_OldSouthMeetingHall_Interior_Light_TurnOnUnplugged != null) this.sceneVar_OldSouthMeetingHall_Interior_Light_TurnOnUnplugged.Play();
 					else Debug.Log("Play Sequence: null sequence");
 
-					_this_.point_8c4100d9_6bea_4ade_9617_3700959b2621_In(sender, null);
+					point_8c4100d9_6bea_4ade_9617_3700959b2621_In(sender, null);
 				}
 			}
 			else
@@ -578,20 +546,16 @@ namespace Melnoro.Script.Generated
 
 		public void point_301fe5ea_fd74_4e5e_8838_0eb847112e32_After([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			// Aim mode is cleared once the dodge finishes, so the follow-up branch runs at most
 			// once per shot.
 			this.localVar_OSMH_Interior_AimMode = false;
-			_this_.point_9e061aee_f72a_4b4a_b180_121b9e3e72eb_In(sender, null);
+			point_9e061aee_f72a_4b4a_b180_121b9e3e72eb_In(sender, null);
 		}
 
 		public void point_9e061aee_f72a_4b4a_b180_121b9e3e72eb_In([In] System.Object sender, [In] EventArgs args)
 		{
-			Diagram_ad4e7bf2cc3854d468ac6c67e8662560 _this_ = this;
-
 			this.flow_9e061aee_f72a_4b4a_b180_121b9e3e72eb_.In(true);
-			_this_.point_65cc6203_872c_497f_a0b9_d3926b363250_In(this.flow_9e061aee_f72a_4b4a_b180_121b9e3e72eb_, null);
+			point_65cc6203_872c_497f_a0b9_d3926b363250_In(this.flow_9e061aee_f72a_4b4a_b180_121b9e3e72eb_, null);
 		}
 		
 	}

@@ -53,8 +53,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 
 	public void point_10fe907f_7d54_45a2_916e_c9b2712d0f98_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
-		__diagram__.point_b8e652bc_0a78_4958_9acb_efb2e7a79b54_In(sender, args: null);
+		point_b8e652bc_0a78_4958_9acb_efb2e7a79b54_In(sender, args: null);
 	}
 
 	public void point_abe7debf_41fe_411f_ac4f_a82317f4f9f5_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -80,7 +79,6 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	/// </summary>
 	public void point_3c2c9dbf_6bd3_4728_b749_85d54ed41ab7_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		if(localVar_FBIStation_MainStation_GwenBusy)
 		{
 			if(sceneVar_General_SetBusy != null)
@@ -93,11 +91,11 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			}
 			// The busy path never reaches the greetings or the topic menu. Talking again after the
 			// flag clears is needed to get them.
-			__diagram__.point_fdf57756_cf2a_4df1_828b_542769f19c2e_Wait(sender, args: null);
+			point_fdf57756_cf2a_4df1_828b_542769f19c2e_Wait(sender, args: null);
 		}
 		else
 		{
-			__diagram__.point_ff269b4a_c4b0_4b0e_a64f_b6c1096f1b79_In(sender, args: null);
+			point_ff269b4a_c4b0_4b0e_a64f_b6c1096f1b79_In(sender, args: null);
 		}
 	}
 
@@ -165,8 +163,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 
 	public void point_8d53bbdf_5c22_46d3_ba0e_4061648ffd34_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
-		__diagram__.point_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_In(sender, args: null);
+		point_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_In(sender, args: null);
 	}
 
 	public void point_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -174,11 +171,10 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		// Rebuilds the topic list each time a greeting or the evidence answer ends. Each check
 		// below runs on its own, so more than one topic can be added in one pass. "Goodbye" is
 		// always added last, whatever the tape status is.
-		var __diagram__ = this;
 		flow_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_.In(false, 0, false);
 		if(((Melnoro.Gameplay.InventoryItemStatus)_GlobalVariables_.Tape.Status == Melnoro.Gameplay.InventoryItemStatus.Missing))
 		{
-			__diagram__.point_4c55fb87_a891_455e_a90a_3c55b9a11666_In(sender, args: null);
+			point_4c55fb87_a891_455e_a90a_3c55b9a11666_In(sender, args: null);
 		}
 
 		if(_GlobalVariables_.FBI_MainStation_ReadSarahFile)
@@ -189,7 +185,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			// been read, evidence has not yet been asked about, and the tape is still Missing.
 			if(((Melnoro.Gameplay.InventoryItemStatus)_GlobalVariables_.Tape.Status == Melnoro.Gameplay.InventoryItemStatus.Missing))
 			{
-				__diagram__.point_47c1e15a_50e3_495e_8598_9762641c6b24_In(sender, args: null);
+				point_47c1e15a_50e3_495e_8598_9762641c6b24_In(sender, args: null);
 			}
 
 			}
@@ -203,7 +199,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			if(((Melnoro.Gameplay.InventoryItemStatus)_GlobalVariables_.Tape.Status == Melnoro.Gameplay.InventoryItemStatus.Missing))
 			{
-				__diagram__.point_737ee1e8_b108_421d_bb7e_a850cd5a71b1_In(sender, args: null);
+				point_737ee1e8_b108_421d_bb7e_a850cd5a71b1_In(sender, args: null);
 			}
 
 		}
@@ -213,12 +209,12 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		// "Tape Player" topic.
 		if(((Melnoro.Gameplay.InventoryItemStatus)_GlobalVariables_.Tape.Status == Melnoro.Gameplay.InventoryItemStatus.Available))
 		{
-			__diagram__.point_ef0a6db9_e6e2_4b45_b63b_737759426eac_In(sender, args: null);
+			point_ef0a6db9_e6e2_4b45_b63b_737759426eac_In(sender, args: null);
 		}
 
 		// The flow object, not the original sender, is passed on, as the other menu builders in
 		// this class also do.
-		__diagram__.point_577de195_5067_4138_bd30_7d8eed9d9784_In(flow_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_, args: null);
+		point_577de195_5067_4138_bd30_7d8eed9d9784_In(flow_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_, args: null);
 	}
 
 	/// <summary>
@@ -227,11 +223,10 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	/// </summary>
 	public void point_afbf13fa_9e41_4e74_ae0c_a3d9b43c360f_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		flow_afbf13fa_9e41_4e74_ae0c_a3d9b43c360f_.In(false);
-		__diagram__.point_04c706e1_c01c_4b13_bff9_96d34d5d569d_In(flow_afbf13fa_9e41_4e74_ae0c_a3d9b43c360f_, args: null);
-		__diagram__.point_be287c0e_16e7_454e_91b1_4329c4c6b845_In(flow_afbf13fa_9e41_4e74_ae0c_a3d9b43c360f_, args: null);
-		__diagram__.point_42d6d11a_09df_4a57_935b_b5e80f8da6e6_In(flow_afbf13fa_9e41_4e74_ae0c_a3d9b43c360f_, args: null);
+		point_04c706e1_c01c_4b13_bff9_96d34d5d569d_In(flow_afbf13fa_9e41_4e74_ae0c_a3d9b43c360f_, args: null);
+		point_be287c0e_16e7_454e_91b1_4329c4c6b845_In(flow_afbf13fa_9e41_4e74_ae0c_a3d9b43c360f_, args: null);
+		point_42d6d11a_09df_4a57_935b_b5e80f8da6e6_In(flow_afbf13fa_9e41_4e74_ae0c_a3d9b43c360f_, args: null);
 	}
 
 	public void point_be287c0e_16e7_454e_91b1_4329c4c6b845_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -265,7 +260,6 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	/// </summary>
 	public void point_95a27bd5_62a5_4c65_920e_acfb7b89bca9_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		if(localVar_FBIStation_MainStation_GwenBusy)
 		{
 			if(sceneVar_General_SetBusy != null)
@@ -276,24 +270,22 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			__diagram__.point_fdf57756_cf2a_4df1_828b_542769f19c2e_Wait(sender, args: null);
+			point_fdf57756_cf2a_4df1_828b_542769f19c2e_Wait(sender, args: null);
 		}
 		else
 		{
-			__diagram__.point_ff269b4a_c4b0_4b0e_a64f_b6c1096f1b79_In(sender, args: null);
+			point_ff269b4a_c4b0_4b0e_a64f_b6c1096f1b79_In(sender, args: null);
 		}
 	}
 
 	public void point_44f24df0_7f31_4f52_93d2_808f96b42b9e_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
-		__diagram__.point_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_In(sender, args: null);
+		point_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_In(sender, args: null);
 	}
 
 	public void point_e4442251_8e99_4d6c_99e0_a255a4050b8a_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
-		__diagram__.point_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_In(sender, args: null);
+		point_36c175db_9bfd_47cf_8ea3_c63e33a9ed9d_In(sender, args: null);
 	}
 
 	public void point_47c1e15a_50e3_495e_8598_9762641c6b24_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -322,7 +314,6 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	/// </summary>
 	public void point_ee6030ab_a07a_4795_945a_876ba09e6450_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		if(localVar_FBIStation_MainStation_GwenBusy)
 		{
 			if(sceneVar_Sequence43 != null)
@@ -333,7 +324,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			__diagram__.point_cb449a78_7a24_4af7_bc99_caafaa607297_Wait(sender, args: null);
+			point_cb449a78_7a24_4af7_bc99_caafaa607297_Wait(sender, args: null);
 		}
 		else
 		{
@@ -345,7 +336,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			__diagram__.point_86bfce7c_79b0_4fcb_9425_8737c50b31a0_Wait(sender, args: null);
+			point_86bfce7c_79b0_4fcb_9425_8737c50b31a0_Wait(sender, args: null);
 		}
 	}
 
@@ -377,7 +368,6 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	/// </summary>
 	public void point_a9d4ed51_8395_44e5_a52a_e70fb1ddca33_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		if(localVar_FBIStation_MainStation_GwenBusy)
 		{
 			if(sceneVar_Sequence43 != null)
@@ -388,7 +378,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			__diagram__.point_cb449a78_7a24_4af7_bc99_caafaa607297_Wait(sender, args: null);
+			point_cb449a78_7a24_4af7_bc99_caafaa607297_Wait(sender, args: null);
 		}
 		else
 		{
@@ -400,7 +390,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			__diagram__.point_86bfce7c_79b0_4fcb_9425_8737c50b31a0_Wait(sender, args: null);
+			point_86bfce7c_79b0_4fcb_9425_8737c50b31a0_Wait(sender, args: null);
 		}
 	}
 
@@ -435,8 +425,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 
 	public void point_bb0a041a_6226_4f19_9514_a19cac050c5a_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
-		__diagram__.point_737ee1e8_b108_421d_bb7e_a850cd5a71b1_In(sender, args: null);
+		point_737ee1e8_b108_421d_bb7e_a850cd5a71b1_In(sender, args: null);
 	}
 
 	/// <summary>
@@ -444,9 +433,8 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	/// </summary>
 	public void point_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		flow_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_.In(_GlobalVariables_.EvidenceForm);
-		__diagram__.point_5dac47c5_5196_4b70_acb6_72a5b5286f56_In(flow_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_, args: null);
+		point_5dac47c5_5196_4b70_acb6_72a5b5286f56_In(flow_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_, args: null);
 	}
 
 	public void point_5dac47c5_5196_4b70_acb6_72a5b5286f56_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -456,7 +444,6 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 
 	public void point_bb02418f_fc86_4c67_9c54_51a0de2b9188_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		// The evidence exchange starts right after the conversation begins, without waiting for it
 		// to end. The follow-up only runs from the conversation's end callback.
 		if(localVar_FBIStation_MainStation_GwenAskedGoodmanEvidence)
@@ -469,7 +456,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			__diagram__.point_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_In(sender, args: null);
+			point_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_In(sender, args: null);
 			// Adds the morgue tape-recorder hint page and removes the get-evidence page, so the
 			// hint book moves on to the next step once the form is used.
 			if(sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder != null)
@@ -501,7 +488,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 			}
 			// On the not-asked path the exchange runs here and again inside the follow-up
 			// callback, once the "Asked" conversation has been queued.
-			__diagram__.point_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_In(sender, args: null);
+			point_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_In(sender, args: null);
 			// Set after the not-asked conversation starts, so the next use of the form takes the
 			// asked branch.
 			localVar_FBIStation_MainStation_GwenAskedGoodmanEvidence = true;
@@ -546,7 +533,6 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	/// </summary>
 	public void point_79b2da6e_65af_4d60_b202_7e76f8bd33e8_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		if(sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation != null)
 		{
 			sceneVar_FBI_MainStation_ReceptionArea_Gwen_UseEvidenceFormAsked_Conversation.Play((SequenceEnded)point_2f31ef76_bd9c_43cf_9825_7ff4dc5cc03a_After);
@@ -555,7 +541,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 		{
 			Debug.Log("Play Sequence: null sequence");
 		}
-		__diagram__.point_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_In(sender, args: null);
+		point_1b1d6f9f_7eae_49b1_9f73_775dccca83a3_In(sender, args: null);
 		if(sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder != null)
 		{
 			sceneVar_HintBook_AddPage_Morgue_ExaminationRoom_1_GetTapeRecorder.Play((SequenceEnded)null);
@@ -597,8 +583,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 
 	public void point_8a8179ec_58e9_48dd_a6bb_ab76775ee54c_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
-		__diagram__.point_2bcfeaa4_4255_49d8_9211_d902cdf9e839_In(sender, args: null);
+		point_2bcfeaa4_4255_49d8_9211_d902cdf9e839_In(sender, args: null);
 	}
 
 	public void point_6682ab1f_c109_47ee_a646_3ecca0dd73fb_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -615,8 +600,7 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 
 	public void point_6682ab1f_c109_47ee_a646_3ecca0dd73fb_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
-		__diagram__.point_454dc9a2_6a7f_475a_9eae_89234f6d8a15_In(sender, args: null);
+		point_454dc9a2_6a7f_475a_9eae_89234f6d8a15_In(sender, args: null);
 	}
 
 	public void point_454dc9a2_6a7f_475a_9eae_89234f6d8a15_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -641,10 +625,9 @@ public partial class Diagram_c1a7528e5585f144380bc5fdaf5d34e7 : Context
 	/// </summary>
 	public void point_0b6b8cc1_7c13_43f7_a8b2_9b11942d06de_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 	{
-		var __diagram__ = this;
 		flow_0b6b8cc1_7c13_43f7_a8b2_9b11942d06de_.In(false);
-		__diagram__.point_f4d592bf_1ba0_4a63_901f_687be1eef6b5_In(flow_0b6b8cc1_7c13_43f7_a8b2_9b11942d06de_, args: null);
-		__diagram__.point_cc7b11f3_fe5d_474a_9ea1_12ef9658613e_In(flow_0b6b8cc1_7c13_43f7_a8b2_9b11942d06de_, args: null);
+		point_f4d592bf_1ba0_4a63_901f_687be1eef6b5_In(flow_0b6b8cc1_7c13_43f7_a8b2_9b11942d06de_, args: null);
+		point_cc7b11f3_fe5d_474a_9ea1_12ef9658613e_In(flow_0b6b8cc1_7c13_43f7_a8b2_9b11942d06de_, args: null);
 	}
 
 	public void point_f4d592bf_1ba0_4a63_901f_687be1eef6b5_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)

@@ -18,8 +18,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_6a4f9fff_183a_4c15_952c_86da436fd899_In([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
             if(_GlobalVariables_.AntiqueShop_Interior_RoseHasAskedForZippo)
             {
                 if(localVar_FBIStation_MainStation_AskedAboutLighter)
@@ -46,7 +44,7 @@ namespace Melnoro.Script.Generated
                         
                         // Passes the Donuts item on to its flow node, which runs straight after
                         // the conversation is started rather than after it finishes.
-                        @as.point_5095cf9e_6290_480e_9c8a_1a1109f12041_In(sender, null);
+                        point_5095cf9e_6290_480e_9c8a_1a1109f12041_In(sender, null);
                         
                         // Both hint pages about taking and giving the doughnuts are removed here,
                         // because this is the one branch where the task is done.
@@ -111,9 +109,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_a162d2c3_f374_483a_b039_2ebd3d1d2519_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_a4c2274c_4923_44f4_b29b_bcb78ac737b0_In(sender, null);
+            point_a4c2274c_4923_44f4_b29b_bcb78ac737b0_In(sender, null);
         }
         
         /// <summary>
@@ -230,9 +226,7 @@ namespace Melnoro.Script.Generated
 
         public void point_1323c338_06d7_4126_ab89_b8ef9e9b16f0_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_0bb91894_7cb9_4b9c_bb50_ad9fe23dc542_In(sender, null);
+            point_0bb91894_7cb9_4b9c_bb50_ad9fe23dc542_In(sender, null);
         }
         
         public void point_0bb91894_7cb9_4b9c_bb50_ad9fe23dc542_In([In] object sender, [In] EventArgs args)
@@ -265,10 +259,8 @@ namespace Melnoro.Script.Generated
 
         public void point_f90f9397_c2f3_4597_9f14_e1b5e5ebd992_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_99a333c1_2d4c_47aa_a5d4_ba61bb046df6_In(sender, null);
-            @as.point_c66c9451_0474_4fd4_a5a8_344cf0e32f83_In(sender, null);
+            point_99a333c1_2d4c_47aa_a5d4_ba61bb046df6_In(sender, null);
+            point_c66c9451_0474_4fd4_a5a8_344cf0e32f83_In(sender, null);
         }
         
         public void point_99a333c1_2d4c_47aa_a5d4_ba61bb046df6_In([In] object sender, [In] EventArgs args)
@@ -284,13 +276,11 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_c66c9451_0474_4fd4_a5a8_344cf0e32f83_In([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
             flow_c66c9451_0474_4fd4_a5a8_344cf0e32f83_.In(2);
             if(flow_c66c9451_0474_4fd4_a5a8_344cf0e32f83_.Out)
             {
                 // The flow node is passed as the sender, rather than the sender that came in.
-                @as.point_ed429a21_aac4_43f6_885f_c46a5e38a93d_In(flow_c66c9451_0474_4fd4_a5a8_344cf0e32f83_, null);
+                point_ed429a21_aac4_43f6_885f_c46a5e38a93d_In(flow_c66c9451_0474_4fd4_a5a8_344cf0e32f83_, null);
             }
         }
         
@@ -309,10 +299,8 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_fefe80e0_ea59_4830_a4ed_a429f4e25fa4_In([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
             flow_fefe80e0_ea59_4830_a4ed_a429f4e25fa4_.In(false);
-            @as.point_d81632c7_de10_441a_b14a_6f0ad6c1cef5_In(flow_fefe80e0_ea59_4830_a4ed_a429f4e25fa4_, null);
+            point_d81632c7_de10_441a_b14a_6f0ad6c1cef5_In(flow_fefe80e0_ea59_4830_a4ed_a429f4e25fa4_, null);
         }
         
         public void point_d81632c7_de10_441a_b14a_6f0ad6c1cef5_In([In] object sender, [In] EventArgs args)
@@ -358,9 +346,7 @@ namespace Melnoro.Script.Generated
         
         public void point_5a8a877a_f454_40d9_91a5_8f777e89568c_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_d2d402d0_c771_46de_ab06_c3a431666cb6_In(sender, null);
+            point_d2d402d0_c771_46de_ab06_c3a431666cb6_In(sender, null);
         }
         
         /// <summary>
@@ -368,18 +354,14 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_d2d402d0_c771_46de_ab06_c3a431666cb6_In([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
             flow_d2d402d0_c771_46de_ab06_c3a431666cb6_.In(false, 0, false);
-            @as.point_ec484481_b085_436c_982a_6f63fdf9cd76_In(flow_d2d402d0_c771_46de_ab06_c3a431666cb6_, null);
-            @as.point_20297e5c_1173_4d3f_98dc_d77f49a67ea7_In(flow_d2d402d0_c771_46de_ab06_c3a431666cb6_, null);
+            point_ec484481_b085_436c_982a_6f63fdf9cd76_In(flow_d2d402d0_c771_46de_ab06_c3a431666cb6_, null);
+            point_20297e5c_1173_4d3f_98dc_d77f49a67ea7_In(flow_d2d402d0_c771_46de_ab06_c3a431666cb6_, null);
         }
         
         public void point_4c49adf9_6b70_41e6_a952_ba2ce56fe578_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_ae2458d4_4eea_4bfc_a2a7_d62330e306f6_In(sender, null);
+            point_ae2458d4_4eea_4bfc_a2a7_d62330e306f6_In(sender, null);
         }
         
         public void point_ae2458d4_4eea_4bfc_a2a7_d62330e306f6_In([In] object sender, [In] EventArgs args)
@@ -415,10 +397,8 @@ namespace Melnoro.Script.Generated
 
         public void point_fe78712b_b343_4372_8e11_d9fc1663ffe1_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_c66c9451_0474_4fd4_a5a8_344cf0e32f83_In(sender, null);
-            @as.point_2cde5368_05b5_450a_8028_6c87bb654fd7_In(sender, null);
+            point_c66c9451_0474_4fd4_a5a8_344cf0e32f83_In(sender, null);
+            point_2cde5368_05b5_450a_8028_6c87bb654fd7_In(sender, null);
         }
         
         public void point_2cde5368_05b5_450a_8028_6c87bb654fd7_In([In] object sender, [In] EventArgs args)
@@ -461,9 +441,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_2adcc71a_0483_4a47_a6fb_ebce1db86920_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_d5eee803_067f_4f08_8aee_ef65fb78bc1f_In(sender, null);
+            point_d5eee803_067f_4f08_8aee_ef65fb78bc1f_In(sender, null);
         }
         
         public void point_aabcb636_da10_4b2c_b5fc_fe27cf5a75a5_In([In] object sender, [In] EventArgs args)
@@ -478,11 +456,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_997fca99_ddf3_40d2_aaa8_b06ece07c209_In([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
             flow_997fca99_ddf3_40d2_aaa8_b06ece07c209_.In(false);
-            @as.point_aabcb636_da10_4b2c_b5fc_fe27cf5a75a5_In(flow_997fca99_ddf3_40d2_aaa8_b06ece07c209_, null);
-            @as.point_acbae9a4_ef7c_4709_923c_6316a4bfeaba_In(flow_997fca99_ddf3_40d2_aaa8_b06ece07c209_, null);
+            point_aabcb636_da10_4b2c_b5fc_fe27cf5a75a5_In(flow_997fca99_ddf3_40d2_aaa8_b06ece07c209_, null);
+            point_acbae9a4_ef7c_4709_923c_6316a4bfeaba_In(flow_997fca99_ddf3_40d2_aaa8_b06ece07c209_, null);
         }
         
         public void point_acbae9a4_ef7c_4709_923c_6316a4bfeaba_In([In] object sender, [In] EventArgs args)
@@ -515,9 +491,7 @@ namespace Melnoro.Script.Generated
 
         public void point_42b119f5_5672_4d7e_917a_afa898d75060_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_eb8d181e_53cb_44a6_96d4_3b7092964bfd_In(sender, null);
+            point_eb8d181e_53cb_44a6_96d4_3b7092964bfd_In(sender, null);
         }
         
         public void point_eb8d181e_53cb_44a6_96d4_3b7092964bfd_In([In] object sender, [In] EventArgs args)
@@ -560,9 +534,7 @@ namespace Melnoro.Script.Generated
         
         public void point_0eb52c22_6eed_4273_a845_7b5042733dfa_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_a25605dc_2777_47b6_8aa3_d1c926f5c537_In(sender, null);
+            point_a25605dc_2777_47b6_8aa3_d1c926f5c537_In(sender, null);
         }
         
         /// <summary>
@@ -571,12 +543,10 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_a25605dc_2777_47b6_8aa3_d1c926f5c537_In([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
             flow_a25605dc_2777_47b6_8aa3_d1c926f5c537_.In(false, 0, false);
-            @as.point_40a658da_626c_42c6_91aa_887b823d7daa_In(flow_a25605dc_2777_47b6_8aa3_d1c926f5c537_, null);
-            @as.point_734e4f8d_2468_46b1_aa1a_4fa7f5af64ac_In(flow_a25605dc_2777_47b6_8aa3_d1c926f5c537_, null);
-            @as.point_d5e5a3ca_e882_4ff6_9fc1_1e60d561e0b6_In(flow_a25605dc_2777_47b6_8aa3_d1c926f5c537_, null);
+            point_40a658da_626c_42c6_91aa_887b823d7daa_In(flow_a25605dc_2777_47b6_8aa3_d1c926f5c537_, null);
+            point_734e4f8d_2468_46b1_aa1a_4fa7f5af64ac_In(flow_a25605dc_2777_47b6_8aa3_d1c926f5c537_, null);
+            point_d5e5a3ca_e882_4ff6_9fc1_1e60d561e0b6_In(flow_a25605dc_2777_47b6_8aa3_d1c926f5c537_, null);
         }
         
         public void point_40a658da_626c_42c6_91aa_887b823d7daa_In([In] object sender, [In] EventArgs args)
@@ -623,9 +593,7 @@ namespace Melnoro.Script.Generated
         
         public void point_ee9ce5e5_c1a5_4456_9b7d_f39cdd7d0aa8_After([In] object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @as = this;
-            
-            @as.point_d5eee803_067f_4f08_8aee_ef65fb78bc1f_In(sender, null);
+            point_d5eee803_067f_4f08_8aee_ef65fb78bc1f_In(sender, null);
         }
 
         /// <summary>

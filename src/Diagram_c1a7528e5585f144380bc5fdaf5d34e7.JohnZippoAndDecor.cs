@@ -29,19 +29,18 @@ namespace Melnoro.Script.Generated {
 		/// otherwise Zoom is offered.
 		/// </summary>
 		public void point_7888c8a7_9730_40de_b540_ef0e5a3257a9_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.flow_7888c8a7_9730_40de_b540_ef0e5a3257a9_.In(false);
+			flow_7888c8a7_9730_40de_b540_ef0e5a3257a9_.In(false);
 			// In Closeup?
 			if (_GlobalVariables_.InCloseup) {
 				// ↓ Yes ↓ 
 				//     * NodeViewLabel
-				@this.point_4871ed8e_1e02_4a03_b968_2b80dfff96ec_In(sender, null);
+				point_4871ed8e_1e02_4a03_b968_2b80dfff96ec_In(sender, null);
 			} else // ↑ Yes ↑ 
 			
 			// ↓ No ↓ 
 			{
 				//     * NodeViewLabel
-				@this.point_a01e1a9d_baac_481e_9916_7b340c7f9238_In(sender, null);
+				point_a01e1a9d_baac_481e_9916_7b340c7f9238_In(sender, null);
 			} // ↑ No ↑ 
 		}
 		public void point_a01e1a9d_baac_481e_9916_7b340c7f9238_In([In] System.Object sender, [In] System.EventArgs args) {
@@ -65,9 +64,8 @@ namespace Melnoro.Script.Generated {
 		/// original sender.
 		/// </summary>
 		public void point_586298e5_49c8_4d35_b808_ec03d78ec9e5_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.flow_586298e5_49c8_4d35_b808_ec03d78ec9e5_.In(false);
-			@this.point_5b0a57f2_12b5_4441_9438_ffa9825da635_In(@this.flow_586298e5_49c8_4d35_b808_ec03d78ec9e5_, null);
+			flow_586298e5_49c8_4d35_b808_ec03d78ec9e5_.In(false);
+			point_5b0a57f2_12b5_4441_9438_ffa9825da635_In(flow_586298e5_49c8_4d35_b808_ec03d78ec9e5_, null);
 		}
 		public void point_5b0a57f2_12b5_4441_9438_ffa9825da635_In([In] System.Object sender, [In] System.EventArgs args) {
 			flow_5b0a57f2_12b5_4441_9438_ffa9825da635_.In("Look");
@@ -81,9 +79,8 @@ namespace Melnoro.Script.Generated {
 			}
 		}
 		public void point_cc60a29e_ee67_4c16_8702_8d922af4491a_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.flow_cc60a29e_ee67_4c16_8702_8d922af4491a_.In(false);
-			@this.point_0bd11649_d569_4685_a5a3_d44c3b6bf6c9_In(@this.flow_cc60a29e_ee67_4c16_8702_8d922af4491a_, null);
+			flow_cc60a29e_ee67_4c16_8702_8d922af4491a_.In(false);
+			point_0bd11649_d569_4685_a5a3_d44c3b6bf6c9_In(flow_cc60a29e_ee67_4c16_8702_8d922af4491a_, null);
 		}
 		public void point_0bd11649_d569_4685_a5a3_d44c3b6bf6c9_In([In] System.Object sender, [In] System.EventArgs args) {
 			flow_0bd11649_d569_4685_a5a3_d44c3b6bf6c9_.In("Look");
@@ -105,9 +102,8 @@ namespace Melnoro.Script.Generated {
 			}
 		}
 		public void point_affbcc9a_6be5_43f2_bc63_e1623fc3db8f_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.flow_affbcc9a_6be5_43f2_bc63_e1623fc3db8f_.In(false);
-			@this.point_1a87a68a_343d_4b8a_aaae_4ebd5aedff88_In(@this.flow_affbcc9a_6be5_43f2_bc63_e1623fc3db8f_, null);
+			flow_affbcc9a_6be5_43f2_bc63_e1623fc3db8f_.In(false);
+			point_1a87a68a_343d_4b8a_aaae_4ebd5aedff88_In(flow_affbcc9a_6be5_43f2_bc63_e1623fc3db8f_, null);
 		}
 		public void point_1a87a68a_343d_4b8a_aaae_4ebd5aedff88_In([In] System.Object sender, [In] System.EventArgs args) {
 			flow_1a87a68a_343d_4b8a_aaae_4ebd5aedff88_.In("Look");
@@ -121,9 +117,8 @@ namespace Melnoro.Script.Generated {
 			}
 		}
 		public void point_ad7557d5_2b3a_4af0_9777_f4d4ef5e370e_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.flow_ad7557d5_2b3a_4af0_9777_f4d4ef5e370e_.In(false);
-			@this.point_413af13e_7684_4b46_90d4_f35ea27f3d93_In(@this.flow_ad7557d5_2b3a_4af0_9777_f4d4ef5e370e_, null);
+			flow_ad7557d5_2b3a_4af0_9777_f4d4ef5e370e_.In(false);
+			point_413af13e_7684_4b46_90d4_f35ea27f3d93_In(flow_ad7557d5_2b3a_4af0_9777_f4d4ef5e370e_, null);
 		}
 		public void point_413af13e_7684_4b46_90d4_f35ea27f3d93_In([In] System.Object sender, [In] System.EventArgs args) {
 			flow_413af13e_7684_4b46_90d4_f35ea27f3d93_.In("Look");
@@ -146,9 +141,8 @@ namespace Melnoro.Script.Generated {
 			flow_4c2855f6_556a_4002_bd71_749b487b336d_.In("Look");
 		}
 		public void point_eb3581a9_da28_4271_b20b_2d71aa057cbe_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.flow_eb3581a9_da28_4271_b20b_2d71aa057cbe_.In(false);
-			@this.point_4c2855f6_556a_4002_bd71_749b487b336d_In(@this.flow_eb3581a9_da28_4271_b20b_2d71aa057cbe_, null);
+			flow_eb3581a9_da28_4271_b20b_2d71aa057cbe_.In(false);
+			point_4c2855f6_556a_4002_bd71_749b487b336d_In(flow_eb3581a9_da28_4271_b20b_2d71aa057cbe_, null);
 		}
 		/// <summary>
 		/// The label text and the two false flags are passed to the flow as given. The same pattern
@@ -187,9 +181,8 @@ namespace Melnoro.Script.Generated {
 		/// already sees it as true.
 		/// </summary>
 		public void point_ded2e408_e359_4aa7_af34_70df5f2ae0c3_After([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
 			localVar_FBIStation_MainStation_ReadAntonyLongmoreFileTalkedToJohn = true;
-			@this.point_ed34cc61_45fa_4b44_89f8_af5a55239328_In(sender, null);
+			point_ed34cc61_45fa_4b44_89f8_af5a55239328_In(sender, null);
 		}
 		/// <summary>
 		/// Second step of the false branch. It plays the same conversation as the true branch, so
@@ -258,18 +251,16 @@ namespace Melnoro.Script.Generated {
 		/// The original sender is forwarded unchanged, not replaced by a flow.
 		/// </summary>
 		public void point_23c0bc73_3a5a_46de_a7f2_1fa3b5b68ba3_After([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.point_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_In(sender, null);
+			point_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_In(sender, null);
 		}
 		/// <summary>
 		/// The flow is entered with (false, 0, false), then both interrogation choices are offered,
 		/// Sully before John.
 		/// </summary>
 		public void point_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.flow_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_.In(false, 0, false);
-			@this.point_0543dd95_aa64_4e57_abc1_48a49f8c9909_In(@this.flow_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_, null);
-			@this.point_208f6d42_3488_464f_bb53_dcee8e2edbd1_In(@this.flow_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_, null);
+			flow_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_.In(false, 0, false);
+			point_0543dd95_aa64_4e57_abc1_48a49f8c9909_In(flow_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_, null);
+			point_208f6d42_3488_464f_bb53_dcee8e2edbd1_In(flow_4e6e20cd_1214_4c67_87dd_4c92f55e6ba9_, null);
 		}
 		public void point_208f6d42_3488_464f_bb53_dcee8e2edbd1_In([In] System.Object sender, [In] System.EventArgs args) {
 			flow_208f6d42_3488_464f_bb53_dcee8e2edbd1_.In("Choose John", false, false);
@@ -291,12 +282,11 @@ namespace Melnoro.Script.Generated {
 		/// Only acts in closeup; outside closeup nothing is offered.
 		/// </summary>
 		public void point_bf45f6ff_3634_46fa_a4b1_b0433f8d6030_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
 			// In Closeup?
 			if (_GlobalVariables_.InCloseup) {
 				// ↓ Yes ↓ 
 				//     * NodeViewLabel
-				@this.point_ca66903c_c585_41c6_b861_63fa50fe88db_In(sender, null);
+				point_ca66903c_c585_41c6_b861_63fa50fe88db_In(sender, null);
 			} // ↑ Yes ↑ 
 		}
 		/// <summary>
@@ -304,14 +294,13 @@ namespace Melnoro.Script.Generated {
 		/// it cannot show up earlier.
 		/// </summary>
 		public void point_ca66903c_c585_41c6_b861_63fa50fe88db_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.flow_ca66903c_c585_41c6_b861_63fa50fe88db_.In(false);
-			@this.point_c5774681_5b11_4fde_81e0_491d7ddd57f2_In(@this.flow_ca66903c_c585_41c6_b861_63fa50fe88db_, null);
+			flow_ca66903c_c585_41c6_b861_63fa50fe88db_.In(false);
+			point_c5774681_5b11_4fde_81e0_491d7ddd57f2_In(flow_ca66903c_c585_41c6_b861_63fa50fe88db_, null);
 			// Rose asked for lighter
 			if (_GlobalVariables_.AntiqueShop_Interior_RoseHasAskedForZippo) {
 				// ↓ Yes ↓ 
 				//     * NodeViewLabel
-				@this.point_75209b3f_adf1_4ebb_9862_f03311fad8c8_In(sender, null);
+				point_75209b3f_adf1_4ebb_9862_f03311fad8c8_In(sender, null);
 			} // ↑ Yes ↑ 
 		}
 		public void point_c5774681_5b11_4fde_81e0_491d7ddd57f2_In([In] System.Object sender, [In] System.EventArgs args) {
@@ -362,8 +351,7 @@ namespace Melnoro.Script.Generated {
 			}
 		}
 		public void point_0ffee3de_0a13_4660_a91f_52e47a116bfb_After([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
-			@this.point_e591ae8c_dd12_4814_b00d_4a76231b2a69_In(sender, null);
+			point_e591ae8c_dd12_4814_b00d_4a76231b2a69_In(sender, null);
 		}
 		public void point_e591ae8c_dd12_4814_b00d_4a76231b2a69_In([In] System.Object sender, [In] System.EventArgs args) {
 			flow_e591ae8c_dd12_4814_b00d_4a76231b2a69_.In();
@@ -374,7 +362,6 @@ namespace Melnoro.Script.Generated {
 		/// calling point_eba14f75.
 		/// </summary>
 		public void point_20a2ad6f_8d16_48ea_8729_a4d892e98804_In([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
 			// Ask for lighter
 			if (localVar_FBIStation_MainStation_AskedAboutLighter) {
 				// ↓ Yes ↓ 
@@ -388,7 +375,7 @@ namespace Melnoro.Script.Generated {
 						Debug.Log("Play Sequence: null sequence");
 					}
 					// ↑ Yes ↑ 
-					@this.point_eba14f75_b490_4a21_88bf_d096a6f4fc01_In(sender, null);
+					point_eba14f75_b490_4a21_88bf_d096a6f4fc01_In(sender, null);
 				} else {
 					// ↓ No ↓ 
 					//     * NodeViewLabel
@@ -416,7 +403,6 @@ namespace Melnoro.Script.Generated {
 		/// ask goes to the repeat branches above.
 		/// </summary>
 		public void point_64162e3d_32dd_4a85_ad24_cc67c0c740e7_After([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
 			localVar_FBIStation_MainStation_AskedAboutLighter = true;
 			// If the player was honest with Rose, the take-Zippo path continues through branch B.
 			// Otherwise control falls to the donut hint route in point_a87f76e6.
@@ -431,7 +417,7 @@ namespace Melnoro.Script.Generated {
 				// ↑ Yes ↑ 
 			} else {
 				// ↓ No ↓ 
-				@this.point_a87f76e6_0ce3_433b_8740_b7da18b490ff_In(sender, null);
+				point_a87f76e6_0ce3_433b_8740_b7da18b490ff_In(sender, null);
 				// ↑ No ↑ 
 			}
 		}
@@ -440,14 +426,13 @@ namespace Melnoro.Script.Generated {
 		/// waiting for it to finish. The two following sequences are then started in the same way.
 		/// </summary>
 		public void point_03a07d49_9a40_4b28_9529_d29f34a5b8e9_After([In] System.Object sender, [In] System.EventArgs args) {
-			Diagram_c1a7528e5585f144380bc5fdaf5d34e7 @this = this;
 			// Option to take Zippo
 			if ((sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterTalking_RoseBranchA_Conversation != null)) {
 				sceneVar_FBI_MainStation_JohnDesk_Zippo_Take_AfterTalking_RoseBranchA_Conversation.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
-			@this.point_6fc104af_8bc0_4fc8_9fde_ce3e47b9c8cb_In(sender, null);
+			point_6fc104af_8bc0_4fc8_9fde_ce3e47b9c8cb_In(sender, null);
 			if ((sceneVar_Sequence36 != null)) {
 				sceneVar_Sequence36.Play(null);
 			} else {

@@ -14,11 +14,10 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_e272a4df_95e1_404a_b456_e2a1a880b4eb_Out([In] Object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 ctx = this;
             // ------------------------------------
             // REMOVE DRAWER
             // ------------------------------------
-            ctx.point_ce2b1737_4664_4500_98c3_23e08c172971_In(sender, null);
+            point_ce2b1737_4664_4500_98c3_23e08c172971_In(sender, null);
 
             switch (_GlobalVariables_.Change.Status)
             {
@@ -43,13 +42,12 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_d8c9aac2_f048_4ab4_897b_6413b35f74aa_Out([In] Object sender, [In] EventArgs args)
         {
-            Diagram_c1a7528e5585f144380bc5fdaf5d34e7 ctx = this;
             // ------------------------------------
             // SULLY JOHN SET UP
             // ------------------------------------
-            ctx.point_25983d09_4b08_4676_a4c3_7eb418330367_In(sender, null);
-            ctx.point_3fdce562_b860_4903_980a_6717c722bd52_In(sender, null);
-            ctx.point_7b97e182_5ec7_459e_a59f_a7d18bc2b33f_In(sender, null);
+            point_25983d09_4b08_4676_a4c3_7eb418330367_In(sender, null);
+            point_3fdce562_b860_4903_980a_6717c722bd52_In(sender, null);
+            point_7b97e182_5ec7_459e_a59f_a7d18bc2b33f_In(sender, null);
         }
         /// <summary>
         /// Each prop is checked on its own, so any mix of the three sequences can play in one call.

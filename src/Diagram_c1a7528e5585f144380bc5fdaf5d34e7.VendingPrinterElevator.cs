@@ -12,7 +12,6 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_29b2969a_e05d_42d4_b5ba_6c0d63f7e8cb_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			// Looking at the vending machine has two outcomes. Once coins have jammed it, only the
 			// stuck-chips line plays. Otherwise the plain look line plays and the shared check
 			// below runs, which may add the take-change hint page.
@@ -39,7 +38,7 @@ namespace Melnoro.Script.Generated
 				}
 				// Reached only on the not-stuck path, so looking at a jammed machine never adds
 				// the take-change hint.
-				me.point_320c25bd_d20c_4ed8_9de7_fa6cb34e3007_In(sender, null);
+				point_320c25bd_d20c_4ed8_9de7_fa6cb34e3007_In(sender, null);
 			}
 		}
 		/// <summary>
@@ -96,7 +95,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_0038b534_a35e_4339_9586_c871ef7f0e2d_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			if (this.sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_VendingMachine_Kick_Conversation.Play(null);
@@ -115,7 +113,7 @@ namespace Melnoro.Script.Generated
 			}
 			// Hands the chips item to the flow node. This is the only place in this scene where
 			// the chips are passed on.
-			me.point_ee875866_0a78_4319_ae74_a28d4b6f0c52_In(sender, null);
+			point_ee875866_0a78_4319_ae74_a28d4b6f0c52_In(sender, null);
 			if (this.sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending != null)
 			{
 				this.sceneVar_HintBook_RemovePage_FBI_Mainstation_3_KickVending.Play(null);
@@ -139,7 +137,6 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_4a8b477d_05cf_4dfb_8280_79770094b862_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			if (this.sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_VendingMachine_Hand_Conversation.Play(null);
@@ -148,7 +145,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			me.point_320c25bd_d20c_4ed8_9de7_fa6cb34e3007_In(sender, null);
+			point_320c25bd_d20c_4ed8_9de7_fa6cb34e3007_In(sender, null);
 		}
 		/// <summary>
 		/// Using coins on the machine. Only after Robert is hungry do the coins jam it, hand the
@@ -157,7 +154,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_838b59cf_0daa_45af_bd56_77a6113fec54_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			if (_GlobalVariables_.FBIStation_InterrogationRoom_RobertHungry)
 			{
 				// The flag is set before the conversation plays, so a look that happens during
@@ -173,7 +169,7 @@ namespace Melnoro.Script.Generated
 				}
 				// The change item is passed on here while the machine is jammed. The take-change
 				// hint elsewhere points the player at this same item.
-				me.point_1f5b6259_cd4e_4cba_b226_f4d1ee50ffad_In(sender, null);
+				point_1f5b6259_cd4e_4cba_b226_f4d1ee50ffad_In(sender, null);
 				if (this.sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending != null)
 				{
 					this.sceneVar_HintBook_AddPage_FBI_Mainstation_3_KickVending.Play(null);
@@ -216,12 +212,11 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_7d905e40_aa0f_4f57_aa35_1d0b0e769888_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			// Clicking the elevator calls both the look handler and the hand handler in turn, and
 			// both get this flow node as the sender.
 			this.flow_7d905e40_aa0f_4f57_aa35_1d0b0e769888_.In(false);
-			me.point_b6ac63b8_4271_4c4c_9a45_0c444412deec_In(this.flow_7d905e40_aa0f_4f57_aa35_1d0b0e769888_, null);
-			me.point_719bd148_1552_42ae_801c_8cf83ea0bbee_In(this.flow_7d905e40_aa0f_4f57_aa35_1d0b0e769888_, null);
+			point_b6ac63b8_4271_4c4c_9a45_0c444412deec_In(this.flow_7d905e40_aa0f_4f57_aa35_1d0b0e769888_, null);
+			point_719bd148_1552_42ae_801c_8cf83ea0bbee_In(this.flow_7d905e40_aa0f_4f57_aa35_1d0b0e769888_, null);
 		}
 		public void point_719bd148_1552_42ae_801c_8cf83ea0bbee_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -236,7 +231,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_cd402fa8_5e6b_4a4c_b051_d0ba129c5f7b_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			if (this.localVar_FBIStation_MainStation_DaviesOfficeTriedToEnter)
 			{
 				// This is the only branch that zooms into the elevator buttons and hides the
@@ -399,7 +393,7 @@ namespace Melnoro.Script.Generated
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
-							me.point_2f95c84c_725f_4baa_9771_9e56a031bea3_In(sender, null);
+							point_2f95c84c_725f_4baa_9771_9e56a031bea3_In(sender, null);
 						}
 					}
 					else
@@ -435,7 +429,7 @@ namespace Melnoro.Script.Generated
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
-					me.point_c1e2f520_9af5_402e_b5ff_73e10e5c1afb_In(sender, null);
+					point_c1e2f520_9af5_402e_b5ff_73e10e5c1afb_In(sender, null);
 				}
 			}
 			else
@@ -463,8 +457,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_2ea0c43e_1d4b_4a73_8fab_38ed3ebfbb88_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
-			me.point_d60b1fd7_62cb_4c32_a3c0_6a6690f3c328_In(sender, null);
+			point_d60b1fd7_62cb_4c32_a3c0_6a6690f3c328_In(sender, null);
 		}
 		public void point_d60b1fd7_62cb_4c32_a3c0_6a6690f3c328_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -506,14 +499,13 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_1951f38e_39c5_4a96_91fc_6007007e38e1_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			this.flow_1951f38e_39c5_4a96_91fc_6007007e38e1_.In(false);
-			me.point_6eb5b981_6914_416c_9ecb_c551533525de_In(this.flow_1951f38e_39c5_4a96_91fc_6007007e38e1_, null);
+			point_6eb5b981_6914_416c_9ecb_c551533525de_In(this.flow_1951f38e_39c5_4a96_91fc_6007007e38e1_, null);
 			if (_GlobalVariables_.FBIStation_MainStation_FormPrinted)
 			{
 				if (_GlobalVariables_.EvidenceForm.Status == Melnoro.Gameplay.InventoryItemStatus.Normal)
 				{
-					me.point_82a44b04_405a_40ad_8935_ae08e3df4ea9_In(sender, null);
+					point_82a44b04_405a_40ad_8935_ae08e3df4ea9_In(sender, null);
 				}
 			}
 		}
@@ -556,7 +548,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_958592b8_94f4_47e1_beda_130be062e5e9_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			if (this.sceneVar_FBI_MainStation_Printer_Take_Conversation != null)
 			{
 				this.sceneVar_FBI_MainStation_Printer_Take_Conversation.Play(null);
@@ -581,7 +572,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			me.point_518862d1_f61a_467d_a9e9_d80a8de6da0f_In(sender, null);
+			point_518862d1_f61a_467d_a9e9_d80a8de6da0f_In(sender, null);
 			// The printed flag is cleared last, after the form has been passed on. A second take
 			// then finds the printer empty, and the look handler switches to the empty-printer
 			// line.
@@ -593,9 +584,8 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_a6d57388_d7a0_447b_83cf_5ecac72f57f5_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			this.flow_a6d57388_d7a0_447b_83cf_5ecac72f57f5_.In(false);
-			me.point_6bf68721_e946_4d24_9f8f_8817a4ca35c9_In(this.flow_a6d57388_d7a0_447b_83cf_5ecac72f57f5_, null);
+			point_6bf68721_e946_4d24_9f8f_8817a4ca35c9_In(this.flow_a6d57388_d7a0_447b_83cf_5ecac72f57f5_, null);
 		}
 		public void point_6bf68721_e946_4d24_9f8f_8817a4ca35c9_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -629,10 +619,9 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_ef68a989_ee73_4b49_b8f3_eb1798d122c3_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			this.flow_ef68a989_ee73_4b49_b8f3_eb1798d122c3_.In(false);
-			me.point_7d8a845a_65c9_4704_b332_4f82f9d16ba8_In(this.flow_ef68a989_ee73_4b49_b8f3_eb1798d122c3_, null);
-			me.point_a7e93d41_2e6d_43ab_902c_eafbe2170643_In(this.flow_ef68a989_ee73_4b49_b8f3_eb1798d122c3_, null);
+			point_7d8a845a_65c9_4704_b332_4f82f9d16ba8_In(this.flow_ef68a989_ee73_4b49_b8f3_eb1798d122c3_, null);
+			point_a7e93d41_2e6d_43ab_902c_eafbe2170643_In(this.flow_ef68a989_ee73_4b49_b8f3_eb1798d122c3_, null);
 		}
 		public void point_a7e93d41_2e6d_43ab_902c_eafbe2170643_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -645,7 +634,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_de81e5f3_d05a_450f_93b9_fd287e54adf4_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			var me = this;
 			if (this.sceneVar_FBI_MainStation_ElevatorButtonsZoomOut != null)
 			{
 				this.sceneVar_FBI_MainStation_ElevatorButtonsZoomOut.Play(point_de81e5f3_d05a_450f_93b9_fd287e54adf4_After);
@@ -662,7 +650,7 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			me.point_0566af68_2239_4082_92a2_f1761044b135_In(sender, null);
+			point_0566af68_2239_4082_92a2_f1761044b135_In(sender, null);
 		}
 		/// <summary>
 		/// The zoom-out callback orders the elevator call before going to the world map. If the

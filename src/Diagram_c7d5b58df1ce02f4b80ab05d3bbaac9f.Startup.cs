@@ -335,9 +335,8 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f that = this;
       #region (RefPoint) LoadedCheck.
-      that.point_a90e2ec5_0ccb_4d0d_b00d_754994f12a94_In(sender, null);
+      point_a90e2ec5_0ccb_4d0d_b00d_754994f12a94_In(sender, null);
       #endregion
     }
 
@@ -345,9 +344,8 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f that = this;
       #region (RefPoint) LoadedCheck.
-      that.point_7a2bd10b_5163_4820_92e1_ab3066a5c138_In(sender, null);
+      point_7a2bd10b_5163_4820_92e1_ab3066a5c138_In(sender, null);
       #endregion
     }
 
@@ -355,9 +353,8 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f that = this;
       #region (RefPoint) LoadedCheck.
-      that.point_6920c5d8_3c4a_4206_8035_7b578ef6a4e4_In(sender, null);
+      point_6920c5d8_3c4a_4206_8035_7b578ef6a4e4_In(sender, null);
       #endregion
     }
 
@@ -365,9 +362,8 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f that = this;
       #region (RefPoint) LoadedCheck.
-      that.point_d68d89c2_ab90_42a3_bd75_ba62e054c358_In(sender, null);
+      point_d68d89c2_ab90_42a3_bd75_ba62e054c358_In(sender, null);
       #endregion
     }
 
@@ -375,9 +371,8 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f that = this;
       #region (RefPoint) LoadedCheck.
-      that.point_08fe9002_ec77_4963_b698_7ca67e438da5_In(sender, null);
+      point_08fe9002_ec77_4963_b698_7ca67e438da5_In(sender, null);
       #endregion
     }
 
@@ -385,7 +380,6 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f that = this;
       #region If.
       // Nothing runs unless projection is unlocked; the wall-found flag then selects which loaded
       // check is called.
@@ -393,12 +387,12 @@ namespace Melnoro.Script.Generated
         #region If.
         if (_GlobalVariables_.CrimeScenrHangman_Interior_WallWithPanelFound) {
           #region (RefPoint) LoadedCheck.
-          that.point_cd3f35cc_9156_4c5f_8386_4f1625ce82c9_In(sender, null);
+          point_cd3f35cc_9156_4c5f_8386_4f1625ce82c9_In(sender, null);
           #endregion
         }
         else {
           #region (RefPoint) LoadedCheck.
-          that.point_2c548455_e8d9_40da_a547_c2f1446faca7_In(sender, null);
+          point_2c548455_e8d9_40da_a547_c2f1446faca7_In(sender, null);
           #endregion
         }
         #endregion
@@ -410,9 +404,8 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f that = this;
       #region (RefPoint) LoadedCheck.
-      that.point_a1e388e9_9167_4e62_95dd_920aea9a72b1_In(sender, null);
+      point_a1e388e9_9167_4e62_95dd_920aea9a72b1_In(sender, null);
       #endregion
     }
 
@@ -420,9 +413,8 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_c7d5b58df1ce02f4b80ab05d3bbaac9f that = this;
       #region (RefPoint) Load Check
-      that.point_e8fff2b1_20f7_4041_9a95_09fb79516ea0_In(sender, null);
+      point_e8fff2b1_20f7_4041_9a95_09fb79516ea0_In(sender, null);
       #endregion
     }
 

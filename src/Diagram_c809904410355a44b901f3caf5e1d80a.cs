@@ -26,14 +26,13 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public override void Init(GameObject go) {
-			var _ = this;
 			flow_dee96a02_422c_4930_b844_5db1163e0779_ = new global::PosScriptMeta_HideOverlayGUI();
 			// Triggered is subscribed before the entry point runs, so the wait's end cannot fire
 			// without reaching the first video.
 			flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_ = new global::PosScriptSeq_Wait();
 			flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_.Triggered += point_ef32a3b0_fd9e_49eb_b803_50939bbb6780_In;
 			// The chain starts before either flow object gets Loaded().
-			_.point_07ec4429_6ea7_44b3_8ffc_67ba8e7cf746_Out(null, null);
+			point_07ec4429_6ea7_44b3_8ffc_67ba8e7cf746_Out(null, null);
 			flow_dee96a02_422c_4930_b844_5db1163e0779_.Loaded();
 			flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_.Loaded();
 		}
@@ -74,12 +73,11 @@ namespace Melnoro.Script.Generated {
 		
 
 		public void point_dee96a02_422c_4930_b844_5db1163e0779_In(object sender, EventArgs args) {
-			var _ = this;
 			flow_dee96a02_422c_4930_b844_5db1163e0779_.In();
 			// The wait starts only if the hide step reports Out; otherwise the scene stops here
 			// and no video plays.
 			if (flow_dee96a02_422c_4930_b844_5db1163e0779_.Out) {
-				_.point_a914f957_06a7_4c8e_81cd_7f0d491e0caf_Wait(flow_dee96a02_422c_4930_b844_5db1163e0779_, null);
+				point_a914f957_06a7_4c8e_81cd_7f0d491e0caf_Wait(flow_dee96a02_422c_4930_b844_5db1163e0779_, null);
 			}
 		}
 
@@ -120,8 +118,7 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public void point_07ec4429_6ea7_44b3_8ffc_67ba8e7cf746_Out(object sender, EventArgs args) {
-			var _ = this;
-			_.point_dee96a02_422c_4930_b844_5db1163e0779_In(sender, null);
+			point_dee96a02_422c_4930_b844_5db1163e0779_In(sender, null);
 		}
 	}
 	} // namespace Melnoro.Script.Generated

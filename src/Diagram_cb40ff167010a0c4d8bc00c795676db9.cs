@@ -34,7 +34,6 @@ namespace Melnoro.Script.Generated
 		}
 		public override void Init([In] GameObject go)
 		{
-			var _this_ = this;
 			flow_747919b0_d7e3_4991_a13e_f5d8bc4b5a49_ = new PosScriptInv_RemoveItem();
 			flow_c1644f53_1e51_4f33_a9f6_120f8d07be1c_ = new PosScriptEvent_LoadCheck();
 			flow_c2e8c6d9_c63d_42fc_984c_8701a18b8dda_ = new PosScriptSeq_Wait();
@@ -51,9 +50,9 @@ namespace Melnoro.Script.Generated
 			flow_747919b0_d7e3_4991_a13e_f5d8bc4b5a49_.Loaded();
 			// Order matters: the gun mount and wheel removal run before the load check, and the
 			// entrance check runs last before the wait node loads.
-			_this_.point_f5dbb564_6c8d_4133_9f6b_c655996d60b2_Out(null, null);
+			point_f5dbb564_6c8d_4133_9f6b_c655996d60b2_Out(null, null);
 			flow_c1644f53_1e51_4f33_a9f6_120f8d07be1c_.Loaded();
-			_this_.point_5d2be977_5dc4_4880_ad0d_b0944f37ccd8_Out(null, null);
+			point_5d2be977_5dc4_4880_ad0d_b0944f37ccd8_Out(null, null);
 			flow_c2e8c6d9_c63d_42fc_984c_8701a18b8dda_.Loaded();
 		}
 		public override void Save([In] IContextSaver saver)
@@ -189,7 +188,6 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_f5dbb564_6c8d_4133_9f6b_c655996d60b2_Out([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
 			if (sceneVar_TombInteriorStairs_MountGunToErica != null)
 			{
 				sceneVar_TombInteriorStairs_MountGunToErica.Play((SequenceEnded)null);
@@ -201,19 +199,18 @@ namespace Melnoro.Script.Generated
 			var objItemStatus = _GlobalVariables_.Wheel.Status;
 			if (objItemStatus == InventoryItemStatus.Available)
 			{
-				_this_.point_747919b0_d7e3_4991_a13e_f5d8bc4b5a49_In(sender, null);
+				point_747919b0_d7e3_4991_a13e_f5d8bc4b5a49_In(sender, null);
 			}
-			_this_.point_c1644f53_1e51_4f33_a9f6_120f8d07be1c_In(sender, null);
+			point_c1644f53_1e51_4f33_a9f6_120f8d07be1c_In(sender, null);
 		}
 		public void point_5d2be977_5dc4_4880_ad0d_b0944f37ccd8_Out([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
 			// The flag is set before the wait starts, so the entrance cutscene plays once per
 			// saved game even if the scene is left during the wait.
 			if (!localVar_Cemetery_TombInteriorStairs_EntrancePlayed)
 			{
 				localVar_Cemetery_TombInteriorStairs_EntrancePlayed = true;
-				_this_.point_c2e8c6d9_c63d_42fc_984c_8701a18b8dda_Wait(sender, null);
+				point_c2e8c6d9_c63d_42fc_984c_8701a18b8dda_Wait(sender, null);
 			}
 		}
 	}

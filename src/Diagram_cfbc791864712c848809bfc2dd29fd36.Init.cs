@@ -17,8 +17,6 @@ namespace Melnoro.Script.Generated
         {
             // The alias lets the direct output calls further down read the same way as the
             // generated handler calls. It is the same instance as this.
-            var ctx = this;
-
             // Every field assigned here is created fresh on each Init call. A second Init on the
             // same context replaces the earlier nodes, but components already added to go stay
             // there, so a rerun would leave a second copy of each hover and listener component.
@@ -442,12 +440,12 @@ namespace Melnoro.Script.Generated
             // arguments at this exact step of the load order. Any handler reached from here must
             // accept null for both. It runs after the AddItem and FirstHello nodes are loaded and
             // before the first Wait node, and it needs that order to see their state.
-            ctx.point_82e16572_9a78_4335_ac5f_037696eb9670_Out(null, null);
+            point_82e16572_9a78_4335_ac5f_037696eb9670_Out(null, null);
             flow_9478ace2_ae93_4082_820a_5d15363fb90d_.Loaded();
             // This second direct output call runs after the first Wait node is loaded and before
             // the first load check. Moving it past that check would change which state the check
             // sees.
-            ctx.point_7ad5559b_7388_42d9_916e_371a0fc1ab3a_Out(null, null);
+            point_7ad5559b_7388_42d9_916e_371a0fc1ab3a_Out(null, null);
             flow_ff249c65_b99e_44f7_90a9_a4436b9449fb_.Loaded();
             flow_58218fc0_5a85_4d23_a56d_7bd83763dcd4_.Loaded();
             flow_1ec2a1e2_2bea_4198_b7c7_7ac9ba395178_.Loaded();
@@ -460,7 +458,7 @@ namespace Melnoro.Script.Generated
             // This one sits between the second Wait node's Loaded and the Build node of the
             // floor-cables hover. Its place in the list is part of the scene's behaviour, not just
             // formatting.
-            ctx.point_72d0f217_4b67_455e_b13e_6eef09f964e2_Out(null, null);
+            point_72d0f217_4b67_455e_b13e_6eef09f964e2_Out(null, null);
             flow_6e8d224d_5c04_4925_8f9d_a39d306c103f_.Loaded();
             flow_33341ec9_0221_452c_837b_bb0d2b598092_.Loaded();
             flow_b2f9d1fe_3092_449c_8d7b_e06022253d0d_.Loaded();
@@ -507,7 +505,7 @@ namespace Melnoro.Script.Generated
             // This is the last direct output call. It runs after the Wire4 dialogue nodes are
             // loaded and immediately before the third load check and its autosave node, so
             // anything it changes is already in place when that check runs.
-            ctx.point_c92f5be9_bdf3_44ea_a577_f9640176c4d2_Out(null, null);
+            point_c92f5be9_bdf3_44ea_a577_f9640176c4d2_Out(null, null);
             flow_f7770ca9_9dfa_4987_ab4e_eeed08b85e64_.Loaded();
             flow_72fb591d_bf3b_4786_98dc_ff7b7afa75f6_.Loaded();
             flow_6dfd0f20_3d1c_4d89_8526_07103762cd65_.Loaded();

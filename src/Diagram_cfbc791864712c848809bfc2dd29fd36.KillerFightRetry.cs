@@ -56,8 +56,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_564843a1_124b_4087_9859_04171819720e_After([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
-			_this_.point_7cc6c2d1_3116_40c1_8fd9_568bb44a0439_Wait(sender, null);
+			point_7cc6c2d1_3116_40c1_8fd9_568bb44a0439_Wait(sender, null);
 		}
 
 		public void point_7cc6c2d1_3116_40c1_8fd9_568bb44a0439_Wait([In] System.Object sender, [In] EventArgs args)
@@ -138,11 +137,10 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_01ae78e5_abe2_4726_b92e_de6534d432cd_In([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
 			// The flow is fed false before the Look action is forwarded; the forward happens
 			// whatever the flow does with that input.
 			flow_01ae78e5_abe2_4726_b92e_de6534d432cd_.In(false);
-			_this_.point_29caa2c2_6344_48e8_a19c_56de9bfa9a47_In(flow_01ae78e5_abe2_4726_b92e_de6534d432cd_, null);
+			point_29caa2c2_6344_48e8_a19c_56de9bfa9a47_In(flow_01ae78e5_abe2_4726_b92e_de6534d432cd_, null);
 		}
 		public void point_29caa2c2_6344_48e8_a19c_56de9bfa9a47_In([In] System.Object sender, [In] EventArgs args)
 		{
@@ -165,11 +163,10 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_47946a37_6898_4237_bc69_361aa3989642_In([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
 			// Both Look and Open are forwarded, in that order, from the same trigger.
 			flow_47946a37_6898_4237_bc69_361aa3989642_.In(false);
-			_this_.point_211fbba2_b164_4faf_ad88_c201539593f2_In(flow_47946a37_6898_4237_bc69_361aa3989642_, null);
-			_this_.point_fd57734d_f017_4607_acee_e57aaf444b0d_In(flow_47946a37_6898_4237_bc69_361aa3989642_, null);
+			point_211fbba2_b164_4faf_ad88_c201539593f2_In(flow_47946a37_6898_4237_bc69_361aa3989642_, null);
+			point_fd57734d_f017_4607_acee_e57aaf444b0d_In(flow_47946a37_6898_4237_bc69_361aa3989642_, null);
 		}
 		public void point_fd57734d_f017_4607_acee_e57aaf444b0d_In([In] System.Object sender, [In] EventArgs args)
 		{
@@ -188,24 +185,22 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_82e16572_9a78_4335_ac5f_037696eb9670_Out([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
 			// Gun and Wirecutter are each checked for Absent or Used; the middle handler runs
 			// unconditionally between the two checks.
 			var objItemStatus = _GlobalVariables_.Gun.Status;
 			if (objItemStatus == InventoryItemStatus.Absent || objItemStatus == InventoryItemStatus.Used)
 			{
-				_this_.point_66d01f4d_f904_4a4e_b6f1_a3cdd4f10ace_In(sender, null);
+				point_66d01f4d_f904_4a4e_b6f1_a3cdd4f10ace_In(sender, null);
 			}
-			_this_.point_ff249c65_b99e_44f7_90a9_a4436b9449fb_In(sender, null);
+			point_ff249c65_b99e_44f7_90a9_a4436b9449fb_In(sender, null);
 			objItemStatus = _GlobalVariables_.Wirecutter.Status;
 			if (objItemStatus == InventoryItemStatus.Absent || objItemStatus == InventoryItemStatus.Used)
 			{
-				_this_.point_b9f3394d_059a_405d_ab9e_03102fdcadd7_In(sender, null);
+				point_b9f3394d_059a_405d_ab9e_03102fdcadd7_In(sender, null);
 			}
 		}
 		public void point_7ad5559b_7388_42d9_916e_371a0fc1ab3a_Out([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
 			if (sceneVar_Global_FadeIn != null)
 			{
 				sceneVar_Global_FadeIn.Play((SequenceEnded)null);
@@ -214,8 +209,8 @@ namespace Melnoro.Script.Generated
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			_this_.point_52085c05_fe4c_4ec5_bb90_04876bd93a5e_In(sender, null);
-			_this_.point_d959c07e_ef66_46eb_b9ba_fcebaa8a8a67_In(sender, null);
+			point_52085c05_fe4c_4ec5_bb90_04876bd93a5e_In(sender, null);
+			point_d959c07e_ef66_46eb_b9ba_fcebaa8a8a67_In(sender, null);
 		}
 		public void point_72d0f217_4b67_455e_b13e_6eef09f964e2_Out([In] System.Object sender, [In] EventArgs args)
 		{
@@ -245,7 +240,6 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_8b8bde6c_8ee2_454e_a4cd_1e59111fc0d5_After([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
 			if (sceneVar_Cemetery_TombInterior_ZoomIntoPanel != null)
 			{
 				// The zoom sequence's end callback is started, then the following steps run
@@ -256,7 +250,7 @@ namespace Melnoro.Script.Generated
 			{
 				Debug.Log("Play Sequence: null sequence");
 			}
-			_this_.point_b2f9d1fe_3092_449c_8d7b_e06022253d0d_In(sender, null);
+			point_b2f9d1fe_3092_449c_8d7b_e06022253d0d_In(sender, null);
 			if (sceneVar_HintBook_AddPage_Cemetery_TombInterior_1_UseWirecutters != null)
 			{
 				sceneVar_HintBook_AddPage_Cemetery_TombInterior_1_UseWirecutters.Play((SequenceEnded)null);
@@ -268,12 +262,11 @@ namespace Melnoro.Script.Generated
 			// CallingTerence is set before the wait begins and stays set regardless of what the
 			// wait leads to.
 			_GlobalVariables_.Cemetery_TombInterior_CallingTerence = true;
-			_this_.point_9d7b05fb_c950_4042_a7d4_b8ff45cbae14_Wait(sender, null);
+			point_9d7b05fb_c950_4042_a7d4_b8ff45cbae14_Wait(sender, null);
 		}
 		public void point_c92f5be9_bdf3_44ea_a577_f9640176c4d2_Out([In] System.Object sender, [In] EventArgs args)
 		{
-			var _this_ = this;
-			_this_.point_f7770ca9_9dfa_4987_ab4e_eeed08b85e64_In(sender, null);
+			point_f7770ca9_9dfa_4987_ab4e_eeed08b85e64_In(sender, null);
 		}
 	}
 }

@@ -25,7 +25,6 @@ namespace Melnoro.Script.Generated
     public override void Init(
     [In] GameObject go)
     {
-      Diagram_eadacae14e907cd42b1ca7b453c4b714 that = this;
       flow_4957ea67_f5c6_4848_817e_7449bf403d68_ = new PosScriptMeta_HideOverlayGUI();
       // The hover event is added as a component on go and watches the slate object; if the slate
       // is not found, the hover target passed here is null.
@@ -38,7 +37,7 @@ namespace Melnoro.Script.Generated
       flow_f70d4032_a1d8_41f8_9742_4970ee0b0efb_.Out += new EventHandler(point_96de2fe9_f5a8_4ed7_b4bb_08b34d5c8814_Wait);
       flow_96de2fe9_f5a8_4ed7_b4bb_08b34d5c8814_.Triggered += new EventHandler(point_7c4d053d_5723_4d77_b642_49082b313158_In);
       // Runs the entry point before the flow nodes' Loaded calls.
-      that.point_0d8296c1_86ef_45b0_ac7b_983225f13898_Out(null, null);
+      point_0d8296c1_86ef_45b0_ac7b_983225f13898_Out(null, null);
       flow_4957ea67_f5c6_4848_817e_7449bf403d68_.Loaded();
       flow_96de2fe9_f5a8_4ed7_b4bb_08b34d5c8814_.Loaded();
       flow_7c4d053d_5723_4d77_b642_49082b313158_.Loaded();
@@ -120,7 +119,6 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_eadacae14e907cd42b1ca7b453c4b714 that = this;
       #region Play Sequence
       if(sceneVar_Global_FadeIn != null){
         sceneVar_Global_FadeIn.Play(null);
@@ -129,7 +127,7 @@ namespace Melnoro.Script.Generated
       }
       #endregion
       // The preview audio plays only if the HideOverlayGUI node sets Out after In().
-      that.point_4957ea67_f5c6_4848_817e_7449bf403d68_In(sender, null);
+      point_4957ea67_f5c6_4848_817e_7449bf403d68_In(sender, null);
     }
 
   }

@@ -22,13 +22,12 @@ namespace Melnoro.Script.Generated
     public override void Init(
     [In] GameObject go)
     {
-      Diagram_ee4c01109aff1614eb6622948a49bb4c that = this;
       flow_300f4eb7_43f5_4524_97ca_00f4eb5b56c0_ = new PosScriptMeta_HideOverlayGUI();
       flow_97c27cb4_a9d1_4d1c_85d2_a593fb668758_ = new PosScriptSeq_Wait();
       // The handler is subscribed before the entry point starts the wait, so a trigger cannot be
       // missed.
       flow_97c27cb4_a9d1_4d1c_85d2_a593fb668758_.Triggered += new EventHandler(point_7fc28950_4f3e_4873_9d05_a43bc29572f6_In);
-      that.point_0d1aff9b_b91e_4d00_87b0_5b273a060ebb_Out(null, null);
+      point_0d1aff9b_b91e_4d00_87b0_5b273a060ebb_Out(null, null);
       flow_300f4eb7_43f5_4524_97ca_00f4eb5b56c0_.Loaded();
       flow_97c27cb4_a9d1_4d1c_85d2_a593fb668758_.Loaded();
     }
@@ -110,11 +109,10 @@ namespace Melnoro.Script.Generated
     [In] object sender, 
     [In] EventArgs args)
     {
-      Diagram_ee4c01109aff1614eb6622948a49bb4c that = this;
       // The overlay is hidden and the fade-in played before the wait starts, so the to-slate
       // timing follows the credits' start.
-      that.point_300f4eb7_43f5_4524_97ca_00f4eb5b56c0_In(sender, null);
-      that.point_97c27cb4_a9d1_4d1c_85d2_a593fb668758_Wait(sender, null);
+      point_300f4eb7_43f5_4524_97ca_00f4eb5b56c0_In(sender, null);
+      point_97c27cb4_a9d1_4d1c_85d2_a593fb668758_Wait(sender, null);
     }
 
   }

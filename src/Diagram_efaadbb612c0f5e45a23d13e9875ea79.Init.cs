@@ -15,7 +15,6 @@ namespace Melnoro.Script.Generated
         {
             // `ctx` is the same object as `this`. It is the receiver of the three direct
             // `point_..._Out` calls inside the `Loaded` sequence.
-            var ctx =this;
             //create logic objects
             // eventhover
             flow_fb2455f3_29bc_49c8_a1cd_905c7d5e6931_ = (PosScriptEvent_HoverGameObject)AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Login_Exit_Button);
@@ -865,11 +864,11 @@ namespace Melnoro.Script.Generated
             // This entry point fires between `Loaded` calls, not after all of them. When it runs,
             // only the two nodes above have had `Loaded` called. Every node further down has not.
             // Moving this call up or down changes which nodes have started by the time it fires.
-            ctx.point_93a7a6d6_1bee_4f8e_be7f_16671c3953a8_Out(null, null);
+            point_93a7a6d6_1bee_4f8e_be7f_16671c3953a8_Out(null, null);
             flow_3d04d96d_4da9_41a6_9d67_5daacff3d0a9_.Loaded();
             // Second direct entry point, run after three nodes have been through `Loaded`. Its
             // place in the sequence is as order-sensitive as the call two lines above.
-            ctx.point_3fff987b_7b0c_4a45_b173_446aab0acc34_Out(null, null);
+            point_3fff987b_7b0c_4a45_b173_446aab0acc34_Out(null, null);
             flow_3884a765_5ac5_4cb8_a888_b7675dd7bcbe_.Loaded();
             flow_7a9771eb_6270_4fa9_a5aa_6e48f7eb446d_.Loaded();
             flow_f32e2cc8_3c62_4d01_a437_b79dc52d7484_.Loaded();
@@ -954,7 +953,7 @@ namespace Melnoro.Script.Generated
             // `flow_6d13cdd9...` onward have not had `Loaded` called yet when it fires. The
             // subroutine-add node `flow_954f4578...`, just above, has. Keep this call after that
             // node if anything reached from here relies on it having started.
-            ctx.point_6a0caea9_3888_4233_b0ad_cfd59195260b_Out(null, null);
+            point_6a0caea9_3888_4233_b0ad_cfd59195260b_Out(null, null);
             flow_6d13cdd9_a68d_41f1_a016_655dfc63f9a1_.Loaded();
             flow_3cad8dfa_a70c_4afd_8778_1896902fa2f6_.Loaded();
             flow_210a13a7_a782_4fd8_960c_4750e9e2df2b_.Loaded();

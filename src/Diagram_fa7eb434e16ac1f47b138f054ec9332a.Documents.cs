@@ -22,8 +22,6 @@ namespace Melnoro.Script.Generated
         {
             // The alias is just another name for this. Calls made through it reach the same
             // instance.
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             // The flag is set before sceneVar_Hangman_Apartment_Sully_Talk_ZoomIn_2 plays and before the choices are rebuilt, so the rebuilt
             // choice hub already sees the conversation as having happened.
             localVar_Hangman_Apartment_TalkedToSullyAboutKillerFirstTime = true;
@@ -39,21 +37,19 @@ namespace Melnoro.Script.Generated
             // This goes back to the shared dialogue choice hub. The Sully "wrong answer" and
             // "train station" branches also return here, so the player can keep picking answers
             // until a branch leads elsewhere.
-            _.point_763f4a9c_f333_4c60_82a7_5687444eb59a_In (sender, null);
+            point_763f4a9c_f333_4c60_82a7_5687444eb59a_In (sender, null);
 
         }
         public void point_763f4a9c_f333_4c60_82a7_5687444eb59a_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             // The choice flow is reset with these arguments before any option is attached. The
             // four calls that follow each add one option, in this order.
             flow_763f4a9c_f333_4c60_82a7_5687444eb59a_.In (false, 0, false);
 
-            _.point_4d62dd98_4110_4152_bdee_9210c81b5c0e_In (flow_763f4a9c_f333_4c60_82a7_5687444eb59a_, null);
-            _.point_a76c49c3_b613_4b8f_9a97_f3eb7b1c3ad8_In (flow_763f4a9c_f333_4c60_82a7_5687444eb59a_, null);
-            _.point_25a28df0_e6ca_4564_8fc5_2c11721393ef_In (flow_763f4a9c_f333_4c60_82a7_5687444eb59a_, null);
-            _.point_0ac46910_4105_40c0_9df4_f229e787c808_In (flow_763f4a9c_f333_4c60_82a7_5687444eb59a_, null);
+            point_4d62dd98_4110_4152_bdee_9210c81b5c0e_In (flow_763f4a9c_f333_4c60_82a7_5687444eb59a_, null);
+            point_a76c49c3_b613_4b8f_9a97_f3eb7b1c3ad8_In (flow_763f4a9c_f333_4c60_82a7_5687444eb59a_, null);
+            point_25a28df0_e6ca_4564_8fc5_2c11721393ef_In (flow_763f4a9c_f333_4c60_82a7_5687444eb59a_, null);
+            point_0ac46910_4105_40c0_9df4_f229e787c808_In (flow_763f4a9c_f333_4c60_82a7_5687444eb59a_, null);
 
         }
         public void point_f48337e9_f111_4d2d_9df5_b4c1f0b9d96e_Set([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -80,8 +76,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_84aeb5b6_cb47_4bf2_bb7a_32266d3ff777_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             if(localVar_Hangman_Apartment_MovedRug)
             {
                 if(localVar_Hangman_Apartment_SeenLongmoreFile)
@@ -92,7 +86,7 @@ namespace Melnoro.Script.Generated
                         {
                             if(localVar_Hangman_Apartment_SeenNewYorkFile)
                             {
-                                _.point_c627ca19_ff41_40cf_8999_7c7c2d863c84_In (sender, null);
+                                point_c627ca19_ff41_40cf_8999_7c7c2d863c84_In (sender, null);
                                 
                             } else
                             {
@@ -164,8 +158,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_fb40e2cd_adc2_4cfb_b0b0_16b23ba3c526_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             if(localVar_Hangman_Apartment_SeenLongmoreFile)
             {
                 if(localVar_Hangman_Apartment_SeenTennesseeFile)
@@ -174,7 +166,7 @@ namespace Melnoro.Script.Generated
                     {
                         if(localVar_Hangman_Apartment_SeenNewYorkFile)
                         {
-                            _.point_c627ca19_ff41_40cf_8999_7c7c2d863c84_In (sender, null);
+                            point_c627ca19_ff41_40cf_8999_7c7c2d863c84_In (sender, null);
                             
                         } else
                         {
@@ -285,33 +277,27 @@ namespace Melnoro.Script.Generated
         }
         public void point_f0a4980c_e5a8_435e_a320_e67739721a99_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             flow_f0a4980c_e5a8_435e_a320_e67739721a99_.In (false);
 
-            _.point_64b3e750_115e_4064_8451_baad85fbb1b9_In (flow_f0a4980c_e5a8_435e_a320_e67739721a99_, null);
+            point_64b3e750_115e_4064_8451_baad85fbb1b9_In (flow_f0a4980c_e5a8_435e_a320_e67739721a99_, null);
 
         }
         public void point_fea78319_647d_4823_974e_54bbbde4e38b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             // The Look option is only offered in close-up mode. Outside close-up this handler does
             // nothing.
             if(_GlobalVariables_.InCloseup)
             {
-                _.point_f0a4980c_e5a8_435e_a320_e67739721a99_In (sender, null);
+                point_f0a4980c_e5a8_435e_a320_e67739721a99_In (sender, null);
             }
 
         }
         public void point_1972701a_0822_4a53_acbb_0deec4a5f2df_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             // The Look and Zoom options are only offered while in close-up mode.
             if(_GlobalVariables_.InCloseup)
             {
-                _.point_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_In (sender, null);
+                point_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_In (sender, null);
             }
 
         }
@@ -320,12 +306,10 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             flow_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_.In (false);
 
-            _.point_27ce92b2_6a7a_401a_b55e_88f2e89ec229_In (flow_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_, null);
-            _.point_64ff3ced_fe24_44e8_8853_148a3ba2d62f_In (flow_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_, null);
+            point_27ce92b2_6a7a_401a_b55e_88f2e89ec229_In (flow_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_, null);
+            point_64ff3ced_fe24_44e8_8853_148a3ba2d62f_In (flow_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_, null);
 
         }
         public void point_27ce92b2_6a7a_401a_b55e_88f2e89ec229_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -447,21 +431,17 @@ namespace Melnoro.Script.Generated
         }
         public void point_63f39c90_91f9_4857_8762_aaef06d74465_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             flow_63f39c90_91f9_4857_8762_aaef06d74465_.In (false);
 
-            _.point_c1ed2408_64de_45cd_9856_c70d550649a2_In (flow_63f39c90_91f9_4857_8762_aaef06d74465_, null);
+            point_c1ed2408_64de_45cd_9856_c70d550649a2_In (flow_63f39c90_91f9_4857_8762_aaef06d74465_, null);
 
         }
         public void point_3e348c87_0fd0_4c11_8e84_f15efeb0f061_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             // The Look option is only offered in close-up mode.
             if(_GlobalVariables_.InCloseup)
             {
-                _.point_63f39c90_91f9_4857_8762_aaef06d74465_In (sender, null);
+                point_63f39c90_91f9_4857_8762_aaef06d74465_In (sender, null);
             }
 
         }
@@ -521,21 +501,17 @@ namespace Melnoro.Script.Generated
         }
         public void point_a7fc4d19_8c31_43b9_94f9_aaa62a6576c4_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             flow_a7fc4d19_8c31_43b9_94f9_aaa62a6576c4_.In (false);
 
-            _.point_6780f6d5_c119_457a_9580_4a88024793f7_In (flow_a7fc4d19_8c31_43b9_94f9_aaa62a6576c4_, null);
+            point_6780f6d5_c119_457a_9580_4a88024793f7_In (flow_a7fc4d19_8c31_43b9_94f9_aaa62a6576c4_, null);
 
         }
         public void point_05575eb1_9a45_4fbe_b697_d914bec5312d_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             // The Look option is only offered in close-up mode.
             if(_GlobalVariables_.InCloseup)
             {
-                _.point_a7fc4d19_8c31_43b9_94f9_aaa62a6576c4_In (sender, null);
+                point_a7fc4d19_8c31_43b9_94f9_aaa62a6576c4_In (sender, null);
             }
 
         }
@@ -586,9 +562,7 @@ namespace Melnoro.Script.Generated
         }
         public void point_6ba79c6d_dbba_46c6_8f37_7be5dd6e632b_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
-            _.point_763f4a9c_f333_4c60_82a7_5687444eb59a_In (sender, null);
+            point_763f4a9c_f333_4c60_82a7_5687444eb59a_In (sender, null);
 
         }
         /// <summary>
@@ -596,12 +570,10 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_6fdd2f19_9fbf_43ff_bbca_4d37740b732e_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             flow_6fdd2f19_9fbf_43ff_bbca_4d37740b732e_.In (false);
 
-            _.point_c78b2928_786d_4e2e_9033_fc88fb38c8b0_In (flow_6fdd2f19_9fbf_43ff_bbca_4d37740b732e_, null);
-            _.point_e1986df1_4889_42de_a254_deccfc256d60_In (flow_6fdd2f19_9fbf_43ff_bbca_4d37740b732e_, null);
+            point_c78b2928_786d_4e2e_9033_fc88fb38c8b0_In (flow_6fdd2f19_9fbf_43ff_bbca_4d37740b732e_, null);
+            point_e1986df1_4889_42de_a254_deccfc256d60_In (flow_6fdd2f19_9fbf_43ff_bbca_4d37740b732e_, null);
 
         }
         public void point_e1986df1_4889_42de_a254_deccfc256d60_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -700,13 +672,11 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_0a52d657_abe2_423a_92fa_5bbed832244b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
             flow_0a52d657_abe2_423a_92fa_5bbed832244b_.In (false, 0, false);
 
-            _.point_da7f990a_ce41_48d1_aedd_62b9e3cfe1a4_In (flow_0a52d657_abe2_423a_92fa_5bbed832244b_, null);
-            _.point_f0d73e9f_18db_44fa_8e68_fcf29aed86a3_In (flow_0a52d657_abe2_423a_92fa_5bbed832244b_, null);
-            _.point_85ce1a12_37f2_4656_b4b6_6783b88b6568_In (flow_0a52d657_abe2_423a_92fa_5bbed832244b_, null);
+            point_da7f990a_ce41_48d1_aedd_62b9e3cfe1a4_In (flow_0a52d657_abe2_423a_92fa_5bbed832244b_, null);
+            point_f0d73e9f_18db_44fa_8e68_fcf29aed86a3_In (flow_0a52d657_abe2_423a_92fa_5bbed832244b_, null);
+            point_85ce1a12_37f2_4656_b4b6_6783b88b6568_In (flow_0a52d657_abe2_423a_92fa_5bbed832244b_, null);
 
         }
         public void point_f0d73e9f_18db_44fa_8e68_fcf29aed86a3_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -736,9 +706,7 @@ namespace Melnoro.Script.Generated
         }
         public void point_08a1dc90_02b6_4c7a_bba5_07da738abf35_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            Diagram_fa7eb434e16ac1f47b138f054ec9332a _ = this;
-
-            _.point_763f4a9c_f333_4c60_82a7_5687444eb59a_In (sender, null);
+            point_763f4a9c_f333_4c60_82a7_5687444eb59a_In (sender, null);
 
         }
     }

@@ -394,8 +394,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_331c4099_c1da_4095_b417_51b875deae0b_In([In] System.Object sender, [In] System.EventArgs args)
 		{
-			Diagram_fa7eb434e16ac1f47b138f054ec9332a _this_ = this;
-
 			if((bool)localVar_Hangman_Apartment_HasEnteredApartmentBefore)
 			{
 				// A null PreviousScene is coalesced to an empty string so that Equals cannot throw
@@ -427,11 +425,11 @@ namespace Melnoro.Script.Generated
 					}
 				}
 				else
-					_this_.point_211c0c52_ea76_4f90_a49b_7628c5ae27d9_Wait(sender, null);
+					point_211c0c52_ea76_4f90_a49b_7628c5ae27d9_Wait(sender, null);
 
 			}
 			else
-				_this_.point_9c45b01e_5015_4527_890e_ae620ad6225c_Wait(sender, null);
+				point_9c45b01e_5015_4527_890e_ae620ad6225c_Wait(sender, null);
 		}
 		/// <summary>
 		/// Runs only when the back-to-desk camera sequence finishes, so the next sequence starts
@@ -619,9 +617,8 @@ namespace Melnoro.Script.Generated
 		{
 			// The node is entered with false, and then the "Look" branch is triggered with that
 			// node as sender.
-			Diagram_fa7eb434e16ac1f47b138f054ec9332a _this_ = this;
 			flow_4ddc5eff_3633_4dc8_b800_6163b292f396_.In(false);
-			_this_.point_0506125a_cbe3_4003_9988_63573f398cb6_In(flow_4ddc5eff_3633_4dc8_b800_6163b292f396_, null);
+			point_0506125a_cbe3_4003_9988_63573f398cb6_In(flow_4ddc5eff_3633_4dc8_b800_6163b292f396_, null);
 		}
 		public void point_d1ee01c7_d249_4826_83a4_e58c330c0a14_In([In] System.Object sender, [In] System.EventArgs args)
 		{
@@ -695,10 +692,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_1a61dfa2_7e0c_4d9b_bfba_26be16f808ac_In([In] System.Object sender, [In] System.EventArgs args)
 		{
-			Diagram_fa7eb434e16ac1f47b138f054ec9332a _this_ = this;
 			flow_1a61dfa2_7e0c_4d9b_bfba_26be16f808ac_.In(false);
-			_this_.point_ddf541e6_6d19_44d1_b8d8_b494f2ce494c_In(flow_1a61dfa2_7e0c_4d9b_bfba_26be16f808ac_, null);
-			_this_.point_d62389fa_18c3_46b1_8be4_ea41a5825eba_In(flow_1a61dfa2_7e0c_4d9b_bfba_26be16f808ac_, null);
+			point_ddf541e6_6d19_44d1_b8d8_b494f2ce494c_In(flow_1a61dfa2_7e0c_4d9b_bfba_26be16f808ac_, null);
+			point_d62389fa_18c3_46b1_8be4_ea41a5825eba_In(flow_1a61dfa2_7e0c_4d9b_bfba_26be16f808ac_, null);
 		}
 		public void point_d62389fa_18c3_46b1_8be4_ea41a5825eba_In([In] System.Object sender, [In] System.EventArgs args)
 		{

@@ -291,7 +291,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_185260ef_c70e_468a_a107_0b75f79b0737_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            GlobalDiagrams this_ = this;
             // The subroutine is returned from before the solution check. So a failure further down
             // cannot leave it open.
             if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
@@ -337,7 +336,7 @@ namespace Melnoro.Script.Generated
 
                                     // Passes the current MemoryCard value to its flow. This runs
                                     // before the hint pages are removed.
-                                    this_.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
+                                    point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver != null)
                                     {
                                         sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver.Play((Sequence.SequenceEnded)null);
@@ -347,7 +346,7 @@ namespace Melnoro.Script.Generated
                                         Debug.Log("Play Sequence: null sequence");
                                     }
 
-                                    this_.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
+                                    point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
                                     {
                                         sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((Sequence.SequenceEnded)null);
@@ -359,7 +358,7 @@ namespace Melnoro.Script.Generated
 
                                     // The LePendu value is passed last, after both hint removals
                                     // have been started.
-                                    this_.point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
+                                    point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
                                 }
                             }
                         }
@@ -400,7 +399,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_d851051e_a2b6_4bd5_bb7f_a662495c836f_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            GlobalDiagrams this_ = this;
             if (sceneVar_Inventory_ExitHangmanCloseup_1 != null)
             {
                 sceneVar_Inventory_ExitHangmanCloseup_1.Play((Sequence.SequenceEnded)null);
@@ -410,7 +408,7 @@ namespace Melnoro.Script.Generated
                 Debug.Log("Play Sequence: null sequence");
             }
 
-            this_.point_75144337_db8a_4a9d_ad60_7ddeaf8a1344_In(sender, null);
+            point_75144337_db8a_4a9d_ad60_7ddeaf8a1344_In(sender, null);
         }
         /// <summary>
         /// Always passes true. This is reached only through the end of cf.
@@ -567,7 +565,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_d644da48_d385_40f7_8000_192ceda5ec2a_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            GlobalDiagrams this_ = this;
             if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
                 Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("HangmanButton2");
@@ -608,7 +605,7 @@ namespace Melnoro.Script.Generated
                                         Debug.Log("Play Sequence: null sequence");
                                     }
 
-                                    this_.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
+                                    point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver != null)
                                     {
                                         sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver.Play((Sequence.SequenceEnded)null);
@@ -618,7 +615,7 @@ namespace Melnoro.Script.Generated
                                         Debug.Log("Play Sequence: null sequence");
                                     }
 
-                                    this_.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
+                                    point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
                                     {
                                         sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((Sequence.SequenceEnded)null);
@@ -628,7 +625,7 @@ namespace Melnoro.Script.Generated
                                         Debug.Log("Play Sequence: null sequence");
                                     }
 
-                                    this_.point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
+                                    point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
                                 }
                             }
                         }
@@ -787,7 +784,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_7e727020_36f0_4aa2_8c7f_8fa7fdabaafa_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            GlobalDiagrams this_ = this;
             if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
                 Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("HangmanButton3");
@@ -827,7 +823,7 @@ namespace Melnoro.Script.Generated
                                         Debug.Log("Play Sequence: null sequence");
                                     }
 
-                                    this_.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
+                                    point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver != null)
                                     {
                                         sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver.Play((Sequence.SequenceEnded)null);
@@ -837,7 +833,7 @@ namespace Melnoro.Script.Generated
                                         Debug.Log("Play Sequence: null sequence");
                                     }
 
-                                    this_.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
+                                    point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
                                     if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
                                     {
                                         sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((Sequence.SequenceEnded)null);
@@ -847,7 +843,7 @@ namespace Melnoro.Script.Generated
                                         Debug.Log("Play Sequence: null sequence");
                                     }
 
-                                    this_.point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
+                                    point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
                                 }
                             }
                         }

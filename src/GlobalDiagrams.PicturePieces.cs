@@ -13,28 +13,23 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_13bb5eae_b68a_4586_9ddf_c280817bba5f_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_32584444_54dc_4886_b4f4_83a6d25bf36c_In(sender, null);
+            point_32584444_54dc_4886_b4f4_83a6d25bf36c_In(sender, null);
         }
         public void point_b9e1d81d_f12f_4ebe_813f_76a13bb41505_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_dc855051_1082_45cd_ba06_6f78a2d24bb8_In(sender, null);
+            point_dc855051_1082_45cd_ba06_6f78a2d24bb8_In(sender, null);
         }
         public void point_041ae4c4_5d2c_4c89_acf4_b85c3d312eda_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_a5142847_2915_43a5_b274_aa99a098eb1f_In(sender, null);
+            point_a5142847_2915_43a5_b274_aa99a098eb1f_In(sender, null);
         }
         public void point_2ecce8ff_047e_42d0_b94c_5591e380f5d6_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_ac3138b2_400b_430a_a4a4_ad7a20b44ed7_In(sender, null);
+            point_ac3138b2_400b_430a_a4a4_ad7a20b44ed7_In(sender, null);
         }
         public void point_1437683d_ca98_4829_a141_d41e219f9ac0_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_265e574e_d880_4043_ba53_72b020cbf0c3_In(sender, null);
+            point_265e574e_d880_4043_ba53_72b020cbf0c3_In(sender, null);
         }
         /// <summary>
         /// Look handler for the Me1 piece. It only chooses which sequence to play from the flipped
@@ -76,10 +71,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_6e4b59bc_4f6f_462f_aa2e_316f9c96f32b_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             flow_6e4b59bc_4f6f_462f_aa2e_316f9c96f32b_.In(false);
-            pThis.point_02d3bb26_3a76_4251_8688_922727428484_In(flow_6e4b59bc_4f6f_462f_aa2e_316f9c96f32b_, null);
-            pThis.point_7cb9e3d1_6434_4bb3_a84e_36f6551371ba_In(flow_6e4b59bc_4f6f_462f_aa2e_316f9c96f32b_, null);
+            point_02d3bb26_3a76_4251_8688_922727428484_In(flow_6e4b59bc_4f6f_462f_aa2e_316f9c96f32b_, null);
+            point_7cb9e3d1_6434_4bb3_a84e_36f6551371ba_In(flow_6e4b59bc_4f6f_462f_aa2e_316f9c96f32b_, null);
             // When no interface manager exists, only a warning is logged and the caller is never
             // resumed.
             if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
@@ -197,10 +191,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_a8678beb_51e1_48ba_be72_d8169d99ed09_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             flow_a8678beb_51e1_48ba_be72_d8169d99ed09_.In(false);
-            pThis.point_7c2a21bc_3474_40c6_b01b_33b523418490_In(flow_a8678beb_51e1_48ba_be72_d8169d99ed09_, null);
-            pThis.point_c4c30836_2c73_4f09_8e39_e73b424e3dcc_In(flow_a8678beb_51e1_48ba_be72_d8169d99ed09_, null);
+            point_7c2a21bc_3474_40c6_b01b_33b523418490_In(flow_a8678beb_51e1_48ba_be72_d8169d99ed09_, null);
+            point_c4c30836_2c73_4f09_8e39_e73b424e3dcc_In(flow_a8678beb_51e1_48ba_be72_d8169d99ed09_, null);
             if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
                 Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PicturePieceNext");
@@ -290,10 +283,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_19dd3fcb_ca0a_4028_a9d2_df2763d1dfc9_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             flow_19dd3fcb_ca0a_4028_a9d2_df2763d1dfc9_.In(false);
-            pThis.point_9e2e2ef3_97ff_467b_be8d_d7a1e519cd91_In(flow_19dd3fcb_ca0a_4028_a9d2_df2763d1dfc9_, null);
-            pThis.point_c270055d_6eae_43a5_8ffc_47531ae2ee73_In(flow_19dd3fcb_ca0a_4028_a9d2_df2763d1dfc9_, null);
+            point_9e2e2ef3_97ff_467b_be8d_d7a1e519cd91_In(flow_19dd3fcb_ca0a_4028_a9d2_df2763d1dfc9_, null);
+            point_c270055d_6eae_43a5_8ffc_47531ae2ee73_In(flow_19dd3fcb_ca0a_4028_a9d2_df2763d1dfc9_, null);
             if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
                 Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PicturePieceShes");
@@ -348,10 +340,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_ad44abb6_f942_4242_af9b_58743289d090_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             flow_ad44abb6_f942_4242_af9b_58743289d090_.In(false);
-            pThis.point_46e8aff9_a349_441d_aabe_879534af3efe_In(flow_ad44abb6_f942_4242_af9b_58743289d090_, null);
-            pThis.point_97a8cce6_1e02_4754_9f82_79737680119e_In(flow_ad44abb6_f942_4242_af9b_58743289d090_, null);
+            point_46e8aff9_a349_441d_aabe_879534af3efe_In(flow_ad44abb6_f942_4242_af9b_58743289d090_, null);
+            point_97a8cce6_1e02_4754_9f82_79737680119e_In(flow_ad44abb6_f942_4242_af9b_58743289d090_, null);
             if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
                 Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PicturePieceVictim");
@@ -408,7 +399,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_bebb4ff8_f8b8_4912_9ef9_30a4bbcdc8bb_Set([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             _GlobalVariables_.InCloseup_InventoryItems = false;
             _GlobalVariables_.Inventory_PackagePicture_Victim4_Flipped = false;
             _GlobalVariables_.Inventory_PackagePicture_She6_Flipped = false;
@@ -423,7 +413,7 @@ namespace Melnoro.Script.Generated
             else
                 Debug.Log("Play Sequence: null sequence");
             // This runs at once, without waiting for the zoom-out above.
-            pThis.point_0d4054df_1bb6_4275_bb39_40257b272e25_In(sender, null);
+            point_0d4054df_1bb6_4275_bb39_40257b272e25_In(sender, null);
         }
         /// <summary>
         /// Completion callback for the zoom-out. The name passed here must match the one the exit
@@ -448,31 +438,26 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_74557d66_1044_4dfb_b0c0_43fa249208bb_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_44658af5_d711_4a43_8a90_9daef9fed0ac_In(sender, null);
+            point_44658af5_d711_4a43_8a90_9daef9fed0ac_In(sender, null);
         }
         public void point_f63f2ad8_616b_4a60_8ee4_65b3a74fecf5_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_29eb5e1f_521c_43e2_9bc9_d81e192d6115_In(sender, null);
+            point_29eb5e1f_521c_43e2_9bc9_d81e192d6115_In(sender, null);
         }
         public void point_f5659704_3cbe_4177_935b_208636aa06f3_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_0d7d8f37_fc0d_49ea_9930_6c473a7d1ab3_In(sender, null);
+            point_0d7d8f37_fc0d_49ea_9930_6c473a7d1ab3_In(sender, null);
         }
         public void point_a9203aa5_a662_4e7e_a106_b6701d098bbb_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_bf5a43f7_6c00_419d_841a_978a895068ed_In(sender, null);
+            point_bf5a43f7_6c00_419d_841a_978a895068ed_In(sender, null);
         }
         /// <summary>
         /// Forwarder that enters the piece exit flow.
         /// </summary>
         public void point_93af909c_39b6_4180_a6f4_29ed24f070db_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_829a386e_8750_4d5e_9b82_e998abbfd12e_In(sender, null);
+            point_829a386e_8750_4d5e_9b82_e998abbfd12e_In(sender, null);
         }
         public void point_dbbc66d9_4e34_41d2_b4b1_c8a1ee8a8249_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
@@ -516,10 +501,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_e9e130a9_d7f2_492a_bc10_f4963f791f60_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             flow_e9e130a9_d7f2_492a_bc10_f4963f791f60_.In(false);
-            pThis.point_dbbc66d9_4e34_41d2_b4b1_c8a1ee8a8249_In(flow_e9e130a9_d7f2_492a_bc10_f4963f791f60_, null);
-            pThis.point_c8fb0cfc_08ac_4dbb_bf90_eb99a47eab28_In(flow_e9e130a9_d7f2_492a_bc10_f4963f791f60_, null);
+            point_dbbc66d9_4e34_41d2_b4b1_c8a1ee8a8249_In(flow_e9e130a9_d7f2_492a_bc10_f4963f791f60_, null);
+            point_c8fb0cfc_08ac_4dbb_bf90_eb99a47eab28_In(flow_e9e130a9_d7f2_492a_bc10_f4963f791f60_, null);
             if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
                 Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("SarahPhotoCloseup");
@@ -598,7 +582,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_e284b3b1_a577_4125_a5af_01f1832ce1ac_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             if (_GlobalVariables_.Inventory_SarahPhotoFrontShowing)
             {
                 if (sceneVar_Inventory_ZoomOutOfSarahPhoto != null)
@@ -615,7 +598,7 @@ namespace Melnoro.Script.Generated
                 }
                 else
                     Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
-                pThis.point_b65bc238_5a2c_4562_92c6_0ade2eb62a2d_In(sender, null);
+                point_b65bc238_5a2c_4562_92c6_0ade2eb62a2d_In(sender, null);
             }
             else
             {
@@ -641,7 +624,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_e15a5fc3_cc69_4efd_b557_9b457b9cd1e2_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             if (sceneVar_Inventory_ZoomOutOfSarahPhoto != null)
             {
                 sceneVar_Inventory_ZoomOutOfSarahPhoto.Play((SequenceEnded)null);
@@ -657,7 +639,7 @@ namespace Melnoro.Script.Generated
                 Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
             // Runs after the return to the caller, so the flow is fed true after the subroutine
             // has already been left.
-            pThis.point_b65bc238_5a2c_4562_92c6_0ade2eb62a2d_In(sender, null);
+            point_b65bc238_5a2c_4562_92c6_0ade2eb62a2d_In(sender, null);
         }
         public void point_92cd881e_9f6b_44ac_b9b2_ba4f2d7942b4_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
@@ -668,16 +650,14 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_4dbffc36_7276_484c_9884_aab464b3348d_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_15836e56_200e_4001_ab3c_babcb63a13b4_In(sender, null);
+            point_15836e56_200e_4001_ab3c_babcb63a13b4_In(sender, null);
         }
         /// <summary>
         /// Forwarder that enters the photo exit flow.
         /// </summary>
         public void point_40bfb313_c79e_4902_ae2d_fee479276bd6_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_92cd881e_9f6b_44ac_b9b2_ba4f2d7942b4_In(sender, null);
+            point_92cd881e_9f6b_44ac_b9b2_ba4f2d7942b4_In(sender, null);
         }
         public void point_f2321e50_b9eb_4ebe_9b2f_fe6973e11c97_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
@@ -689,17 +669,15 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_e442cb05_1475_4ad6_a71a_23a5253f69b1_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
             flow_e442cb05_1475_4ad6_a71a_23a5253f69b1_.In("Cine_Intro");
-            pThis.point_f2321e50_b9eb_4ebe_9b2f_fe6973e11c97_In(flow_e442cb05_1475_4ad6_a71a_23a5253f69b1_, null);
+            point_f2321e50_b9eb_4ebe_9b2f_fe6973e11c97_In(flow_e442cb05_1475_4ad6_a71a_23a5253f69b1_, null);
         }
         /// <summary>
         /// Forwarder that starts the intro and the splash.
         /// </summary>
         public void point_a9e72e7d_26a4_4b5f_bde6_8e8431e2abd1_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            var pThis = this;
-            pThis.point_e442cb05_1475_4ad6_a71a_23a5253f69b1_In(sender, null);
+            point_e442cb05_1475_4ad6_a71a_23a5253f69b1_In(sender, null);
         }
     }
 }
