@@ -63,24 +63,23 @@ namespace Melnoro.Script.Generated {
         /// then runs one pass of the shared fire check.
         /// </summary>
         public void point_5bdfe62d_9e8a_482a_bd9a_579595662e15_After([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @do = this;
             localVar_OSMH_Interior_HatKillerBlinded = true;
             localVar_OSMH_Interior_CounterHatkillerMax = 15;
             localVar_OSMH_Interior_CounterHatkillerCurrent = 0;
             // The counter is read into locals before the branch, so the test below at the end uses
             // the value from the start of this pass, not the incremented one.
-            int @as = localVar_OSMH_Interior_CounterHatkillerCurrent;
-            int by = localVar_OSMH_Interior_CounterHatkillerMax;
+            int current = localVar_OSMH_Interior_CounterHatkillerCurrent;
+            int max = localVar_OSMH_Interior_CounterHatkillerMax;
             // The countdown is reset to 0 of 15 just above, so this firing branch is not reached
             // on the first pass; each pass below adds one and waits one second, so the shot comes
             // after about fifteen waits, and only while the lamp is undamaged.
-            if (((@as 
-                        >= (by - 0)) 
+            if (((current 
+                        >= (max - 0)) 
                         && (localVar_OSMH_Interior_LampDamaged == false))) {
                 // While the player's aim mode is active, the attacker holds fire and this waits
                 // and retries, leaving the counter unchanged, so the shot is only postponed.
                 if (localVar_OSMH_Interior_AimModeEricaActive) {
-                    @do.point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
+                    point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
                 }
                 else {
                     localVar_OSMH_Interior_HatKillerActive = true;
@@ -133,9 +132,9 @@ namespace Melnoro.Script.Generated {
             // Uses the value read before the increment: with 14 of 15 this adds one to make 15 and
             // waits again, and the next pass fires. Once the counter reaches the maximum, no
             // further wait is scheduled and the countdown stops.
-            if ((@as < by)) {
+            if ((current < max)) {
                 localVar_OSMH_Interior_CounterHatkillerCurrent = (localVar_OSMH_Interior_CounterHatkillerCurrent + 1);
-                @do.point_ee3cf8cb_7a2a_48c0_84a0_398131e5f066_Wait(sender, null);
+                point_ee3cf8cb_7a2a_48c0_84a0_398131e5f066_Wait(sender, null);
             }
         }
         
@@ -161,17 +160,16 @@ namespace Melnoro.Script.Generated {
         /// of the blinding handler without resetting the counter.
         /// </summary>
         public void point_eab893ac_585b_4abb_9ffe_dc4faf7f4759_In([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @do = this;
             // The outer lamp test makes the inner LampDamaged test always true here; the inner one
             // stays because the block is a copy.
             if ((localVar_OSMH_Interior_LampDamaged == false)) {
-                int @as = localVar_OSMH_Interior_CounterHatkillerCurrent;
-                int by = localVar_OSMH_Interior_CounterHatkillerMax;
-                if (((@as 
-                            >= (by - 0)) 
+                int current = localVar_OSMH_Interior_CounterHatkillerCurrent;
+                int max = localVar_OSMH_Interior_CounterHatkillerMax;
+                if (((current 
+                            >= (max - 0)) 
                             && (localVar_OSMH_Interior_LampDamaged == false))) {
                     if (localVar_OSMH_Interior_AimModeEricaActive) {
-                        @do.point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
+                        point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
                     }
                     else {
                         localVar_OSMH_Interior_HatKillerActive = true;
@@ -212,9 +210,9 @@ namespace Melnoro.Script.Generated {
                         }
                     }
                 }
-                if ((@as < by)) {
+                if ((current < max)) {
                     localVar_OSMH_Interior_CounterHatkillerCurrent = (localVar_OSMH_Interior_CounterHatkillerCurrent + 1);
-                    @do.point_ee3cf8cb_7a2a_48c0_84a0_398131e5f066_Wait(sender, null);
+                    point_ee3cf8cb_7a2a_48c0_84a0_398131e5f066_Wait(sender, null);
                 }
             }
         }
@@ -264,9 +262,8 @@ namespace Melnoro.Script.Generated {
         /// wait.
         /// </summary>
         public void point_be549fa1_ea8e_4435_9776_645b4f914935_In([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @as = this;
             if (localVar_OSMH_Interior_AimModeEricaActive) {
-                @as.point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
+                point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
             }
             else {
                 localVar_OSMH_Interior_HatKillerActive = true;
@@ -315,14 +312,13 @@ namespace Melnoro.Script.Generated {
         /// lamp it still increments and rewaits until the counter reaches its maximum.
         /// </summary>
         public void point_950f24f5_ca97_414f_89f6_3ea3c30d0abe_In([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @do = this;
-            int @as = localVar_OSMH_Interior_CounterHatkillerCurrent;
-            int by = localVar_OSMH_Interior_CounterHatkillerMax;
-            if (((@as 
-                        >= (by - 0)) 
+            int current = localVar_OSMH_Interior_CounterHatkillerCurrent;
+            int max = localVar_OSMH_Interior_CounterHatkillerMax;
+            if (((current 
+                        >= (max - 0)) 
                         && (localVar_OSMH_Interior_LampDamaged == false))) {
                 if (localVar_OSMH_Interior_AimModeEricaActive) {
-                    @do.point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
+                    point_44e74b09_b490_4e3b_9074_899acb2f7a92_Wait(sender, null);
                 }
                 else {
                     localVar_OSMH_Interior_HatKillerActive = true;
@@ -363,9 +359,9 @@ namespace Melnoro.Script.Generated {
                     }
                 }
             }
-            if ((@as < by)) {
+            if ((current < max)) {
                 localVar_OSMH_Interior_CounterHatkillerCurrent = (localVar_OSMH_Interior_CounterHatkillerCurrent + 1);
-                @do.point_ee3cf8cb_7a2a_48c0_84a0_398131e5f066_Wait(sender, null);
+                point_ee3cf8cb_7a2a_48c0_84a0_398131e5f066_Wait(sender, null);
             }
         }
         
@@ -378,9 +374,8 @@ namespace Melnoro.Script.Generated {
         /// is scheduled.
         /// </summary>
         public void point_6962c6a6_1248_4a13_aee8_3e7ed3ca0237_In([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @as = this;
             if (localVar_OSMH_Interior_HatKillerBlinded) {
-                @as.point_05f3ab09_8fb3_4eaa_9340_f933a2e14feb_Wait(sender, null);
+                point_05f3ab09_8fb3_4eaa_9340_f933a2e14feb_Wait(sender, null);
             }
         }
         
@@ -421,14 +416,13 @@ namespace Melnoro.Script.Generated {
         /// the left side.
         /// </summary>
         public void point_1db5fba8_1a5e_4868_9072_943f57c38135_In([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @as = this;
             this.flow_1db5fba8_1a5e_4868_9072_943f57c38135_.In(false);
             // This passes the flow object, not the original sender, as the sender.
-            @as.point_7f51da0a_d7a6_4342_888c_96aca00b0100_In(this.flow_1db5fba8_1a5e_4868_9072_943f57c38135_, null);
-            @as.point_585d6097_2400_48d4_ac5b_e4f54283029c_In(sender, null);
-            @as.point_8cf83de5_ad5b_48ce_917d_f9d552adceda_In(sender, null);
+            point_7f51da0a_d7a6_4342_888c_96aca00b0100_In(this.flow_1db5fba8_1a5e_4868_9072_943f57c38135_, null);
+            point_585d6097_2400_48d4_ac5b_e4f54283029c_In(sender, null);
+            point_8cf83de5_ad5b_48ce_917d_f9d552adceda_In(sender, null);
             if ((localVar_OSMH_Interior_OnLeftSide == false)) {
-                @as.point_ed502719_f012_4976_aeb6_77ac3ae639b8_In(sender, null);
+                point_ed502719_f012_4976_aeb6_77ac3ae639b8_In(sender, null);
             }
         }
         
@@ -466,10 +460,9 @@ namespace Melnoro.Script.Generated {
         /// normal use sequence.
         /// </summary>
         public void point_6705acf4_cb20_495c_b5ef_f19a9f0a02ac_In([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @as = this;
             if (localVar_OSMH_Interior_OnLeftSide) {
                 if (localVar_OSMH_Interior_VirtualPresentRecognized) {
-                    @as.point_872b2b3c_bb10_46e3_ab5f_0e04434eaea9_Wait(sender, null);
+                    point_872b2b3c_bb10_46e3_ab5f_0e04434eaea9_Wait(sender, null);
                     if ((sceneVar_OldSouthMeetingHall_Interior_HologramBase_Use != null)) {
                         sceneVar_OldSouthMeetingHall_Interior_HologramBase_Use.Play(null);
                     }
@@ -532,8 +525,7 @@ namespace Melnoro.Script.Generated {
         /// start right away. Play returns without waiting for either sequence to finish.
         /// </summary>
         public void point_8c71a35d_67ec_4f57_a455_3362c02a842a_In([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @as = this;
-            @as.point_a3c57bf0_902a_4edb_8017_0c4872ae5371_Wait(sender, null);
+            point_a3c57bf0_902a_4edb_8017_0c4872ae5371_Wait(sender, null);
             if ((sceneVar_OldSouthMeetingHall_Interior_HologramBase_ThrowRock != null)) {
                 sceneVar_OldSouthMeetingHall_Interior_HologramBase_ThrowRock.Play(null);
             }
@@ -578,13 +570,12 @@ namespace Melnoro.Script.Generated {
         /// "Look" flow.
         /// </summary>
         public void point_dbf89789_b9d3_4471_b727_0fa4152b00b8_In([In]object sender, [In]EventArgs args) {
-            Diagram_ad4e7bf2cc3854d468ac6c67e8662560 @as = this;
             this.flow_dbf89789_b9d3_4471_b727_0fa4152b00b8_.In(false);
             if (localVar_OSMH_Interior_LampPluggedIn) {
-                @as.point_5521204b_38f2_497d_8e82_f2fb4be4b467_In(sender, null);
+                point_5521204b_38f2_497d_8e82_f2fb4be4b467_In(sender, null);
             }
             else {
-                @as.point_8048d214_68ec_40c9_9e03_789d35fe42a3_In(sender, null);
+                point_8048d214_68ec_40c9_9e03_789d35fe42a3_In(sender, null);
             }
         }
         
