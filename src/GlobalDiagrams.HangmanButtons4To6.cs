@@ -141,24 +141,17 @@ public partial class GlobalDiagrams : Context
 		// The solution is wheels 1–6 showing 3, 3, 4, 3, 1, 4. For example, if every other wheel
 		// already matches and wheel 4 goes from 2 to 3, the solve runs. The same check is repeated
 		// in the wheel 5 and wheel 6 callbacks, so all copies must be changed together.
-		GlobalDiagrams that = this;
-		int p1581 = _GlobalVariables_.HangmanButton1;
-		if (p1581 == 3)
+		if (_GlobalVariables_.HangmanButton1 == 3)
 		{
-			int p1582 = _GlobalVariables_.HangmanButton2;
-			if (p1582 == 3)
+			if (_GlobalVariables_.HangmanButton2 == 3)
 			{
-				int p1583 = _GlobalVariables_.HangmanButton3;
-				if (p1583 == 4)
+				if (_GlobalVariables_.HangmanButton3 == 4)
 				{
-					int p1584 = _GlobalVariables_.HangmanButton4;
-					if (p1584 == 3)
+					if (_GlobalVariables_.HangmanButton4 == 3)
 					{
-						int p1585 = _GlobalVariables_.HangmanButton5;
-						if (p1585 == 1)
+						if (_GlobalVariables_.HangmanButton5 == 1)
 						{
-							int p1586 = _GlobalVariables_.HangmanButton6;
-							if (p1586 == 4)
+							if (_GlobalVariables_.HangmanButton6 == 4)
 							{
 								// The solve sequence is started with its own completion callback.
 								// The calls that follow run immediately and do not wait for it to
@@ -168,7 +161,7 @@ public partial class GlobalDiagrams : Context
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
+								point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
 								// These two sequences remove the hint pages that no longer apply
 								// once the puzzle is solved. Each removal is paired with a point
 								// call right after it.
@@ -177,13 +170,13 @@ public partial class GlobalDiagrams : Context
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
+								point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
 								if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
 						{ sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((SequenceEnded)null); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
+								point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
 							}
 						}
 					}
@@ -321,43 +314,36 @@ public partial class GlobalDiagrams : Context
 	/// </summary>
 	public void point_88063a77_2154_447b_8d3d_828a51a29ab6_After([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
-		int p1592 = _GlobalVariables_.HangmanButton1;
-		if (p1592 == 3)
+		if (_GlobalVariables_.HangmanButton1 == 3)
 		{
-			int p1593 = _GlobalVariables_.HangmanButton2;
-			if (p1593 == 3)
+			if (_GlobalVariables_.HangmanButton2 == 3)
 			{
-				int p1594 = _GlobalVariables_.HangmanButton3;
-				if (p1594 == 4)
+				if (_GlobalVariables_.HangmanButton3 == 4)
 				{
-					int p1595 = _GlobalVariables_.HangmanButton4;
-					if (p1595 == 3)
+					if (_GlobalVariables_.HangmanButton4 == 3)
 					{
-						int p1596 = _GlobalVariables_.HangmanButton5;
-						if (p1596 == 1)
+						if (_GlobalVariables_.HangmanButton5 == 1)
 						{
-							int p1597 = _GlobalVariables_.HangmanButton6;
-							if (p1597 == 4)
+							if (_GlobalVariables_.HangmanButton6 == 4)
 							{
 								if (sceneVar_Inventory_Hangman_PuzzleSolve != null)
 						{ sceneVar_Inventory_Hangman_PuzzleSolve.Play(point_e158d9f8_2a1a_44b7_98cb_f2a6ed428529_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
+								point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
 								if (sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver != null)
 						{ sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver.Play((SequenceEnded)null); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
+								point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
 								if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
 						{ sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((SequenceEnded)null); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
+								point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
 							}
 						}
 					}
@@ -486,43 +472,36 @@ public partial class GlobalDiagrams : Context
 	/// </summary>
 	public void point_1ab777fe_fc17_48c4_8023_0821f72ee902_After([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
-		int p1603 = _GlobalVariables_.HangmanButton1;
-		if (p1603 == 3)
+		if (_GlobalVariables_.HangmanButton1 == 3)
 		{
-			int p1604 = _GlobalVariables_.HangmanButton2;
-			if (p1604 == 3)
+			if (_GlobalVariables_.HangmanButton2 == 3)
 			{
-				int p1605 = _GlobalVariables_.HangmanButton3;
-				if (p1605 == 4)
+				if (_GlobalVariables_.HangmanButton3 == 4)
 				{
-					int p1606 = _GlobalVariables_.HangmanButton4;
-					if (p1606 == 3)
+					if (_GlobalVariables_.HangmanButton4 == 3)
 					{
-						int p1607 = _GlobalVariables_.HangmanButton5;
-						if (p1607 == 1)
+						if (_GlobalVariables_.HangmanButton5 == 1)
 						{
-							int p1608 = _GlobalVariables_.HangmanButton6;
-							if (p1608 == 4)
+							if (_GlobalVariables_.HangmanButton6 == 4)
 							{
 								if (sceneVar_Inventory_Hangman_PuzzleSolve != null)
 						{ sceneVar_Inventory_Hangman_PuzzleSolve.Play(point_e158d9f8_2a1a_44b7_98cb_f2a6ed428529_After); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
+								point_36c7c291_8a35_42ce_8c84_066c180f18c6_In(sender, null);
 								if (sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver != null)
 						{ sceneVar_HintBook_RemovePage_Inventory_DaviesPictureGroup_5_NeedToTurnPhotosOver.Play((SequenceEnded)null); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
+								point_139b261e_c539_4548_bd9c_95af79114574_In(sender, null);
 								if (sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle != null)
 						{ sceneVar_HintBook_RemovePage_Inventory_Antique_4_SewallPuzzle.Play((SequenceEnded)null); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-								that.point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
+								point_756a5833_f2fb_41bf_a9fd_6984bb0db4d4_In(sender, null);
 							}
 						}
 					}
@@ -559,13 +538,12 @@ public partial class GlobalDiagrams : Context
 	/// </summary>
 	public void point_f41f5877_ff51_42cc_94c8_ec741fa9a30b_In([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
 		if (sceneVar_Inventory_ExitHangmanCloseup != null)
 						{ sceneVar_Inventory_ExitHangmanCloseup.Play((SequenceEnded)null); }
 					else
 						{ UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			;
-		that.point_ca35b6ea_6237_400a_9a6f_631d00abfca3_In(sender, null);
+		point_ca35b6ea_6237_400a_9a6f_631d00abfca3_In(sender, null);
 		// This is cleared after the flow call on the line above, so that call still runs while the
 		// flag is true.
 		_GlobalVariables_.InCloseup_InventoryItems = false;
@@ -619,9 +597,8 @@ public partial class GlobalDiagrams : Context
 	/// </summary>
 	public void point_08dbab38_47af_4886_bc35_2ad4e8ab1e6a_In([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
 		flow_08dbab38_47af_4886_bc35_2ad4e8ab1e6a_.In(false);
-		that.point_fe0b53e4_0a62_4e04_a693_05af015e69c1_In(flow_08dbab38_47af_4886_bc35_2ad4e8ab1e6a_, null);
+		point_fe0b53e4_0a62_4e04_a693_05af015e69c1_In(flow_08dbab38_47af_4886_bc35_2ad4e8ab1e6a_, null);
 	}
 
 
@@ -666,10 +643,9 @@ public partial class GlobalDiagrams : Context
 	/// </summary>
 	public void point_55b20ad3_3192_43e5_81b5_8fe198148454_In([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
 		flow_55b20ad3_3192_43e5_81b5_8fe198148454_.In(false);
-		that.point_ebcd1009_2449_4a87_959c_fd50fe89c3b3_In(flow_55b20ad3_3192_43e5_81b5_8fe198148454_, null);
-		that.point_29039bed_7445_40c9_89ad_9b996cd0e2d7_In(flow_55b20ad3_3192_43e5_81b5_8fe198148454_, null);
+		point_ebcd1009_2449_4a87_959c_fd50fe89c3b3_In(flow_55b20ad3_3192_43e5_81b5_8fe198148454_, null);
+		point_29039bed_7445_40c9_89ad_9b996cd0e2d7_In(flow_55b20ad3_3192_43e5_81b5_8fe198148454_, null);
 	}
 
 
@@ -702,7 +678,6 @@ public partial class GlobalDiagrams : Context
 	/// </summary>
 	public void point_ee648a9a_88a2_4f12_b3b3_82b7a44b05ab_In([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
 		if (sceneVar_Inventory_Hangman_Keyhole_UseKey != null)
 						{ sceneVar_Inventory_Hangman_Keyhole_UseKey.Play((SequenceEnded)null); }
 					else
@@ -716,7 +691,7 @@ public partial class GlobalDiagrams : Context
 		// This must be set before the wheel buttons can turn. Nothing shown ever resets it to
 		// false.
 		_GlobalVariables_.Inventory_HangmanKeyTurned = true;
-		that.point_f6bf16c8_a2df_467f_b61d_82fe4c6413bf_In(sender, null);
+		point_f6bf16c8_a2df_467f_b61d_82fe4c6413bf_In(sender, null);
 	}
 
 
@@ -735,43 +710,37 @@ public partial class GlobalDiagrams : Context
 	/// </summary>
 	public void point_534bf5be_8920_43fa_9176_5b0c905902cb_Out([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
-		that.point_3da67f4b_e622_4d8a_b50d_8ff5e4053ed7_In(sender, null);
+		point_3da67f4b_e622_4d8a_b50d_8ff5e4053ed7_In(sender, null);
 	}
 
 
 	public void point_c3a459a7_2e42_4c45_b372_280dc27d6fae_Out([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
-		that.point_fcc9bc07_24d2_4879_a705_52f72534fbd0_In(sender, null);
+		point_fcc9bc07_24d2_4879_a705_52f72534fbd0_In(sender, null);
 	}
 
 
 	public void point_e00b96f0_3aae_49dc_8865_7192cc70278d_Out([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
-		that.point_a0d0c1b0_853d_42ac_93b0_cabbb7523df8_In(sender, null);
+		point_a0d0c1b0_853d_42ac_93b0_cabbb7523df8_In(sender, null);
 	}
 
 
 	public void point_652c0909_e5fa_4e5a_a2e8_a69ff528d55e_Out([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
-		that.point_d965b6aa_2b20_4bc8_8b7f_31ee5fd0535e_In(sender, null);
+		point_d965b6aa_2b20_4bc8_8b7f_31ee5fd0535e_In(sender, null);
 	}
 
 
 	public void point_1001a4f8_8def_413e_a445_33e021705f3c_Out([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
-		that.point_009cac19_8951_4a33_826e_63568d8d2d4a_In(sender, null);
+		point_009cac19_8951_4a33_826e_63568d8d2d4a_In(sender, null);
 	}
 
 
 	public void point_537830e4_1a42_4b41_9ea6_5a89473edc18_Out([In] object sender, [In] System.EventArgs args)
 	{
-		GlobalDiagrams that = this;
-		that.point_8d786289_d670_46c2_b24f_8be5ddeaca58_In(sender, null);
+		point_8d786289_d670_46c2_b24f_8be5ddeaca58_In(sender, null);
 	}
 	#endregion Delegate Events
 }
