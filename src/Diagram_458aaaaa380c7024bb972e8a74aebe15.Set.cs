@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Melnoro.Script;
 using Melnoro.Script.Generated;
 using System;
-using Object = UnityEngine.Object;
 
 namespace Melnoro.Script.Generated
 {

@@ -3,7 +3,6 @@ namespace Melnoro.Script.Generated
     using UnityEngine;
     using Melnoro;
     using System;
-    using Object = UnityEngine.Object;
 
     public partial class Diagram_458aaaaa380c7024bb972e8a74aebe15 : Context
     {

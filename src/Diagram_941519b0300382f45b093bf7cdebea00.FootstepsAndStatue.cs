@@ -5,7 +5,6 @@ namespace Melnoro.Script.Generated {
     using Melnoro.Sequence;
     using UnityEngine;
     using Debug = UnityEngine.Debug;
-    using Object = UnityEngine.Object;
     public partial class Diagram_941519b0300382f45b093bf7cdebea00 : Context {
         public void point_e91e3b11_8334_4ef0_a442_973e89f780b1_In([In]object sender,[In]EventArgs args)  {
             // The footsteps handler forks on whether cognition was used on the footsteps: after

@@ -6,7 +6,6 @@ using Melnoro.Script;
 using Melnoro.Gameplay;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
-using Type = System.Type;
 
 
 namespace Melnoro.Script.Generated {

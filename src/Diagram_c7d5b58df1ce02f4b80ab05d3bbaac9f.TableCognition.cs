@@ -4,7 +4,6 @@ using Melnoro.Sequence;
 using UnityEngine;
 using Melnoro;
 using Melnoro.Gameplay;
-using Random = System.Random;
 
 namespace Melnoro.Script.Generated
 {

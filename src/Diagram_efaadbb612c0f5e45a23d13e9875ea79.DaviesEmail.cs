@@ -3,7 +3,6 @@ using Melnoro;
 using Melnoro.Sequence;
 using Melnoro.Script;
 using Melnoro.Gameplay;
-using UnityObject = UnityEngine.Object;
 namespace Melnoro.Script.Generated {
 public partial class Diagram_efaadbb612c0f5e45a23d13e9875ea79 : global::Melnoro.Script.Context {
     /// <summary>

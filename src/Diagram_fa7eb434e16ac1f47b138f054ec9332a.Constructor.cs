@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Probability = global::System.Single;
 
 namespace Melnoro.Script.Generated 
 {

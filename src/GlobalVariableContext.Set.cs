@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro.Gameplay;
 using Melnoro.Script;
-using COROutine = System.Collections.IEnumerator;
 
 namespace Melnoro.Script.Generated
 {
