@@ -43,20 +43,20 @@ namespace Melnoro.Script.Generated {
     public override void Init(GameObject go) {
       flow_bc92ad7f_a7f8_40ed_9c9d_5b8959c1cb73_ = new PosScriptEvent_LoadCheck();
       flow_17a397a8_b264_41ca_b8cd_802b722d1e0d_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_AwningInteraction);
-      ((PosClickableObject)flow_17a397a8_b264_41ca_b8cd_802b722d1e0d_).SetDiagramName("AntiqueShop_Exterior");
+      flow_17a397a8_b264_41ca_b8cd_802b722d1e0d_.SetDiagramName("AntiqueShop_Exterior");
       flow_5eb8e2fb_2082_44aa_bdae_5fe6ad0918bc_ = new PosScriptAw_Build();
       flow_4e37adf5_2acf_4fa5_abf5_68f7e75d5252_ = new PosScriptAw_Propose();
       flow_0d8e75dc_c191_4af6_af68_0520e12fd3e3_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_WindowInteraction3);
-      ((PosClickableObject)flow_0d8e75dc_c191_4af6_af68_0520e12fd3e3_).SetDiagramName("AntiqueShop_Exterior");
+      flow_0d8e75dc_c191_4af6_af68_0520e12fd3e3_.SetDiagramName("AntiqueShop_Exterior");
       flow_09d7841d_231f_483c_af16_b0f9d9687066_ = new PosScriptAw_Build();
       flow_3dd8240b_d7cb_4113_a536_368bed1b784b_ = new PosScriptAw_Propose();
       flow_be2a0bbe_029d_42a6_acc4_a431149e4a72_ = new PosScriptAw_Propose();
       flow_a63ac5d6_b003_4b9b_b4d7_439888bebc18_ = new PosScriptAw_Build();
       flow_ef668165_4580_438d_bb0d_27ab514e60eb_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DoorInteractionRight);
-      ((PosClickableObject)flow_ef668165_4580_438d_bb0d_27ab514e60eb_).SetDiagramName("AntiqueShop_Exterior");
+      flow_ef668165_4580_438d_bb0d_27ab514e60eb_.SetDiagramName("AntiqueShop_Exterior");
       flow_59aef23c_dcae_4e8d_9fae_8fc3451b9b75_ = new PosScriptAw_Propose();
       flow_f811569c_1f23_4179_8b22_c5e221f5e503_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DoorInteractionLeft);
-      ((PosClickableObject)flow_f811569c_1f23_4179_8b22_c5e221f5e503_).SetDiagramName("AntiqueShop_Exterior");
+      flow_f811569c_1f23_4179_8b22_c5e221f5e503_.SetDiagramName("AntiqueShop_Exterior");
       flow_1fec4371_9c21_48b1_a280_1e192ff9f57d_ = new PosScriptEvent_LoadCheck();
       // False means the heroine still has to walk in, so the walk-in plays along with the fade.
       // True plays the fade alone.

@@ -12,31 +12,31 @@ namespace Melnoro.Script.Generated
             // The load check is created with new rather than added as a component, so it hangs on
             // no scene object. It acts only through its False event and its Loaded call.
             flow_d2770526_027b_486e_84bb_30b05cfff1aa_ = new PosScriptEvent_LoadCheck();
-            // Each hover or listener component is cast to PosClickableObject and tagged with the
+            // Each hover or listener component is tagged with the
             // same diagram name, "AntiqueShop_Interior". A node added to this scene without that
             // call would not carry the scene's diagram name. Any new one should repeat the
-            // cast-and-set pair.
+            // add-and-set pair.
             flow_a49b3061_8ec2_4797_81dd_8ad6cec20f9d_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Chandelier1Interaction_Copy);
-            ((PosClickableObject) flow_a49b3061_8ec2_4797_81dd_8ad6cec20f9d_).SetDiagramName("AntiqueShop_Interior");
+            flow_a49b3061_8ec2_4797_81dd_8ad6cec20f9d_.SetDiagramName("AntiqueShop_Interior");
             flow_c6c21883_e500_4b36_aece_c4ebc1e15149_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Chandelier2Interaction_Copy);
-            ((PosClickableObject) flow_c6c21883_e500_4b36_aece_c4ebc1e15149_).SetDiagramName("AntiqueShop_Interior");
+            flow_c6c21883_e500_4b36_aece_c4ebc1e15149_.SetDiagramName("AntiqueShop_Interior");
             // Propose nodes are paired with Build nodes nearby. Hover components feed a Build
             // node's input, and a Propose node's Triggered event leads on to its handler in the
             // wiring section.
             flow_8b61b900_f7ab_4cea_944c_09fb51005847_ = new PosScriptAw_Propose();
             flow_09fa36e5_c123_4064_a806_36710d6e9c31_ = new PosScriptAw_Build();
             flow_169504df_538a_47f2_8636_4923c1f0631f_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Chandelier3Interaction_Copy);
-            ((PosClickableObject) flow_169504df_538a_47f2_8636_4923c1f0631f_).SetDiagramName("AntiqueShop_Interior");
+            flow_169504df_538a_47f2_8636_4923c1f0631f_.SetDiagramName("AntiqueShop_Interior");
             flow_54a07cfe_6e58_40ed_97f1_4d9542426f83_ = new PosScriptAw_Build();
             flow_8af1d8d1_ffff_4381_a837_dda4b281aeec_ = new PosScriptAw_Propose();
             flow_2848ce08_8d21_4c39_b620_43e9ae12190b_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SofaInteraction);
-            ((PosClickableObject) flow_2848ce08_8d21_4c39_b620_43e9ae12190b_).SetDiagramName("AntiqueShop_Interior");
+            flow_2848ce08_8d21_4c39_b620_43e9ae12190b_.SetDiagramName("AntiqueShop_Interior");
             flow_bb231953_1fad_424c_a7db_812c194b8625_ = new PosScriptAw_Build();
             flow_6d874c82_fe22_45a1_a3d5_36379cb5f44c_ = new PosScriptAw_Propose();
             flow_272eabd7_a3c4_415c_af12_da4865f2e919_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_CrystalBallInteraction);
-            ((PosClickableObject) flow_272eabd7_a3c4_415c_af12_da4865f2e919_).SetDiagramName("AntiqueShop_Interior");
+            flow_272eabd7_a3c4_415c_af12_da4865f2e919_.SetDiagramName("AntiqueShop_Interior");
             flow_0b79cc8d_e8b6_4f28_b575_7cd064812785_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DonutBoxInteraction);
-            ((PosClickableObject) flow_0b79cc8d_e8b6_4f28_b575_7cd064812785_).SetDiagramName("AntiqueShop_Interior");
+            flow_0b79cc8d_e8b6_4f28_b575_7cd064812785_.SetDiagramName("AntiqueShop_Interior");
             flow_0fca7dcd_b6ed_4e6d_8d5e_3abb4d532104_ = new PosScriptAw_Build();
             flow_c8aa5f66_79a8_4d07_a825_7e4585910827_ = new PosScriptAw_Propose();
             flow_8dbaf2c3_7c48_4d52_836a_a36eca975b89_ = new PosScriptInv_AddItem();
@@ -44,10 +44,10 @@ namespace Melnoro.Script.Generated
             flow_cbcc9562_1273_42fb_84bc_1044def8c530_ = new PosScriptAw_Propose();
             flow_2149bdfa_00bd_41ec_9d26_fb56ebe4032e_ = new PosScriptAw_Build();
             flow_59b0737e_1120_4996_9067_32e1d7af263f_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DonutTableInteraction);
-            ((PosClickableObject) flow_59b0737e_1120_4996_9067_32e1d7af263f_).SetDiagramName("AntiqueShop_Interior");
+            flow_59b0737e_1120_4996_9067_32e1d7af263f_.SetDiagramName("AntiqueShop_Interior");
             flow_02f9b599_1e38_4f0a_a09d_9e52d6dfa5a4_ = new PosScriptAw_Propose();
             flow_f029c063_01f2_4574_810e_a97a7ce933e3_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_RoseDeskInteraction);
-            ((PosClickableObject) flow_f029c063_01f2_4574_810e_a97a7ce933e3_).SetDiagramName("AntiqueShop_Interior");
+            flow_f029c063_01f2_4574_810e_a97a7ce933e3_.SetDiagramName("AntiqueShop_Interior");
             flow_833bb7f9_aac0_4246_b46d_874690979eb3_ = new PosScriptAw_Build();
             // FirstHello and the AddAndShow topics receive this context, the diagram name and an
             // id string. That id is the same GUID the field name is built from, so keep the two
@@ -56,9 +56,9 @@ namespace Melnoro.Script.Generated
             // This hover target is a regression object, not a plain hover. Its Out event is wired
             // in line 175 like the ordinary hover components.
             flow_61ba31f0_0b4f_4157_ab62_c666196a0307_ = AddComponent<PosScriptCognition_HoverRegressionObject>(go, sceneVar_TrainRemember_Jacket_mesh);
-            ((PosClickableObject) flow_61ba31f0_0b4f_4157_ab62_c666196a0307_).SetDiagramName("AntiqueShop_Interior");
+            flow_61ba31f0_0b4f_4157_ab62_c666196a0307_.SetDiagramName("AntiqueShop_Interior");
             flow_1d2b7e32_f33c_4c42_9c01_2af2f91492d7_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DoorInteraction);
-            ((PosClickableObject) flow_1d2b7e32_f33c_4c42_9c01_2af2f91492d7_).SetDiagramName("AntiqueShop_Interior");
+            flow_1d2b7e32_f33c_4c42_9c01_2af2f91492d7_.SetDiagramName("AntiqueShop_Interior");
             flow_5cdd7154_4869_46fc_858c_914411bd28d4_ = new PosScriptAw_Build();
             flow_084ece2c_7c17_4239_8ac2_ef3147e172a7_ = new PosScriptAw_Propose();
             // NotifyRegression is created and loaded but has no subscription here. It acts only
@@ -66,30 +66,30 @@ namespace Melnoro.Script.Generated
             flow_50c43da3_ee37_4fd6_8c52_c6550b2c7498_ = new PosScriptCognition_NotifyRegression();
             flow_d1e3bfb7_cd5d_48bf_9af8_3e7304836609_ = new PosScriptAw_Build();
             flow_12d2d74a_e8bd_48fd_909a_998be4ec3638_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LampInteraction);
-            ((PosClickableObject) flow_12d2d74a_e8bd_48fd_909a_998be4ec3638_).SetDiagramName("AntiqueShop_Interior");
+            flow_12d2d74a_e8bd_48fd_909a_998be4ec3638_.SetDiagramName("AntiqueShop_Interior");
             flow_72b04c92_315f_4336_842b_0e4d228e3b19_ = new PosScriptAw_Propose();
             flow_8c8212a2_a223_46d4_9570_d205c670e838_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Painting1Interaction_Copy);
-            ((PosClickableObject) flow_8c8212a2_a223_46d4_9570_d205c670e838_).SetDiagramName("AntiqueShop_Interior");
+            flow_8c8212a2_a223_46d4_9570_d205c670e838_.SetDiagramName("AntiqueShop_Interior");
             flow_69d5cd5c_6b97_4d76_98db_1b89b1155f3d_ = new PosScriptTopic_AddAndShow(this, "AntiqueShop_Interior", "69d5cd5c-6b97-4d76-98db-1b89b1155f3d");
             flow_803b3454_cb13_4227_8c1c_652ec4157c98_ = new PosScriptTopic_Show();
             flow_8add0785_8efc_4827_a202_722a9a730a12_ = AddComponent<PosScriptCognition_HoverRegressionObject>(go, sceneVar_TrainRemember_ScottAngry_mesh);
-            ((PosClickableObject) flow_8add0785_8efc_4827_a202_722a9a730a12_).SetDiagramName("AntiqueShop_Interior");
+            flow_8add0785_8efc_4827_a202_722a9a730a12_.SetDiagramName("AntiqueShop_Interior");
             flow_7c275367_3bcd_48a1_8a01_5bc6300bc682_ = new PosScriptAw_Build();
             flow_3cc3aaea_cb62_4e85_8243_e64c87edfc10_ = new PosScriptAw_Propose();
             flow_7b894993_caae_4185_890e_c6d425167515_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Painting2Interaction_Copy);
-            ((PosClickableObject) flow_7b894993_caae_4185_890e_c6d425167515_).SetDiagramName("AntiqueShop_Interior");
+            flow_7b894993_caae_4185_890e_c6d425167515_.SetDiagramName("AntiqueShop_Interior");
             flow_c491a0b3_1a2d_408c_b9d4_3e499b59ee2b_ = new PosScriptTopic_AddAndShow(this, "AntiqueShop_Interior", "c491a0b3-1a2d-408c-b9d4-3e499b59ee2b");
             flow_612c0ca0_4e99_4291_bcc5_73f76063fd96_ = new PosScriptTopic_Show();
             flow_4e6135cc_0bf6_48aa_9dda_8a58599f19b5_ = new PosScriptAw_Propose();
             flow_f76b0b0b_ebae_45e8_ae4e_77dffc6900fd_ = new PosScriptAw_Build();
             flow_1480aa20_0112_444e_8ec6_1c02f3bd0172_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LePenduInteraction);
-            ((PosClickableObject) flow_1480aa20_0112_444e_8ec6_1c02f3bd0172_).SetDiagramName("AntiqueShop_Interior");
+            flow_1480aa20_0112_444e_8ec6_1c02f3bd0172_.SetDiagramName("AntiqueShop_Interior");
             flow_5a48b211_a6bf_43c3_83cd_fd5f9c739307_ = new PosScriptCognition_SetRegression();
             flow_40b8d078_e61f_4e39_8b23_8edc9a7d96e1_ = new PosScriptCognition_RemoveRegression();
             // This sofa object gets a RegressionListener, unlike the first sofa object in line 22,
             // which gets an ordinary hover component. The two share no wiring here.
             flow_cf6743d3_fcef_4463_9664_44282ad1b3ad_ = AddComponent<PosScriptCognition_RegressionListener>(go, sceneVar_SofaInteraction2);
-            ((PosClickableObject) flow_cf6743d3_fcef_4463_9664_44282ad1b3ad_).SetDiagramName("AntiqueShop_Interior");
+            flow_cf6743d3_fcef_4463_9664_44282ad1b3ad_.SetDiagramName("AntiqueShop_Interior");
             flow_82fa24ff_5fb3_4180_a6f8_be46fcf48aa7_ = new PosScriptTopic_AddAndShow(this, "AntiqueShop_Interior", "82fa24ff-5fb3-4180-a6f8-be46fcf48aa7");
             flow_d8a0b4d7_fa9f_498e_8fc1_412701269bbe_ = new PosScriptTopic_Show();
             flow_faf6acb4_d3c5_40c9_8c8e_3d4b0cb5c819_ = new PosScriptMainMenu_SetSaveEnabled();
@@ -108,7 +108,7 @@ namespace Melnoro.Script.Generated
             flow_0cbe41ed_1693_4db0_92ee_58ee313fc20d_ = new PosScriptAw_Build();
             flow_f444fb58_e4e2_4465_b05a_d8be32be9a95_ = new PosScriptAw_Propose();
             flow_1aa60e56_af9f_41b9_a061_a0d0b8969169_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Rose_Duvalier);
-            ((PosClickableObject) flow_1aa60e56_af9f_41b9_a061_a0d0b8969169_).SetDiagramName("AntiqueShop_Interior");
+            flow_1aa60e56_af9f_41b9_a061_a0d0b8969169_.SetDiagramName("AntiqueShop_Interior");
             flow_91d47992_fad5_4221_9d41_1672ebb85a6f_ = new PosScriptTopic_AddAndShow(this, "AntiqueShop_Interior", "91d47992-fad5-4221-9d41-1672ebb85a6f");
             flow_ffef9d1b_1ef7_4d0f_aa1a_1ae7ed9cc447_ = new PosScriptTopic_AddAndShow(this, "AntiqueShop_Interior", "ffef9d1b-1ef7-4d0f-aa1a-1ae7ed9cc447");
             // RequireInputs is created and loaded but not subscribed here. Any effect it has comes
@@ -137,7 +137,7 @@ namespace Melnoro.Script.Generated
             flow_eac363ea_12e0_4f1c_a1ef_30603f33d268_ = new PosScriptAw_Build();
             flow_669b676e_9f72_4486_a68c_f01952ee056c_ = new PosScriptAw_Propose();
             flow_3c9d462f_ccb3_4bcb_886b_2590192c4db1_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_CrystalTableInteraction);
-            ((PosClickableObject) flow_3c9d462f_ccb3_4bcb_886b_2590192c4db1_).SetDiagramName("AntiqueShop_Interior");
+            flow_3c9d462f_ccb3_4bcb_886b_2590192c4db1_.SetDiagramName("AntiqueShop_Interior");
             flow_a735943b_37c0_44f9_a390_fed1f9d00006_ = new PosScriptCognition_RemoveDefaultProjectionAction();
             flow_92c8d1e8_49ad_44a9_8bac_78f5a90b61e6_ = new PosScriptCognition_SetEffects();
             flow_3a2c28fb_81a1_490a_a00a_a66742461d7c_ = new PosScriptCognition_RemoveProjection();
@@ -147,44 +147,44 @@ namespace Melnoro.Script.Generated
             // paintings, the donut table, the lamp, the sofa, the lighter and the officer. Only
             // their diagram name is set in this graph, and none of their events is subscribed here.
             flow_179e4e71_9bed_4206_8f14_4e2dc1102be0_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Chandelier1Interaction);
-            ((PosClickableObject) flow_179e4e71_9bed_4206_8f14_4e2dc1102be0_).SetDiagramName("AntiqueShop_Interior");
+            flow_179e4e71_9bed_4206_8f14_4e2dc1102be0_.SetDiagramName("AntiqueShop_Interior");
             flow_b33885e4_03ea_427e_8e3f_a17c586c350a_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_CrystalBallInteraction_Copy);
-            ((PosClickableObject) flow_b33885e4_03ea_427e_8e3f_a17c586c350a_).SetDiagramName("AntiqueShop_Interior");
+            flow_b33885e4_03ea_427e_8e3f_a17c586c350a_.SetDiagramName("AntiqueShop_Interior");
             flow_3b9cb895_8d9a_4eea_8595_acb38eff2e6a_ = new PosScriptInv_AddItem();
             flow_c084142c_fc94_434a_8691_09be63bf222a_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Chandelier2Interaction);
-            ((PosClickableObject) flow_c084142c_fc94_434a_8691_09be63bf222a_).SetDiagramName("AntiqueShop_Interior");
+            flow_c084142c_fc94_434a_8691_09be63bf222a_.SetDiagramName("AntiqueShop_Interior");
             flow_8db8022b_50ce_4419_b7dd_b514ac314f41_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_LighterInteraction);
-            ((PosClickableObject) flow_8db8022b_50ce_4419_b7dd_b514ac314f41_).SetDiagramName("AntiqueShop_Interior");
+            flow_8db8022b_50ce_4419_b7dd_b514ac314f41_.SetDiagramName("AntiqueShop_Interior");
             flow_cfb7118f_b805_4611_9c15_c7aa37987953_ = new PosScriptCognition_SetEffects();
             flow_f89a8eea_c7ab_4216_be66_20617c0e2029_ = new PosScriptMainMenu_SetSaveEnabled();
             flow_7ac71601_6c5f_477f_b536_e04fd7f39574_ = new PosScriptCognition_RemoveEffects();
             flow_0eada68d_8a02_40eb_be23_365b0ce715e9_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Chandelier3Interaction);
-            ((PosClickableObject) flow_0eada68d_8a02_40eb_be23_365b0ce715e9_).SetDiagramName("AntiqueShop_Interior");
+            flow_0eada68d_8a02_40eb_be23_365b0ce715e9_.SetDiagramName("AntiqueShop_Interior");
             flow_534b30b4_9d30_4c53_946a_e9d5928ed967_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Painting1Interaction);
-            ((PosClickableObject) flow_534b30b4_9d30_4c53_946a_e9d5928ed967_).SetDiagramName("AntiqueShop_Interior");
+            flow_534b30b4_9d30_4c53_946a_e9d5928ed967_.SetDiagramName("AntiqueShop_Interior");
             // This is a second FirstHello topic with its own id. The two are separate nodes and
             // must keep distinct ids.
             flow_92a2a9ce_97e7_4cf4_a09c_2a2bc4478e04_ = new PosScriptTopic_FirstHello(this, "AntiqueShop_Interior", "92a2a9ce-97e7-4cf4-a09c-2a2bc4478e04");
             flow_d17ca96b_2eb4_4dd3_bbae_4eebe942d87b_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_DonutTableInteraction_Copy);
-            ((PosClickableObject) flow_d17ca96b_2eb4_4dd3_bbae_4eebe942d87b_).SetDiagramName("AntiqueShop_Interior");
+            flow_d17ca96b_2eb4_4dd3_bbae_4eebe942d87b_.SetDiagramName("AntiqueShop_Interior");
             flow_0da2ea0f_ccde_4887_a2b4_4cdcdde86612_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Painting2Interaction);
-            ((PosClickableObject) flow_0da2ea0f_ccde_4887_a2b4_4cdcdde86612_).SetDiagramName("AntiqueShop_Interior");
+            flow_0da2ea0f_ccde_4887_a2b4_4cdcdde86612_.SetDiagramName("AntiqueShop_Interior");
             flow_1aa7b63b_2a60_479a_9eb9_4e7c01aef751_ = new PosScriptCognition_RemoveDefaultProjectionAction();
             // The default projection action is both set and removed by separate nodes, here and at
             // line 156. Which one runs last depends on the wiring and on the Loaded order.
             flow_694c3678_79a0_4625_bfe3_b6c8e30b4605_ = new PosScriptCognition_SetDefaultProjectionAction();
             flow_cfc3b616_d4ca_4d48_9352_4db273bb7bb4_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_LampInteraction_Copy);
-            ((PosClickableObject) flow_cfc3b616_d4ca_4d48_9352_4db273bb7bb4_).SetDiagramName("AntiqueShop_Interior");
+            flow_cfc3b616_d4ca_4d48_9352_4db273bb7bb4_.SetDiagramName("AntiqueShop_Interior");
             flow_9081f53f_ca6c_4d1d_a612_16e77147e37f_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_SofaInteraction_Copy);
-            ((PosClickableObject) flow_9081f53f_ca6c_4d1d_a612_16e77147e37f_).SetDiagramName("AntiqueShop_Interior");
+            flow_9081f53f_ca6c_4d1d_a612_16e77147e37f_.SetDiagramName("AntiqueShop_Interior");
             flow_71709fc0_7947_4900_aa64_75e623ce51c7_ = new PosScriptAw_Propose();
             flow_c82393be_b12e_41d1_a107_a30ef0ad2660_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LighterInteraction_Copy);
-            ((PosClickableObject) flow_c82393be_b12e_41d1_a107_a30ef0ad2660_).SetDiagramName("AntiqueShop_Interior");
+            flow_c82393be_b12e_41d1_a107_a30ef0ad2660_.SetDiagramName("AntiqueShop_Interior");
             flow_62288d3c_ffee_4197_9ee0_42e2d429800f_ = new PosScriptAw_Build();
             flow_d9b8e597_d2e2_4fc8_9058_e5919c8061e4_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitCloseupButtonDoughnutsTable);
-            ((PosClickableObject) flow_d9b8e597_d2e2_4fc8_9058_e5919c8061e4_).SetDiagramName("AntiqueShop_Interior");
+            flow_d9b8e597_d2e2_4fc8_9058_e5919c8061e4_.SetDiagramName("AntiqueShop_Interior");
             flow_1895ca03_9b46_42fb_9498_ba3685195b9b_ = AddComponent<PosScriptCognition_ProjectionListener>(go, sceneVar_Officer_Duffer);
-            ((PosClickableObject) flow_1895ca03_9b46_42fb_9498_ba3685195b9b_).SetDiagramName("AntiqueShop_Interior");
+            flow_1895ca03_9b46_42fb_9498_ba3685195b9b_.SetDiagramName("AntiqueShop_Interior");
             // This node and the one after it are loaded only after the output fired in line 312.
             // That is the only place in the load order where nodes come after a manual output.
             flow_8bbb8a90_0151_4de5_97b1_535f1c67ad27_ = new PosScriptCognition_SetDefaultProjectionAction();

@@ -34,17 +34,17 @@ namespace Melnoro.Script.Generated
             // click path starts from their Out event, which is wired to the matching Build node's
             // In point.
             this.flow_63bb1f82_40bc_4150_8588_3388f98b8fb5_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Crypt01_mesh));
-            ((global::PosClickableObject) this.flow_63bb1f82_40bc_4150_8588_3388f98b8fb5_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_63bb1f82_40bc_4150_8588_3388f98b8fb5_.SetDiagramName("Cemetery_SquareNight");
             this.flow_91b0d54e_49c9_4acd_87a1_c562eeb31fba_ = new global::PosScriptEvent_LoadCheck();
             this.flow_2001f01b_3ca2_43db_87e1_44a44dbbc68e_ = new global::PosScriptEvent_LoadCheck();
             this.flow_d882b039_969c_4626_9b85_f18b1c034d9b_ = new global::PosScriptAw_Propose();
             this.flow_85fc5403_a5e5_4a70_afba_cdbfa590bbe9_ = new global::PosScriptAw_Build();
             this.flow_ba9fe79f_d22d_4fa6_ae5c_a450c796e431_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Crypt03_mesh));
-            ((global::PosClickableObject) this.flow_ba9fe79f_d22d_4fa6_ae5c_a450c796e431_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_ba9fe79f_d22d_4fa6_ae5c_a450c796e431_.SetDiagramName("Cemetery_SquareNight");
             this.flow_cd42f41d_f25d_4a33_b23b_eb0c1b4a0593_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Crypt04_mesh));
-            ((global::PosClickableObject) this.flow_cd42f41d_f25d_4a33_b23b_eb0c1b4a0593_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_cd42f41d_f25d_4a33_b23b_eb0c1b4a0593_.SetDiagramName("Cemetery_SquareNight");
             this.flow_74dfc7e6_e2cf_407c_9005_0cf86ca10187_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_TrappedCryptInteraction));
-            ((global::PosClickableObject) this.flow_74dfc7e6_e2cf_407c_9005_0cf86ca10187_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_74dfc7e6_e2cf_407c_9005_0cf86ca10187_.SetDiagramName("Cemetery_SquareNight");
             this.flow_c0e9ed90_ac7e_4c06_866e_aefb71673753_ = new global::PosScriptAw_Build();
             this.flow_93864781_0903_489c_bde0_a334880c92c4_ = new global::PosScriptAw_Propose();
             this.flow_fb1e75d8_2fa9_47c1_be3f_ea546cfd08b6_ = new global::PosScriptAw_Propose();
@@ -54,25 +54,25 @@ namespace Melnoro.Script.Generated
             // with its own wiring, so changing one leaves the other two as they are.
             this.flow_966360f7_44b3_46ae_bdf7_28a78ac73a9c_ = new global::PosScriptMainMenu_SetSaveEnabled();
             this.flow_14e84722_9d24_4f7a_9012_5ade2659a47d_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_StatueBody_mesh));
-            ((global::PosClickableObject) this.flow_14e84722_9d24_4f7a_9012_5ade2659a47d_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_14e84722_9d24_4f7a_9012_5ade2659a47d_.SetDiagramName("Cemetery_SquareNight");
             this.flow_6e74bc19_37ac_499f_9d09_c2d2fb441f79_ = new global::PosScriptAw_Build();
             this.flow_ebf1647b_8987_41a7_ba68_7edf235f7d52_ = new global::PosScriptAw_Propose();
             this.flow_42c539e7_d344_4c24_bb2a_5d6d46173408_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Crypt05_mesh));
-            ((global::PosClickableObject) this.flow_42c539e7_d344_4c24_bb2a_5d6d46173408_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_42c539e7_d344_4c24_bb2a_5d6d46173408_.SetDiagramName("Cemetery_SquareNight");
             this.flow_be13bf89_4bbe_4413_8364_c91e16084e53_ = new global::PosScriptAw_Build();
             this.flow_4f6badf8_6077_43cb_9ddb_c505ff3f70e8_ = new global::PosScriptAw_Propose();
             this.flow_0893bc96_a363_4ff8_8425_540ef3c2b2f6_ = new global::PosScriptEvent_LoadCheck();
             this.flow_0d0c51f1_d402_4804_a9f0_de4664c8110b_ = new global::PosScriptAw_Propose();
             this.flow_f7336871_f170_4740_990b_0aef6f1ed8ef_ = new global::PosScriptAw_Build();
             this.flow_e125d721_b9bc_4f4c_8af3_d95f13000701_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_FootprintInteraction));
-            ((global::PosClickableObject) this.flow_e125d721_b9bc_4f4c_8af3_d95f13000701_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_e125d721_b9bc_4f4c_8af3_d95f13000701_.SetDiagramName("Cemetery_SquareNight");
             this.flow_7ef1451b_60a2_4980_8080_2884790497d5_ = new global::PosScriptAw_Build();
             this.flow_b52fd508_ccdd_495d_9efa_c82bd5880bae_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Crypt06_mesh));
-            ((global::PosClickableObject) this.flow_b52fd508_ccdd_495d_9efa_c82bd5880bae_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_b52fd508_ccdd_495d_9efa_c82bd5880bae_.SetDiagramName("Cemetery_SquareNight");
             this.flow_13091cc5_434f_417c_b055_798495a104f0_ = new global::PosScriptAw_Propose();
             this.flow_709f109f_dff4_4e02_9aae_a6b3f67f7a56_ = new global::PosScriptAw_Propose();
             this.flow_a795f7a6_9d33_47c4_a982_2170fab7c6f6_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Crypt07_mesh));
-            ((global::PosClickableObject) this.flow_a795f7a6_9d33_47c4_a982_2170fab7c6f6_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_a795f7a6_9d33_47c4_a982_2170fab7c6f6_.SetDiagramName("Cemetery_SquareNight");
             this.flow_0ef14c5a_122f_4ac5_a073_89600b28b0fa_ = new global::PosScriptAw_Build();
             this.flow_fa7928bf_57c1_4398_a5a7_7c493d0d8bc6_ = new global::PosScriptAw_Propose();
             // The topic is given this diagram, the scene name and a string equal to the node's own
@@ -83,13 +83,13 @@ namespace Melnoro.Script.Generated
             // The listener is attached to the object StatueInteraction (a second field). Like the hover
             // nodes, it is tagged with the scene name and left out of the Loaded sequence.
             this.flow_edd31431_7de5_4206_a5a0_472c8084d6ae_ = ((global::PosScriptCognition_PostCognitionListener) this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, this.sceneVar_StatueInteraction2));
-            ((global::PosClickableObject) this.flow_edd31431_7de5_4206_a5a0_472c8084d6ae_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_edd31431_7de5_4206_a5a0_472c8084d6ae_.SetDiagramName("Cemetery_SquareNight");
             this.flow_3b1adfc9_b43e_4fa8_a9b2_53daf2a2e14f_ = new global::PosScriptSeq_Wait();
             this.flow_c0856ac5_759b_4adf_8e74_5dc8047a103f_ = new global::PosScriptCognition_SetEffects();
             this.flow_2b8bf46a_2a91_4a8d_a375_c531594baef8_ = new global::PosScriptAw_Build();
             this.flow_41c2fc0b_0dc9_4a33_85db_fb79d46af71d_ = new global::PosScriptAw_Propose();
             this.flow_a931c806_5610_4365_af3b_7a5ae70998fd_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_StatueInteraction));
-            ((global::PosClickableObject) this.flow_a931c806_5610_4365_af3b_7a5ae70998fd_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_a931c806_5610_4365_af3b_7a5ae70998fd_.SetDiagramName("Cemetery_SquareNight");
             this.flow_69e7f045_021b_40de_8852_bd196d1a648a_ = new global::PosScriptAw_Propose();
             this.flow_bd57eafc_3584_4b68_90d3_7d73a5bcaf47_ = new global::PosScriptAw_Build();
             this.flow_288d807e_583c_419f_9830_4dad419f61dc_ = new global::PosScriptInv_AddItem();
@@ -99,20 +99,20 @@ namespace Melnoro.Script.Generated
             this.flow_d476a8c1_7743_4288_abc7_a441efe1f00d_ = new global::PosScriptAw_Propose();
             this.flow_aed9dfec_9dc1_4c77_a613_cc6d301bcb94_ = new global::PosScriptAw_Build();
             this.flow_a366c274_a1d0_427a_88e5_a4a1ff7ea2b0_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_FootplateInteraction));
-            ((global::PosClickableObject) this.flow_a366c274_a1d0_427a_88e5_a4a1ff7ea2b0_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_a366c274_a1d0_427a_88e5_a4a1ff7ea2b0_.SetDiagramName("Cemetery_SquareNight");
             this.flow_e28caa33_bef3_46bb_b909_3e84f673a030_ = new global::PosScriptSeq_Wait();
             this.flow_b287d2ec_f393_41d2_a67c_4fc21c492bb5_ = new global::PosScriptAw_Propose();
             this.flow_4ac74e4f_5d31_4242_9623_95e7e7edd020_ = new global::PosScriptAw_Propose();
             this.flow_27497582_06d7_4cfa_9c6c_acb09d9e2940_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_ReedBloodInteraction));
-            ((global::PosClickableObject) this.flow_27497582_06d7_4cfa_9c6c_acb09d9e2940_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_27497582_06d7_4cfa_9c6c_acb09d9e2940_.SetDiagramName("Cemetery_SquareNight");
             this.flow_e39745f2_3e39_4856_99f5_13f787e145b6_ = new global::PosScriptAw_Build();
             this.flow_949111a1_eb23_46c6_a199_84a241ffc554_ = new global::PosScriptAw_Propose();
             this.flow_11791086_7cd3_4e65_a4f7_e12f5a365fc3_ = new global::PosScriptAw_Propose();
             this.flow_19b4d423_2e53_439c_ab15_4158e54bf718_ = new global::PosScriptAw_Build();
             this.flow_d5ef89d9_d027_44c1_b81a_fd136488f8dd_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_SpikesInteraction));
-            ((global::PosClickableObject) this.flow_d5ef89d9_d027_44c1_b81a_fd136488f8dd_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_d5ef89d9_d027_44c1_b81a_fd136488f8dd_.SetDiagramName("Cemetery_SquareNight");
             this.flow_7a166dc6_6b8a_4b79_81cb_1568e726ff3e_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_CameraInteraction));
-            ((global::PosClickableObject) this.flow_7a166dc6_6b8a_4b79_81cb_1568e726ff3e_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_7a166dc6_6b8a_4b79_81cb_1568e726ff3e_.SetDiagramName("Cemetery_SquareNight");
             this.flow_079791ca_4be1_490b_a97d_bbc6b5cf8439_ = new global::PosScriptAw_Propose();
             this.flow_7d199a19_eafa_4339_91ad_17489e6058fa_ = new global::PosScriptAw_Build();
             this.flow_177ccb0b_cb9c_437f_b3da_9a83607755e3_ = new global::PosScriptAw_Propose();
@@ -122,7 +122,7 @@ namespace Melnoro.Script.Generated
             this.flow_3958e5d0_66df_4e5f_9b3d_d23f9bed6381_ = new global::PosScriptTopic_FirstHello(this, "Cemetery_SquareNight", "3958e5d0-66df-4e5f-9b3d-d23f9bed6381");
             this.flow_21d00e96_c2b1_4628_be43_b0a16753ce95_ = new global::PosScriptSubroutine_Add();
             this.flow_ce325652_7ae4_4e25_b1c8_ac75a726b4e6_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_ShovelInteraction));
-            ((global::PosClickableObject) this.flow_ce325652_7ae4_4e25_b1c8_ac75a726b4e6_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_ce325652_7ae4_4e25_b1c8_ac75a726b4e6_.SetDiagramName("Cemetery_SquareNight");
             // One of two item-removal nodes; the other is at 118. There are also four item-add
             // nodes, at 20, 21, 76 and 107.
             this.flow_0c60a8e5_b786_4568_b45c_3018b0c58c47_ = new global::PosScriptInv_RemoveItem();
@@ -134,7 +134,7 @@ namespace Melnoro.Script.Generated
             this.flow_32540ae2_b07c_4cfd_b67c_c1e5411a68a2_ = new global::PosScriptAw_Propose();
             this.flow_59d85b2c_24b8_439d_816a_48953cae467f_ = new global::PosScriptAw_Propose();
             this.flow_838beea2_be3d_467a_963d_31568cfe6b16_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_DoorInteraction));
-            ((global::PosClickableObject) this.flow_838beea2_be3d_467a_963d_31568cfe6b16_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_838beea2_be3d_467a_963d_31568cfe6b16_.SetDiagramName("Cemetery_SquareNight");
             this.flow_00bdf89a_43ff_40b8_b792_7da09dc75766_ = new global::PosScriptAw_Build();
             this.flow_97fd73b9_6268_4dd5_b4fb_25aa59ff73ba_ = new global::PosScriptAw_Propose();
             this.flow_344a3dd1_ef3e_4ae7_8802_c93740d3584e_ = new global::PosScriptAw_ProposeUseItem();
@@ -143,30 +143,30 @@ namespace Melnoro.Script.Generated
             // This hover node watches the object Plate:Plate_mesh. Otherwise it is set up
             // like the others.
             this.flow_51b58491_e223_4008_a380_7d59a69c0d30_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Plate_Plate_mesh));
-            ((global::PosClickableObject) this.flow_51b58491_e223_4008_a380_7d59a69c0d30_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_51b58491_e223_4008_a380_7d59a69c0d30_.SetDiagramName("Cemetery_SquareNight");
             this.flow_da18bd70_ad9b_427a_9029_6637c373bbb9_ = new global::PosScriptAw_Build();
             this.flow_c7716d4f_a2cd_4efa_bf06_c6d065ddfc52_ = new global::PosScriptAw_Propose();
             this.flow_d3b7056e_db11_4a0d_8b60_e03f40282768_ = new global::PosScriptAw_Build();
             this.flow_2a5ac758_fb0d_4cb8_be8b_8d104defdef4_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_JohnWithLocomotion));
-            ((global::PosClickableObject) this.flow_2a5ac758_fb0d_4cb8_be8b_8d104defdef4_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_2a5ac758_fb0d_4cb8_be8b_8d104defdef4_.SetDiagramName("Cemetery_SquareNight");
             this.flow_a96cb8f8_3715_4241_a0c7_8c4c3a634cd9_ = new global::PosScriptAw_Propose();
             this.flow_39054e39_6f91_4028_a5bb_ad5d0730a8d0_ = new global::PosScriptAw_Build();
             this.flow_46ca50c7_6722_414e_a09a_6ccffb012235_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_DoorHoleInteraction));
-            ((global::PosClickableObject) this.flow_46ca50c7_6722_414e_a09a_6ccffb012235_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_46ca50c7_6722_414e_a09a_6ccffb012235_.SetDiagramName("Cemetery_SquareNight");
             this.flow_eefcc17e_4d22_4a64_b30f_e90a0bbc7800_ = new global::PosScriptAw_Propose();
             this.flow_2095cd37_c33e_410d_86d7_0ccf226ff81d_ = new global::PosScriptAw_Propose();
             // Hover nodes on exit objects lead out of the scene through their Out handlers at 206
             // to 208.
             this.flow_06409c92_f2ce_4b30_bb8d_887c4b518331_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_ExitCloseupButton));
-            ((global::PosClickableObject) this.flow_06409c92_f2ce_4b30_bb8d_887c4b518331_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_06409c92_f2ce_4b30_bb8d_887c4b518331_.SetDiagramName("Cemetery_SquareNight");
             this.flow_118444b0_cfbc_4dff_89a7_92a8229f66e8_ = new global::PosScriptMainMenu_SetSaveEnabled();
             this.flow_1b978e48_72db_4137_a16b_59e6b09cd47d_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_ExitToTombBack));
-            ((global::PosClickableObject) this.flow_1b978e48_72db_4137_a16b_59e6b09cd47d_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_1b978e48_72db_4137_a16b_59e6b09cd47d_.SetDiagramName("Cemetery_SquareNight");
             this.flow_df914650_90e0_456a_83bd_689d2f458b0c_ = ((global::PosScriptEvent_HoverGameObject) this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_ExitToGate));
-            ((global::PosClickableObject) this.flow_df914650_90e0_456a_83bd_689d2f458b0c_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_df914650_90e0_456a_83bd_689d2f458b0c_.SetDiagramName("Cemetery_SquareNight");
             this.flow_693fbbd3_64ba_4ead_8c66_74441cf2f790_ = new global::PosScriptCognition_SetPostCognition();
             this.flow_76c39645_f915_4e0e_9046_8506bd39dcb3_ = ((global::PosScriptCognition_PostCognitionListener) this.AddComponent<global::PosScriptCognition_PostCognitionListener>(go, this.sceneVar_FootprintInteraction2));
-            ((global::PosClickableObject) this.flow_76c39645_f915_4e0e_9046_8506bd39dcb3_).SetDiagramName("Cemetery_SquareNight");
+            this.flow_76c39645_f915_4e0e_9046_8506bd39dcb3_.SetDiagramName("Cemetery_SquareNight");
             // This load check is subscribed only on False. The two checks at 146 and 160 are
             // subscribed only on True. So each check drives a path for one outcome only, and the
             // other outcome does nothing here.

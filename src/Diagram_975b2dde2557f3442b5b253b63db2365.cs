@@ -186,30 +186,30 @@ namespace Melnoro.Script.Generated
             // If the poster object was not found, the component is added against a null target.
             // How that is handled depends on the base AddComponent.
             this.flow_f69c4497_6e57_4d9a_bc46_ccf59c9fcfaa_ = base.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_PosterInteraction);
-            ((global::PosClickableObject)(this.flow_f69c4497_6e57_4d9a_bc46_ccf59c9fcfaa_)).SetDiagramName("CrimeSceneHangman_Exterior");
+            this.flow_f69c4497_6e57_4d9a_bc46_ccf59c9fcfaa_.SetDiagramName("CrimeSceneHangman_Exterior");
             this.flow_ae2f2cdb_0e1c_4984_8c8c_3301c2fd4d31_ = new global::PosScriptEvent_LoadCheck();
             this.flow_0fbcb131_d883_45e9_8322_e5948420185a_ = new global::PosScriptAw_Propose();
             this.flow_4bd99e47_e2c3_4535_ab4a_bb24db36a116_ = base.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_GateInteraction);
-            ((global::PosClickableObject)(this.flow_4bd99e47_e2c3_4535_ab4a_bb24db36a116_)).SetDiagramName("CrimeSceneHangman_Exterior");
+            this.flow_4bd99e47_e2c3_4535_ab4a_bb24db36a116_.SetDiagramName("CrimeSceneHangman_Exterior");
             this.flow_8c349159_2cef_44a7_a82e_aaea352ecf13_ = new global::PosScriptAw_Build();
             this.flow_7fd0e7b4_3461_45b8_9f0b_0342ae51112a_ = new global::PosScriptAw_Propose();
             this.flow_ea40862d_5a3a_4116_bb2f_81ec2f3aad19_ = new global::PosScriptAw_Build();
             this.flow_1cecf7f7_6cfc_4c64_94a6_e3200263c1c5_ = base.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_DoorInteraction);
-            ((global::PosClickableObject)(this.flow_1cecf7f7_6cfc_4c64_94a6_e3200263c1c5_)).SetDiagramName("CrimeSceneHangman_Exterior");
+            this.flow_1cecf7f7_6cfc_4c64_94a6_e3200263c1c5_.SetDiagramName("CrimeSceneHangman_Exterior");
             this.flow_9128de6c_879a_43b1_93e6_0eb798dde4c0_ = new global::PosScriptAw_Propose();
             this.flow_b3d1974c_7d2a_46a7_b3d4_acc2a5942326_ = new global::PosScriptAw_Build();
             this.flow_ea9a6657_ef41_41bb_8c93_0d9c21ca8d51_ = new global::PosScriptAw_Propose();
             this.flow_e7f49eff_a563_40fb_8da7_6545570e250a_ = base.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_AgentGroupInteraction);
-            ((global::PosClickableObject)(this.flow_e7f49eff_a563_40fb_8da7_6545570e250a_)).SetDiagramName("CrimeSceneHangman_Exterior");
+            this.flow_e7f49eff_a563_40fb_8da7_6545570e250a_.SetDiagramName("CrimeSceneHangman_Exterior");
             this.flow_10d0d7ce_c9be_43b1_a933_6814faf5225c_ = new global::PosScriptAw_Propose();
             this.flow_f5bc9836_cec9_4cdd_a078_515970574280_ = base.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_TapeInteraction);
-            ((global::PosClickableObject)(this.flow_f5bc9836_cec9_4cdd_a078_515970574280_)).SetDiagramName("CrimeSceneHangman_Exterior");
+            this.flow_f5bc9836_cec9_4cdd_a078_515970574280_.SetDiagramName("CrimeSceneHangman_Exterior");
             this.flow_f08b5f96_5ec9_4f66_905f_1b4b1c2d0d58_ = new global::PosScriptAw_Build();
             this.flow_8a0348b3_04d6_4431_9bd3_00f43fe0cf8a_ = new global::PosScriptAw_Propose();
             this.flow_da8a59e7_4e34_46ea_85bf_8a2413fc4f3d_ = new global::PosScriptAw_Propose();
             this.flow_3b469717_abea_4788_b06d_da7dd021ccf1_ = new global::PosScriptAw_Build();
             this.flow_6d6f8b96_5118_4320_beea_1f2aa77dc0dd_ = base.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_Officer_Duffer);
-            ((global::PosClickableObject)(this.flow_6d6f8b96_5118_4320_beea_1f2aa77dc0dd_)).SetDiagramName("CrimeSceneHangman_Exterior");
+            this.flow_6d6f8b96_5118_4320_beea_1f2aa77dc0dd_.SetDiagramName("CrimeSceneHangman_Exterior");
             this.flow_f33561d1_5f38_40ce_b0f1_69c54455d7a7_ = new global::PosScriptAw_Propose();
             this.flow_f51ed589_7e99_470f_b543_07b71e9c645f_ = new global::PosScriptTopic_Show();
             // Topic nodes carry this context, the diagram name and their own id, so the topic
@@ -225,11 +225,11 @@ namespace Melnoro.Script.Generated
             this.flow_f9b8952d_4a5b_4d6a_b14b_15cabef098ca_ = new global::PosScriptTopic_FirstHello(((Context)(this)), "CrimeSceneHangman_Exterior", "f9b8952d-4a5b-4d6a-b14b-15cabef098ca");
             this.flow_5df4005d_d082_47fb_8104_ffe7d2a7bc8f_ = new global::PosScriptAw_Build();
             this.flow_0f864b3c_c2ef_4bcd_8b20_cae66bbdfe4b_ = base.AddComponent<global::PosScriptEvent_HoverGameObject>(go, this.sceneVar_JohnWithLocomotion);
-            ((global::PosClickableObject)(this.flow_0f864b3c_c2ef_4bcd_8b20_cae66bbdfe4b_)).SetDiagramName("CrimeSceneHangman_Exterior");
+            this.flow_0f864b3c_c2ef_4bcd_8b20_cae66bbdfe4b_.SetDiagramName("CrimeSceneHangman_Exterior");
             this.flow_9ffe5fc3_c752_4155_b8dc_eafbb3c19727_ = new global::PosScriptAw_Propose();
             this.flow_40eb1472_6d8c_4d17_a485_a3c7988e888f_ = new global::PosScriptAw_Propose();
             this.flow_84b74ae0_44ef_4813_9504_fe71ff8b3a34_ = base.AddComponent<global::PosScriptEvent_ExitGameObject>(go, this.sceneVar_ExitToWorldMap);
-            ((global::PosClickableObject)(this.flow_84b74ae0_44ef_4813_9504_fe71ff8b3a34_)).SetDiagramName("CrimeSceneHangman_Exterior");
+            this.flow_84b74ae0_44ef_4813_9504_fe71ff8b3a34_.SetDiagramName("CrimeSceneHangman_Exterior");
             // False means the intro has not yet been handled for this load, so the scene runs the
             // restore path for the case-closing state.
             this.flow_528ed440_f1cd_4edc_809f_91b0f704bf25_.False += new System.EventHandler(this.point_882c02a0_2b55_44cf_a0cf_909ce53656eb_In);

@@ -30,7 +30,7 @@ namespace Melnoro.Script.Generated
     // reacts to. Unlike the nodes made with new, these components are never passed to Loaded in
     // this method.
     flow_79411266_75ea_4324_94a8_2edb534ed665_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_BedInteraction);
-    	(flow_79411266_75ea_4324_94a8_2edb534ed665_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_79411266_75ea_4324_94a8_2edb534ed665_.SetDiagramName("Hangman_Apartment");
     
     flow_0506125a_cbe3_4003_9988_63573f398cb6_ = new PosScriptAw_Propose();
     flow_4ddc5eff_3633_4dc8_b800_6163b292f396_ = new PosScriptAw_Build();
@@ -38,56 +38,56 @@ namespace Melnoro.Script.Generated
     flow_ddf541e6_6d19_44d1_b8d8_b494f2ce494c_ = new PosScriptAw_Propose();
     flow_1a61dfa2_7e0c_4d9b_bfba_26be16f808ac_ = new PosScriptAw_Build();
     flow_9984f953_42ea_435d_a0e3_c02daa683add_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ClosetInteraction);
-    	(flow_9984f953_42ea_435d_a0e3_c02daa683add_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_9984f953_42ea_435d_a0e3_c02daa683add_.SetDiagramName("Hangman_Apartment");
     
     flow_d62389fa_18c3_46b1_8be4_ea41a5825eba_ = new PosScriptAw_Propose();
     flow_d47f63b3_4a17_48a3_bcf4_5278f51fdb62_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ClothesInteraction);
-    	(flow_d47f63b3_4a17_48a3_bcf4_5278f51fdb62_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_d47f63b3_4a17_48a3_bcf4_5278f51fdb62_.SetDiagramName("Hangman_Apartment");
     
     flow_446a8d22_e576_465f_8c1a_6e43bc5f39cd_ = new PosScriptAw_Build();
     flow_3280dd98_c115_4eb7_8fe0_cd5fb7758598_ = new PosScriptAw_Propose();
     flow_719296cf_94d2_4a6f_b30d_c85194497155_ = new PosScriptAw_Propose();
     flow_136585b0_2baa_4d1d_ac7e_d0d45c352ba3_ = new PosScriptAw_Build();
     flow_cbfd758d_9734_44c2_95d5_99cc3a906573_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ComputerInteraction);
-    	(flow_cbfd758d_9734_44c2_95d5_99cc3a906573_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_cbfd758d_9734_44c2_95d5_99cc3a906573_.SetDiagramName("Hangman_Apartment");
     
     flow_855e9f03_39a9_4b42_919e_e6ca21b9e568_ = new PosScriptAw_Propose();
     // ProposeUseItem nodes are wired by their Triggered event like the Propose nodes, but they sit
     // next to the inventory RemoveItem nodes built further down.
     flow_42cbffad_3e2b_42ac_a520_94674c1c3643_ = new PosScriptAw_ProposeUseItem();
     flow_c0c4426f_c009_43b7_96e5_ea5d84824d07_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitDeskCloseupButton);
-    	(flow_c0c4426f_c009_43b7_96e5_ea5d84824d07_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_c0c4426f_c009_43b7_96e5_ea5d84824d07_.SetDiagramName("Hangman_Apartment");
     
     flow_e5b2503e_ffbb_466f_8c44_7526809628c0_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_KitchenInteraction);
-    	(flow_e5b2503e_ffbb_466f_8c44_7526809628c0_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_e5b2503e_ffbb_466f_8c44_7526809628c0_.SetDiagramName("Hangman_Apartment");
     
     flow_072f7615_14d0_49d4_b839_2cc09cde4950_ = new PosScriptAw_Propose();
     flow_abdf23ea_0036_47a7_9b75_b3c65b1e19db_ = new PosScriptAw_Build();
     flow_5b7e4fa8_9975_4371_8310_3579e4a0a232_ = new PosScriptAw_Propose();
     flow_a4e2d47d_c931_4190_b708_0473a7579552_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ScreenInteraction);
-    	(flow_a4e2d47d_c931_4190_b708_0473a7579552_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_a4e2d47d_c931_4190_b708_0473a7579552_.SetDiagramName("Hangman_Apartment");
     
     flow_d56f4317_cd9e_4b5a_b9e9_b57810a48134_ = new PosScriptAw_Build();
     // Each keypad key is a separate clickable. Every key's Out below goes to its own Set point,
     // not to a Build node.
     flow_521e80e3_a46f_4963_a594_2d68bbcd86da_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber0Interaction);
-    	(flow_521e80e3_a46f_4963_a594_2d68bbcd86da_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_521e80e3_a46f_4963_a594_2d68bbcd86da_.SetDiagramName("Hangman_Apartment");
     
     flow_830287ea_87a4_4e59_86f0_25c2de376266_ = new PosScriptAw_Propose();
     flow_29166821_6d6a_4b65_b4ce_4345f8c11cd3_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber1Interaction);
-    	(flow_29166821_6d6a_4b65_b4ce_4345f8c11cd3_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_29166821_6d6a_4b65_b4ce_4345f8c11cd3_.SetDiagramName("Hangman_Apartment");
     
     flow_3cbd5a2d_d79e_4ed7_a02c_12d07f8eb72c_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber2Interaction);
-    	(flow_3cbd5a2d_d79e_4ed7_a02c_12d07f8eb72c_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_3cbd5a2d_d79e_4ed7_a02c_12d07f8eb72c_.SetDiagramName("Hangman_Apartment");
     
     flow_8f9b2f93_1213_4bc6_8998_73f42fd015d7_ = new PosScriptAw_Propose();
     flow_adee9ada_d443_448d_b7b5_2a16c5bd6510_ = new PosScriptSubroutine_Call();
     flow_2be6ef1a_6034_467b_9671_2935183240ab_ = new PosScriptAw_Build();
     flow_a770ff18_5508_433b_bb32_6abe6b74e0a6_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ClosetSafeInteraction);
-    	(flow_a770ff18_5508_433b_bb32_6abe6b74e0a6_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_a770ff18_5508_433b_bb32_6abe6b74e0a6_.SetDiagramName("Hangman_Apartment");
     
     flow_600f4c4c_a7f9_42de_abb4_a58e4372b15c_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber3Interaction);
-    	(flow_600f4c4c_a7f9_42de_abb4_a58e4372b15c_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_600f4c4c_a7f9_42de_abb4_a58e4372b15c_.SetDiagramName("Hangman_Apartment");
     
     flow_eb7b7bf4_075f_4c2a_a033_d2686c465276_ = new PosScriptAw_Propose();
     flow_a66b7699_92f1_473d_a6a0_b63cb2f21eea_ = new PosScriptTopic_FirstHello(this, "Hangman_Apartment", "a66b7699-92f1-473d-a6a0-b63cb2f21eea");
@@ -96,62 +96,62 @@ namespace Melnoro.Script.Generated
     // theirs is subscribed in this method.
     flow_8959202e_d7fb_4c20_b815_a4c1303d57b3_ = new PosScriptAct_AppendCharacterToRight();
     flow_405c572a_18b1_488a_95de_b3f87bc54c2e_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber4Interaction);
-    	(flow_405c572a_18b1_488a_95de_b3f87bc54c2e_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_405c572a_18b1_488a_95de_b3f87bc54c2e_.SetDiagramName("Hangman_Apartment");
     
     flow_ba43e366_af4c_4495_ab94_f0efe0b30c29_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber5Interaction);
-    	(flow_ba43e366_af4c_4495_ab94_f0efe0b30c29_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_ba43e366_af4c_4495_ab94_f0efe0b30c29_.SetDiagramName("Hangman_Apartment");
     
     // Unlike the other components, this one is bound to sceneVar_ClosetSafeInteraction_1 instead of a sceneVar object. It still
     // goes through the same PosClickableObject cast, so the same rule applies.
     flow_a3b1f970_ba2d_494a_947b_d151aee24e05_ = this.AddComponent<PosScriptCognition_PostCognitionListener>(go, sceneVar_ClosetSafeInteraction_1);
-    	(flow_a3b1f970_ba2d_494a_947b_d151aee24e05_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_a3b1f970_ba2d_494a_947b_d151aee24e05_.SetDiagramName("Hangman_Apartment");
     
     flow_b224ad26_3162_4d99_8df8_420207e43a14_ = new PosScriptCognition_SetPostCognition();
     flow_3259c9f0_5963_4cb1_8a8b_a60a8c3b5868_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber6Interaction);
-    	(flow_3259c9f0_5963_4cb1_8a8b_a60a8c3b5868_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_3259c9f0_5963_4cb1_8a8b_a60a8c3b5868_.SetDiagramName("Hangman_Apartment");
     
     flow_f99f4a7d_bf38_4ce7_81b4_3c5ba90654c8_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber7Interaction);
-    	(flow_f99f4a7d_bf38_4ce7_81b4_3c5ba90654c8_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_f99f4a7d_bf38_4ce7_81b4_3c5ba90654c8_.SetDiagramName("Hangman_Apartment");
     
     flow_5cdac180_076e_4663_93bb_7bfa4d6cca4c_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafeKnobInteraction);
-    	(flow_5cdac180_076e_4663_93bb_7bfa4d6cca4c_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_5cdac180_076e_4663_93bb_7bfa4d6cca4c_.SetDiagramName("Hangman_Apartment");
     
     flow_5f28da64_56bc_4f3b_8fd6_748b0c48fa1a_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber8Interaction);
-    	(flow_5f28da64_56bc_4f3b_8fd6_748b0c48fa1a_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_5f28da64_56bc_4f3b_8fd6_748b0c48fa1a_.SetDiagramName("Hangman_Apartment");
     
     flow_67835f02_de59_42f9_abb2_434bdc210cbd_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumber9Interaction);
-    	(flow_67835f02_de59_42f9_abb2_434bdc210cbd_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_67835f02_de59_42f9_abb2_434bdc210cbd_.SetDiagramName("Hangman_Apartment");
     
     flow_ed729531_ee01_4cc3_beb8_1ef24fa4ece5_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumberAInteraction);
-    	(flow_ed729531_ee01_4cc3_beb8_1ef24fa4ece5_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_ed729531_ee01_4cc3_beb8_1ef24fa4ece5_.SetDiagramName("Hangman_Apartment");
     
     flow_cf31891c_b8e3_4192_b4de_bdada1d5fa0c_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitSafeCloseupButton);
-    	(flow_cf31891c_b8e3_4192_b4de_bdada1d5fa0c_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_cf31891c_b8e3_4192_b4de_bdada1d5fa0c_.SetDiagramName("Hangman_Apartment");
     
     flow_a41b1741_4abf_437a_8b99_bd37029e41a7_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SafePadNumberBInteraction);
-    	(flow_a41b1741_4abf_437a_8b99_bd37029e41a7_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_a41b1741_4abf_437a_8b99_bd37029e41a7_.SetDiagramName("Hangman_Apartment");
     
     flow_2e4509a7_e51d_4e17_aadf_071d51aaa165_ = new PosScriptAw_Propose();
     flow_64c105fc_99e7_46fd_b9a8_a24d6804c57d_ = new PosScriptAw_Build();
     flow_2b5eae70_27fe_43db_95a1_e28d76ff8b6c_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_RugInteraction);
-    	(flow_2b5eae70_27fe_43db_95a1_e28d76ff8b6c_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_2b5eae70_27fe_43db_95a1_e28d76ff8b6c_.SetDiagramName("Hangman_Apartment");
     
     flow_e1da0130_3a82_4ee8_a4c9_fb868be0ecbe_ = new PosScriptAw_Propose();
     flow_a6601b12_af2f_4e09_8697_1b4322491ba0_ = new PosScriptAw_Propose();
     flow_02c8f467_4fe5_4b29_b32e_43cbee717312_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_PortraitInteraction);
-    	(flow_02c8f467_4fe5_4b29_b32e_43cbee717312_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_02c8f467_4fe5_4b29_b32e_43cbee717312_.SetDiagramName("Hangman_Apartment");
     
     flow_34815138_dcf7_4885_9917_31a6674cb46a_ = new PosScriptAw_Build();
     flow_30fdde66_0ced_4fb9_8390_0b50c5c76b83_ = new PosScriptAw_Build();
     flow_8b37f503_cfeb_4e14_b63c_76d93cbe5f18_ = new PosScriptSubroutine_Call();
     flow_a9155ac1_adef_4936_95eb_c0a401d0142c_ = new PosScriptAw_Propose();
     flow_3ea75376_8c65_4cce_94a7_8fab31c1aac2_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DoorInteraction);
-    	(flow_3ea75376_8c65_4cce_94a7_8fab31c1aac2_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_3ea75376_8c65_4cce_94a7_8fab31c1aac2_.SetDiagramName("Hangman_Apartment");
     
     flow_9470e03c_0a29_4149_b1fc_3227922b2430_ = new PosScriptAw_Propose();
     flow_a9c3a08d_d7ab_43d4_a450_6ff54089e43e_ = new PosScriptAw_Build();
     flow_e3329537_10c3_4b4c_851a_157be9bd3927_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_CompartmentInteraction);
-    	(flow_e3329537_10c3_4b4c_851a_157be9bd3927_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_e3329537_10c3_4b4c_851a_157be9bd3927_.SetDiagramName("Hangman_Apartment");
     
     // AddItem and RemoveItem nodes change the inventory. They have no subscriptions here, so they
     // only act when other code calls into them.
@@ -159,7 +159,7 @@ namespace Melnoro.Script.Generated
     flow_57885472_ed44_4a19_9663_5feddfe01176_ = new PosScriptAw_Propose();
     flow_a958e2e0_b16a_47db_bd4f_a1eaf0912532_ = new PosScriptAw_Propose();
     flow_43b9be6e_8f30_4913_a26b_a81139710a4f_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_MemoryCardReaderInteraction);
-    	(flow_43b9be6e_8f30_4913_a26b_a81139710a4f_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_43b9be6e_8f30_4913_a26b_a81139710a4f_.SetDiagramName("Hangman_Apartment");
     
     flow_48ba709a_c170_443a_9775_e7e631b4bead_ = new PosScriptAw_Build();
     flow_99381d6e_319a_4c87_bb46_57b32c8ad82b_ = new PosScriptAw_ProposeUseItem();
@@ -169,43 +169,43 @@ namespace Melnoro.Script.Generated
     flow_e5e0ae5c_d87c_4fc6_b3a1_d918cdda4e95_ = new PosScriptAw_ProposeUseItem();
     flow_9e7b1774_3251_4c4e_a13f_508c19645420_ = new PosScriptAw_Build();
     flow_d682f514_2776_424c_a537_cc3a9cef7ede_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_FingerprintDeviceInteraction);
-    	(flow_d682f514_2776_424c_a537_cc3a9cef7ede_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_d682f514_2776_424c_a537_cc3a9cef7ede_.SetDiagramName("Hangman_Apartment");
     
     flow_6379337d_0931_438f_9ea9_16e05f8e3e7f_ = new PosScriptAw_Propose();
     flow_be1910d1_5180_4006_847b_913f42450055_ = new PosScriptTopic_FirstHello(this, "Hangman_Apartment", "be1910d1-5180-4006-847b-913f42450055");
     flow_2e318a32_bc33_4f5f_9796_7ed0866503f2_ = new PosScriptAw_Propose();
     flow_50a40804_9599_4bfa_80e5_03c2b18fc711_ = new PosScriptAw_Propose();
     flow_4e711d7c_2bbc_4bfb_92bf_b4ea84ce818c_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Table2Interaction);
-    	(flow_4e711d7c_2bbc_4bfb_92bf_b4ea84ce818c_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_4e711d7c_2bbc_4bfb_92bf_b4ea84ce818c_.SetDiagramName("Hangman_Apartment");
     
     flow_7ce7c8d5_fcc8_41f3_b507_7eb9b89b7115_ = new PosScriptAw_Build();
     flow_b7f3013a_60e6_4bb7_b5ff_e875a4c1c091_ = new PosScriptSubroutine_Call();
     flow_c627ca19_ff41_40cf_8999_7c7c2d863c84_ = new PosScriptTopic_FirstHello(this, "Hangman_Apartment", "c627ca19-ff41-40cf-8999-7c7c2d863c84");
     flow_ef2b8a06_da1b_46e4_88a3_395d9fa8ca5f_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitTableCloseupButton);
-    	(flow_ef2b8a06_da1b_46e4_88a3_395d9fa8ca5f_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_ef2b8a06_da1b_46e4_88a3_395d9fa8ca5f_.SetDiagramName("Hangman_Apartment");
     
     flow_64b3e750_115e_4064_8451_baad85fbb1b9_ = new PosScriptAw_Propose();
     flow_f0a4980c_e5a8_435e_a320_e67739721a99_ = new PosScriptAw_Build();
     flow_c1aac5e5_20f7_477c_84a9_b33f46ddf638_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_TennInteraction);
-    	(flow_c1aac5e5_20f7_477c_84a9_b33f46ddf638_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_c1aac5e5_20f7_477c_84a9_b33f46ddf638_.SetDiagramName("Hangman_Apartment");
     
     flow_8787a395_3cc7_4b3d_9eaf_b29d59e97a0a_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_BostonGroupInteraction);
-    	(flow_8787a395_3cc7_4b3d_9eaf_b29d59e97a0a_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_8787a395_3cc7_4b3d_9eaf_b29d59e97a0a_.SetDiagramName("Hangman_Apartment");
     
     flow_27ce92b2_6a7a_401a_b55e_88f2e89ec229_ = new PosScriptAw_Propose();
     flow_7464ec6e_ba5f_4d32_bf36_2ed71ffa7ad0_ = new PosScriptAw_Build();
     flow_64ff3ced_fe24_44e8_8853_148a3ba2d62f_ = new PosScriptAw_Propose();
     flow_f097b32d_5f1c_4009_88a2_d9f8ef6033ec_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitBostonFolderCloseupButton);
-    	(flow_f097b32d_5f1c_4009_88a2_d9f8ef6033ec_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_f097b32d_5f1c_4009_88a2_d9f8ef6033ec_.SetDiagramName("Hangman_Apartment");
     
     flow_c1ed2408_64de_45cd_9856_c70d550649a2_ = new PosScriptAw_Propose();
     flow_63f39c90_91f9_4857_8762_aaef06d74465_ = new PosScriptAw_Build();
     flow_69a808a0_cff3_4010_b810_d317d6eae2cd_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_NewYorkGroupInteraction);
-    	(flow_69a808a0_cff3_4010_b810_d317d6eae2cd_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_69a808a0_cff3_4010_b810_d317d6eae2cd_.SetDiagramName("Hangman_Apartment");
     
     flow_6780f6d5_c119_457a_9580_4a88024793f7_ = new PosScriptAw_Propose();
     flow_02abc924_8e7e_4a26_8542_5e0dcb206b28_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_AntonyLongmoreInteraction);
-    	(flow_02abc924_8e7e_4a26_8542_5e0dcb206b28_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_02abc924_8e7e_4a26_8542_5e0dcb206b28_.SetDiagramName("Hangman_Apartment");
     
     flow_a7fc4d19_8c31_43b9_94f9_aaa62a6576c4_ = new PosScriptAw_Build();
     flow_c78b2928_786d_4e2e_9033_fc88fb38c8b0_ = new PosScriptAw_Propose();
@@ -213,7 +213,7 @@ namespace Melnoro.Script.Generated
     // one to handlers below.
     flow_da7f990a_ce41_48d1_aedd_62b9e3cfe1a4_ = new PosScriptTopic_AddAndShow(this, "Hangman_Apartment", "da7f990a-ce41-48d1-aedd-62b9e3cfe1a4");
     flow_d4fb1eca_a3bb_4a29_a4e3_e989d735d589_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DeskInteraction);
-    	(flow_d4fb1eca_a3bb_4a29_a4e3_e989d735d589_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_d4fb1eca_a3bb_4a29_a4e3_e989d735d589_.SetDiagramName("Hangman_Apartment");
     
     flow_6fdd2f19_9fbf_43ff_bbca_4d37740b732e_ = new PosScriptAw_Build();
     flow_e1986df1_4889_42de_a254_deccfc256d60_ = new PosScriptAw_Propose();
@@ -238,7 +238,7 @@ namespace Melnoro.Script.Generated
     flow_d66bd52f_85a0_4faa_b8a4_848dd23feee6_ = new PosScriptTopic_AddAndShow(this, "Hangman_Apartment", "d66bd52f-85a0-4faa-b8a4-848dd23feee6");
     // This clickable is the first of two whose Out events feed the same Build node.
     flow_0d7dd2f2_6dff_4ed1_a794_8a0c8385d61d_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Sully);
-    	(flow_0d7dd2f2_6dff_4ed1_a794_8a0c8385d61d_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_0d7dd2f2_6dff_4ed1_a794_8a0c8385d61d_.SetDiagramName("Hangman_Apartment");
     
     flow_8a6903ec_832f_4733_a340_b4d01c7a873b_ = new PosScriptTopic_Clear();
     flow_f1ba5727_5d95_4d10_951a_bd9eb7bbdb0a_ = new PosScriptTopic_AddAndShow(this, "Hangman_Apartment", "f1ba5727-5d95-4d10-951a-bd9eb7bbdb0a");
@@ -247,7 +247,7 @@ namespace Melnoro.Script.Generated
     flow_81c9b78d_7f78_45d8_9ab8_68308811615a_ = new PosScriptTopic_Clear();
     flow_d881eecc_516f_4b07_9026_69f63aad84ee_ = new PosScriptTopic_AddAndShow(this, "Hangman_Apartment", "d881eecc-516f-4b07-9026-69f63aad84ee");
     flow_be17ef93_390d_4d37_8908_c7b0331ecba8_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SullyKneelingInteraction);
-    	(flow_be17ef93_390d_4d37_8908_c7b0331ecba8_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_be17ef93_390d_4d37_8908_c7b0331ecba8_.SetDiagramName("Hangman_Apartment");
     
     flow_a120ca14_9b6c_4c8d_8a41_58c4bb44b9b7_ = new PosScriptTopic_AddAndShow(this, "Hangman_Apartment", "a120ca14-9b6c-4c8d-8a41-58c4bb44b9b7");
     flow_f9e3b0a0_4daa_41ee_baf8_49c1a5d8c8f6_ = new PosScriptTopic_AddAndShow(this, "Hangman_Apartment", "f9e3b0a0-4daa-41ee-baf8-49c1a5d8c8f6");
@@ -268,19 +268,19 @@ namespace Melnoro.Script.Generated
     flow_1657c80c_052a_4cd2_8cc4_632d80060c87_ = new PosScriptAw_Propose();
     flow_c4ee2e73_0252_4c8e_af99_94ea64d45fd9_ = new PosScriptAw_Build();
     flow_bc0b3660_188d_47bf_9ca1_cb417010d9b7_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_BostonFolder_AmyInteraction);
-    	(flow_bc0b3660_188d_47bf_9ca1_cb417010d9b7_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_bc0b3660_188d_47bf_9ca1_cb417010d9b7_.SetDiagramName("Hangman_Apartment");
     
     flow_59b6e150_81da_4cb7_9318_7470dc8128e9_ = new PosScriptTopic_AddAndShow(this, "Hangman_Apartment", "59b6e150-81da-4cb7-9318-7470dc8128e9");
     flow_7f09818f_7e90_4884_8eef_2a9e023c9688_ = new PosScriptTopic_AddAndShow(this, "Hangman_Apartment", "7f09818f-7e90-4884-8eef-2a9e023c9688");
     flow_d960eb08_ada7_4267_922f_5cd894463248_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_BostonFolder_ElizabethInteraction);
-    	(flow_d960eb08_ada7_4267_922f_5cd894463248_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_d960eb08_ada7_4267_922f_5cd894463248_.SetDiagramName("Hangman_Apartment");
     
     flow_cf86c7e3_b08b_4a68_a227_098e021110ca_ = new PosScriptAw_Build();
     flow_2128c5b6_8b19_4258_be82_7c6f30b5fc51_ = new PosScriptAw_Propose();
     flow_65ef5340_1b7f_407a_8ecd_a5ec9d93bec0_ = new PosScriptAw_Build();
     flow_cb45b5f6_6847_4917_b835_7b96e0088fc3_ = new PosScriptAw_Propose();
     flow_76d551dd_d1dd_428e_a677_4422d65aba3c_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_BostonFolder_SarahGoodmanInteraction);
-    	(flow_76d551dd_d1dd_428e_a677_4422d65aba3c_ as PosClickableObject).SetDiagramName("Hangman_Apartment");
+    	flow_76d551dd_d1dd_428e_a677_4422d65aba3c_.SetDiagramName("Hangman_Apartment");
     
     flow_0b663c9f_d16c_437e_9866_fff513fa9c23_ = new PosScriptInv_IsActive();
     	// Only the False branch of this LoadCheck is subscribed, so a True result does nothing
