@@ -35,7 +35,7 @@ namespace Play
 			["key"] = key => LogicManager.InterfaceManager.EnterSerialKey(key),
 			["newgame"] = _ => LogicManager.InterfaceManager.StartNewGame(),
 			["cognition"] = _ => LogicManager.InterfaceManager.OpenCognition(),
-			["power"] = use => { string[] power = use.Split(new[] { ' ' }, 2); LogicManager.InterfaceManager.UsePower(power[0], Find(power.Length > 1 ? power[1].Trim() : "")); },
+			["power"] = use => { string[] words = use.Split(new[] { ' ' }, 2); LogicManager.InterfaceManager.UsePower(words[0], Find(words.Length > 1 ? words[1].Trim() : "")); },
 			["finish"] = _ => LogicManager.InterfaceManager.FinishRegression(),
 			["cancel"] = _ => LogicManager.InterfaceManager.CloseCognition(),
 			["press"] = button => LogicManager.InterfaceManager.CallSubroutine(button, () => { }),
