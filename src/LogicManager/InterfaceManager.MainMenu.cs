@@ -41,9 +41,8 @@ namespace Melnoro.LogicManager
 				Debug.Log("The main menu is not shown");
 				return;
 			}
-			string start = StartLevel;
 			SceneStart.NewGame();
-			SceneManager.LoadScene(start);
+			SceneManager.LoadScene(StartLevel);
 		}
 	}
 }
