@@ -408,6 +408,7 @@ namespace Melnoro.Script.Generated
     	flow_a120ca14_9b6c_4c8d_8a41_58c4bb44b9b7_.Triggered += point_f8c2d4e7_e77c_4708_aba2_e0731664028d_In;    
     	flow_f9e3b0a0_4daa_41ee_baf8_49c1a5d8c8f6_.Triggered += point_31d9ac64_cb4a_4378_81ba_533b13a838c8_In;    
     	flow_24b32b7f_3e48_41cd_8394_6aff52965c40_.Triggered += point_0a287f60_5cf2_43f1_9d5d_0cb4c1d09003_In;    
+    	flow_3bd746d3_a684_4d61_9077_d10c1bac214f_.Triggered += point_116d9e37_d29f_42d3_96b7_09e9a1ee5300_In;
     	flow_25a28df0_e6ca_4564_8fc5_2c11721393ef_.Triggered += point_59871eb0_a70b_4e53_8463_5e3afcbecab1_In;    
     	flow_83156bff_4d1c_4c89_9106_c3c2a0a48b7a_.Triggered += point_9f99e706_5ac8_4945_9046_acc5b318bf72_In;    
     	flow_4f67601c_8109_452d_b2e8_283dbdd9a09d_.Triggered += point_d78f1a8d_d2de_480f_8c1e_1afa9c377ef3_In;    

@@ -308,6 +308,15 @@ namespace Melnoro.Script.Generated {
             }
         }
         
+        public void point_116d9e37_d29f_42d3_96b7_09e9a1ee5300_In(object sender, System.EventArgs args) {
+            if ((sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_3 != null)) {
+                sceneVar_Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation_3.Play(new Melnoro.Sequence.SequenceEnded(this.point_116d9e37_d29f_42d3_96b7_09e9a1ee5300_After));
+            }
+            else {
+                UnityEngine.Debug.Log("Play Sequence: null sequence");
+            }
+        }
+        
         /// <summary>
         /// This has the same looking-at-tools branch as the other stall follow-ups but a different
         /// pair of sequences. It also plays with no callback, so this path ends here.

@@ -93,6 +93,23 @@ namespace Melnoro.Tests
 		}
 
 		[Fact]
+		public void GivenASecondOnTheSecondAnswerSullyStallsAndLooksAround()
+		{
+			SceneStart.NewGame();
+			Game.Open(Apartment);
+			Game.Input("wait 3");
+			SceneStart.Current.Graph.Set("Hangman_Apartment_TalkedToSullyAboutKillerFirstTime", true);
+			Game.Input("click SullyKneelingInteraction");
+			Game.Input("pick Talk");
+			Game.Input("topic Sully, Antony Longmore was a killer!");
+			Game.Input("topic Those women from the safe are his victims.");
+			Assert.Contains("Topic: He was moving out soon.", Game.Input("topic He kills in groups of three."));
+			string stall = Game.Input("topic Give me a second.");
+			Assert.Contains("Play Sequence: Hangman_Apartment_Sully_Talk_GiveMeASecondToAnswer_Conversation", stall);
+			Assert.Contains("Play Sequence: Hangman_Apartment_Sully_LookAround_Kitchen", stall);
+		}
+
+		[Fact]
 		public void TheComputerOpensSewallsFileThenAsksForTheMemoryCard()
 		{
 			SceneStart.NewGame();
