@@ -362,9 +362,7 @@ namespace Melnoro.Script.Generated {
 			sceneVar_HintBook_AddPage_FBI_Mainstation_2_UseLockpicks = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>(@"HintBook_AddPage_FBI_Mainstation_2_UseLockpicks");
 			sceneVar_HintBook_RemovePage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>(@"HintBook_RemovePage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA");
 			sceneVar_HintBook_AddPage_Inventory_Antique_CanAssembleIt = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>(@"HintBook_AddPage_Inventory_Antique_CanAssembleIt");
-			// This resolves the same sequence name as the field loaded above it. Both fields
-			// therefore play one sequence, and renaming either scene object affects both fields.
-			sceneVar_HintBook_RemovePage_GetAntiqueFromTerence = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>(@"HintBook_RemovePage_FBIStation_DaviesOffice_7_GetAntiquefromTerenceDaviesA");
+			sceneVar_HintBook_RemovePage_GetAntiqueFromTerence = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>(@"HintBook_RemovePage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence");
 			sceneVar_Global_AutoWalkOnly = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>(@"Global_AutoWalkOnly");
 			sceneVar_Morgue_Reception_Terrence_Writing = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>(@"Morgue_Reception_Terrence_Writing");
 			// This resolves the same sequence name as

@@ -172,6 +172,18 @@ namespace Melnoro.Tests
 		}
 
 		[Fact]
+		public void AfterTheDaviesEmailTerenceHandsOverTheAntiqueAndItsHintPageGoes()
+		{
+			Start(Reception);
+			SceneStart.GlobalVariables.FBIStation_DaviesOffice_SentDaviesEmail = true;
+			Game.Input("click Terence");
+			string talk = Game.Input("pick Talk");
+			Assert.Contains("Play Sequence: Morgue_Reception_Terence_Talk_GreetingAfterEmailingDaviesHelpTerenceBranchB_Conversation", talk);
+			Assert.Contains("Inventory: added AntiquePiece3", talk);
+			Assert.Contains("Play Sequence: HintBook_RemovePage_FBIStation_DaviesOffice_5_GetAntiqueFromTerence", talk);
+		}
+
+		[Fact]
 		public void TerenceWillHelpWithGallagherWhenEricaDidNotAgreeToHelpHim()
 		{
 			Start(Reception);
